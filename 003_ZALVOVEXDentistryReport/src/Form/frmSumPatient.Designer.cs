@@ -1,0 +1,384 @@
+namespace ZALVOVEX.Dentistry.Report.Form
+{
+    partial class frmSumPatient
+    {
+        private System.Windows.Forms.Panel panel_Top;
+        private System.Windows.Forms.Panel panel_TopRight;
+        private DevExpress.XtraEditors.SimpleButton button_CLose;
+        private DevExpress.XtraEditors.SimpleButton button_Print;
+        private ucReport ucReport;
+        private DevExpress.XtraEditors.CheckEdit check_TheoQuy;
+        private DevExpress.XtraEditors.CheckEdit check_TheoThang;
+        private DevExpress.XtraEditors.CheckEdit check_TheoTuNgay;
+        private DevExpress.XtraEditors.DateEdit date_Nam;
+        private DevExpress.XtraEditors.DateEdit date_Thang;
+        private DevExpress.XtraEditors.ComboBoxEdit cbb_Quy;
+        private DevExpress.XtraEditors.DateEdit date_End;
+        private DevExpress.XtraEditors.DateEdit date_Begin;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.LookUpEdit lookUp_ChiNhanh;
+        private DevExpress.XtraEditors.LabelControl lb_ChiNhanh;
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSumPatient));
+            this.panel_Top = new System.Windows.Forms.Panel();
+            this.check_TheoQuy = new DevExpress.XtraEditors.CheckEdit();
+            this.check_TheoThang = new DevExpress.XtraEditors.CheckEdit();
+            this.check_TheoTuNgay = new DevExpress.XtraEditors.CheckEdit();
+            this.date_Nam = new DevExpress.XtraEditors.DateEdit();
+            this.date_Thang = new DevExpress.XtraEditors.DateEdit();
+            this.cbb_Quy = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.date_End = new DevExpress.XtraEditors.DateEdit();
+            this.date_Begin = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.lookUp_ChiNhanh = new DevExpress.XtraEditors.LookUpEdit();
+            this.lb_ChiNhanh = new DevExpress.XtraEditors.LabelControl();
+            this.panel_TopRight = new System.Windows.Forms.Panel();
+            this.button_CLose = new DevExpress.XtraEditors.SimpleButton();
+            this.button_Print = new DevExpress.XtraEditors.SimpleButton();
+            this.ucReport = new ZALVOVEX.Dentistry.Report.Form.ucReport();
+            this.panel_Top.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.check_TheoQuy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_TheoThang.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_TheoTuNgay.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Nam.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Nam.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Thang.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Thang.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbb_Quy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_End.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_End.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Begin.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Begin.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChiNhanh.Properties)).BeginInit();
+            this.panel_TopRight.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel_Top
+            // 
+            this.panel_Top.Controls.Add(this.check_TheoQuy);
+            this.panel_Top.Controls.Add(this.check_TheoThang);
+            this.panel_Top.Controls.Add(this.check_TheoTuNgay);
+            this.panel_Top.Controls.Add(this.date_Nam);
+            this.panel_Top.Controls.Add(this.date_Thang);
+            this.panel_Top.Controls.Add(this.cbb_Quy);
+            this.panel_Top.Controls.Add(this.date_End);
+            this.panel_Top.Controls.Add(this.date_Begin);
+            this.panel_Top.Controls.Add(this.labelControl2);
+            this.panel_Top.Controls.Add(this.lookUp_ChiNhanh);
+            this.panel_Top.Controls.Add(this.lb_ChiNhanh);
+            this.panel_Top.Controls.Add(this.panel_TopRight);
+            this.panel_Top.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_Top.Location = new System.Drawing.Point(0, 0);
+            this.panel_Top.Name = "panel_Top";
+            this.panel_Top.Size = new System.Drawing.Size(1075, 68);
+            this.panel_Top.TabIndex = 0;
+            // 
+            // check_TheoQuy
+            // 
+            this.check_TheoQuy.Location = new System.Drawing.Point(234, 11);
+            this.check_TheoQuy.Name = "check_TheoQuy";
+            this.check_TheoQuy.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.check_TheoQuy.Properties.Appearance.Options.UseFont = true;
+            this.check_TheoQuy.Properties.Caption = "Quý";
+            this.check_TheoQuy.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
+            this.check_TheoQuy.Properties.RadioGroupIndex = 1;
+            this.check_TheoQuy.Size = new System.Drawing.Size(54, 19);
+            this.check_TheoQuy.TabIndex = 58;
+            this.check_TheoQuy.TabStop = false;
+            this.check_TheoQuy.CheckedChanged += new System.EventHandler(this.check_CheckedChanged);
+            // 
+            // check_TheoThang
+            // 
+            this.check_TheoThang.Location = new System.Drawing.Point(7, 9);
+            this.check_TheoThang.Name = "check_TheoThang";
+            this.check_TheoThang.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.check_TheoThang.Properties.Appearance.Options.UseFont = true;
+            this.check_TheoThang.Properties.Caption = "Tháng";
+            this.check_TheoThang.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
+            this.check_TheoThang.Properties.RadioGroupIndex = 1;
+            this.check_TheoThang.Size = new System.Drawing.Size(62, 19);
+            this.check_TheoThang.TabIndex = 57;
+            this.check_TheoThang.TabStop = false;
+            this.check_TheoThang.CheckedChanged += new System.EventHandler(this.check_CheckedChanged);
+            // 
+            // check_TheoTuNgay
+            // 
+            this.check_TheoTuNgay.Location = new System.Drawing.Point(7, 37);
+            this.check_TheoTuNgay.Name = "check_TheoTuNgay";
+            this.check_TheoTuNgay.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.check_TheoTuNgay.Properties.Appearance.Options.UseFont = true;
+            this.check_TheoTuNgay.Properties.Caption = "Từ ngày";
+            this.check_TheoTuNgay.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
+            this.check_TheoTuNgay.Properties.RadioGroupIndex = 1;
+            this.check_TheoTuNgay.Size = new System.Drawing.Size(75, 19);
+            this.check_TheoTuNgay.TabIndex = 59;
+            this.check_TheoTuNgay.TabStop = false;
+            this.check_TheoTuNgay.CheckedChanged += new System.EventHandler(this.check_CheckedChanged);
+            // 
+            // date_Nam
+            // 
+            this.date_Nam.EditValue = null;
+            this.date_Nam.Location = new System.Drawing.Point(386, 11);
+            this.date_Nam.Name = "date_Nam";
+            this.date_Nam.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.date_Nam.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.date_Nam.Properties.Appearance.Options.UseFont = true;
+            this.date_Nam.Properties.Appearance.Options.UseTextOptions = true;
+            this.date_Nam.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.date_Nam.Properties.AppearanceDropDown.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.date_Nam.Properties.AppearanceDropDown.Options.UseFont = true;
+            this.date_Nam.Properties.AutoHeight = false;
+            this.date_Nam.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "", -1, true, false, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), new DevExpress.Utils.SerializableAppearanceObject(), "", null, null, true)});
+            this.date_Nam.Properties.DisplayFormat.FormatString = "yyyy";
+            this.date_Nam.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_Nam.Properties.EditFormat.FormatString = "yyyy";
+            this.date_Nam.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_Nam.Properties.Mask.EditMask = "yyyy";
+            this.date_Nam.Properties.ShowToday = false;
+            this.date_Nam.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.date_Nam.Size = new System.Drawing.Size(55, 22);
+            this.date_Nam.TabIndex = 64;
+            this.date_Nam.Popup += new System.EventHandler(this.date_Nam_Popup);
+            // 
+            // date_Thang
+            // 
+            this.date_Thang.EditValue = null;
+            this.date_Thang.Location = new System.Drawing.Point(84, 9);
+            this.date_Thang.Name = "date_Thang";
+            this.date_Thang.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.date_Thang.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.date_Thang.Properties.Appearance.Options.UseFont = true;
+            this.date_Thang.Properties.AppearanceDropDown.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.date_Thang.Properties.AppearanceDropDown.Options.UseFont = true;
+            this.date_Thang.Properties.AutoHeight = false;
+            this.date_Thang.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.date_Thang.Properties.DisplayFormat.FormatString = "MM/yyyy";
+            this.date_Thang.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_Thang.Properties.EditFormat.FormatString = "MM/yyyy";
+            this.date_Thang.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_Thang.Properties.Mask.EditMask = "MM/yyyy";
+            this.date_Thang.Properties.ShowToday = false;
+            this.date_Thang.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.date_Thang.Size = new System.Drawing.Size(140, 22);
+            this.date_Thang.TabIndex = 61;
+            this.date_Thang.Popup += new System.EventHandler(this.date_Thang_Popup);
+            // 
+            // cbb_Quy
+            // 
+            this.cbb_Quy.EditValue = "Quý I";
+            this.cbb_Quy.Location = new System.Drawing.Point(301, 11);
+            this.cbb_Quy.Name = "cbb_Quy";
+            this.cbb_Quy.Properties.AllowFocused = false;
+            this.cbb_Quy.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.cbb_Quy.Properties.Appearance.Options.UseFont = true;
+            this.cbb_Quy.Properties.AppearanceDropDown.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.cbb_Quy.Properties.AppearanceDropDown.Options.UseFont = true;
+            this.cbb_Quy.Properties.AutoHeight = false;
+            this.cbb_Quy.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.cbb_Quy.Properties.Items.AddRange(new object[] {
+            "- Tất cả -",
+            "Quý I",
+            "Quý II",
+            "Quý III",
+            "Quý IV"});
+            this.cbb_Quy.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cbb_Quy.Size = new System.Drawing.Size(78, 22);
+            this.cbb_Quy.TabIndex = 62;
+            // 
+            // date_End
+            // 
+            this.date_End.EditValue = null;
+            this.date_End.Location = new System.Drawing.Point(301, 39);
+            this.date_End.Name = "date_End";
+            this.date_End.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.date_End.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.date_End.Properties.Appearance.Options.UseFont = true;
+            this.date_End.Properties.AppearanceDropDown.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.date_End.Properties.AppearanceDropDown.Options.UseFont = true;
+            this.date_End.Properties.AutoHeight = false;
+            this.date_End.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.date_End.Properties.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm";
+            this.date_End.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_End.Properties.EditFormat.FormatString = "dd/MM/yyyy HH:mm";
+            this.date_End.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_End.Properties.Mask.EditMask = "dd/MM/yyyy HH:mm";
+            this.date_End.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.date_End.Size = new System.Drawing.Size(140, 22);
+            this.date_End.TabIndex = 66;
+            // 
+            // date_Begin
+            // 
+            this.date_Begin.EditValue = null;
+            this.date_Begin.Location = new System.Drawing.Point(84, 37);
+            this.date_Begin.Name = "date_Begin";
+            this.date_Begin.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.date_Begin.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.date_Begin.Properties.Appearance.Options.UseFont = true;
+            this.date_Begin.Properties.AppearanceDropDown.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.date_Begin.Properties.AppearanceDropDown.Options.UseFont = true;
+            this.date_Begin.Properties.AutoHeight = false;
+            this.date_Begin.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.date_Begin.Properties.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm";
+            this.date_Begin.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_Begin.Properties.EditFormat.FormatString = "dd/MM/yyyy HH:mm";
+            this.date_Begin.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_Begin.Properties.Mask.EditMask = "dd/MM/yyyy HH:mm";
+            this.date_Begin.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.date_Begin.Size = new System.Drawing.Size(140, 22);
+            this.date_Begin.TabIndex = 65;
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.labelControl2.Location = new System.Drawing.Point(237, 42);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(52, 14);
+            this.labelControl2.TabIndex = 67;
+            this.labelControl2.Text = "Đến ngày";
+            // 
+            // lookUp_ChiNhanh
+            // 
+            this.lookUp_ChiNhanh.Location = new System.Drawing.Point(454, 39);
+            this.lookUp_ChiNhanh.Name = "lookUp_ChiNhanh";
+            this.lookUp_ChiNhanh.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lookUp_ChiNhanh.Properties.Appearance.Options.UseFont = true;
+            this.lookUp_ChiNhanh.Properties.AppearanceDropDown.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lookUp_ChiNhanh.Properties.AppearanceDropDown.Options.UseFont = true;
+            this.lookUp_ChiNhanh.Properties.AutoHeight = false;
+            this.lookUp_ChiNhanh.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lookUp_ChiNhanh.Properties.DropDownRows = 10;
+            this.lookUp_ChiNhanh.Properties.NullText = "";
+            this.lookUp_ChiNhanh.Properties.PopupFormMinSize = new System.Drawing.Size(250, 0);
+            this.lookUp_ChiNhanh.Size = new System.Drawing.Size(266, 22);
+            this.lookUp_ChiNhanh.TabIndex = 60;
+            this.lookUp_ChiNhanh.EditValueChanged += new System.EventHandler(this.lookUp_ChiNhanh_EditValueChanged);
+            // 
+            // lb_ChiNhanh
+            // 
+            this.lb_ChiNhanh.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.lb_ChiNhanh.Location = new System.Drawing.Point(454, 18);
+            this.lb_ChiNhanh.Name = "lb_ChiNhanh";
+            this.lb_ChiNhanh.Size = new System.Drawing.Size(54, 14);
+            this.lb_ChiNhanh.TabIndex = 63;
+            this.lb_ChiNhanh.Text = "Chi nhánh";
+            // 
+            // panel_TopRight
+            // 
+            this.panel_TopRight.Controls.Add(this.button_CLose);
+            this.panel_TopRight.Controls.Add(this.button_Print);
+            this.panel_TopRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel_TopRight.Location = new System.Drawing.Point(872, 0);
+            this.panel_TopRight.Name = "panel_TopRight";
+            this.panel_TopRight.Size = new System.Drawing.Size(203, 68);
+            this.panel_TopRight.TabIndex = 11;
+            // 
+            // button_CLose
+            // 
+            this.button_CLose.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.button_CLose.Appearance.Options.UseFont = true;
+            this.button_CLose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.button_CLose.Image = global::ZALVOVEX.Dentistry.Report.Properties.Resources.Close;
+            this.button_CLose.Location = new System.Drawing.Point(105, 23);
+            this.button_CLose.Name = "button_CLose";
+            this.button_CLose.Size = new System.Drawing.Size(90, 32);
+            this.button_CLose.TabIndex = 1;
+            this.button_CLose.Text = "Đóng";
+            this.button_CLose.ToolTip = "Đóng cửa sổ";
+            this.button_CLose.Click += new System.EventHandler(this.button_CLose_Click);
+            // 
+            // button_Print
+            // 
+            this.button_Print.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.button_Print.Appearance.Options.UseFont = true;
+            this.button_Print.Image = global::ZALVOVEX.Dentistry.Report.Properties.Resources.print;
+            this.button_Print.Location = new System.Drawing.Point(7, 23);
+            this.button_Print.Name = "button_Print";
+            this.button_Print.Size = new System.Drawing.Size(90, 32);
+            this.button_Print.TabIndex = 0;
+            this.button_Print.Text = "Báo cáo";
+            this.button_Print.ToolTip = "Báo cáo";
+            this.button_Print.Click += new System.EventHandler(this.button_Print_Click);
+            // 
+            // ucReport
+            // 
+            this.ucReport.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucReport.Location = new System.Drawing.Point(0, 68);
+            this.ucReport.Name = "ucReport";
+            this.ucReport.Size = new System.Drawing.Size(1075, 494);
+            this.ucReport.TabIndex = 7;
+            // 
+            // frmSumPatient
+            // 
+            this.AcceptButton = this.button_Print;
+            this.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1075, 562);
+            this.Controls.Add(this.ucReport);
+            this.Controls.Add(this.panel_Top);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MinimumSize = new System.Drawing.Size(850, 300);
+            this.Name = "frmSumPatient";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Báo Cáo - Tổng Doanh Thu Khám Bệnh";
+            this.Load += new System.EventHandler(this.frmSumPatient_Load);
+            this.panel_Top.ResumeLayout(false);
+            this.panel_Top.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.check_TheoQuy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_TheoThang.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.check_TheoTuNgay.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Nam.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Nam.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Thang.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Thang.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbb_Quy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_End.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_End.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Begin.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.date_Begin.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChiNhanh.Properties)).EndInit();
+            this.panel_TopRight.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

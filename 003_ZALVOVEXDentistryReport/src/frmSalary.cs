@@ -1,0 +1,105 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ZALVOVEX.Utilities;
+using ZALVOVEX.Separate;
+
+namespace ZALVOVEX.Dentistry.Report
+{
+    public partial class frmSalary : XtraForm
+    {
+        private DataSet.dsGeneral _dsGeneral = new DataSet.dsGeneral();
+        public DateTime monthYear { get; set; }
+
+        private int branchID = -1;
+
+        public frmSalary()
+        {
+            InitializeComponent();
+        }
+
+        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                // Points the shared context at the report database by renaming the entity set in
+                // the connection string; other forms using DataLinq.entities see this change.
+                DataLinq.entities = new dentistryEntities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
+
+                // An unset monthYear stays DateTime.MinValue, so the picker falls back to the
+                // first day of the current month.
+                if (monthYear > DateTime.MinValue) date_Nam.DateTime = monthYear;
+                else date_Nam.DateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1, 0, 0, 0);
+
+                //Hiển thị cửa hàng
+                if (Variable._count_branch == 1 || Variable._app_Active == "local" || Variable._app_Active == "home")
+                {
+                    branchID = Variable._branchID_User;
+                    lookUp_ChiNhanh.Visible = false;
+                }
+                else if (Variable._userLogin.RightKind == "Administrator" || Variable._userLogin.RightKind == "Admin")
+                {
+                    // Fills the branch list with an all-branches row whose value is -1, matching
+                    // the initial branchID.
+                    Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", 
+                        "- - - - - - Tất cả chi nhánh - - - - - -", -1);
+                }
+                // Runs after the branch checks, so any non-admin is locked to their own branch
+                // even if a list was filled.
+                if (Variable._userLogin.RightKind != "Administrator" && Variable._userLogin.RightKind != "Admin")
+                {
+                    branchID = Variable._branchID_User;
+                    lookUp_ChiNhanh.Visible = false;
+                }
+
+
+                //in
+                button_Print_Click(null, null);
+                KeyDown += new KeyEventHandler(frm_KeyDown);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("frmPatientCosts_DayAdmin_Load", ex);
+            }
+        }
+
+        private void frm_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyData == (Keys.Escape)) Close();
+            }
+            catch (System.Exception Ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("frmPatientInfo_Load", Ex);
+            }
+        }
+
+       
+
+        private void button_CLose_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_CLose_Click", ex);
+            }
+        }
+
+        private void lookUp_ChiNhanh_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                 // EditValue holds the selected BranchID; the all-branches row yields -1.
+                 branchID =Convert.ToInt32(lookUp_ChiNhanh.EditValue);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("lookUp_ChiNhanh_EditValueChanged", ex);
+            }
+        }
+    }
+}

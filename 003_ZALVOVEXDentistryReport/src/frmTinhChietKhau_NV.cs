@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Data;
+
+using ZALVOVEX.Utilities;
+using ZALVOVEX.Separate;
+using DevExpress.XtraReports.UI;
+
+namespace ZALVOVEX.Dentistry.Report
+{
+    public partial class frmTinhChietKhau_NV : DevExpress.XtraEditors.XtraForm
+    {
+        Dentistry.Report.DataSet.dsPatient _dsParent = new Report.DataSet.dsPatient();
+        /// <summary>
+        /// Stays -1 until the employee lookup first changes.
+        /// </summary>
+        int branchID = -1;
+        /// <summary>
+        /// Starts as the month radio's name because the designer checks that radio first. The case
+        /// labels in check_CheckedChanged must match the designer Name values.
+        /// </summary>
+        string checkName = "check_TheoThang";
+        public frmTinhChietKhau_NV()
+        {
+            InitializeComponent();
+        }
+
+        #region Event Handles
+        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                cbb_Quy.Text = "";
+                cbb_Quy.Properties.Items.Clear();
+                // Index 0 is the "all" entry, so the quarter number equals the index: Quý III sits
+                // at 3.
+                cbb_Quy.Properties.Items.AddRange("- Tất cả -,Quý I,Quý II,Quý III,Quý IV".Split(','));
+                cbb_Quy.SelectedIndex = 0;
+
+                DateTime dt = DateTime.Now;
+                // Drop the time so the month, year and begin editors start at midnight. With the
+                // end at 23:59:59, the default range is the whole current day, e.g. 00:00:00 to
+                // 23:59:59 of today.
+                dt = new DateTime(dt.Year, dt.Month, dt.Day, 0, 0, 0);
+                date_Thang.DateTime = dt;
+                date_Nam.DateTime = dt;
+                date_Begin.DateTime = dt;
+                date_End.DateTime = new DateTime(dt.Year, dt.Month, dt.Day, 23, 59, 59);
+
+                // The administrator account is left out of the employee list.
+                Utils.FillLookUpEdit_SelectedIndex(lookUp_NhanVien, "t_employee", "EmployeeID", "EmployeeName", "- - - Vui lòng chọn - - -", -1, "EmployeeCode != '" + Variable._administratorCode + "'");
+                // Escape reaches this handler even when a child editor has focus, because the
+                // designer sets KeyPreview.
+                this.KeyDown += new KeyEventHandler(frm_KeyDown);
+
+                // Same enabled state as the month case in check_CheckedChanged; keep both in step.
+                date_Thang.Enabled = true;
+                cbb_Quy.Enabled = false;
+                date_Nam.Enabled = false;
+                date_Begin.Enabled = false;
+                date_End.Enabled = false;
+
+                date_Thang.Focus();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("frmPatientCosts_DayAdmin_Load", ex);
+            }
+        }
+
+        void frm_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyData == Keys.Escape)
+                    this.Close();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("frmPatientInfo_Load", ex);
+            }
+        }
+
+        private void button_CLose_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_CLose_Click", ex);
+            }
+        }
+
+        private void check_CheckedChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // The three radio-style checks share RadioGroupIndex 1 and this handler.
+                checkName = ((DevExpress.XtraEditors.CheckEdit)sender).Name;
+                switch (checkName)
+                {
+                    case "check_TheoThang":
+                        date_Thang.Enabled = true;
+                        cbb_Quy.Enabled = false;
+                        date_Nam.Enabled = false;
+                        date_Begin.Enabled = false;
+                        date_End.Enabled = false;
+                        date_Thang.Focus();
+                        break;
+                    case "check_TheoQuy":
+                        date_Thang.Enabled = false;
+                        cbb_Quy.Enabled = true;
+                        date_Nam.Enabled = true;
+                        date_Begin.Enabled = false;
+                        date_End.Enabled = false;
+                        cbb_Quy.Focus();
+                        break;
+                    case "check_TheoTuNgay":
+                        date_Thang.Enabled = false;
+                        cbb_Quy.Enabled = false;
+                        date_Nam.Enabled = false;
+                        date_Begin.Enabled = true;
+                        date_End.Enabled = true;
+                        date_Begin.Focus();
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("check_CheckedChanged", ex);
+            }
+        }
+
+        private void date_Nam_Popup(object sender, EventArgs e)
+        {
+            try
+            {
+                DevExpress.XtraEditors.DateEdit editor = sender as DevExpress.XtraEditors.DateEdit;
+                DevExpress.XtraEditors.Popup.PopupDateEditForm form = ((DevExpress.Utils.Win.IPopupControl)editor).PopupWindow as DevExpress.XtraEditors.Popup.PopupDateEditForm;
+                // The years-group view lets the user pick a year rather than a day.
+                form.Calendar.View = DevExpress.XtraEditors.Controls.DateEditCalendarViewType.YearsGroupInfo;
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("date_Nam_Popup", ex);
+            }
+        }
+
+        private void date_Thang_Popup(object sender, EventArgs e)
+        {
+            try
+            {
+                DevExpress.XtraEditors.DateEdit editor = sender as DevExpress.XtraEditors.DateEdit;
+                DevExpress.XtraEditors.Popup.PopupDateEditForm form = ((DevExpress.Utils.Win.IPopupControl)editor).PopupWindow as DevExpress.XtraEditors.Popup.PopupDateEditForm;
+                // The year view lets the user pick a month rather than a day.
+                form.Calendar.View = DevExpress.XtraEditors.Controls.DateEditCalendarViewType.YearInfo;
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("date_Nam_Popup", ex);
+            }
+        }
+
+        private void lookUp_ChiNhanh_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // Convert.ToInt32 turns a null edit value into 0, so clearing the employee lookup
+                // leaves 0 here, not the initial -1.
+                branchID = Convert.ToInt32(lookUp_NhanVien.EditValue);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("lookUp_ChiNhanh_EditValueChanged", ex);
+            }
+        }
+        #endregion Event Handles
+    }
+}

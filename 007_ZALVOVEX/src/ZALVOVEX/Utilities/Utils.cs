@@ -1,0 +1,1315 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Menu;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.Utils;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.IO;
+using System.Drawing;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using System.Xml;
+using System.Drawing.Imaging;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using System.Net;
+using System.Reflection;
+using System.Resources;
+using DevExpress.XtraGrid.Views.Base;
+using ZALVOVEX.SQLDatabases;
+using System.Security.Cryptography;
+
+namespace ZALVOVEX.Utilities
+{
+    public class Utils
+    {
+        public static byte[] Encode(string password)
+        {
+            try
+            {
+                byte[] key;
+                byte[] Valu;
+                GetSecret(out key, out Valu);
+                RC2CryptoServiceProvider RCProvider = new RC2CryptoServiceProvider();
+                ICryptoTransform ITransform = RCProvider.CreateEncryptor(key, Valu);
+                MemoryStream MSt = new MemoryStream();
+                CryptoStream CSt = new CryptoStream(MSt, ITransform, CryptoStreamMode.Write);
+                byte[] byt = System.Text.Encoding.Default.GetBytes(password);
+                CSt.Write(byt, 0, byt.Length);
+                CSt.FlushFinalBlock();
+                byte[] bytOut = MSt.ToArray();
+                return bytOut;
+            }
+            catch (Exception ex)
+            {
+                return null;
+            }
+        }
+
+        public static string Decode(byte[] encrypted)
+        {
+            try
+            {
+                if (encrypted == null || encrypted.Length == 0)
+                    return "";
+                byte[] key;
+                byte[] Valu;
+                GetSecret(out key, out Valu);
+                RC2CryptoServiceProvider RCProvider = new RC2CryptoServiceProvider();
+
+                ICryptoTransform ITransform = RCProvider.CreateDecryptor(key, Valu);
+                MemoryStream MSt = new MemoryStream(encrypted);
+                CryptoStream CSt = new CryptoStream(MSt, ITransform, CryptoStreamMode.Read);
+
+                StringBuilder strBuil = new StringBuilder();
+                int b = 0;
+                do
+                {
+                    b = CSt.ReadByte();
+                    if (b != -1)
+                    {
+                        strBuil.Append((char)b);
+                    }
+                } while (b != -1);
+
+                return strBuil.ToString();
+            }
+            catch (Exception ex)
+            {
+                return "";
+            }
+        }
+
+        private static bool GetSecret(out byte[] key, out byte[] IV)
+        {
+            bool flag = false;
+            key = null;
+            IV = null;
+            try
+            {
+
+                key = new byte[16] {0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00};
+                               
+
+                IV = new byte[8] {0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00};
+                             
+                return flag;
+            }
+            catch (Exception exception)
+            {
+                return flag;
+            }
+        }
+        
+        public static int  numberDisplayWait = 50;
+
+        public static void ShowMessageBox_Error(string errorText, string title)
+        {
+            try
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(errorText, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            catch (Exception ex)
+            {
+                ExceptionLog.WriteEventLog(ex);
+            }
+        }
+
+        public static void ShowMessageBox_Warning(string warningText, string title)
+        {
+            try
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(warningText, title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            catch (Exception ex)
+            {
+                ExceptionLog.WriteEventLog(ex);
+            }
+        }
+
+        public static void ShowMessageBox_Infomation(string infomationText, string title)
+        {
+            try
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(infomationText, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                ExceptionLog.WriteEventLog(ex);
+            }
+        }
+
+        public static void ShowMessageBox_ErrorCode(string function, Exception ex)
+        {
+            try
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(function + ":" + "\n\n" + ex.Message, CatchObject._messageBoxTitleError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            catch
+            { }
+        }
+
+        public static DevExpress.Utils.WaitDialogForm dlgWaitProcess = null;
+
+        public static void Show_WaitDialogForm(string caption, string title, Size size)
+        {
+            try
+            {
+                dlgWaitProcess = new DevExpress.Utils.WaitDialogForm(caption, title, size);
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("Show_WaitDialogForm", ex);
+            }
+        }
+
+        public static void Show_WaitDialogForm(int countNumber, string caption, string title, Size size)
+        {
+            try
+            {
+                if (countNumber >= numberDisplayWait)
+                    dlgWaitProcess = new DevExpress.Utils.WaitDialogForm(caption, title, size);
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("Show_WaitDialogForm", ex);
+            }
+        }
+
+        public static void Show_WaitDialogForm(int countNumber, int processNumber, string caption, string title, Size size)
+        {
+            try
+            {
+                if (countNumber >= processNumber)
+                    dlgWaitProcess = new DevExpress.Utils.WaitDialogForm(caption, title, size);
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("Show_WaitDialogForm", ex);
+            }
+        }
+
+        public static void Close_WaitDialogForm()
+        {
+            try
+            {
+                if (dlgWaitProcess != null)
+                    dlgWaitProcess.Close();
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("Close_WaitDialogForm", ex);
+            }
+        }
+
+        public static DataTable ContructorDataTableColumns(string[] arrColumns)
+        {
+            DataTable dt = null;
+            try
+            {
+                dt = new DataTable();
+                foreach (string col in arrColumns)
+                {
+                    dt.Columns.Add(col);
+                }
+                return dt;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("ContructorDataTableColumns", ex);
+                return null;
+            }
+        }
+
+        public static DataTable ContructorDataTableColumns(string[] arrColumns, Type[] arrTypes)
+        {
+            DataTable dt = null;
+            try
+            {
+                if (arrColumns.Length != arrTypes.Length)
+                    return null;
+                dt = new DataTable();
+                for (int i = 0; i < arrColumns.Length; i++)
+                {
+                    dt.Columns.Add(arrColumns[i], arrTypes[i]);
+                }
+                return dt;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("ContructorDataTableColumns", ex);
+                return null;
+            }
+        }
+
+        public static DataTable LINQToDataTable<T>(IEnumerable<T> varList)
+        {
+            DataTable dtReturn = null;
+            try
+            {
+                PropertyInfo[] oProps = null;
+                if (varList == null || varList.Count() == 0)
+                    return dtReturn;
+                dtReturn = new DataTable();
+                foreach (T rec in varList)
+                {
+                    // Use reflection to get property names, to create table, Only first time, others
+                    if (oProps == null)
+                    {
+                        oProps = ((Type)rec.GetType()).GetProperties();
+                        foreach (PropertyInfo pi in oProps)
+                        {
+                            Type colType = pi.PropertyType;
+                            if (colType.IsGenericType && colType.GetGenericTypeDefinition() == typeof(Nullable<>))
+                            {
+                                colType = colType.GetGenericArguments()[0];
+                            }
+                            dtReturn.Columns.Add(new DataColumn(pi.Name, colType));
+                        }
+                    }
+                    DataRow dr = dtReturn.NewRow();
+                    foreach (PropertyInfo pi in oProps)
+                    {
+                        dr[pi.Name] = pi.GetValue(rec, null) == null ? DBNull.Value : pi.GetValue(rec, null);
+                    }
+                    dtReturn.Rows.Add(dr);
+                }
+                return dtReturn;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("LINQToDataTable", ex);
+                return null;
+            }
+        }
+
+        public static void FillLookUpEdit(LookUpEdit controlBinding, string tableName, string dataValueField, string dataTextField, object firstItem)
+        {
+            DataTable tblFill = null;
+            try
+            {               
+                string query = "Select " + dataValueField + "," + dataTextField + " from " + tableName;
+                if (firstItem != null)
+                {
+                    tblFill = new DataTable();
+                    tblFill.Columns.Add(dataValueField);
+                    tblFill.Columns.Add(dataTextField);
+                    tblFill.Rows.Add("-1", firstItem);
+                    DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    foreach (DataRow dr in tableDataView.Rows)
+                    {
+                        tblFill.Rows.Add(dr[dataValueField], dr[dataTextField]);
+                    }
+                }
+                else
+                {
+                    tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                }
+                controlBinding.Properties.Columns.Add(new LookUpColumnInfo(dataValueField));
+                controlBinding.Properties.Columns.Add(new LookUpColumnInfo(dataTextField));
+                controlBinding.Properties.Columns[0].Visible = false;
+                controlBinding.Properties.ShowFooter = false;
+                controlBinding.Properties.ShowHeader = false;
+                controlBinding.Properties.DataSource = tblFill;
+                controlBinding.Properties.DisplayMember = dataTextField;
+                controlBinding.Properties.ValueMember = dataValueField;                                
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit", ex);
+            }
+        }
+
+        public static void FillLookUpEdit(LookUpEdit controlBinding, string tableName, string dataValueField, string dataTextField, object firstItem, string commandWhere)
+        {
+            DataTable tblFill = null;
+            try
+            {
+                string query = "Select " + dataValueField + "," + dataTextField + " from " + tableName + " Where " + commandWhere + " order by " + dataTextField;
+                if (firstItem != null)
+                {
+                    tblFill = new DataTable();
+                    tblFill.Columns.Add(dataValueField);
+                    tblFill.Columns.Add(dataTextField);
+                    tblFill.Rows.Add("-1", firstItem);
+                    DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    foreach (DataRow dr in tableDataView.Rows)
+                    {
+                        tblFill.Rows.Add(dr[dataValueField], dr[dataTextField]);
+                    }
+                }
+                else
+                {
+                    tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                }
+                controlBinding.Properties.Columns.Add(new LookUpColumnInfo(dataValueField));
+                controlBinding.Properties.Columns.Add(new LookUpColumnInfo(dataTextField));
+                controlBinding.Properties.Columns[0].Visible = false;
+                controlBinding.Properties.ShowFooter = false;
+                controlBinding.Properties.ShowHeader = false;
+                controlBinding.Properties.DataSource = tblFill;
+                controlBinding.Properties.DisplayMember = dataTextField;
+                controlBinding.Properties.ValueMember = dataValueField;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit", ex);
+            }
+        }
+
+       
+
+
+        public static void FillLookUpEdit_SelectedIndex(LookUpEdit controlBinding, string tableName, string dataValueField, string dataTextField, object firstItem, object IDSelectedIndex)
+        {
+            DataTable tblFill = null;
+            try
+            {
+             
+                string query = "Select " + dataValueField + "," + dataTextField + " from " + tableName;
+                if (firstItem != null)
+                {
+                    tblFill = new DataTable();
+                    tblFill.Columns.Add(dataValueField);
+                    tblFill.Columns.Add(dataTextField);
+                    tblFill.Rows.Add("-1", firstItem);
+                    DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    foreach (DataRow dr in tableDataView.Rows)
+                    {
+                        tblFill.Rows.Add(dr[dataValueField], dr[dataTextField]);
+                    }
+                }
+                else
+                {
+                    tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                }
+                controlBinding.Properties.Columns.Add(new LookUpColumnInfo(dataValueField));
+                controlBinding.Properties.Columns.Add(new LookUpColumnInfo(dataTextField));
+                controlBinding.Properties.Columns[0].Visible = false;
+                controlBinding.Properties.ShowFooter = false;
+                controlBinding.Properties.ShowHeader = false;
+                controlBinding.Properties.DataSource = tblFill;
+                controlBinding.Properties.DisplayMember = dataTextField;
+                controlBinding.Properties.ValueMember = dataValueField;
+                if (IDSelectedIndex != null)
+                    controlBinding.ItemIndex = controlBinding.Properties.GetDataSourceRowIndex(controlBinding.Properties.Columns[0], IDSelectedIndex);
+                if (controlBinding.ItemIndex == -1)
+                    controlBinding.ItemIndex = 0;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit_SelectedIndex", ex);
+            }
+        }
+
+        public static void FillLookUpEdit_SelectedIndex(LookUpEdit controlBinding, string tableName, string dataValueField, string dataTextField, object firstItem, object IDSelectedIndex, string commandWhere)
+        {
+            DataTable tblFill = null;
+            try
+            {
+                string query = "Select " + dataValueField + "," + dataTextField + " from " + tableName + " Where " + commandWhere + " order by " + dataTextField; ;
+                if (firstItem != null)
+                {
+                    tblFill = new DataTable();
+                    tblFill.Columns.Add(dataValueField);
+                    tblFill.Columns.Add(dataTextField);
+                    tblFill.Rows.Add("-1", firstItem);
+                    DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    foreach (DataRow dr in tableDataView.Rows)
+                    {
+                        tblFill.Rows.Add(dr[dataValueField], dr[dataTextField]);
+                    }
+                }
+                else
+                {
+                    tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                }
+                controlBinding.Properties.Columns.Add(new LookUpColumnInfo(dataValueField));
+                controlBinding.Properties.Columns.Add(new LookUpColumnInfo(dataTextField));
+                controlBinding.Properties.Columns[0].Visible = false;
+                controlBinding.Properties.ShowFooter = false;
+                controlBinding.Properties.ShowHeader = false;
+                controlBinding.Properties.DataSource = tblFill;
+                controlBinding.Properties.DisplayMember = dataTextField;
+                controlBinding.Properties.ValueMember = dataValueField;
+                if (IDSelectedIndex != null)
+                    controlBinding.ItemIndex = controlBinding.Properties.GetDataSourceRowIndex(controlBinding.Properties.Columns[0], IDSelectedIndex);
+                if (controlBinding.ItemIndex == -1)
+                    controlBinding.ItemIndex = 0;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit_SelectedIndex", ex);
+            }
+        }
+
+        public static void FillLookUpEdit(LookUpEdit[] controlBindings, string[] tableNames, string[] dataValueFields, string[] dataTextFields, object[] firstItems)
+        {
+            DataTable tblFill = null;
+            try
+            {
+                string query = "";
+                for (int i = 0; i < controlBindings.Count(); i++)
+                {
+                    query = "Select " + dataValueFields[i] + "," + dataTextFields[i] + " from " + tableNames[i];
+                    if (firstItems[i] != null)
+                    {
+                        tblFill = new DataTable();
+                        tblFill.Columns.Add(dataValueFields[i]);
+                        tblFill.Columns.Add(dataTextFields[i]);
+                        tblFill.Rows.Add("-1", firstItems[i]);
+                        DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                        foreach (DataRow dr in tableDataView.Rows)
+                        {
+                            tblFill.Rows.Add(dr[dataValueFields[i]], dr[dataTextFields[i]]);
+                        }
+                    }
+                    else
+                    {
+                        tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    }
+                    controlBindings[i].Properties.Columns.Add(new LookUpColumnInfo(dataValueFields[i]));
+                    controlBindings[i].Properties.Columns.Add(new LookUpColumnInfo(dataTextFields[i]));
+                    controlBindings[i].Properties.Columns[0].Visible = false;
+                    controlBindings[i].Properties.ShowFooter = false;
+                    controlBindings[i].Properties.ShowHeader = false;
+                    controlBindings[i].Properties.DataSource = tblFill;
+                    controlBindings[i].Properties.DisplayMember = dataTextFields[i];
+                    controlBindings[i].Properties.ValueMember = dataValueFields[i];                    
+                }
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit", ex);
+            }
+        }
+
+        public static void FillLookUpEdit_SelectedIndex(LookUpEdit[] controlBindings, string[] tableNames, string[] dataValueFields, string[] dataTextFields, object[] firstItems, object[] IDSelectedIndexs)
+        {
+            DataTable tblFill = null;
+            try
+            {
+                string query = "";
+                for (int i = 0; i < controlBindings.Count(); i++)
+                {
+                    query = "Select " + dataValueFields[i] + "," + dataTextFields[i] + " from " + tableNames[i];
+                    if (firstItems[i] != null)
+                    {
+                        tblFill = new DataTable();
+                        tblFill.Columns.Add(dataValueFields[i]);
+                        tblFill.Columns.Add(dataTextFields[i]);
+                        tblFill.Rows.Add("-1", firstItems[i]);
+                        DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                        foreach (DataRow dr in tableDataView.Rows)
+                        {
+                            tblFill.Rows.Add(dr[dataValueFields[i]], dr[dataTextFields[i]]);
+                        }
+                    }
+                    else
+                    {
+                        tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    }
+                    controlBindings[i].Properties.Columns.Add(new LookUpColumnInfo(dataValueFields[i]));
+                    controlBindings[i].Properties.Columns.Add(new LookUpColumnInfo(dataTextFields[i]));
+                    controlBindings[i].Properties.Columns[0].Visible = false;
+                    controlBindings[i].Properties.ShowFooter = false;
+                    controlBindings[i].Properties.ShowHeader = false;
+                    controlBindings[i].Properties.DataSource = tblFill;
+                    controlBindings[i].Properties.DisplayMember = dataTextFields[i];
+                    controlBindings[i].Properties.ValueMember = dataValueFields[i];
+                    if (IDSelectedIndexs[i] != null)
+                        controlBindings[i].ItemIndex = controlBindings[i].Properties.GetDataSourceRowIndex(controlBindings[i].Properties.Columns[0], IDSelectedIndexs[i]);
+                    if (controlBindings[i].ItemIndex == -1)
+                        controlBindings[i].ItemIndex = 0;
+                }
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit_SelectedIndex", ex);
+            }
+        }
+        
+        public static void FillLookUpEdit_SelectedIndex(LookUpEdit[] controlBindings, string[] tableNames, string[] dataValueFields, string[] dataTextFields, object[] firstItems, object[] IDSelectedIndexs, object[] commandWheres)
+        {
+            DataTable tblFill = null;
+            try
+            {
+                string query = "";
+                for (int i = 0; i < controlBindings.Count(); i++)
+                {
+                    query = "Select " + dataValueFields[i] + "," + dataTextFields[i] + " from " + tableNames[i] + " Where " + commandWheres[i] + " order by " + dataTextFields[i]; ;
+                    if (firstItems[i] != null)
+                    {
+                        tblFill = new DataTable();
+                        tblFill.Columns.Add(dataValueFields[i]);
+                        tblFill.Columns.Add(dataTextFields[i]);
+                        tblFill.Rows.Add("-1", firstItems[i]);
+                        DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                        foreach (DataRow dr in tableDataView.Rows)
+                        {
+                            tblFill.Rows.Add(dr[dataValueFields[i]], dr[dataTextFields[i]]);
+                        }
+                    }
+                    else
+                    {
+                        tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    }
+                    controlBindings[i].Properties.Columns.Add(new LookUpColumnInfo(dataValueFields[i]));
+                    controlBindings[i].Properties.Columns.Add(new LookUpColumnInfo(dataTextFields[i]));
+                    controlBindings[i].Properties.Columns[0].Visible = false;
+                    controlBindings[i].Properties.ShowFooter = false;
+                    controlBindings[i].Properties.ShowHeader = false;
+                    controlBindings[i].Properties.DataSource = tblFill;
+                    controlBindings[i].Properties.DisplayMember = dataTextFields[i];
+                    controlBindings[i].Properties.ValueMember = dataValueFields[i];
+                    if (IDSelectedIndexs[i] != null)
+                        controlBindings[i].ItemIndex = controlBindings[i].Properties.GetDataSourceRowIndex(controlBindings[i].Properties.Columns[0], IDSelectedIndexs[i]);
+                    if (controlBindings[i].ItemIndex == -1)
+                        controlBindings[i].ItemIndex = 0;
+                }
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit_SelectedIndex", ex);
+            }
+        }
+
+        public static void FillLookUpEdit_SelectedIndex(RepositoryItemLookUpEdit controlBinding, string tableName, string dataValueField, string dataTextField, object firstItem, object IDSelectedIndex)
+        {
+            DataTable tblFill = null;
+            try
+            {
+                string query = "Select " + dataValueField + "," + dataTextField + " from " + tableName;
+                if (firstItem != null)
+                {
+                    tblFill = new DataTable();
+                    tblFill.Columns.Add(dataValueField);
+                    tblFill.Columns.Add(dataTextField);
+                    tblFill.Rows.Add("-1", firstItem);
+                    DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    foreach (DataRow dr in tableDataView.Rows)
+                    {
+                        tblFill.Rows.Add(dr[dataValueField], dr[dataTextField]);
+                    }
+                }
+                else
+                {
+                    tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                }
+                controlBinding.Columns.Add(new LookUpColumnInfo(dataValueField));
+                controlBinding.Columns.Add(new LookUpColumnInfo(dataTextField));
+                controlBinding.Columns[0].Visible = false;
+                controlBinding.ShowFooter = false;
+                controlBinding.ShowHeader = false;
+                controlBinding.DataSource = tblFill;
+                controlBinding.DisplayMember = dataTextField;
+                controlBinding.ValueMember = dataValueField;
+                if (IDSelectedIndex != null)
+                    controlBinding.ActionButtonIndex = controlBinding.GetDataSourceRowIndex(controlBinding.Columns[0], IDSelectedIndex);
+                if (controlBinding.ActionButtonIndex == -1)
+                    controlBinding.ActionButtonIndex = 0;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit_SelectedIndex", ex);
+            }
+        }
+
+        public static void FillLookUpEdit_SelectedIndex(RepositoryItemLookUpEdit controlBinding, string tableName, string dataValueField, string dataTextField, object firstItem, object IDSelectedIndex,string where)
+        {
+            DataTable tblFill = null;
+            try
+            {
+                string query = "Select " + dataValueField + "," + dataTextField + " from " + tableName +" where "+where;
+                if (firstItem != null)
+                {
+                    tblFill = new DataTable();
+                    tblFill.Columns.Add(dataValueField);
+                    tblFill.Columns.Add(dataTextField);
+                    tblFill.Rows.Add(-1, firstItem);
+                    DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    foreach (DataRow dr in tableDataView.Rows)
+                    {
+                        tblFill.Rows.Add(dr[dataValueField], dr[dataTextField]);
+                    }
+                }
+                else
+                {
+                    tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                }
+                controlBinding.Columns.Add(new LookUpColumnInfo(dataValueField));
+                controlBinding.Columns.Add(new LookUpColumnInfo(dataTextField));
+                controlBinding.Columns[0].Visible = false;
+                controlBinding.ShowFooter = false;
+                controlBinding.ShowHeader = false;
+                controlBinding.DataSource = tblFill;
+                controlBinding.DisplayMember = dataTextField;
+                controlBinding.ValueMember = dataValueField;
+                if (IDSelectedIndex != null)
+                    controlBinding.ActionButtonIndex = controlBinding.GetDataSourceRowIndex(controlBinding.Columns[0], IDSelectedIndex);
+                if (controlBinding.ActionButtonIndex == -1)
+                    controlBinding.ActionButtonIndex = 0;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit_SelectedIndex", ex);
+            }
+        }
+
+        public static void FillLookUpEdit(RepositoryItemLookUpEdit controlBinding, string tableName, string dataValueField, string dataTextField, object firstItem)
+        {
+            DataTable tblFill = null;
+            try
+            {
+                string query = "Select " + dataValueField + "," + dataTextField + " from " + tableName;
+                if (firstItem != null)
+                {
+                    tblFill = new DataTable();
+                    tblFill.Columns.Add(dataValueField);
+                    tblFill.Columns.Add(dataTextField);
+                    tblFill.Rows.Add("-1", firstItem);
+                    DataTable tableDataView = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                    foreach (DataRow dr in tableDataView.Rows)
+                    {
+                        tblFill.Rows.Add(dr[dataValueField], dr[dataTextField]);
+                    }
+                }
+                else
+                {
+                    tblFill = SQLDatabases.ExcuteQuery.ExcDataTable(query, CatchObject._connectionString_Store);
+                }
+                controlBinding.Columns.Add(new LookUpColumnInfo(dataValueField));
+                controlBinding.Columns.Add(new LookUpColumnInfo(dataTextField));
+                controlBinding.Columns[0].Visible = false;
+                controlBinding.ShowFooter = false;
+                controlBinding.ShowHeader = false;             
+                controlBinding.DisplayMember = dataTextField;
+                controlBinding.ValueMember = dataValueField;
+                controlBinding.DataSource = tblFill;                
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("FillLookUpEdit_SelectedIndex", ex);
+            }
+        }
+
+
+
+        #region Thiết lập Form
+
+        public static void PreviewKeyCloseForm_Esc(Form form)
+        {
+            try
+            {
+                form.KeyPreview = true;
+                form.PreviewKeyDown += new PreviewKeyDownEventHandler(Form_PreviewKeyDown_Close);
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("PreviewKeyCloseForm", ex);
+            }
+        }
+
+        public static void Form_PreviewKeyDown_Close(object sender, PreviewKeyDownEventArgs e)
+        {
+            try
+            {
+                if (e.KeyData == System.Windows.Forms.Keys.Escape)
+                {
+                    ((Form)sender).Close();
+                }
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("Form_PreviewKeyDown_Close", ex);
+            }
+        }
+
+        public static bool TestTypeFile(string typeAllow, string typeExtension)
+        {
+            try
+            {
+                string[] listType = typeAllow.Split(',');                
+                foreach(string type in listType)
+                {
+                    if (typeExtension.ToLower().Trim() == type)
+                        return true;
+                }
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("TestTypeFile", ex);
+                return false;
+            }
+        }
+
+        #endregion Thiết lập Form
+
+        #region Thao tác với File, IMAGE
+
+        public static byte[] ConverterImageToBytes(Image image)
+        {
+            try
+            {
+                if (image == null)
+                    return null;
+                MemoryStream ms = new MemoryStream();
+                image.Save(ms, ImageFormat.Bmp);
+                byte[] arrResult = ms.ToArray();              
+                ms.Write(arrResult, 0, arrResult.Length);
+                return arrResult;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("ConverterImageToBytes", ex);
+                return null;
+            }
+        }
+
+        public static byte[] ReadFileByteArray(string fileName)
+        {
+
+            try
+            {
+                FileStream fStream = new FileStream(fileName, FileMode.Open, FileAccess.Read); //stream of type FileStream which will read from file
+                byte[] arrByte = new byte[fStream.Length];
+                fStream.Read(arrByte, 0, Convert.ToInt32(fStream.Length));
+                fStream.Close();
+                return arrByte;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("ReadFileByteArray", ex);
+                return null;
+            }
+        }
+
+        public static Image GetImageFromBytes(byte[] bytes)
+        {
+            try
+            {
+                if (bytes == null)
+                    return null;
+                MemoryStream ms = new MemoryStream(bytes);
+                ms.Write(bytes, 0, bytes.Length);
+                Image returnImage = Image.FromStream(ms);
+                return returnImage;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("GetImageFromBytes", ex);
+                return null;
+            }
+        }
+
+        #endregion Thao tác với File, IMAGE
+
+        #region Thao tác với MaskEdit
+
+
+        public static void MaskEditFor_Control(SpinEdit spinEdit, MaskType maskType, string editMask, bool useMaskAsDisplayFormat, int minValue, int lengthChar, int increment)
+        {
+            try
+            {
+                spinEdit.Properties.Increment = increment;
+                spinEdit.Properties.Mask.MaskType = maskType;
+                spinEdit.Properties.Mask.EditMask = editMask;
+                spinEdit.Properties.Mask.UseMaskAsDisplayFormat = useMaskAsDisplayFormat;
+                List<int> list = new List<int>();
+                list.Add(minValue);
+                list.Add(lengthChar);
+                spinEdit.Tag = list;
+                spinEdit.EditValueChanging += new ChangingEventHandler(spinEdit_EditValueChanging);
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("MaskEditFor_Control", ex);
+            }
+        }
+
+        private static void spinEdit_EditValueChanging(object sender, ChangingEventArgs e)
+        {
+            try
+            {
+                List<int> list = (List<int>)((SpinEdit)sender).Tag;
+                if (e.NewValue != null && (decimal.Parse(e.NewValue.ToString()) < list[0] || e.NewValue.ToString().Length > list[1]))
+                    e.Cancel = true;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("spinEdit_EditValueChanging", ex);
+            }
+        }
+
+        public static void MaskEditFor_Control(TextEdit textEdit, MaskType maskType, string editMask, bool useMaskAsDisplayFormat, int minValue, int lengthChar)
+        {
+            try
+            {                
+                textEdit.Properties.Mask.MaskType = maskType;
+                textEdit.Properties.Mask.EditMask = editMask;
+                textEdit.Properties.Mask.UseMaskAsDisplayFormat = useMaskAsDisplayFormat;
+                List<int> list = new List<int>();
+                list.Add(minValue);
+                list.Add(lengthChar);
+                textEdit.Tag = list;
+                textEdit.EditValueChanging += new ChangingEventHandler(textEdit_EditValueChanging);
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("MaskEditFor_Control", ex);
+            }
+        }
+
+        private static void textEdit_EditValueChanging(object sender, ChangingEventArgs e)
+        {
+            try
+            {
+                List<int> list = (List<int>)((TextEdit)sender).Tag;
+                if (e.NewValue != null && (decimal.Parse(e.NewValue.ToString()) < list[0] || e.NewValue.ToString().Length > list[1]))
+                    e.Cancel = true;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("textEdit_EditValueChanging", ex);
+            }
+        }
+
+        public static void MaskEditFor_Control(RepositoryItemSpinEdit repositoryItemSpinEdit, MaskType maskType, string editMask, bool useMaskAsDisplayFormat, int minValue, int lengthChar, int increment)
+        {
+            try
+            {
+                repositoryItemSpinEdit.Increment = increment;               
+                repositoryItemSpinEdit.Mask.MaskType = maskType;
+                repositoryItemSpinEdit.Mask.EditMask = editMask;
+                repositoryItemSpinEdit.Mask.UseMaskAsDisplayFormat = useMaskAsDisplayFormat;
+                List<int> list = new List<int>();
+                list.Add(minValue);
+                list.Add(lengthChar);
+                repositoryItemSpinEdit.Tag = list;
+                repositoryItemSpinEdit.EditValueChanging += new ChangingEventHandler(repositoryItemSpinEdit_EditValueChanging);
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("MaskEditFor_Control", ex);
+            }
+        }
+
+        private static void repositoryItemSpinEdit_EditValueChanging(object sender, ChangingEventArgs e)
+        {
+            try
+            {
+                if(e.NewValue == null || string.IsNullOrEmpty(e.NewValue.ToString()))
+                    return;
+                RepositoryItemSpinEdit spin = (RepositoryItemSpinEdit)((SpinEdit)sender).Tag;
+                List<int> list = (List<int>)spin.Tag;
+                if (e.NewValue != null && (decimal.Parse(e.NewValue.ToString()) < list[0] || e.NewValue.ToString().Length > list[1]))
+                    e.Cancel = true;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("repositoryItemSpinEdit_EditValueChanging", ex);
+            }
+        }
+
+        public static bool TestCharUnicodeInString(string value)
+        {
+            try
+            {
+                string strUnicode = "áàảãạăắằẳẵặâấầẩẫậéèẻẽẹêếềểễệíìỉĩịóòỏõọôốồổỗộơớờởỡợúùủũụưứừửữựýỳỷỹỵđ";
+                for (int i = 0; i < value.Length; i++)
+                {
+                    if (strUnicode.Contains(value[i].ToString().ToLower()))
+                        return true;
+                }
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("TestCharUnicodeInString", ex);
+                return false;
+            }
+        }
+
+        public static bool TestCharSpecialInString(string value)
+        {
+            try
+            {
+                string strUnicode = "áàảãạăắằẳẵặâấầẩẫậéèẻẽẹêếềểễệíìỉĩịóòỏõọôốồổỗộơớờởỡợúùủũụưứừửữựýỳỷỹỵđ";
+                string strChar = "~`!@#$%^&*()-_+={}[]|:;'\",<>.?/ ";
+                for (int i = 0; i < value.Length; i++)
+                {
+                    if (strUnicode.Contains(value[i].ToString().ToLower()))
+                        return true;
+                    if (strChar.Contains(value[i].ToString().ToLower()))
+                        return true;
+                }
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("TestCharSpecialInString", ex);
+                return false;
+            }
+        }
+
+        public static bool TestCharSpecialInStringName(string value)
+        {
+            try
+            {                
+                string strChar = "~`!@#$%^&*()-_+={}[]|:;'\",<>.?/";
+                for (int i = 0; i < value.Length; i++)
+                {                    
+                    if (strChar.Contains(value[i].ToString().ToLower()))
+                        return true;
+                }
+                return false;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("TestCharSpecialInStringName", ex);
+                return false;
+            }
+        }
+
+        #endregion Thao tác với MaskEdit
+
+        #region Thao tác với Network
+
+        public static string GetHostIP()
+        {
+            try
+            {
+                string strHostName = "";
+                // Getting Ip address of local machine...
+                // First get the host name of local machine.
+                strHostName = System.Net.Dns.GetHostName();
+                // Then using host name, get the IP address list..
+                IPHostEntry ipEntry = System.Net.Dns.GetHostEntry(strHostName);
+                IPAddress[] addr = ipEntry.AddressList;
+
+                return addr[addr.Length-2].ToString();
+            }
+            catch
+            {
+                return "";
+            }
+            
+        }
+
+        public static string GetHostName()
+        {
+            try
+            {               
+                return System.Net.Dns.GetHostName();                               
+            }
+            catch
+            {
+                return "";
+            }
+
+        }
+
+        public static void LoadXml_Language()
+        {
+            string _strPathSql = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "language.xml");
+            try
+            {
+                CatchObject._xmlLang = new XmlDataDocument();
+                CatchObject._xmlLang.XmlResolver = null;
+                CatchObject._xmlLang.Load(_strPathSql);               
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("LoadXml_Language", ex);
+                
+            }
+
+        }
+
+        public static string GetLanguage(string formName)
+        {
+            try
+            {
+                XmlNodeList o = CatchObject._xmlLang.SelectNodes(formName);
+                return o[0][CatchObject._activeLanguage].InnerText;
+            }
+            catch
+            {
+                return "";
+            }
+        }
+
+
+        #endregion Thao tác với Network
+
+        public static bool TestInt32(string value)
+        {
+            try
+            {
+                Convert.ToInt32(value);
+                return true;
+            }
+            catch { return false; }
+        }
+
+        public static string ConvertToUnsign(string str)
+        {
+            Regex regex = new Regex(@"\p{IsCombiningDiacriticalMarks}+");
+            string strFormD = str.Normalize(System.Text.NormalizationForm.FormD);
+            return regex.Replace(strFormD, String.Empty).Replace('\u0111', 'd').Replace('\u0110', 'D');
+        }
+
+        #region Send SMS
+
+        public static string SendSMS(string linkCompleted, string phone, string content)
+        {
+            try
+            {
+                phone = phone.Substring(1);
+                string url = linkCompleted.Replace("[SDT]", phone);
+                url = url.Replace("[NOIDUNG]", content);
+                WebRequest request = WebRequest.Create(url);
+                request.Credentials = CredentialCache.DefaultCredentials;
+                WebResponse response = request.GetResponse();
+                Stream dataStream = response.GetResponseStream();
+                StreamReader reader = new StreamReader(dataStream);
+                string kq = reader.ReadToEnd();
+                reader.Close();
+                response.Close();
+                return kq;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("SendSMS", ex);
+                return "";
+            }
+        }
+        public static string SendSMS(string linkCompleted, string phone, string content, string smsType)
+        {
+            try
+            {
+                phone = phone.Substring(1);
+                string url = linkCompleted.Replace("[SDT]", phone);
+                url = url.Replace("[NOIDUNG]", content);
+                if (!string.IsNullOrEmpty(smsType))
+                    url += smsType;
+                WebRequest request = WebRequest.Create(url);
+                request.Credentials = CredentialCache.DefaultCredentials;
+                WebResponse response = request.GetResponse();
+                Stream dataStream = response.GetResponseStream();
+                StreamReader reader = new StreamReader(dataStream);
+                string kq = reader.ReadToEnd();
+                reader.Close();
+                response.Close();
+                return kq;
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("SendSMS", ex);
+                return "";
+            }
+        }
+
+
+        #endregion Send SMS
+
+        #region Thao tác với MANAGE-KHOA NGOAI
+
+        public static string GetToothArrays(string tooths)
+        {
+            string teethArrays = "";
+            int preTooth = 0, thisTooth = 0;
+            if (string.IsNullOrEmpty(tooths))
+                return "";
+            try
+            {
+                foreach (string tth in tooths.Split(',').OrderBy(a => a))
+                {
+                    if (teethArrays == "")
+                    {
+                        teethArrays = tth; preTooth = Convert.ToInt32(tth);
+                    }
+                    else
+                    {
+                        preTooth++;
+                        thisTooth = Convert.ToInt32(tth);
+                        if (preTooth != thisTooth)
+                        {
+                            teethArrays += "," + tth; preTooth = Convert.ToInt32(tth);
+                        }
+                        else
+                        {
+                            if (teethArrays.Length > 3 && teethArrays.Substring(teethArrays.Length - 3).Contains('-'))
+                                teethArrays = teethArrays.Remove(teethArrays.Length - 3);
+                            teethArrays += "-" + preTooth;
+                        }
+
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                teethArrays = "";
+                Utils.ShowMessageBox_ErrorCode("GetToothArrays", ex);
+            }
+            return teethArrays;
+        }
+
+        #endregion
+
+        #region Fillter Grid
+
+        public static void Gridview_CreateEvent_Fillter(GridView gridview)
+        {
+            try
+            {
+                gridview.ShowCustomizationForm += new EventHandler(gridView_ShowCustomizationForm);
+                gridview.PopupMenuShowing += new PopupMenuShowingEventHandler(gridView_PopupMenuShowing);
+                gridview.ShowFilterPopupListBox += new FilterPopupListBoxEventHandler(gridView_ShowFilterPopupListBox);
+                gridview.ShowFilterPopupCheckedListBox += new FilterPopupCheckedListBoxEventHandler(gridView_ShowFilterPopupCheckedListBox);
+            }
+            catch(Exception ex)
+            {
+                ShowMessageBox_ErrorCode("Gridview_CreateEvent_Fillter", ex);
+            }
+        }
+
+        public static void Gridview_CreateEvent_Fillter(GridView[] gridviews)
+        {
+            try
+            {
+                foreach (GridView gv in gridviews)
+                {
+                    gv.ShowCustomizationForm += new EventHandler(gridView_ShowCustomizationForm);
+                    gv.PopupMenuShowing += new PopupMenuShowingEventHandler(gridView_PopupMenuShowing);
+                    gv.ShowFilterPopupListBox += new FilterPopupListBoxEventHandler(gridView_ShowFilterPopupListBox);
+                    gv.ShowFilterPopupCheckedListBox += new FilterPopupCheckedListBoxEventHandler(gridView_ShowFilterPopupCheckedListBox);
+                }
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("Gridview_CreateEvent_Fillter", ex);
+            }
+        }
+
+        private static void gridView_ShowFilterPopupCheckedListBox(object sender, FilterPopupCheckedListBoxEventArgs e)
+        {
+            try
+            {
+                e.CheckedComboBox.SelectAllItemCaption = "(Chọn tất cả)";
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("gridView_ShowFilterPopupListBox", ex);
+            }
+        }
+
+        private static void gridView_ShowFilterPopupListBox(object sender, FilterPopupListBoxEventArgs e)
+        {
+            try
+            {
+                int count = 0;
+                List<FilterItem> lstRemove = new List<FilterItem>();
+                foreach (object o in e.ComboBox.Items)
+                {
+                    if (o is FilterItem)
+                    {
+                        FilterItem fi = (FilterItem)o;
+                        if (fi.Text == "(Non blanks)" || fi.Text == "(Blanks)" || fi.Text == "(Custom)")
+                        {                            
+                            lstRemove.Add(fi);
+                            count++;
+                        }
+                        if (fi.Text == "(All)")
+                            fi.Text = "(Tất cả)";
+                        else if (fi.Text == "(Select All)")
+                            fi.Text = "(Chọn tất cả)";
+                    }
+                    if (count == 3)
+                    {
+                        break;
+                    }
+                }
+                foreach (FilterItem ftItem in lstRemove)
+                    e.ComboBox.Items.Remove(ftItem);
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("gridView_ShowFilterPopupListBox", ex);
+            }
+        }
+
+        private static void gridView_ShowCustomizationForm(object sender, EventArgs e)
+        {
+            ((GridView)sender).CustomizationForm.Text = "Các cột đang được Ẩn";
+        }
+
+        private static void gridView_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        {
+            try
+            {
+                if (e.MenuType == GridMenuType.Column)
+                {
+                    GridViewColumnMenu menu = e.Menu as GridViewColumnMenu;
+                    menu.Items[8].Visible = false;
+                    menu.Items[9].Visible = false;
+                    menu.Items[10].Visible = false;
+                    menu.Items[0].Caption = "Sắp xếp Tăng dần";
+                    menu.Items[1].Caption = "Sắp xếp Giảm dần";
+                    menu.Items[2].Caption = "Hủy Sắp xếp";
+                    menu.Items[3].Caption = "Phân nhóm theo Cột này";
+                    menu.Items[4].Caption = "Hiển thị cửa sổ Phân nhóm";
+                    menu.Items[5].Caption = "Ẩn/Hiện cột này";
+                    menu.Items[6].Caption = "Hiển thị các cột bị Ẩn";
+                    menu.Items[7].Caption = "Căn chỉnh độ rộng Cột";
+                    menu.Items[11].Caption = "Ẩn/Hiện dòng Lọc dữ liệu";
+                    DXMenuItem exterItem = new DXMenuItem { Caption = "Xuất Excel", Image = Resource1.excel, Tag = sender };
+                    exterItem.Click += new EventHandler(menuExport_Click);
+                    menu.Items.Add(exterItem);
+                }
+                else if (e.MenuType == GridMenuType.Group)
+                {
+                    GridViewGroupPanelMenu menu = e.Menu as GridViewGroupPanelMenu;
+                    menu.Items[0].Caption = "Mở rộng hoàn toàn";
+                    menu.Items[1].Caption = "Thu lại hoàn toàn";
+                    menu.Items[2].Caption = "Xóa các Phân nhóm";
+                    menu.Items[3].Caption = "Ẩn cửa sổ Phân nhóm";
+                }
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("gridView_PopupMenuShowing", ex);
+            }
+        }
+
+        private static void menuExport_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DXMenuItem item = (DXMenuItem)sender;
+                GridView view = (GridView)item.Tag;
+                SaveFileDialog sd = new SaveFileDialog();
+                sd.Filter = "Excel (*.xls)|*.xls";
+                sd.CheckFileExists = false;
+                sd.FileName = "data_" + DateTime.Now.ToString("dd-MM-yy_HH-mm-ss") + ".xls";
+                if (DialogResult.OK == sd.ShowDialog())
+                {
+                    view.GridControl.ExportToXls(sd.FileName);
+                }
+            }
+            catch (Exception ex)
+            {
+                ShowMessageBox_ErrorCode("menuExport_Click", ex);
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.Windows.Forms;
+using System.Threading;
+using Utilities;
+
+namespace ZALVOVEX.Utilities
+{
+    /// <summary>
+    /// A single wait dialog is tracked in static fields, so each show replaces the reference that
+    /// CloseProcessForm closes.
+    /// </summary>
+    public static class WaitProcess
+    {
+        private static string textTitle;
+        private static Thread thread;
+
+        public static frmWaitProcess dlg_WaitProcess;
+
+        public delegate void delProcessWaiting();
+
+        #region Process form public method
+        /// <summary>
+        /// Method opens a modal wait form showing the given message.
+        /// </summary>
+        /// <param name="textMessage">Message shown on the wait form.</param>
+        /// <param name="newThread">If True: Wait form will be open in new 
+        /// thread.
+        /// If False: Wait form will be open in main thread. 
+        /// More suitable to use in the case of database methods
+        /// which must be run in single-thread compoment.
+        /// </param>
+        public static void ShowProcessForm(string textMessage, bool newThread)
+        {
+            try
+            {
+                // Stored before any thread starts because DisplayProcess reads the title from this
+                // field and ignores its argument.
+                textTitle = textMessage;
+                if (newThread)
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                    ParameterizedThreadStart start = new ParameterizedThreadStart(DisplayProcess);
+                    thread = new Thread(start);
+                    thread.Start();
+                }
+                else DisplayProcess(textMessage);
+            }
+            catch (Exception ex)
+            {
+                // Failures are shown to the user with the method name as caption, not rethrown.
+                MessageBox.Show(ex.Message, "ShowProcessForm");
+            }
+
+        }
+
+        public static void DisplayProcess(Object control)
+        {
+            try
+            {
+                dlg_WaitProcess = new frmWaitProcess();
+                dlg_WaitProcess.Title = textTitle;
+                // ShowDialog blocks this thread until the form is closed.
+                dlg_WaitProcess.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "DisplayProcess");
+            }
+        }
+
+        public static void CloseProcessForm()
+        {
+            try
+            {
+                // Does nothing if no dialog has been created yet.
+                if (dlg_WaitProcess != null)
+                    dlg_WaitProcess.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "CloseProcessForm");
+
+            }
+        }
+
+        /// <summary>
+        /// Runs on the calling thread, so it returns only after the form is closed.
+        /// </summary>
+        public static void ShowWaiting()
+        {
+            ShowProcessForm("Đang lấy dữ liệu...", false);
+        }
+
+        public static void CloseWaiting()
+        {
+            CloseProcessForm();
+        }
+
+        #endregion
+    }
+}
