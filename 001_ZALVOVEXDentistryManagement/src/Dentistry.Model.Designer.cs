@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -217,7 +217,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
@@ -445,7 +445,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference
         {
             get
             {
@@ -483,7 +483,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_send> t_material_sendReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_send> t_material_sendReference
         {
             get
             {
@@ -740,7 +740,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_branch> t_branchReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_branch> t_branchReference
         {
             get
             {
@@ -778,7 +778,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference
         {
             get
             {
@@ -1035,7 +1035,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_field> t_fieldReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_field> t_fieldReference
         {
             get
             {
@@ -1073,7 +1073,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference
         {
             get
             {

@@ -5,8 +5,8 @@ namespace ZALVOVEX.Dentistry.Management
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_field")]
-    public partial class t_field : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_field")]
+    public partial class t_field : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -32,7 +32,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FieldID
         {
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.Management
                     ReportPropertyChanging("FieldID");
                     // For an Int32 the value passes through unchanged; the call only keeps the
                     // pattern shared with the other scalar setters.
-                    _FieldID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FieldID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FieldID");
                     OnFieldIDChanged();
                 }
@@ -72,7 +72,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FieldName
         {
@@ -88,7 +88,7 @@ namespace ZALVOVEX.Dentistry.Management
                 ReportPropertyChanging("FieldName");
                 // The false argument forbids null, and a null name throws here before the field
                 // changes. An empty string is accepted.
-                _FieldName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FieldName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FieldName");
                 OnFieldNameChanged();
             }
@@ -100,7 +100,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Code
         {
@@ -114,7 +114,7 @@ namespace ZALVOVEX.Dentistry.Management
                 ReportPropertyChanging("Code");
                 // Code is non-nullable like FieldName, so null throws here and leaves the old
                 // value in place.
-                _Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Code");
                 OnCodeChanged();
             }
@@ -126,7 +126,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Desc
         {
@@ -140,7 +140,7 @@ namespace ZALVOVEX.Dentistry.Management
                 ReportPropertyChanging("Desc");
                 // Desc is the only nullable scalar, so null is stored as given and the factory
                 // method leaves it null.
-                _Desc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Desc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Desc");
                 OnDescChanged();
             }
@@ -156,18 +156,18 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_4", "t_appointment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_4", "t_appointment")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_appointment> t_appointment
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_appointment> t_appointment
         {
             get
             {
                 // The collection belongs to the relationship manager, and every call returns the
                 // one bound to this entity for this association. Adding or removing items changes
                 // the link on both ends.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment");
             }
             set
             {
@@ -175,7 +175,7 @@ namespace ZALVOVEX.Dentistry.Management
                 // setter exists so serializers can give back a collection they built.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment", value);
                 }
             }
         }
@@ -183,23 +183,23 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_room_ibfk_1", "t_room")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_room_ibfk_1", "t_room")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_room> t_room
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_room> t_room
         {
             get
             {
                 // Rooms link through their own association, separate from appointments. Removing
                 // an item here only breaks the link and does not delete the room.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_room>("dentistryModel.t_room_ibfk_1", "t_room");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_room>("dentistryModel.t_room_ibfk_1", "t_room");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_room>("dentistryModel.t_room_ibfk_1", "t_room", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_room>("dentistryModel.t_room_ibfk_1", "t_room", value);
                 }
             }
         }
@@ -207,23 +207,23 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_material_export_field")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_material_export_field")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_export_field> t_material_export_field
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_export_field> t_material_export_field
         {
             get
             {
                 // Material issues are tracked under this association name, and the string must
                 // match the model's relationship exactly or the lookup fails at run time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field", value);
                 }
             }
         }
@@ -231,23 +231,23 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_store_field_ibfk_2", "t_material_store_field")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_store_field_ibfk_2", "t_material_store_field")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_store_field> t_material_store_field
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_store_field> t_material_store_field
         {
             get
             {
                 // Stock records are handled the same way as the issue records above, under their
                 // own association name.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field", value);
                 }
             }
         }

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace ZALVOVEX.Dentistry.Management
 {
@@ -11,7 +11,7 @@ namespace ZALVOVEX.Dentistry.Management
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class Entities : global::System.Data.Objects.ObjectContext
+    public partial class Entities : global::System.Data.Entity.Core.Objects.ObjectContext
     {
         #region Constructors
     
@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// Initialize a new Entities object.
         /// </summary>
-        public Entities(global::System.Data.EntityClient.EntityConnection connection) : base(connection, "Entities")
+        public Entities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : base(connection, "Entities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;
             OnContextCreated();
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_config_patientid> t_config_patientid
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_config_patientid> t_config_patientid
         {
             get
             {
@@ -66,12 +66,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_config_patientid;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_config_patientid> _t_config_patientid;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_config_patientid> _t_config_patientid;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_config_server> t_config_server
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_config_server> t_config_server
         {
             get
             {
@@ -82,12 +82,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_config_server;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_config_server> _t_config_server;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_config_server> _t_config_server;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_dental_info> t_dental_info
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_dental_info> t_dental_info
         {
             get
             {
@@ -98,12 +98,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_dental_info;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_dental_info> _t_dental_info;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_dental_info> _t_dental_info;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_province> t_province
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_province> t_province
         {
             get
             {
@@ -114,12 +114,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_province;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_province> _t_province;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_province> _t_province;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_user_branch_set> t_user_branch_set
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_user_branch_set> t_user_branch_set
         {
             get
             {
@@ -130,12 +130,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_user_branch_set;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_user_branch_set> _t_user_branch_set;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_user_branch_set> _t_user_branch_set;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_user_log> t_user_log
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_user_log> t_user_log
         {
             get
             {
@@ -146,12 +146,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_user_log;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_user_log> _t_user_log;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_user_log> _t_user_log;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_user_right_set> t_user_right_set
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_user_right_set> t_user_right_set
         {
             get
             {
@@ -162,12 +162,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_user_right_set;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_user_right_set> _t_user_right_set;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_user_right_set> _t_user_right_set;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_users> t_users
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_users> t_users
         {
             get
             {
@@ -178,12 +178,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_users;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_users> _t_users;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_users> _t_users;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_function> t_function
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_function> t_function
         {
             get
             {
@@ -194,12 +194,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_function;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_function> _t_function;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_function> _t_function;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_employeet_branch_set> t_employeet_branch_set
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_employeet_branch_set> t_employeet_branch_set
         {
             get
             {
@@ -210,12 +210,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_employeet_branch_set;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_employeet_branch_set> _t_employeet_branch_set;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_employeet_branch_set> _t_employeet_branch_set;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_right> t_right
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_right> t_right
         {
             get
             {
@@ -226,12 +226,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_right;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_right> _t_right;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_right> _t_right;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_salary> t_salary
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_salary> t_salary
         {
             get
             {
@@ -242,12 +242,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_salary;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_salary> _t_salary;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_salary> _t_salary;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_salary_add_sub> t_salary_add_sub
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_salary_add_sub> t_salary_add_sub
         {
             get
             {
@@ -258,12 +258,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_salary_add_sub;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_salary_add_sub> _t_salary_add_sub;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_salary_add_sub> _t_salary_add_sub;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_sale_group> t_sale_group
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_sale_group> t_sale_group
         {
             get
             {
@@ -274,12 +274,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_sale_group;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_sale_group> _t_sale_group;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_sale_group> _t_sale_group;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_sale_detail> t_sale_detail
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_sale_detail> t_sale_detail
         {
             get
             {
@@ -290,12 +290,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_sale_detail;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_sale_detail> _t_sale_detail;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_sale_detail> _t_sale_detail;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_sale_detail_service> t_sale_detail_service
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_sale_detail_service> t_sale_detail_service
         {
             get
             {
@@ -306,12 +306,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_sale_detail_service;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_sale_detail_service> _t_sale_detail_service;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_sale_detail_service> _t_sale_detail_service;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_branch_symbol_set> t_branch_symbol_set
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_branch_symbol_set> t_branch_symbol_set
         {
             get
             {
@@ -322,12 +322,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_branch_symbol_set;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_branch_symbol_set> _t_branch_symbol_set;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_branch_symbol_set> _t_branch_symbol_set;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_branch> t_branch
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_branch> t_branch
         {
             get
             {
@@ -338,12 +338,12 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_branch;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_branch> _t_branch;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_branch> _t_branch;
 
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<t_employee> t_employee
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_employee> t_employee
         {
             get
             {
@@ -354,7 +354,103 @@ namespace ZALVOVEX.Dentistry.Management
                 return this._t_employee;
             }
         }
-        private global::System.Data.Objects.ObjectSet<t_employee> _t_employee;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_employee> _t_employee;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_field> t_field
+        {
+            get
+            {
+                if ((this._t_field == null))
+                {
+                    this._t_field = base.CreateObjectSet<t_field>("t_field");
+                }
+                return this._t_field;
+            }
+        }
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_field> _t_field;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_khoakham> t_khoakham
+        {
+            get
+            {
+                if ((this._t_khoakham == null))
+                {
+                    this._t_khoakham = base.CreateObjectSet<t_khoakham>("t_khoakham");
+                }
+                return this._t_khoakham;
+            }
+        }
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_khoakham> _t_khoakham;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_noikham> t_noikham
+        {
+            get
+            {
+                if ((this._t_noikham == null))
+                {
+                    this._t_noikham = base.CreateObjectSet<t_noikham>("t_noikham");
+                }
+                return this._t_noikham;
+            }
+        }
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_noikham> _t_noikham;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_user_khoakham_set> t_user_khoakham_set
+        {
+            get
+            {
+                if ((this._t_user_khoakham_set == null))
+                {
+                    this._t_user_khoakham_set = base.CreateObjectSet<t_user_khoakham_set>("t_user_khoakham_set");
+                }
+                return this._t_user_khoakham_set;
+            }
+        }
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_user_khoakham_set> _t_user_khoakham_set;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_user_noikham_set> t_user_noikham_set
+        {
+            get
+            {
+                if ((this._t_user_noikham_set == null))
+                {
+                    this._t_user_noikham_set = base.CreateObjectSet<t_user_noikham_set>("t_user_noikham_set");
+                }
+                return this._t_user_noikham_set;
+            }
+        }
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_user_noikham_set> _t_user_noikham_set;
+
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Entity.Core.Objects.ObjectSet<t_users_field_set> t_users_field_set
+        {
+            get
+            {
+                if ((this._t_users_field_set == null))
+                {
+                    this._t_users_field_set = base.CreateObjectSet<t_users_field_set>("t_users_field_set");
+                }
+                return this._t_users_field_set;
+            }
+        }
+        private global::System.Data.Entity.Core.Objects.ObjectSet<t_users_field_set> _t_users_field_set;
 
         #endregion
 
@@ -512,6 +608,54 @@ namespace ZALVOVEX.Dentistry.Management
             base.AddObject("t_employee", t_employee);
         }
 
+        /// <summary>
+        /// Deprecated Method for adding a new object to the t_field EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddTot_field(t_field t_field)
+        {
+            base.AddObject("t_field", t_field);
+        }
+
+        /// <summary>
+        /// Deprecated Method for adding a new object to the t_khoakham EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddTot_khoakham(t_khoakham t_khoakham)
+        {
+            base.AddObject("t_khoakham", t_khoakham);
+        }
+
+        /// <summary>
+        /// Deprecated Method for adding a new object to the t_noikham EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddTot_noikham(t_noikham t_noikham)
+        {
+            base.AddObject("t_noikham", t_noikham);
+        }
+
+        /// <summary>
+        /// Deprecated Method for adding a new object to the t_user_khoakham_set EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddTot_user_khoakham_set(t_user_khoakham_set t_user_khoakham_set)
+        {
+            base.AddObject("t_user_khoakham_set", t_user_khoakham_set);
+        }
+
+        /// <summary>
+        /// Deprecated Method for adding a new object to the t_user_noikham_set EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddTot_user_noikham_set(t_user_noikham_set t_user_noikham_set)
+        {
+            base.AddObject("t_user_noikham_set", t_user_noikham_set);
+        }
+
+        /// <summary>
+        /// Deprecated Method for adding a new object to the t_users_field_set EntitySet. Consider using the .Add method of the associated ObjectSet&lt;T&gt; property instead.
+        /// </summary>
+        public void AddTot_users_field_set(t_users_field_set t_users_field_set)
+        {
+            base.AddObject("t_users_field_set", t_users_field_set);
+        }
+
         #endregion
 
     }
@@ -525,8 +669,8 @@ namespace ZALVOVEX.Dentistry.Management
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_branch")]
-    public partial class t_branch : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_branch")]
+    public partial class t_branch : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_branch object.
@@ -546,7 +690,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 BranchID
         {
             get
@@ -572,7 +716,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String SoYTe
         {
             get
@@ -595,7 +739,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String BranchName
         {
             get
@@ -618,7 +762,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Address
         {
             get
@@ -641,7 +785,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Phone
         {
             get
@@ -664,7 +808,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Email
         {
             get
@@ -687,7 +831,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> DateOpen
         {
             get
@@ -710,7 +854,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Byte[] Image
         {
             get
@@ -733,7 +877,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> EmployeeID
         {
             get
@@ -756,7 +900,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Primary
         {
             get
@@ -779,7 +923,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> STTPhieuThu
         {
             get
@@ -802,20 +946,20 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_symbol_set_ibfk_1", "t_branch_symbol_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_symbol_set_ibfk_1", "t_branch_symbol_set")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_branch_symbol_set> t_branch_symbol_set
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_branch_symbol_set> t_branch_symbol_set
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_branch_symbol_set>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch_symbol_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_branch_symbol_set>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch_symbol_set");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_branch_symbol_set>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch_symbol_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_branch_symbol_set>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch_symbol_set", value);
                 }
             }
         }
@@ -823,20 +967,20 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_2", "t_sale_group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_2", "t_sale_group")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_sale_group> t_sale_group
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_sale_group> t_sale_group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_group>("dentistryModel.t_sale_group_ibfk_2", "t_sale_group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_group>("dentistryModel.t_sale_group_ibfk_2", "t_sale_group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_group>("dentistryModel.t_sale_group_ibfk_2", "t_sale_group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_group>("dentistryModel.t_sale_group_ibfk_2", "t_sale_group", value);
                 }
             }
         }
@@ -844,18 +988,18 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_ibfk_1", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -863,17 +1007,17 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee", value);
                 }
             }
         }
@@ -884,8 +1028,8 @@ namespace ZALVOVEX.Dentistry.Management
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_branch_symbol_set")]
-    public partial class t_branch_symbol_set : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_branch_symbol_set")]
+    public partial class t_branch_symbol_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_branch_symbol_set object.
@@ -903,7 +1047,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 BranchID
         {
             get
@@ -929,7 +1073,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String Symbol
         {
             get
@@ -955,7 +1099,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String MaBaoHiem_CSKCB
         {
             get
@@ -978,7 +1122,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Symbol_MaDT
         {
             get
@@ -1001,7 +1145,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> ChieuDai_MaDT
         {
             get
@@ -1024,18 +1168,18 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_symbol_set_ibfk_1", "t_branch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_symbol_set_ibfk_1", "t_branch")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_branch t_branch
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch").Value = value;
             }
         }
         /// <summary>
@@ -1043,17 +1187,17 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_branch> t_branchReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_branch> t_branchReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_branch>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_branch>("dentistryModel.t_branch_symbol_set_ibfk_1", "t_branch", value);
                 }
             }
         }
@@ -1064,8 +1208,8 @@ namespace ZALVOVEX.Dentistry.Management
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_config_patientid")]
-    public partial class t_config_patientid : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_config_patientid")]
+    public partial class t_config_patientid : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_config_patientid object.
@@ -1085,7 +1229,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ConfigID
         {
             get
@@ -1111,7 +1255,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ScriptName
         {
             get
@@ -1134,7 +1278,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Index
         {
             get
@@ -1157,7 +1301,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Value
         {
             get
@@ -1183,8 +1327,8 @@ namespace ZALVOVEX.Dentistry.Management
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_config_server")]
-    public partial class t_config_server : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_config_server")]
+    public partial class t_config_server : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_config_server object.
@@ -1202,7 +1346,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID
         {
             get
@@ -1228,7 +1372,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Script
         {
             get
@@ -1251,7 +1395,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Value
         {
             get
@@ -1274,7 +1418,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Description
         {
             get
@@ -1300,8 +1444,8 @@ namespace ZALVOVEX.Dentistry.Management
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_dental_info")]
-    public partial class t_dental_info : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_dental_info")]
+    public partial class t_dental_info : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_dental_info object.
@@ -1319,7 +1463,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID
         {
             get
@@ -1345,7 +1489,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String DentalName
         {
             get
@@ -1368,7 +1512,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Website
         {
             get
@@ -1391,7 +1535,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Byte[] Logo
         {
             get

@@ -5,10 +5,10 @@ namespace ZALVOVEX.Dentistry.Management
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_servicecard_type")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_servicecard_type")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_servicecard_type : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_servicecard_type : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -39,7 +39,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ServiceCardTypeID
         {
@@ -58,7 +58,7 @@ namespace ZALVOVEX.Dentistry.Management
                     // so the state manager can capture the original value; reordering or dropping
                     // either call loses change tracking and the value is not saved.
                     this.ReportPropertyChanging("ServiceCardTypeID");
-                    this._ServiceCardTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ServiceCardTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ServiceCardTypeID");
                 }
             }
@@ -68,7 +68,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ServiceCardTypeCode
         {
@@ -83,7 +83,7 @@ namespace ZALVOVEX.Dentistry.Management
                 this.ReportPropertyChanging("ServiceCardTypeCode");
                 // Passing false makes SetValidValue throw on null, because the column is not
                 // nullable; an empty string is accepted.
-                this._ServiceCardTypeCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ServiceCardTypeCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ServiceCardTypeCode");
             }
         }
@@ -92,7 +92,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MoneyCard
         {
@@ -104,7 +104,7 @@ namespace ZALVOVEX.Dentistry.Management
             {
                 this.ReportPropertyChanging("MoneyCard");
                 // Money values are stored as given; no rounding or sign check happens here.
-                this._MoneyCard = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MoneyCard = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MoneyCard");
             }
         }
@@ -113,7 +113,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DiscountPercent
         {
@@ -125,7 +125,7 @@ namespace ZALVOVEX.Dentistry.Management
             {
                 this.ReportPropertyChanging("DiscountPercent");
                 // No range check is applied, so values below 0 or above 100 are stored unchanged.
-                this._DiscountPercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DiscountPercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DiscountPercent");
             }
         }
@@ -134,7 +134,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean NotPayment
         {
@@ -145,7 +145,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("NotPayment");
-                this._NotPayment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NotPayment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NotPayment");
             }
         }
@@ -154,7 +154,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -166,7 +166,7 @@ namespace ZALVOVEX.Dentistry.Management
             {
                 this.ReportPropertyChanging("Notes");
                 // Passing true allows null, matching the nullable Notes column.
-                this._Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -179,10 +179,10 @@ namespace ZALVOVEX.Dentistry.Management
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tooth_area_choose")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tooth_area_choose")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_tooth_area_choose : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_tooth_area_choose : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -210,7 +210,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AreaChooseID
         {
@@ -225,7 +225,7 @@ namespace ZALVOVEX.Dentistry.Management
                 if (this._AreaChooseID != value)
                 {
                     this.ReportPropertyChanging("AreaChooseID");
-                    this._AreaChooseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._AreaChooseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("AreaChooseID");
                 }
             }
@@ -235,7 +235,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -246,7 +246,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -255,7 +255,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Color
         {
@@ -266,7 +266,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("Color");
-                this._Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Color");
             }
         }
@@ -275,7 +275,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] Image
         {
@@ -283,14 +283,14 @@ namespace ZALVOVEX.Dentistry.Management
             {
                 // GetValidValue hands out a copy of the array, so editing the returned bytes does
                 // not change the entity; assign a new array to record a change.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._Image);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._Image);
             }
             set
             {
                 this.ReportPropertyChanging("Image");
                 // The array is copied on the way in as well, so later edits to the caller's array
                 // are not seen and are not tracked.
-                this._Image = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Image = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Image");
             }
         }
@@ -303,10 +303,10 @@ namespace ZALVOVEX.Dentistry.Management
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tooth_desc_symbol")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tooth_desc_symbol")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_tooth_desc_symbol : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_tooth_desc_symbol : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -334,7 +334,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SymbolID
         {
@@ -349,7 +349,7 @@ namespace ZALVOVEX.Dentistry.Management
                 if (this._SymbolID != value)
                 {
                     this.ReportPropertyChanging("SymbolID");
-                    this._SymbolID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._SymbolID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SymbolID");
                 }
             }
@@ -359,7 +359,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -370,7 +370,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("Name");
-                this._Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Name");
             }
         }
@@ -379,7 +379,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Color
         {
@@ -390,7 +390,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("Color");
-                this._Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Color");
             }
         }
@@ -399,7 +399,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Symbol
         {
@@ -410,7 +410,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("Symbol");
-                this._Symbol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Symbol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Symbol");
             }
         }
@@ -423,10 +423,10 @@ namespace ZALVOVEX.Dentistry.Management
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_users_field_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_users_field_set")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_users_field_set : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_users_field_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -452,7 +452,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserID
         {
@@ -467,7 +467,7 @@ namespace ZALVOVEX.Dentistry.Management
                 if (this._UserID != value)
                 {
                     this.ReportPropertyChanging("UserID");
-                    this._UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserID");
                 }
             }
@@ -477,7 +477,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FieldID
         {
@@ -492,7 +492,7 @@ namespace ZALVOVEX.Dentistry.Management
                 if (this._FieldID != value)
                 {
                     this.ReportPropertyChanging("FieldID");
-                    this._FieldID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._FieldID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FieldID");
                 }
             }
@@ -505,7 +505,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_users_field_set_ibfk_1", "t_users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_users_field_set_ibfk_1", "t_users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -516,13 +516,13 @@ namespace ZALVOVEX.Dentistry.Management
                 // Reading Value returns only the related user already loaded or attached; it does
                 // not load from the database, so it returns null until t_usersReference is loaded
                 // or the user is attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users").Value;
             }
             // Assigning Value sets the relationship, and the foreign key UserID follows when the
             // context saves; setting UserID alone does not update this navigation.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users").Value = value;
             }
         }
         /// <summary>
@@ -530,13 +530,13 @@ namespace ZALVOVEX.Dentistry.Management
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_users> t_usersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_users> t_usersReference
         {
             get
             {
                 // The relationship name and role string must match the model exactly; a mismatch
                 // throws at runtime rather than at compile time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users");
             }
             set
             {
@@ -546,7 +546,7 @@ namespace ZALVOVEX.Dentistry.Management
                 // setup, not relinking.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users", value);
                 }
             }
         }

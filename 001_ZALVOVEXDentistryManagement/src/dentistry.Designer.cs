@@ -4,10 +4,10 @@ namespace ZALVOVEX.Dentistry.Management {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_unit")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_unit")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_material_unit : global::System.Data.Objects.DataClasses.EntityObject {
+    public class t_material_unit : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -27,7 +27,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UnitID {
             get {
@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 if (_UnitID != value) {
                     ReportPropertyChanging("UnitID");
-                    _UnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UnitID");
                 }
             }
@@ -46,7 +46,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UnitName {
             get {
@@ -54,7 +54,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("UnitName");
-                _UnitName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _UnitName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("UnitName");
             }
         }
@@ -63,7 +63,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes {
             get {
@@ -71,7 +71,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
@@ -82,17 +82,17 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_1", "t_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_1", "t_material")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material> t_material {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material> t_material {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material>("dentistryModel.t_material_ibfk_1", "t_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material>("dentistryModel.t_material_ibfk_1", "t_material");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material>("dentistryModel.t_material_ibfk_1", "t_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material>("dentistryModel.t_material_ibfk_1", "t_material", value);
                 }
             }
         }
@@ -100,17 +100,17 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_pharmacy")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_pharmacy")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_pharmacy> t_pharmacy {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_pharmacy> t_pharmacy {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_pharmacy>("dentistryModel.t_pharmacy_ibfk_1", "t_pharmacy");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_pharmacy>("dentistryModel.t_pharmacy_ibfk_1", "t_pharmacy");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_pharmacy>("dentistryModel.t_pharmacy_ibfk_1", "t_pharmacy", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_pharmacy>("dentistryModel.t_pharmacy_ibfk_1", "t_pharmacy", value);
                 }
             }
         }
@@ -118,17 +118,17 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_5", "t_prescriptions_template_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_5", "t_prescriptions_template_set")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_prescriptions_template_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_prescriptions_template_set");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_prescriptions_template_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_prescriptions_template_set", value);
                 }
             }
         }
@@ -136,17 +136,17 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_7", "t_prescriptions_template_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_7", "t_prescriptions_template_set")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set1 {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_prescriptions_template_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_prescriptions_template_set");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_prescriptions_template_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_prescriptions_template_set", value);
                 }
             }
         }
@@ -156,10 +156,10 @@ namespace ZALVOVEX.Dentistry.Management {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_pharmacy : global::System.Data.Objects.DataClasses.EntityObject {
+    public class t_pharmacy : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -183,7 +183,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PharmacyID {
             get {
@@ -192,7 +192,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 if (_PharmacyID != value) {
                     ReportPropertyChanging("PharmacyID");
-                    _PharmacyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PharmacyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PharmacyID");
                 }
             }
@@ -202,7 +202,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PharmacyName {
             get {
@@ -210,7 +210,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("PharmacyName");
-                _PharmacyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PharmacyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PharmacyName");
             }
         }
@@ -219,7 +219,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UnitID {
             get {
@@ -227,7 +227,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("UnitID");
-                _UnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnitID");
             }
         }
@@ -236,7 +236,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes {
             get {
@@ -244,7 +244,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
@@ -253,7 +253,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PharmacyGroupID {
             get {
@@ -261,7 +261,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("PharmacyGroupID");
-                _PharmacyGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PharmacyGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PharmacyGroupID");
             }
         }
@@ -272,27 +272,27 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_material_unit")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_material_unit")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_material_unit t_material_unit {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit", value);
                 }
             }
         }
@@ -302,10 +302,10 @@ namespace ZALVOVEX.Dentistry.Management {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_prescriptions_template : global::System.Data.Objects.DataClasses.EntityObject {
+    public class t_prescriptions_template : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -325,7 +325,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PrescriptionsTemplateID {
             get {
@@ -334,7 +334,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 if (_PrescriptionsTemplateID != value) {
                     ReportPropertyChanging("PrescriptionsTemplateID");
-                    _PrescriptionsTemplateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PrescriptionsTemplateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PrescriptionsTemplateID");
                 }
             }
@@ -344,7 +344,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PrescriptionsTemplateName {
             get {
@@ -352,7 +352,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("PrescriptionsTemplateName");
-                _PrescriptionsTemplateName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PrescriptionsTemplateName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PrescriptionsTemplateName");
             }
         }
@@ -361,7 +361,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HelpAdvice {
             get {
@@ -369,7 +369,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("HelpAdvice");
-                _HelpAdvice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HelpAdvice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HelpAdvice");
             }
         }
@@ -378,7 +378,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ChanDoan {
             get {
@@ -386,7 +386,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("ChanDoan");
-                _ChanDoan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ChanDoan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ChanDoan");
             }
         }
@@ -397,17 +397,17 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set", value);
                 }
             }
         }
@@ -417,10 +417,10 @@ namespace ZALVOVEX.Dentistry.Management {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template_set")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_prescriptions_template_set : global::System.Data.Objects.DataClasses.EntityObject {
+    public class t_prescriptions_template_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -446,7 +446,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TempPharmacyID {
             get {
@@ -455,7 +455,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 if (_TempPharmacyID != value) {
                     ReportPropertyChanging("TempPharmacyID");
-                    _TempPharmacyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TempPharmacyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TempPharmacyID");
                 }
             }
@@ -465,7 +465,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PrescriptionsTemplateID {
             get {
@@ -474,7 +474,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 if (_PrescriptionsTemplateID != value) {
                     ReportPropertyChanging("PrescriptionsTemplateID");
-                    _PrescriptionsTemplateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PrescriptionsTemplateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PrescriptionsTemplateID");
                 }
             }
@@ -484,7 +484,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaterialID {
             get {
@@ -492,7 +492,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("MaterialID");
-                _MaterialID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaterialID");
             }
         }
@@ -501,7 +501,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PharmacyUnitID {
             get {
@@ -509,7 +509,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("PharmacyUnitID");
-                _PharmacyUnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PharmacyUnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PharmacyUnitID");
             }
         }
@@ -518,7 +518,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SumNumber {
             get {
@@ -526,7 +526,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("SumNumber");
-                _SumNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumNumber");
             }
         }
@@ -535,7 +535,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> DayUseID {
             get {
@@ -543,7 +543,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("DayUseID");
-                _DayUseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DayUseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DayUseID");
             }
         }
@@ -552,7 +552,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> NumberInDay {
             get {
@@ -560,7 +560,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("NumberInDay");
-                _NumberInDay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NumberInDay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NumberInDay");
             }
         }
@@ -569,7 +569,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TextAny {
             get {
@@ -577,7 +577,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("TextAny");
-                _TextAny = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TextAny = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TextAny");
             }
         }
@@ -586,7 +586,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> NumberAny {
             get {
@@ -594,7 +594,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("NumberAny");
-                _NumberAny = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NumberAny = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NumberAny");
             }
         }
@@ -603,7 +603,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> UnitID {
             get {
@@ -611,7 +611,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("UnitID");
-                _UnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnitID");
             }
         }
@@ -620,7 +620,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> TimeUseID {
             get {
@@ -628,7 +628,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("TimeUseID");
-                _TimeUseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TimeUseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TimeUseID");
             }
         }
@@ -637,7 +637,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-            [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+            [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HuongDanDung {
             get {
@@ -645,7 +645,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("HuongDanDung");
-                _HuongDanDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HuongDanDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HuongDanDung");
             }
         }
@@ -656,27 +656,27 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_prescriptions_template t_prescriptions_template {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_prescriptions_template> t_prescriptions_templateReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_prescriptions_template> t_prescriptions_templateReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template", value);
                 }
             }
         }
@@ -684,27 +684,27 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_8", "t_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_8", "t_material")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_material t_material {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_prescriptions_template_set_ibfk_8", "t_material").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_prescriptions_template_set_ibfk_8", "t_material").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_prescriptions_template_set_ibfk_8", "t_material").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_prescriptions_template_set_ibfk_8", "t_material").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_prescriptions_template_set_ibfk_8", "t_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_prescriptions_template_set_ibfk_8", "t_material");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_prescriptions_template_set_ibfk_8", "t_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_prescriptions_template_set_ibfk_8", "t_material", value);
                 }
             }
         }
@@ -712,27 +712,27 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_5", "t_material_unit")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_5", "t_material_unit")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_material_unit t_material_unit {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_material_unit").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_material_unit").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_material_unit").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_material_unit").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_material_unit");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_material_unit");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_material_unit", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_5", "t_material_unit", value);
                 }
             }
         }
@@ -740,27 +740,27 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_7", "t_material_unit")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_7", "t_material_unit")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_material_unit t_material_unit1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_unit> t_material_unit1Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_unit> t_material_unit1Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit", value);
                 }
             }
         }
@@ -770,10 +770,10 @@ namespace ZALVOVEX.Dentistry.Management {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_religion")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_religion")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_religion : global::System.Data.Objects.DataClasses.EntityObject {
+    public class t_religion : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         
         /// <summary>
@@ -793,7 +793,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ReligionID {
             get {
@@ -802,7 +802,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 if (_ReligionID != value) {
                     ReportPropertyChanging("ReligionID");
-                    _ReligionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ReligionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ReligionID");
                 }
             }
@@ -812,7 +812,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ReligionName {
             get {
@@ -820,7 +820,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("ReligionName");
-                _ReligionName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ReligionName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ReligionName");
             }
         }
@@ -829,7 +829,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes {
             get {
@@ -837,7 +837,7 @@ namespace ZALVOVEX.Dentistry.Management {
             }
             set {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
@@ -848,17 +848,17 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_4", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_4", "t_employee")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_employee> t_employee {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_employee> t_employee {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_4", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_4", "t_employee");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_4", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_4", "t_employee", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.Management
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_function")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_function")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_function : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_function : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -32,7 +32,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 FunctionID
         {
             get
@@ -44,7 +44,7 @@ namespace ZALVOVEX.Dentistry.Management
                 if (_FunctionID != value)
                 {
                     this.ReportPropertyChanging("FunctionID");
-                    this._FunctionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._FunctionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FunctionID");
                 }
             }
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String FunctionName
         {
             get
@@ -65,7 +65,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("FunctionName");
-                this._FunctionName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._FunctionName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FunctionName");
             }
         }
@@ -75,7 +75,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -85,7 +85,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("Notes");
-                this._Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -99,20 +99,20 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_2", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_employee> t_employee
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_employee> t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_2", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_2", "t_employee", value);
                 }
             }
         }
@@ -123,10 +123,10 @@ namespace ZALVOVEX.Dentistry.Management
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_province")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_province")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_province : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_province : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -150,7 +150,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ProvinceID
         {
             get
@@ -162,7 +162,7 @@ namespace ZALVOVEX.Dentistry.Management
                 if (_ProvinceID != value)
                 {
                     this.ReportPropertyChanging("ProvinceID");
-                    this._ProvinceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ProvinceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ProvinceID");
                 }
             }
@@ -173,7 +173,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ProvinceName
         {
             get
@@ -183,7 +183,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("ProvinceName");
-                this._ProvinceName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ProvinceName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProvinceName");
             }
         }
@@ -193,7 +193,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 CountryID
         {
             get
@@ -203,7 +203,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("CountryID");
-                this._CountryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CountryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CountryID");
             }
         }
@@ -217,20 +217,20 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_3", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_3", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_employee> t_employee
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_employee> t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_3", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_3", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_3", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_3", "t_employee", value);
                 }
             }
         }
@@ -241,10 +241,10 @@ namespace ZALVOVEX.Dentistry.Management
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_right : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_right : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -280,7 +280,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 RightID
         {
             get
@@ -292,7 +292,7 @@ namespace ZALVOVEX.Dentistry.Management
                 if (_RightID != value)
                 {
                     this.ReportPropertyChanging("RightID");
-                    this._RightID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RightID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RightID");
                 }
             }
@@ -303,7 +303,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String RightName
         {
             get
@@ -313,7 +313,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("RightName");
-                this._RightName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._RightName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("RightName");
             }
         }
@@ -323,7 +323,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean QuanLy
         {
             get
@@ -333,7 +333,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("QuanLy");
-                this._QuanLy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._QuanLy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("QuanLy");
             }
         }
@@ -343,7 +343,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Treatment
         {
             get
@@ -353,7 +353,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("Treatment");
-                this._Treatment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Treatment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Treatment");
             }
         }
@@ -363,7 +363,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Recipients
         {
             get
@@ -373,7 +373,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("Recipients");
-                this._Recipients = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Recipients = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Recipients");
             }
         }
@@ -383,7 +383,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean KeToan
         {
             get
@@ -393,7 +393,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("KeToan");
-                this._KeToan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._KeToan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("KeToan");
             }
         }
@@ -403,7 +403,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean ThuKho
         {
             get
@@ -413,7 +413,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("ThuKho");
-                this._ThuKho = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ThuKho = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ThuKho");
             }
         }
@@ -423,7 +423,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean CSKH
         {
             get
@@ -433,7 +433,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("CSKH");
-                this._CSKH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CSKH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CSKH");
             }
         }
@@ -443,7 +443,7 @@ namespace ZALVOVEX.Dentistry.Management
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Sale
         {
             get
@@ -453,7 +453,7 @@ namespace ZALVOVEX.Dentistry.Management
             set
             {
                 this.ReportPropertyChanging("Sale");
-                this._Sale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Sale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Sale");
             }
         }

@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.SqlClient;
 
 namespace ZALVOVEX.Dentistry.Management

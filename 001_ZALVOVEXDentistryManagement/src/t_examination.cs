@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Xml.Serialization;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 namespace ZALVOVEX.Dentistry.Management
 {
     /// <summary>

@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
 namespace ZALVOVEX.Dentistry.Management {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_khoakham")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_khoakham")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_khoakham : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_khoakham : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Builds a detached instance with the three required values. A null khoaKhamID or
         /// khoaKhamName throws here, in the setter, not later when saving.
@@ -24,7 +24,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// value still reaches ReportPropertyChanging, where the change tracker refuses key edits
         /// on an entity it tracks as already saved.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KhoaKhamID {
             get {
@@ -35,7 +35,7 @@ namespace ZALVOVEX.Dentistry.Management {
                     OnKhoaKhamIDChanging(value);
                     ReportPropertyChanging("KhoaKhamID");
                     // false makes SetValidValue throw a ConstraintException on null.
-                    _KhoaKhamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _KhoaKhamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("KhoaKhamID");
                     OnKhoaKhamIDChanged();
                 }
@@ -45,7 +45,7 @@ namespace ZALVOVEX.Dentistry.Management {
         partial void OnKhoaKhamIDChanging(string value);
         partial void OnKhoaKhamIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KhoaKhamName {
             get {
@@ -56,7 +56,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 // is assigned again.
                 OnKhoaKhamNameChanging(value);
                 ReportPropertyChanging("KhoaKhamName");
-                _KhoaKhamName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _KhoaKhamName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("KhoaKhamName");
                 OnKhoaKhamNameChanged();
             }
@@ -68,7 +68,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// No range check is made; any int, including zero or a negative, is stored.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int STT {
             get {
@@ -77,7 +77,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 OnSTTChanging(value);
                 ReportPropertyChanging("STT");
-                _STT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _STT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("STT");
                 OnSTTChanged();
             }

@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
 namespace ZALVOVEX.Dentistry.Management {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_noikham")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_noikham")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_noikham : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_noikham : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Sets only the required values. Null for either string throws immediately from the
         /// setter. The t_noikham_khoakham collection starts empty.
@@ -24,7 +24,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// already tracked as saved is rejected by the change tracker inside
         /// ReportPropertyChanging.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NoiKhamID {
             get {
@@ -34,7 +34,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_NoiKhamID != value) {
                     OnNoiKhamIDChanging(value);
                     ReportPropertyChanging("NoiKhamID");
-                    _NoiKhamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _NoiKhamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("NoiKhamID");
                     OnNoiKhamIDChanged();
                 }
@@ -44,7 +44,7 @@ namespace ZALVOVEX.Dentistry.Management {
         partial void OnNoiKhamIDChanging(string value);
         partial void OnNoiKhamIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NoiKhamName {
             get {
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 // even for an unchanged value.
                 OnNoiKhamNameChanging(value);
                 ReportPropertyChanging("NoiKhamName");
-                _NoiKhamName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NoiKhamName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NoiKhamName");
                 OnNoiKhamNameChanged();
             }
@@ -64,7 +64,7 @@ namespace ZALVOVEX.Dentistry.Management {
         partial void OnNoiKhamNameChanging(string value);
         partial void OnNoiKhamNameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int STT {
             get {
@@ -73,7 +73,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 OnSTTChanging(value);
                 ReportPropertyChanging("STT");
-                _STT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _STT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("STT");
                 OnSTTChanged();
             }
@@ -94,19 +94,19 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_noikham_khoakham_ibfk_1", "t_noikham_khoakham")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_noikham_khoakham> t_noikham_khoakham {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_noikham_khoakham_ibfk_1", "t_noikham_khoakham")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_noikham_khoakham> t_noikham_khoakham {
             get {
                 // The relationship name must match dentistryModel exactly, or the relationship
                 // manager cannot resolve the collection.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_noikham_khoakham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham_khoakham");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_noikham_khoakham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham_khoakham");
             }
             set {
                 // A null is ignored and the attached collection stays. To drop links, remove items
                 // from the collection rather than assigning null.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_noikham_khoakham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham_khoakham", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_noikham_khoakham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham_khoakham", value);
                 }
             }
         }

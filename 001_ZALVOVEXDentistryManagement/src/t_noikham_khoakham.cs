@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
 namespace ZALVOVEX.Dentistry.Management {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_noikham_khoakham")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_noikham_khoakham")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_noikham_khoakham : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_noikham_khoakham : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Only ID is required. NoiKhamID and KhoaKhamID start null, so a row made here links
         /// nothing until they are set.
@@ -21,7 +21,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// ID alone is the key. Nothing here stops two rows from holding the same NoiKhamID and
         /// KhoaKhamID pair.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID {
             get {
@@ -31,7 +31,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_ID != value) {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -41,7 +41,7 @@ namespace ZALVOVEX.Dentistry.Management {
         partial void OnIDChanging(int value);
         partial void OnIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NoiKhamID {
             get {
@@ -51,7 +51,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 OnNoiKhamIDChanging(value);
                 ReportPropertyChanging("NoiKhamID");
                 // true allows null here, unlike the non-nullable key of t_noikham.
-                _NoiKhamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiKhamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoiKhamID");
                 OnNoiKhamIDChanged();
             }
@@ -64,7 +64,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// A plain nullable string. This class has no navigation to t_khoakham, so the department
         /// link is kept only by this value.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KhoaKhamID {
             get {
@@ -73,7 +73,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 OnKhoaKhamIDChanging(value);
                 ReportPropertyChanging("KhoaKhamID");
-                _KhoaKhamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KhoaKhamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KhoaKhamID");
                 OnKhoaKhamIDChanged();
             }
@@ -89,29 +89,29 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_noikham_khoakham_ibfk_1", "t_noikham")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_noikham_khoakham_ibfk_1", "t_noikham")]
         public global::ZALVOVEX.Dentistry.Management.t_noikham t_noikham {
             get {
                 // Value is null when no related t_noikham is attached to this entity.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_noikham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_noikham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham").Value;
             }
             // Assigning null removes the relationship. Assigning an entity moves this row into
             // that t_noikham's collection.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_noikham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_noikham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_noikham> t_noikhamReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_noikham> t_noikhamReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_noikham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_noikham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham");
             }
             set {
                 // A null is ignored, so the existing reference object stays in place.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_noikham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_noikham>("dentistryModel.t_noikham_khoakham_ibfk_1", "t_noikham", value);
                 }
             }
         }

@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
 namespace ZALVOVEX.Dentistry.Management {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right_group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right_group")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_right_group : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_right_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Sets only the key and the required name. Both related collections start empty. A null
         /// groupName throws from the setter.
@@ -22,7 +22,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// Key property. The equality guard makes reassigning the same ID a no-op. Changing it on a
         /// group already tracked as saved is rejected by the change tracker.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int GroupRightID {
             get {
@@ -32,7 +32,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_GroupRightID != value) {
                     OnGroupRightIDChanging(value);
                     ReportPropertyChanging("GroupRightID");
-                    _GroupRightID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupRightID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GroupRightID");
                     OnGroupRightIDChanged();
                 }
@@ -42,7 +42,7 @@ namespace ZALVOVEX.Dentistry.Management {
         partial void OnGroupRightIDChanging(int value);
         partial void OnGroupRightIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string GroupName {
             get {
@@ -52,7 +52,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 OnGroupNameChanging(value);
                 ReportPropertyChanging("GroupName");
                 // false makes a null name throw a ConstraintException.
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GroupName");
                 OnGroupNameChanged();
             }
@@ -73,16 +73,16 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_2", "t_user_group_set")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_user_group_set> t_user_group_set {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_2", "t_user_group_set")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_user_group_set> t_user_group_set {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_user_group_set>("dentistryModel.t_user_group_set_ibfk_2", "t_user_group_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_user_group_set>("dentistryModel.t_user_group_set_ibfk_2", "t_user_group_set");
             }
             set {
                 // A null is ignored, so the collection already attached is kept.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_user_group_set>("dentistryModel.t_user_group_set_ibfk_2", "t_user_group_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_user_group_set>("dentistryModel.t_user_group_set_ibfk_2", "t_user_group_set", value);
                 }
             }
         }
@@ -93,16 +93,16 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_1", "t_right_group_set")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_right_group_set> t_right_group_set {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_1", "t_right_group_set")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_right_group_set> t_right_group_set {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group_set");
             }
             set {
                 // A null is ignored. Remove rows from the collection to unlink them.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group_set", value);
                 }
             }
         }

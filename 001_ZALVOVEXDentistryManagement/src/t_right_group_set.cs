@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
 namespace ZALVOVEX.Dentistry.Management {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right_group_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right_group_set")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_right_group_set : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_right_group_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Each of the four flags must be given; the factory supplies no default. ReportDay is left
         /// null. One instance stands for one group and one right.
@@ -26,7 +26,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// GroupID and RightID together form the key, so there is at most one row per group and
         /// right. A context cannot track two instances with the same pair.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int GroupID {
             get {
@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_GroupID != value) {
                     OnGroupIDChanging(value);
                     ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GroupID");
                     OnGroupIDChanged();
                 }
@@ -50,7 +50,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// The second half of the key. It has the same guard as GroupID, so reassigning the current
         /// value raises no notification.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int RightID {
             get {
@@ -60,7 +60,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_RightID != value) {
                     OnRightIDChanging(value);
                     ReportPropertyChanging("RightID");
-                    _RightID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RightID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("RightID");
                     OnRightIDChanged();
                 }
@@ -74,7 +74,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// The four flags are independent. Nothing here makes View true when Add, Edit or Del is
         /// set. For example, View=false with Edit=true is stored as given.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool View {
             get {
@@ -85,7 +85,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 // the change notifications.
                 OnViewChanging(value);
                 ReportPropertyChanging("View");
-                _View = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _View = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("View");
                 OnViewChanged();
             }
@@ -94,7 +94,7 @@ namespace ZALVOVEX.Dentistry.Management {
         partial void OnViewChanging(bool value);
         partial void OnViewChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Add {
             get {
@@ -103,7 +103,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 OnAddChanging(value);
                 ReportPropertyChanging("Add");
-                _Add = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Add = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Add");
                 OnAddChanged();
             }
@@ -112,7 +112,7 @@ namespace ZALVOVEX.Dentistry.Management {
         partial void OnAddChanging(bool value);
         partial void OnAddChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Edit {
             get {
@@ -121,7 +121,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 OnEditChanging(value);
                 ReportPropertyChanging("Edit");
-                _Edit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Edit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Edit");
                 OnEditChanged();
             }
@@ -130,7 +130,7 @@ namespace ZALVOVEX.Dentistry.Management {
         partial void OnEditChanging(bool value);
         partial void OnEditChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Del {
             get {
@@ -139,7 +139,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 OnDelChanging(value);
                 ReportPropertyChanging("Del");
-                _Del = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Del = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Del");
                 OnDelChanged();
             }
@@ -152,7 +152,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// A nullable column. Null means no value stored, which is distinct from 0. No range check
         /// is made, so negatives pass.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> ReportDay {
             get {
@@ -162,7 +162,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 OnReportDayChanging(value);
                 ReportPropertyChanging("ReportDay");
                 // The nullable overload passes null through without throwing.
-                _ReportDay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReportDay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReportDay");
                 OnReportDayChanged();
             }
@@ -182,15 +182,15 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_2", "t_right")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_2", "t_right")]
         public global::ZALVOVEX.Dentistry.Management.t_right t_right {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right").Value;
             }
             // Assigning null removes the link to the right. Assigning an entity replaces the
             // current link.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right").Value = value;
             }
         }
         /// <summary>
@@ -199,15 +199,15 @@ namespace ZALVOVEX.Dentistry.Management {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_right> t_rightReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_right> t_rightReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right");
             }
             set {
                 // A null is ignored, so the reference object stays.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right", value);
                 }
             }
         }
@@ -218,28 +218,28 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_1", "t_right_group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_1", "t_right_group")]
         public global::ZALVOVEX.Dentistry.Management.t_right_group t_right_group {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group").Value;
             }
             // Assigning another group moves this row from the old group's collection into the new
             // one's.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_right_group> t_right_groupReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_right_group> t_right_groupReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group");
             }
             set {
                 // A null is ignored. Only a non-null reference is installed.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group", value);
                 }
             }
         }

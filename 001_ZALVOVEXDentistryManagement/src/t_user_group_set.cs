@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
 namespace ZALVOVEX.Dentistry.Management {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_group_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_group_set")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_user_group_set : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_user_group_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Sets only the two key values. Notes stays null, and both navigation references are
         /// unset.
@@ -22,7 +22,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// UserID and GroupID together form the key, so a user can appear in a group only once. A
         /// second instance with the same pair cannot be tracked in the same context.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int UserID {
             get {
@@ -34,7 +34,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_UserID != value) {
                     OnUserIDChanging(value);
                     ReportPropertyChanging("UserID");
-                    _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserID");
                     OnUserIDChanged();
                 }
@@ -44,7 +44,7 @@ namespace ZALVOVEX.Dentistry.Management {
         partial void OnUserIDChanging(int value);
         partial void OnUserIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int GroupID {
             get {
@@ -56,7 +56,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_GroupID != value) {
                     OnGroupIDChanging(value);
                     ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GroupID");
                     OnGroupIDChanged();
                 }
@@ -69,7 +69,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// Optional. A null is accepted because the nullable flag is true.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Notes {
             get {
@@ -80,7 +80,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 // notifications.
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -101,15 +101,15 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_2", "t_right_group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_2", "t_right_group")]
         public global::ZALVOVEX.Dentistry.Management.t_right_group t_right_group {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group").Value;
             }
             // Assigning null removes the membership's link to the group. The GroupID key value is
             // not cleared by this line.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group").Value = value;
             }
         }
         /// <summary>
@@ -118,15 +118,15 @@ namespace ZALVOVEX.Dentistry.Management {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_right_group> t_right_groupReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_right_group> t_right_groupReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group");
             }
             set {
                 // A null is ignored, so the existing reference stays.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group", value);
                 }
             }
         }
@@ -137,27 +137,27 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_1", "t_users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_1", "t_users")]
         public global::ZALVOVEX.Dentistry.Management.t_users t_users {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users").Value;
             }
             // Assigning null removes the link to the user.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_users> t_usersReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_users> t_usersReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users");
             }
             set {
                 // A null is ignored. Only a non-null reference replaces the current one.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users", value);
                 }
             }
         }

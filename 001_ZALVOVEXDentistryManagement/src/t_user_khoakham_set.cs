@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
 namespace ZALVOVEX.Dentistry.Management {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_khoakham_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_khoakham_set")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_user_khoakham_set : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_user_khoakham_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Sets only the two key values. A null khoaKhamID throws from the setter. Notes stays
         /// null.
@@ -22,7 +22,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// UserID and KhoaKhamID together form the key, so each user is linked to a department at
         /// most once. A context cannot track a duplicate pair.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int UserID {
             get {
@@ -34,7 +34,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_UserID != value) {
                     OnUserIDChanging(value);
                     ReportPropertyChanging("UserID");
-                    _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserID");
                     OnUserIDChanged();
                 }
@@ -48,7 +48,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// The second half of the key. Null is rejected with a ConstraintException. This class has
         /// no navigation to t_khoakham, so the link exists only as this value.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string KhoaKhamID {
             get {
@@ -58,7 +58,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_KhoaKhamID != value) {
                     OnKhoaKhamIDChanging(value);
                     ReportPropertyChanging("KhoaKhamID");
-                    _KhoaKhamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _KhoaKhamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("KhoaKhamID");
                     OnKhoaKhamIDChanged();
                 }
@@ -71,7 +71,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// Optional text. Null is allowed, and there is no equality guard.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Notes {
             get {
@@ -80,7 +80,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -101,15 +101,15 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_khoakham_set_ibfk_1", "t_users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_khoakham_set_ibfk_1", "t_users")]
         public global::ZALVOVEX.Dentistry.Management.t_users t_users {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users").Value;
             }
             // Assigning null removes the link to the user. The UserID key value is not changed by
             // this line.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users").Value = value;
             }
         }
         /// <summary>
@@ -118,15 +118,15 @@ namespace ZALVOVEX.Dentistry.Management {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_users> t_usersReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_users> t_usersReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users");
             }
             set {
                 // A null is ignored, so the existing reference stays in place.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users", value);
                 }
             }
         }

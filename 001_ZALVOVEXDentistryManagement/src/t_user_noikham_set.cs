@@ -1,10 +1,10 @@
 #pragma warning disable 1591
 
 namespace ZALVOVEX.Dentistry.Management {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_noikham_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_noikham_set")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_user_noikham_set : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_user_noikham_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Sets only the two key values. A null noiKhamID throws from the setter. Notes stays null.
         /// </summary>
@@ -21,7 +21,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// UserID and NoiKhamID together form the key, so a user is linked to a location at most
         /// once. Duplicate pairs cannot both be tracked in one context.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int UserID {
             get {
@@ -33,7 +33,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_UserID != value) {
                     OnUserIDChanging(value);
                     ReportPropertyChanging("UserID");
-                    _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserID");
                     OnUserIDChanged();
                 }
@@ -47,7 +47,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// The second half of the key. Null throws a ConstraintException. No navigation to
         /// t_noikham exists here, so the location link is kept only by this value.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NoiKhamID {
             get {
@@ -57,7 +57,7 @@ namespace ZALVOVEX.Dentistry.Management {
                 if (_NoiKhamID != value) {
                     OnNoiKhamIDChanging(value);
                     ReportPropertyChanging("NoiKhamID");
-                    _NoiKhamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _NoiKhamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("NoiKhamID");
                     OnNoiKhamIDChanged();
                 }
@@ -70,7 +70,7 @@ namespace ZALVOVEX.Dentistry.Management {
         /// <summary>
         /// Optional text. Null is accepted, and there is no equality guard on the setter.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Notes {
             get {
@@ -79,7 +79,7 @@ namespace ZALVOVEX.Dentistry.Management {
             set {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -100,14 +100,14 @@ namespace ZALVOVEX.Dentistry.Management {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_noikham_set_ibfk_1", "t_users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_noikham_set_ibfk_1", "t_users")]
         public global::ZALVOVEX.Dentistry.Management.t_users t_users {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users").Value;
             }
             // Assigning null removes the link to the user without changing UserID.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users").Value = value;
             }
         }
         /// <summary>
@@ -115,15 +115,15 @@ namespace ZALVOVEX.Dentistry.Management {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_users> t_usersReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Management.t_users> t_usersReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users");
             }
             set {
                 // A null is ignored, so the existing reference object is kept.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Management.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users", value);
                 }
             }
         }

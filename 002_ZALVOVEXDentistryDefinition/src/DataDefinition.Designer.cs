@@ -1,7 +1,7 @@
 namespace ZALVOVEX.Dentistry.Definition {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -9,7 +9,7 @@ namespace ZALVOVEX.Dentistry.Definition {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_send_detail")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_send_detail")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class t_material_send_detail : EntityObject {
@@ -185,7 +185,7 @@ namespace ZALVOVEX.Dentistry.Definition {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_store_field")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_store_field")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class t_material_store_field : EntityObject {
@@ -397,7 +397,7 @@ namespace ZALVOVEX.Dentistry.Definition {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_retail")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_retail")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class t_retail : EntityObject {
@@ -590,7 +590,7 @@ namespace ZALVOVEX.Dentistry.Definition {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_retail_material")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_retail_material")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class t_retail_material : EntityObject {

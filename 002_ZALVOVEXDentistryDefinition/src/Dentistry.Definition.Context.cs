@@ -1,9 +1,9 @@
 namespace ZALVOVEX.Dentistry.Definition
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.Runtime.Serialization;
     
     
@@ -1023,6 +1023,374 @@ namespace ZALVOVEX.Dentistry.Definition
             }
         }
         private ObjectSet<t_operation> _t_operation;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_baocao_dichvu> t_baocao_dichvu
+        {
+            get
+            {
+                if ((_t_baocao_dichvu == null))
+                {
+                    _t_baocao_dichvu = base.CreateObjectSet<t_baocao_dichvu>("t_baocao_dichvu");
+                }
+                return _t_baocao_dichvu;
+            }
+        }
+        private ObjectSet<t_baocao_dichvu> _t_baocao_dichvu;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_baocao_dichvu_group> t_baocao_dichvu_group
+        {
+            get
+            {
+                if ((_t_baocao_dichvu_group == null))
+                {
+                    _t_baocao_dichvu_group = base.CreateObjectSet<t_baocao_dichvu_group>("t_baocao_dichvu_group");
+                }
+                return _t_baocao_dichvu_group;
+            }
+        }
+        private ObjectSet<t_baocao_dichvu_group> _t_baocao_dichvu_group;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_baocao_dichvu_group_oper> t_baocao_dichvu_group_oper
+        {
+            get
+            {
+                if ((_t_baocao_dichvu_group_oper == null))
+                {
+                    _t_baocao_dichvu_group_oper = base.CreateObjectSet<t_baocao_dichvu_group_oper>("t_baocao_dichvu_group_oper");
+                }
+                return _t_baocao_dichvu_group_oper;
+            }
+        }
+        private ObjectSet<t_baocao_dichvu_group_oper> _t_baocao_dichvu_group_oper;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_bophan> t_bophan
+        {
+            get
+            {
+                if ((_t_bophan == null))
+                {
+                    _t_bophan = base.CreateObjectSet<t_bophan>("t_bophan");
+                }
+                return _t_bophan;
+            }
+        }
+        private ObjectSet<t_bophan> _t_bophan;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_disease_treatment> t_disease_treatment
+        {
+            get
+            {
+                if ((_t_disease_treatment == null))
+                {
+                    _t_disease_treatment = base.CreateObjectSet<t_disease_treatment>("t_disease_treatment");
+                }
+                return _t_disease_treatment;
+            }
+        }
+        private ObjectSet<t_disease_treatment> _t_disease_treatment;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_field> t_field
+        {
+            get
+            {
+                if ((_t_field == null))
+                {
+                    _t_field = base.CreateObjectSet<t_field>("t_field");
+                }
+                return _t_field;
+            }
+        }
+        private ObjectSet<t_field> _t_field;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_icd10> t_icd10
+        {
+            get
+            {
+                if ((_t_icd10 == null))
+                {
+                    _t_icd10 = base.CreateObjectSet<t_icd10>("t_icd10");
+                }
+                return _t_icd10;
+            }
+        }
+        private ObjectSet<t_icd10> _t_icd10;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_insurance> t_insurance
+        {
+            get
+            {
+                if ((_t_insurance == null))
+                {
+                    _t_insurance = base.CreateObjectSet<t_insurance>("t_insurance");
+                }
+                return _t_insurance;
+            }
+        }
+        private ObjectSet<t_insurance> _t_insurance;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_insure_type> t_insure_type
+        {
+            get
+            {
+                if ((_t_insure_type == null))
+                {
+                    _t_insure_type = base.CreateObjectSet<t_insure_type>("t_insure_type");
+                }
+                return _t_insure_type;
+            }
+        }
+        private ObjectSet<t_insure_type> _t_insure_type;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_khoakham> t_khoakham
+        {
+            get
+            {
+                if ((_t_khoakham == null))
+                {
+                    _t_khoakham = base.CreateObjectSet<t_khoakham>("t_khoakham");
+                }
+                return _t_khoakham;
+            }
+        }
+        private ObjectSet<t_khoakham> _t_khoakham;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_material_store> t_material_store
+        {
+            get
+            {
+                if ((_t_material_store == null))
+                {
+                    _t_material_store = base.CreateObjectSet<t_material_store>("t_material_store");
+                }
+                return _t_material_store;
+            }
+        }
+        private ObjectSet<t_material_store> _t_material_store;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_noikham> t_noikham
+        {
+            get
+            {
+                if ((_t_noikham == null))
+                {
+                    _t_noikham = base.CreateObjectSet<t_noikham>("t_noikham");
+                }
+                return _t_noikham;
+            }
+        }
+        private ObjectSet<t_noikham> _t_noikham;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_noikham_khoakham> t_noikham_khoakham
+        {
+            get
+            {
+                if ((_t_noikham_khoakham == null))
+                {
+                    _t_noikham_khoakham = base.CreateObjectSet<t_noikham_khoakham>("t_noikham_khoakham");
+                }
+                return _t_noikham_khoakham;
+            }
+        }
+        private ObjectSet<t_noikham_khoakham> _t_noikham_khoakham;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_pharmacy_dayuse> t_pharmacy_dayuse
+        {
+            get
+            {
+                if ((_t_pharmacy_dayuse == null))
+                {
+                    _t_pharmacy_dayuse = base.CreateObjectSet<t_pharmacy_dayuse>("t_pharmacy_dayuse");
+                }
+                return _t_pharmacy_dayuse;
+            }
+        }
+        private ObjectSet<t_pharmacy_dayuse> _t_pharmacy_dayuse;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_pharmacy_nhomhoatchat> t_pharmacy_nhomhoatchat
+        {
+            get
+            {
+                if ((_t_pharmacy_nhomhoatchat == null))
+                {
+                    _t_pharmacy_nhomhoatchat = base.CreateObjectSet<t_pharmacy_nhomhoatchat>("t_pharmacy_nhomhoatchat");
+                }
+                return _t_pharmacy_nhomhoatchat;
+            }
+        }
+        private ObjectSet<t_pharmacy_nhomhoatchat> _t_pharmacy_nhomhoatchat;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_pharmacy_timeuse> t_pharmacy_timeuse
+        {
+            get
+            {
+                if ((_t_pharmacy_timeuse == null))
+                {
+                    _t_pharmacy_timeuse = base.CreateObjectSet<t_pharmacy_timeuse>("t_pharmacy_timeuse");
+                }
+                return _t_pharmacy_timeuse;
+            }
+        }
+        private ObjectSet<t_pharmacy_timeuse> _t_pharmacy_timeuse;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_religion> t_religion
+        {
+            get
+            {
+                if ((_t_religion == null))
+                {
+                    _t_religion = base.CreateObjectSet<t_religion>("t_religion");
+                }
+                return _t_religion;
+            }
+        }
+        private ObjectSet<t_religion> _t_religion;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_room> t_room
+        {
+            get
+            {
+                if ((_t_room == null))
+                {
+                    _t_room = base.CreateObjectSet<t_room>("t_room");
+                }
+                return _t_room;
+            }
+        }
+        private ObjectSet<t_room> _t_room;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_room_bed> t_room_bed
+        {
+            get
+            {
+                if ((_t_room_bed == null))
+                {
+                    _t_room_bed = base.CreateObjectSet<t_room_bed>("t_room_bed");
+                }
+                return _t_room_bed;
+            }
+        }
+        private ObjectSet<t_room_bed> _t_room_bed;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_servicecard_type> t_servicecard_type
+        {
+            get
+            {
+                if ((_t_servicecard_type == null))
+                {
+                    _t_servicecard_type = base.CreateObjectSet<t_servicecard_type>("t_servicecard_type");
+                }
+                return _t_servicecard_type;
+            }
+        }
+        private ObjectSet<t_servicecard_type> _t_servicecard_type;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_tooth_area_choose> t_tooth_area_choose
+        {
+            get
+            {
+                if ((_t_tooth_area_choose == null))
+                {
+                    _t_tooth_area_choose = base.CreateObjectSet<t_tooth_area_choose>("t_tooth_area_choose");
+                }
+                return _t_tooth_area_choose;
+            }
+        }
+        private ObjectSet<t_tooth_area_choose> _t_tooth_area_choose;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_tooth_desc_symbol> t_tooth_desc_symbol
+        {
+            get
+            {
+                if ((_t_tooth_desc_symbol == null))
+                {
+                    _t_tooth_desc_symbol = base.CreateObjectSet<t_tooth_desc_symbol>("t_tooth_desc_symbol");
+                }
+                return _t_tooth_desc_symbol;
+            }
+        }
+        private ObjectSet<t_tooth_desc_symbol> _t_tooth_desc_symbol;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_users_field_set> t_users_field_set
+        {
+            get
+            {
+                if ((_t_users_field_set == null))
+                {
+                    _t_users_field_set = base.CreateObjectSet<t_users_field_set>("t_users_field_set");
+                }
+                return _t_users_field_set;
+            }
+        }
+        private ObjectSet<t_users_field_set> _t_users_field_set;
 
         #endregion
         #region AddTo Methods
@@ -1337,6 +1705,121 @@ namespace ZALVOVEX.Dentistry.Definition
 			// Same contract as the other AddTo methods: the object is tracked as Added and
 			// inserted on the next successful SaveChanges of this context.
 			base.AddObject("t_operation", t_operation);
+		}
+
+		public void AddTot_baocao_dichvu(t_baocao_dichvu t_baocao_dichvu)
+		{
+			base.AddObject("t_baocao_dichvu", t_baocao_dichvu);
+		}
+
+		public void AddTot_baocao_dichvu_group(t_baocao_dichvu_group t_baocao_dichvu_group)
+		{
+			base.AddObject("t_baocao_dichvu_group", t_baocao_dichvu_group);
+		}
+
+		public void AddTot_baocao_dichvu_group_oper(t_baocao_dichvu_group_oper t_baocao_dichvu_group_oper)
+		{
+			base.AddObject("t_baocao_dichvu_group_oper", t_baocao_dichvu_group_oper);
+		}
+
+		public void AddTot_bophan(t_bophan t_bophan)
+		{
+			base.AddObject("t_bophan", t_bophan);
+		}
+
+		public void AddTot_disease_treatment(t_disease_treatment t_disease_treatment)
+		{
+			base.AddObject("t_disease_treatment", t_disease_treatment);
+		}
+
+		public void AddTot_field(t_field t_field)
+		{
+			base.AddObject("t_field", t_field);
+		}
+
+		public void AddTot_icd10(t_icd10 t_icd10)
+		{
+			base.AddObject("t_icd10", t_icd10);
+		}
+
+		public void AddTot_insurance(t_insurance t_insurance)
+		{
+			base.AddObject("t_insurance", t_insurance);
+		}
+
+		public void AddTot_insure_type(t_insure_type t_insure_type)
+		{
+			base.AddObject("t_insure_type", t_insure_type);
+		}
+
+		public void AddTot_khoakham(t_khoakham t_khoakham)
+		{
+			base.AddObject("t_khoakham", t_khoakham);
+		}
+
+		public void AddTot_material_store(t_material_store t_material_store)
+		{
+			base.AddObject("t_material_store", t_material_store);
+		}
+
+		public void AddTot_noikham(t_noikham t_noikham)
+		{
+			base.AddObject("t_noikham", t_noikham);
+		}
+
+		public void AddTot_noikham_khoakham(t_noikham_khoakham t_noikham_khoakham)
+		{
+			base.AddObject("t_noikham_khoakham", t_noikham_khoakham);
+		}
+
+		public void AddTot_pharmacy_dayuse(t_pharmacy_dayuse t_pharmacy_dayuse)
+		{
+			base.AddObject("t_pharmacy_dayuse", t_pharmacy_dayuse);
+		}
+
+		public void AddTot_pharmacy_nhomhoatchat(t_pharmacy_nhomhoatchat t_pharmacy_nhomhoatchat)
+		{
+			base.AddObject("t_pharmacy_nhomhoatchat", t_pharmacy_nhomhoatchat);
+		}
+
+		public void AddTot_pharmacy_timeuse(t_pharmacy_timeuse t_pharmacy_timeuse)
+		{
+			base.AddObject("t_pharmacy_timeuse", t_pharmacy_timeuse);
+		}
+
+		public void AddTot_religion(t_religion t_religion)
+		{
+			base.AddObject("t_religion", t_religion);
+		}
+
+		public void AddTot_room(t_room t_room)
+		{
+			base.AddObject("t_room", t_room);
+		}
+
+		public void AddTot_room_bed(t_room_bed t_room_bed)
+		{
+			base.AddObject("t_room_bed", t_room_bed);
+		}
+
+		public void AddTot_servicecard_type(t_servicecard_type t_servicecard_type)
+		{
+			base.AddObject("t_servicecard_type", t_servicecard_type);
+		}
+
+		public void AddTot_tooth_area_choose(t_tooth_area_choose t_tooth_area_choose)
+		{
+			base.AddObject("t_tooth_area_choose", t_tooth_area_choose);
+		}
+
+		public void AddTot_tooth_desc_symbol(t_tooth_desc_symbol t_tooth_desc_symbol)
+		{
+			base.AddObject("t_tooth_desc_symbol", t_tooth_desc_symbol);
+		}
+
+		public void AddTot_users_field_set(t_users_field_set t_users_field_set)
+		{
+			base.AddObject("t_users_field_set", t_users_field_set);
 		}
 		#endregion
     }

@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// <summary>
     /// Không có mô tả cho đối tượng này trong cơ sở dữ liệu.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_ethnic")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_ethnic")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_ethnic : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_ethnic : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -40,7 +40,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EthnicID
         {
@@ -65,7 +65,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     // For an Int32, SetValidValue returns the value unchanged. It must sit between
                     // the Changing and Changed reports so that the state manager records the
                     // original value before the field is overwritten.
-                    _EthnicID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EthnicID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EthnicID");
                     OnEthnicIDChanged();
                 }
@@ -78,7 +78,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EthnicName
         {
@@ -95,7 +95,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("EthnicName");
                 // The false argument makes SetValidValue throw a ConstraintException on null. An
                 // empty string is accepted.
-                _EthnicName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _EthnicName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("EthnicName");
                 OnEthnicNameChanged();
             }
@@ -107,7 +107,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -121,7 +121,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("Notes");
                 // The true argument allows null, so clearing Notes stores null and is saved as a
                 // database null.
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -138,17 +138,17 @@ namespace ZALVOVEX.Dentistry.Definition
         /// Không có mô tả cho mối quan hệ này trong cơ sở dữ liệu.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_7", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_7", "t_patient")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute]
         [global::System.Xml.Serialization.SoapIgnoreAttribute]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_patient> t_patient
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_patient> t_patient
         {
             get
             {
                 // Reads through the relationship manager for association t_patient_ibfk_7 with
                 // target role t_patient. Each call returns the same tracked collection, so adding
                 // to it links patients to this ethnic record.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_patient>("dentistryModel.t_patient_ibfk_7", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_patient>("dentistryModel.t_patient_ibfk_7", "t_patient");
             }
             set
             {
@@ -158,7 +158,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // bound to a relationship manager.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_patient>("dentistryModel.t_patient_ibfk_7", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_patient>("dentistryModel.t_patient_ibfk_7", "t_patient", value);
                 }
             }
         }
@@ -170,10 +170,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// <summary>
     /// Không có mô tả cho đối tượng này trong cơ sở dữ liệu.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_material_detail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_material_detail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_examination_material_detail : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_examination_material_detail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -209,7 +209,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -223,7 +223,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -236,7 +236,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ExamMarID
         {
@@ -250,7 +250,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // equal.
                 OnExamMarIDChanging(value);
                 ReportPropertyChanging("ExamMarID");
-                _ExamMarID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExamMarID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExamMarID");
                 OnExamMarIDChanged();
             }
@@ -262,7 +262,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaterialID
         {
@@ -274,7 +274,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnMaterialIDChanging(value);
                 ReportPropertyChanging("MaterialID");
-                _MaterialID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaterialID");
                 OnMaterialIDChanged();
             }
@@ -286,7 +286,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Single SL
         {
@@ -300,7 +300,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("SL");
                 // SL is a Single, so fractional quantities are allowed. A decimal quantity such as
                 // 0.1 is stored only approximately.
-                _SL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SL");
                 OnSLChanged();
             }
@@ -312,7 +312,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> SL_QD
         {
@@ -326,7 +326,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // null.
                 OnSL_QDChanging(value);
                 ReportPropertyChanging("SL_QD");
-                _SL_QD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SL_QD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SL_QD");
                 OnSL_QDChanged();
             }
@@ -338,7 +338,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Gia
         {
@@ -352,7 +352,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("Gia");
                 // Gia is a non-nullable decimal, so it always has a value; 0 is the default for a
                 // new object.
-                _Gia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Gia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Gia");
                 OnGiaChanged();
             }
@@ -364,7 +364,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Gia_QD
         {
@@ -377,7 +377,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // Gia_QD may be null independently of Gia.
                 OnGia_QDChanging(value);
                 ReportPropertyChanging("Gia_QD");
-                _Gia_QD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Gia_QD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Gia_QD");
                 OnGia_QDChanged();
             }
@@ -389,7 +389,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal ThanhTien
         {
@@ -401,7 +401,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnThanhTienChanging(value);
                 ReportPropertyChanging("ThanhTien");
-                _ThanhTien = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ThanhTien = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ThanhTien");
                 OnThanhTienChanged();
             }
@@ -413,7 +413,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> ExamOperID
         {
@@ -426,7 +426,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // ExamOperID is nullable, so a material line may have no value here.
                 OnExamOperIDChanging(value);
                 ReportPropertyChanging("ExamOperID");
-                _ExamOperID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExamOperID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExamOperID");
                 OnExamOperIDChanged();
             }
@@ -443,22 +443,22 @@ namespace ZALVOVEX.Dentistry.Definition
         /// Không có mô tả cho mối quan hệ này trong cơ sở dữ liệu.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_5", "t_material_export")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_5", "t_material_export")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute]
         [global::System.Xml.Serialization.SoapIgnoreAttribute]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export> t_material_export
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export> t_material_export
         {
             get
             {
                 // Collection side of t_material_export_ibfk_5. The role name must match the model
                 // exactly, or the relationship manager throws at runtime.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export>("dentistryModel.t_material_export_ibfk_5", "t_material_export");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export>("dentistryModel.t_material_export_ibfk_5", "t_material_export");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export>("dentistryModel.t_material_export_ibfk_5", "t_material_export", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export>("dentistryModel.t_material_export_ibfk_5", "t_material_export", value);
                 }
             }
         }
@@ -467,7 +467,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// Không có mô tả cho mối quan hệ này trong cơ sở dữ liệu.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_1", "t_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_1", "t_material")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute]
         [global::System.Xml.Serialization.SoapIgnoreAttribute]
         public global::ZALVOVEX.Dentistry.Definition.t_material t_material
@@ -476,13 +476,13 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // .Value returns the related t_material only if it is loaded or attached.
                 // Otherwise it returns null even when MaterialID is set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material").Value;
             }
             // Assigning null here removes the link to the material. Assigning an entity sets the
             // relationship, and on save the key of that entity is written into MaterialID.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material").Value = value;
             }
         }
         /// <summary>
@@ -490,14 +490,14 @@ namespace ZALVOVEX.Dentistry.Definition
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_material> t_materialReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_material> t_materialReference
         {
             // This returns the EntityReference itself, which callers use to Load the material
             // explicitly or to inspect its EntityKey. It is hidden from designers through
             // Browsable(false).
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material");
             }
             set
             {
@@ -506,7 +506,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // reference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material", value);
                 }
             }
         }
@@ -518,10 +518,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// <summary>
     /// Không có mô tả cho đối tượng này trong cơ sở dữ liệu.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_function")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_function")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_function : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_function : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -546,7 +546,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FunctionID
         {
@@ -562,7 +562,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnFunctionIDChanging(value);
                     ReportPropertyChanging("FunctionID");
-                    _FunctionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FunctionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FunctionID");
                     OnFunctionIDChanged();
                 }
@@ -575,7 +575,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FunctionName
         {
@@ -588,7 +588,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnFunctionNameChanging(value);
                 ReportPropertyChanging("FunctionName");
                 // FunctionName rejects null through isNullable false.
-                _FunctionName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FunctionName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FunctionName");
                 OnFunctionNameChanged();
             }
@@ -600,7 +600,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -612,7 +612,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -629,21 +629,21 @@ namespace ZALVOVEX.Dentistry.Definition
         /// Không có mô tả cho mối quan hệ này trong cơ sở dữ liệu.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_2", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute]
         [global::System.Xml.Serialization.SoapIgnoreAttribute]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_employee> t_employee
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_employee> t_employee
         {
             get
             {
                 // Employees that point at this function through t_employee_ibfk_2.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_employee_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_employee_ibfk_2", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_employee_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_employee_ibfk_2", "t_employee", value);
                 }
             }
         }
@@ -655,10 +655,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// <summary>
     /// Không có mô tả cho đối tượng này trong cơ sở dữ liệu.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_income_expend")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_income_expend")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_income_expend : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_income_expend : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -686,7 +686,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 IncomeExpendID
         {
@@ -700,7 +700,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnIncomeExpendIDChanging(value);
                     ReportPropertyChanging("IncomeExpendID");
-                    _IncomeExpendID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IncomeExpendID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IncomeExpendID");
                     OnIncomeExpendIDChanged();
                 }
@@ -713,7 +713,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IncomeExpendName
         {
@@ -725,7 +725,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnIncomeExpendNameChanging(value);
                 ReportPropertyChanging("IncomeExpendName");
-                _IncomeExpendName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _IncomeExpendName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("IncomeExpendName");
                 OnIncomeExpendNameChanged();
             }
@@ -737,7 +737,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Type
         {
@@ -751,7 +751,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("Type");
                 // A Boolean needs no validation, so SetValidValue returns it as is. The change is
                 // still reported on every assignment.
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Type");
                 OnTypeChanged();
             }
@@ -763,7 +763,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -775,7 +775,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -787,7 +787,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> GroupID
         {
@@ -802,7 +802,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // GroupID is nullable, so an item may belong to no group. This is the foreign key
                 // column of t_income_expend_ibfk_1. Setting it and setting t_income_expend_group
                 // are two views of the same link.
-                _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GroupID");
                 OnGroupIDChanged();
             }
@@ -819,7 +819,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// Không có mô tả cho mối quan hệ này trong cơ sở dữ liệu.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_income_expend_ibfk_1", "t_income_expend_group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_income_expend_ibfk_1", "t_income_expend_group")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute]
         [global::System.Xml.Serialization.SoapIgnoreAttribute]
         public global::ZALVOVEX.Dentistry.Definition.t_income_expend_group t_income_expend_group
@@ -828,13 +828,13 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // Reference side of t_income_expend_ibfk_1. It returns null when GroupID is null
                 // or when the group is not loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend_group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend_group").Value;
             }
             // Assigning null detaches the item from its group. When the change is saved, GroupID
             // is cleared.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend_group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend_group").Value = value;
             }
         }
         /// <summary>
@@ -842,19 +842,19 @@ namespace ZALVOVEX.Dentistry.Definition
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group> t_income_expend_groupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group> t_income_expend_groupReference
         {
             get
             {
                 // The same EntityReference as above, exposed for explicit loading and key
                 // inspection.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend_group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend_group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend_group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_income_expend_group>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend_group", value);
                 }
             }
         }
@@ -866,10 +866,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// <summary>
     /// Không có mô tả cho đối tượng này trong cơ sở dữ liệu.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_income_expend_group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_income_expend_group")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_income_expend_group : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_income_expend_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -897,7 +897,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 GroupID
         {
@@ -913,7 +913,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnGroupIDChanging(value);
                     ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GroupID");
                     OnGroupIDChanged();
                 }
@@ -926,7 +926,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GroupName
         {
@@ -938,7 +938,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnGroupNameChanging(value);
                 ReportPropertyChanging("GroupName");
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GroupName");
                 OnGroupNameChanged();
             }
@@ -950,7 +950,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Type
         {
@@ -962,7 +962,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnTypeChanging(value);
                 ReportPropertyChanging("Type");
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Type");
                 OnTypeChanged();
             }
@@ -974,7 +974,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -986,7 +986,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -1003,22 +1003,22 @@ namespace ZALVOVEX.Dentistry.Definition
         /// Không có mô tả cho mối quan hệ này trong cơ sở dữ liệu.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_income_expend_ibfk_1", "t_income_expend")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_income_expend_ibfk_1", "t_income_expend")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute]
         [global::System.Xml.Serialization.SoapIgnoreAttribute]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_income_expend> t_income_expend
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_income_expend> t_income_expend
         {
             get
             {
                 // Inverse side of t_income_expend_ibfk_1. Items added here get this group as their
                 // t_income_expend_group.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_income_expend>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_income_expend>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_income_expend>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_income_expend>("dentistryModel.t_income_expend_ibfk_1", "t_income_expend", value);
                 }
             }
         }
@@ -1030,10 +1030,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// <summary>
     /// Không có mô tả cho đối tượng này trong cơ sở dữ liệu.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_insure")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_insure")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_insure : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_insure : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -1058,7 +1058,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 InsureTypeID
         {
@@ -1072,7 +1072,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnInsureTypeIDChanging(value);
                     ReportPropertyChanging("InsureTypeID");
-                    _InsureTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _InsureTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("InsureTypeID");
                     OnInsureTypeIDChanged();
                 }
@@ -1085,7 +1085,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String InsureTypeName
         {
@@ -1098,7 +1098,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnInsureTypeNameChanging(value);
                 ReportPropertyChanging("InsureTypeName");
                 // InsureTypeName rejects null; Notes below accepts it.
-                _InsureTypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _InsureTypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("InsureTypeName");
                 OnInsureTypeNameChanged();
             }
@@ -1110,7 +1110,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -1122,7 +1122,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -1139,22 +1139,22 @@ namespace ZALVOVEX.Dentistry.Definition
         /// Không có mô tả cho mối quan hệ này trong cơ sở dữ liệu.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_5", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_5", "t_patient")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute]
         [global::System.Xml.Serialization.SoapIgnoreAttribute]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_patient> t_patient
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_patient> t_patient
         {
             get
             {
                 // Patients linked through t_patient_ibfk_5, which is a different association from
                 // the ethnic link t_patient_ibfk_7 on the same patient table.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_patient>("dentistryModel.t_patient_ibfk_5", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_patient>("dentistryModel.t_patient_ibfk_5", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_patient>("dentistryModel.t_patient_ibfk_5", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_patient>("dentistryModel.t_patient_ibfk_5", "t_patient", value);
                 }
             }
         }
@@ -1166,10 +1166,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// <summary>
     /// Không có mô tả cho đối tượng này trong cơ sở dữ liệu.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_labo_partner")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_labo_partner")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_labo_partner : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_labo_partner : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -1195,7 +1195,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PartnerID
         {
@@ -1211,7 +1211,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnPartnerIDChanging(value);
                     ReportPropertyChanging("PartnerID");
-                    _PartnerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PartnerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PartnerID");
                     OnPartnerIDChanged();
                 }
@@ -1224,7 +1224,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PartnerName
         {
@@ -1236,7 +1236,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnPartnerNameChanging(value);
                 ReportPropertyChanging("PartnerName");
-                _PartnerName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PartnerName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PartnerName");
                 OnPartnerNameChanged();
             }
@@ -1248,7 +1248,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Phone
         {
@@ -1262,7 +1262,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("Phone");
                 // The contact fields accept null, and no format check is made here. Any string,
                 // including an empty one, is stored as given.
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Phone");
                 OnPhoneChanged();
             }
@@ -1274,7 +1274,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Address
         {
@@ -1286,7 +1286,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnAddressChanging(value);
                 ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Address");
                 OnAddressChanged();
             }
@@ -1298,7 +1298,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -1310,7 +1310,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnEmailChanging(value);
                 ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Email");
                 OnEmailChanged();
             }
@@ -1322,7 +1322,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Không có mô tả cho thuộc tính này trong cơ sở dữ liệu.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -1334,7 +1334,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -1351,22 +1351,22 @@ namespace ZALVOVEX.Dentistry.Definition
         /// Không có mô tả cho mối quan hệ này trong cơ sở dữ liệu.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_labo_partner_detail_ibfk_1", "t_labo_partner_detail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_labo_partner_detail_ibfk_1", "t_labo_partner_detail")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute]
         [global::System.Xml.Serialization.SoapIgnoreAttribute]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_labo_partner_detail> t_labo_partner_detail
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_labo_partner_detail> t_labo_partner_detail
         {
             get
             {
                 // Detail rows of this partner through t_labo_partner_detail_ibfk_1. The null check
                 // in the setter keeps an existing collection from being replaced by null.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_labo_partner_detail>("dentistryModel.t_labo_partner_detail_ibfk_1", "t_labo_partner_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_labo_partner_detail>("dentistryModel.t_labo_partner_detail_ibfk_1", "t_labo_partner_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_labo_partner_detail>("dentistryModel.t_labo_partner_detail_ibfk_1", "t_labo_partner_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_labo_partner_detail>("dentistryModel.t_labo_partner_detail_ibfk_1", "t_labo_partner_detail", value);
                 }
             }
         }

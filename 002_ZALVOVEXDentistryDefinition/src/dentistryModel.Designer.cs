@@ -5,10 +5,10 @@ namespace ZALVOVEX.Dentistry.Definition
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public class t_pharmacy : global::System.Data.Objects.DataClasses.EntityObject
+	public class t_pharmacy : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 PharmacyID
 		{
@@ -49,7 +49,7 @@ namespace ZALVOVEX.Dentistry.Definition
 				if (_PharmacyID != value)
 				{
 					ReportPropertyChanging("PharmacyID");
-					_PharmacyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_PharmacyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("PharmacyID");
 				}
 			}
@@ -59,7 +59,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String PharmacyCode
 		{
@@ -70,7 +70,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("PharmacyCode");
-				_PharmacyCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_PharmacyCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("PharmacyCode");
 			}
 		}
@@ -79,7 +79,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String PharmacyName
 		{
@@ -90,7 +90,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("PharmacyName");
-				_PharmacyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_PharmacyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("PharmacyName");
 			}
 		}
@@ -99,7 +99,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 UnitID
 		{
@@ -110,7 +110,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("UnitID");
-				_UnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_UnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("UnitID");
 			}
 		}
@@ -119,7 +119,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String SoDangKy
 		{
@@ -130,7 +130,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("SoDangKy");
-				_SoDangKy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_SoDangKy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("SoDangKy");
 			}
 		}
@@ -139,7 +139,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String HoatChat
 		{
@@ -150,7 +150,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("HoatChat");
-				_HoatChat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_HoatChat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("HoatChat");
 			}
 		}
@@ -159,7 +159,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Notes
 		{
@@ -170,7 +170,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("Notes");
-				_Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Notes");
 			}
 		}
@@ -179,7 +179,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 PharmacyGroupID
 		{
@@ -190,7 +190,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("PharmacyGroupID");
-				_PharmacyGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_PharmacyGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("PharmacyGroupID");
 			}
 		}
@@ -204,7 +204,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_material_unit")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_material_unit")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore()]
@@ -212,11 +212,11 @@ namespace ZALVOVEX.Dentistry.Definition
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value = value;
 			}
 		}
 		/// <summary>
@@ -224,17 +224,17 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit> t_material_unitReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit> t_material_unitReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit", value);
 				}
 			}
 		}
@@ -242,7 +242,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_2", "t_pharmacy_group")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_2", "t_pharmacy_group")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore()]
@@ -250,11 +250,11 @@ namespace ZALVOVEX.Dentistry.Definition
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group").Value = value;
 			}
 		}
 		/// <summary>
@@ -262,17 +262,17 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group> t_pharmacy_groupReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group> t_pharmacy_groupReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group", value);
 				}
 			}
 		}
@@ -283,10 +283,10 @@ namespace ZALVOVEX.Dentistry.Definition
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_cachdung")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_cachdung")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public class t_pharmacy_cachdung : global::System.Data.Objects.DataClasses.EntityObject
+	public class t_pharmacy_cachdung : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -308,7 +308,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ID
 		{
@@ -321,7 +321,7 @@ namespace ZALVOVEX.Dentistry.Definition
 				if (_ID != value)
 				{
 					ReportPropertyChanging("ID");
-					_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("ID");
 				}
 			}
@@ -331,7 +331,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String CachDung
 		{
@@ -342,7 +342,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("CachDung");
-				_CachDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CachDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("CachDung");
 			}
 		}
@@ -354,10 +354,10 @@ namespace ZALVOVEX.Dentistry.Definition
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_group")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_group")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public class t_pharmacy_group : global::System.Data.Objects.DataClasses.EntityObject
+	public class t_pharmacy_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -381,7 +381,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 PharmacyGroupID
 		{
@@ -394,7 +394,7 @@ namespace ZALVOVEX.Dentistry.Definition
 				if (_PharmacyGroupID != value)
 				{
 					ReportPropertyChanging("PharmacyGroupID");
-					_PharmacyGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_PharmacyGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("PharmacyGroupID");
 				}
 			}
@@ -404,7 +404,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String PharmacyGroupName
 		{
@@ -415,7 +415,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("PharmacyGroupName");
-				_PharmacyGroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_PharmacyGroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("PharmacyGroupName");
 			}
 		}
@@ -424,7 +424,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Notes
 		{
@@ -435,7 +435,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("Notes");
-				_Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Notes");
 			}
 		}
@@ -449,21 +449,21 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_2", "t_pharmacy")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_2", "t_pharmacy")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_pharmacy> t_pharmacy
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_pharmacy> t_pharmacy
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_pharmacy>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_pharmacy>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_pharmacy>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_pharmacy>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy", value);
 				}
 			}
 		}
@@ -474,10 +474,10 @@ namespace ZALVOVEX.Dentistry.Definition
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_phuongthucthanhtoan")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_phuongthucthanhtoan")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public class t_phuongthucthanhtoan : global::System.Data.Objects.DataClasses.EntityObject
+	public class t_phuongthucthanhtoan : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -501,7 +501,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 ID
 		{
@@ -514,7 +514,7 @@ namespace ZALVOVEX.Dentistry.Definition
 				if (_ID != value)
 				{
 					ReportPropertyChanging("ID");
-					_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("ID");
 				}
 			}
@@ -524,7 +524,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Name
 		{
@@ -535,7 +535,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("Name");
-				_Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("Name");
 			}
 		}
@@ -544,7 +544,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.Int32> Index
 		{
@@ -555,7 +555,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("Index");
-				_Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Index");
 			}
 		}
@@ -564,7 +564,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Notes
 		{
@@ -575,7 +575,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("Notes");
-				_Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Notes");
 			}
 		}
@@ -587,10 +587,10 @@ namespace ZALVOVEX.Dentistry.Definition
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_poll")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_poll")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public class t_poll : global::System.Data.Objects.DataClasses.EntityObject
+	public class t_poll : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -616,7 +616,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 PollID
 		{
@@ -629,7 +629,7 @@ namespace ZALVOVEX.Dentistry.Definition
 				if (_PollID != value)
 				{
 					ReportPropertyChanging("PollID");
-					_PollID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_PollID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("PollID");
 				}
 			}
@@ -639,7 +639,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String PollName
 		{
@@ -650,7 +650,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("PollName");
-				_PollName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_PollName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("PollName");
 			}
 		}
@@ -659,7 +659,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 Index
 		{
@@ -670,7 +670,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("Index");
-				_Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Index");
 			}
 		}
@@ -682,10 +682,10 @@ namespace ZALVOVEX.Dentistry.Definition
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public class t_prescriptions_template : global::System.Data.Objects.DataClasses.EntityObject
+	public class t_prescriptions_template : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -709,7 +709,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 PrescriptionsTemplateID
 		{
@@ -722,7 +722,7 @@ namespace ZALVOVEX.Dentistry.Definition
 				if (_PrescriptionsTemplateID != value)
 				{
 					ReportPropertyChanging("PrescriptionsTemplateID");
-					_PrescriptionsTemplateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_PrescriptionsTemplateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("PrescriptionsTemplateID");
 				}
 			}
@@ -732,7 +732,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String PrescriptionsTemplateName
 		{
@@ -743,7 +743,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("PrescriptionsTemplateName");
-				_PrescriptionsTemplateName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_PrescriptionsTemplateName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("PrescriptionsTemplateName");
 			}
 		}
@@ -752,7 +752,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String HelpAdvice
 		{
@@ -763,7 +763,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("HelpAdvice");
-				_HelpAdvice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_HelpAdvice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("HelpAdvice");
 			}
 		}
@@ -772,7 +772,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String ChanDoan
 		{
@@ -783,7 +783,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("ChanDoan");
-				_ChanDoan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_ChanDoan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("ChanDoan");
 			}
 		}
@@ -792,7 +792,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String DieuTri
 		{
@@ -803,7 +803,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("DieuTri");
-				_DieuTri = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_DieuTri = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("DieuTri");
 			}
 		}
@@ -812,7 +812,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.Int32> SoNgayDung
 		{
@@ -823,7 +823,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("SoNgayDung");
-				_SoNgayDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_SoNgayDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("SoNgayDung");
 			}
 		}
@@ -832,7 +832,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.Int32> HinhThucDieuTri
 		{
@@ -843,7 +843,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("HinhThucDieuTri");
-				_HinhThucDieuTri = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_HinhThucDieuTri = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("HinhThucDieuTri");
 			}
 		}
@@ -857,21 +857,21 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template_set> t_prescriptions_template_set
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template_set> t_prescriptions_template_set
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set", value);
 				}
 			}
 		}
@@ -882,10 +882,10 @@ namespace ZALVOVEX.Dentistry.Definition
 	/// <summary>
 	/// No Metadata Documentation available.
 	/// </summary>
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template_set")]
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template_set")]
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	public class t_prescriptions_template_set : global::System.Data.Objects.DataClasses.EntityObject
+	public class t_prescriptions_template_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -915,7 +915,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 TempPharmacyID
 		{
@@ -928,7 +928,7 @@ namespace ZALVOVEX.Dentistry.Definition
 				if (_TempPharmacyID != value)
 				{
 					ReportPropertyChanging("TempPharmacyID");
-					_TempPharmacyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_TempPharmacyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("TempPharmacyID");
 				}
 			}
@@ -938,7 +938,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 PrescriptionsTemplateID
 		{
@@ -951,7 +951,7 @@ namespace ZALVOVEX.Dentistry.Definition
 				if (_PrescriptionsTemplateID != value)
 				{
 					ReportPropertyChanging("PrescriptionsTemplateID");
-					_PrescriptionsTemplateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_PrescriptionsTemplateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("PrescriptionsTemplateID");
 				}
 			}
@@ -961,7 +961,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Nullable<global::System.Int32> STT
 		{
@@ -972,7 +972,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("STT");
-				_STT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_STT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("STT");
 			}
 		}
@@ -981,7 +981,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String PharmacyCode
 		{
@@ -992,7 +992,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("PharmacyCode");
-				_PharmacyCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_PharmacyCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("PharmacyCode");
 			}
 		}
@@ -1001,7 +1001,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String PharmacyName
 		{
@@ -1012,7 +1012,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("PharmacyName");
-				_PharmacyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_PharmacyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("PharmacyName");
 			}
 		}
@@ -1021,7 +1021,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 PharmacyUnitID
 		{
@@ -1032,7 +1032,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("PharmacyUnitID");
-				_PharmacyUnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_PharmacyUnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("PharmacyUnitID");
 			}
 		}
@@ -1041,7 +1041,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Single SumNumber
 		{
@@ -1052,7 +1052,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("SumNumber");
-				_SumNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_SumNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("SumNumber");
 			}
 		}
@@ -1061,7 +1061,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String CachDung
 		{
@@ -1072,7 +1072,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("CachDung");
-				_CachDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_CachDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("CachDung");
 			}
 		}
@@ -1081,7 +1081,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String HoatChat
 		{
@@ -1092,7 +1092,7 @@ namespace ZALVOVEX.Dentistry.Definition
 			set
 			{
 				ReportPropertyChanging("HoatChat");
-				_HoatChat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_HoatChat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("HoatChat");
 			}
 		}
@@ -1106,7 +1106,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_7", "t_material_unit")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_7", "t_material_unit")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore()]
@@ -1114,11 +1114,11 @@ namespace ZALVOVEX.Dentistry.Definition
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value = value;
 			}
 		}
 		/// <summary>
@@ -1126,17 +1126,17 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit> t_material_unitReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit> t_material_unitReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit", value);
 				}
 			}
 		}
@@ -1144,7 +1144,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		[global::System.Xml.Serialization.SoapIgnore()]
@@ -1152,11 +1152,11 @@ namespace ZALVOVEX.Dentistry.Definition
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value = value;
 			}
 		}
 		/// <summary>
@@ -1164,17 +1164,17 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// </summary>
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template> t_prescriptions_templateReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template> t_prescriptions_templateReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template", value);
 				}
 			}
 		}

@@ -1,7 +1,7 @@
 using System;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
-using System.Data.Metadata.Edm;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.Metadata.Edm;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.ComponentModel;

@@ -17,7 +17,7 @@ using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Layout;
 using ZALVOVEX.SQLDatabases;
 using System.Data.Common;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace ZALVOVEX.Dentistry.Definition
 {

@@ -19,7 +19,7 @@ using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Dentistry.Report;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace ZALVOVEX.Dentistry.Definition
 {

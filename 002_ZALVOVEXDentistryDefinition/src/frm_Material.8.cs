@@ -16,7 +16,7 @@ using DevExpress.Utils;
 
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using ZALVOVEX.Dentistry.Report.Form;
 
 namespace ZALVOVEX.Dentistry.Definition

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using ZALVOVEX.Dentistry.Definition.Add;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

@@ -1,13 +1,13 @@
 using System;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Utilities;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace ZALVOVEX.Dentistry.Definition
 {

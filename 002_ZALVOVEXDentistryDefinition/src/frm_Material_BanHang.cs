@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 using ZALVOVEX.Utilities;
 

@@ -44,7 +44,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     // Reloads the primary branch's store rows with ClientWins, so stock figures
                     // shown later reflect the database.
-                    DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_material_store.Where(a => a.BranchID == ZALVOVEX.Separate.Variable._branchID_Primary));//load store main
+                    DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_material_store.Where(a => a.BranchID == ZALVOVEX.Separate.Variable._branchID_Primary));//load store main
                     if (Variable._app_Active == "home" || Variable._app_Active == "local" || ZALVOVEX.Separate.Variable._count_branch == 1 || Variable._userLogin.RightKind == "Treatment" || Variable._userLogin.RightKind == "Recipients")
                     {
                         if (Variable._branchID_User == Variable._branchID_Primary)
@@ -284,7 +284,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataRowView recordFocus = (DataRowView)gridControl_VatLieu_Thuoc.MainView.GetRow(e.RowHandle);//record focuse trong lưới
                     // ClientWins refresh re-reads the store rows from the database before the
                     // check, so stock moved by others since the form opened is taken into account.
-                    DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_material_store);//Refesh lại
+                    DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_material_store);//Refesh lại
 
                     int branchID = DataLinq.entities.t_branch.Where(a => a.Primary == true).FirstOrDefault().BranchID;//tìm chi nhánh chính
 

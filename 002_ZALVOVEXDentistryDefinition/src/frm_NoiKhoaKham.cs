@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Dentistry.Report;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using System.Data.OleDb;
 using ZALVOVEX.Separate;
 

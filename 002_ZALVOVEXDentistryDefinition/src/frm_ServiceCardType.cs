@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Skins;
 using DevExpress.XtraEditors.Controls;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ZALVOVEX.Separate;

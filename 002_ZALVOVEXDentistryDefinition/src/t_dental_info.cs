@@ -10,10 +10,10 @@ namespace ZALVOVEX.Dentistry.Definition
     #endregion
     #region EDM Relationship Metadata
     
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_dental_info")]
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_dental_info")]
 
 	#endregion
-	public partial class t_dental_info : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class t_dental_info : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -40,7 +40,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// ID is the entity key, so changing it on an attached object makes Entity Framework throw
 		/// from SetValidValue or on save.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 ID
         {
@@ -59,7 +59,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     // ReportPropertyChanged after it so change tracking records the original and
                     // new values in that order.
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -69,7 +69,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnIDChanging(global::System.Int32 value);
         partial void OnIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String DentalName
         {
@@ -83,7 +83,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("DentalName");
                 // Passing false makes SetValidValue reject null, matching IsNullable=false; a null
                 // DentalName throws here rather than at save time.
-                _DentalName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DentalName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DentalName");
                 OnDentalNameChanged();
             }
@@ -92,7 +92,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnDentalNameChanging(global::System.String value);
         partial void OnDentalNameChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Website
         {
@@ -105,7 +105,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnWebsiteChanging(value);
                 ReportPropertyChanging("Website");
                 // Passing true allows null, so an unset Website is stored as null.
-                _Website = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Website = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Website");
                 OnWebsiteChanged();
             }
@@ -114,7 +114,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnWebsiteChanging(global::System.String value);
         partial void OnWebsiteChanged();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute]
         public global::System.Byte[] Logo
         {
@@ -122,7 +122,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // GetValidValue hands back a copy of the stored bytes, so editing the returned
                 // array does not change the entity without going through the setter.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Logo);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Logo);
             }
             set
             {
@@ -130,7 +130,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("Logo");
                 // The setter also stores a copy, and always reports a change even when the same
                 // bytes are assigned again.
-                _Logo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Logo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Logo");
                 OnLogoChanged();
             }
@@ -140,7 +140,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnLogoChanging(global::System.Byte[] value);
         partial void OnLogoChanged();
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute]
         public global::System.Byte[] ImageHeader
         {
@@ -148,13 +148,13 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // Same copy-on-read behaviour as Logo; callers must reassign the property to
                 // persist image edits.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_ImageHeader);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_ImageHeader);
             }
             set
             {
                 OnImageHeaderChanging(value);
                 ReportPropertyChanging("ImageHeader");
-                _ImageHeader = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImageHeader = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImageHeader");
                 OnImageHeaderChanged();
             }

@@ -10,10 +10,10 @@ namespace ZALVOVEX.Dentistry.Definition
     #endregion
     #region EDM Relationship Metadata
     
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_disease_treatment")]
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_disease_treatment")]
 
 	#endregion
-	public partial class t_disease_treatment : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class t_disease_treatment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -35,7 +35,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
 				#region Primitive Properties
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 DiseaseTreatmentID
         {
@@ -51,7 +51,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnDiseaseTreatmentIDChanging(value);
                     ReportPropertyChanging("DiseaseTreatmentID");
-                    _DiseaseTreatmentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DiseaseTreatmentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DiseaseTreatmentID");
                     OnDiseaseTreatmentIDChanged();
                 }
@@ -61,7 +61,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnDiseaseTreatmentIDChanging(global::System.Int32 value);
         partial void OnDiseaseTreatmentIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String DiseaseTreatmentName
         {
@@ -74,7 +74,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnDiseaseTreatmentNameChanging(value);
                 ReportPropertyChanging("DiseaseTreatmentName");
                 // A null name throws because the column is declared non-nullable.
-                _DiseaseTreatmentName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DiseaseTreatmentName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DiseaseTreatmentName");
                 OnDiseaseTreatmentNameChanged();
             }
@@ -83,7 +83,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnDiseaseTreatmentNameChanging(global::System.String value);
         partial void OnDiseaseTreatmentNameChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Notes
         {
@@ -96,7 +96,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
                 // Notes accepts null, which is stored as a database null.
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }

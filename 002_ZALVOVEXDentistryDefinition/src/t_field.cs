@@ -10,10 +10,10 @@ namespace ZALVOVEX.Dentistry.Definition
     #endregion
     #region EDM Relationship Metadata
     
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_field")]
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_field")]
 
 	#endregion
-	public partial class t_field : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class t_field : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -38,7 +38,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
 				#region Primitive Properties
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 FieldID
         {
@@ -54,7 +54,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnFieldIDChanging(value);
                     ReportPropertyChanging("FieldID");
-                    _FieldID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FieldID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FieldID");
                     OnFieldIDChanged();
                 }
@@ -64,7 +64,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnFieldIDChanging(global::System.Int32 value);
         partial void OnFieldIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String FieldName
         {
@@ -76,7 +76,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnFieldNameChanging(value);
                 ReportPropertyChanging("FieldName");
-                _FieldName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FieldName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FieldName");
                 OnFieldNameChanged();
             }
@@ -85,7 +85,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnFieldNameChanging(global::System.String value);
         partial void OnFieldNameChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Code
         {
@@ -98,7 +98,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnCodeChanging(value);
                 ReportPropertyChanging("Code");
                 // Code is required; an empty string passes, only null is rejected.
-                _Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Code");
                 OnCodeChanged();
             }
@@ -107,7 +107,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnCodeChanging(global::System.String value);
         partial void OnCodeChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Desc
         {
@@ -120,7 +120,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnDescChanging(value);
                 ReportPropertyChanging("Desc");
                 // Desc is the only optional scalar on this entity.
-                _Desc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Desc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Desc");
                 OnDescChanged();
             }
@@ -137,15 +137,15 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// Collection side of t_appointment_ibfk_4; the relationship name must match the model
 		/// exactly or the lookup fails at run time.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_4", "t_appointment")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_4", "t_appointment")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_appointment> t_appointment
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_appointment> t_appointment
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment");
 			}
 			set
 			{
@@ -153,35 +153,11 @@ namespace ZALVOVEX.Dentistry.Definition
 				// to null; remove items instead.
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment", value);
 				}
 			}
 		}
 
-
-
-
-		/// <summary>
-		/// Operations carried out in this department via t_operation_ibfk_1.
-		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_ibfk_1", "t_operation")]
-		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
-		[global::System.Runtime.Serialization.DataMember()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_operation> t_operation
-		{
-			get
-			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_operation>("dentistryModel.t_operation_ibfk_1", "t_operation");
-			}
-			set
-			{
-				if ((value != null))
-				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_operation>("dentistryModel.t_operation_ibfk_1", "t_operation", value);
-				}
-			}
-		}
 
 
 
@@ -189,21 +165,21 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// Rooms belonging to this department via t_room_ibfk_1.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_room_ibfk_1", "t_room")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_room_ibfk_1", "t_room")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_room> t_room
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_room> t_room
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_room>("dentistryModel.t_room_ibfk_1", "t_room");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_room>("dentistryModel.t_room_ibfk_1", "t_room");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_room>("dentistryModel.t_room_ibfk_1", "t_room", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_room>("dentistryModel.t_room_ibfk_1", "t_room", value);
 				}
 			}
 		}
@@ -215,21 +191,21 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// Material exports addressed to this department; the other end is the FieldID foreign key
 		/// on t_material_export_field.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_material_export_field")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_material_export_field")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export_field> t_material_export_field
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export_field> t_material_export_field
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field", value);
 				}
 			}
 		}
@@ -240,21 +216,21 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// <summary>
 		/// Material store rows for this department via t_material_store_field_ibfk_2.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_store_field_ibfk_2", "t_material_store_field")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_store_field_ibfk_2", "t_material_store_field")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_material_store_field> t_material_store_field
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_material_store_field> t_material_store_field
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field", value);
 				}
 			}
 		}

@@ -9,10 +9,10 @@ namespace ZALVOVEX.Dentistry.Definition
     #endregion
     #region EDM Relationship Metadata
     
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_insure_type")]
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_insure_type")]
 
 	#endregion
-	public partial class t_insure_type : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class t_insure_type : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -37,7 +37,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
 				#region Primitive Properties
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 InsureTypeID
         {
@@ -52,7 +52,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     OnInsureTypeIDChanging(value);
                     ReportPropertyChanging("InsureTypeID");
                     // Key change guarded as on the other entities.
-                    _InsureTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _InsureTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("InsureTypeID");
                     OnInsureTypeIDChanged();
                 }
@@ -62,7 +62,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnInsureTypeIDChanging(global::System.Int32 value);
         partial void OnInsureTypeIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String InsureTypeName
         {
@@ -74,7 +74,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnInsureTypeNameChanging(value);
                 ReportPropertyChanging("InsureTypeName");
-                _InsureTypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _InsureTypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("InsureTypeName");
                 OnInsureTypeNameChanged();
             }
@@ -83,7 +83,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnInsureTypeNameChanging(global::System.String value);
         partial void OnInsureTypeNameChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 Percent
         {
@@ -97,7 +97,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("Percent");
                 // Whole numbers only: a share of 12.5 percent cannot be stored and must be rounded
                 // by the caller.
-                _Percent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Percent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Percent");
                 OnPercentChanged();
             }
@@ -106,7 +106,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnPercentChanging(global::System.Int32 value);
         partial void OnPercentChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Notes
         {
@@ -119,7 +119,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
                 // Notes may be null.
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }

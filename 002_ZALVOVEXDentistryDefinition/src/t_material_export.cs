@@ -2,7 +2,7 @@ namespace ZALVOVEX.Dentistry.Definition
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -350,7 +350,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
@@ -384,7 +384,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_examination_material_detail> t_examination_material_detailReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination_material_detail> t_examination_material_detailReference
         {
             get
             {
@@ -418,7 +418,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_export_parent> t_material_export_parentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_export_parent> t_material_export_parentReference
         {
             get
             {
@@ -450,7 +450,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference
         {
             get
             {
@@ -482,7 +482,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_added_detail> t_material_added_detailReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_added_detail> t_material_added_detailReference
         {
             get
             {
@@ -514,7 +514,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {

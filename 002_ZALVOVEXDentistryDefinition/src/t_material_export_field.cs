@@ -10,10 +10,10 @@ namespace ZALVOVEX.Dentistry.Definition
     #endregion
     #region EDM Relationship Metadata
     
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_export_field")]
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_export_field")]
 
 	#endregion
-	public partial class t_material_export_field : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class t_material_export_field : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -48,7 +48,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// The key is Int64, unlike the Int32 keys elsewhere, so code that copies it into an int
 		/// can overflow.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int64 MaterialExportID
         {
@@ -62,7 +62,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnMaterialExportIDChanging(value);
                     ReportPropertyChanging("MaterialExportID");
-                    _MaterialExportID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaterialExportID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaterialExportID");
                     OnMaterialExportIDChanged();
                 }
@@ -72,7 +72,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnMaterialExportIDChanging(global::System.Int64 value);
         partial void OnMaterialExportIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 MaterialID
         {
@@ -87,7 +87,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // MaterialID is the foreign key paired with t_materialReference; setting both to
                 // different materials leaves them disagreeing until Entity Framework reconciles
                 // them.
-                _MaterialID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaterialID");
                 OnMaterialIDChanged();
             }
@@ -96,7 +96,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnMaterialIDChanging(global::System.Int32 value);
         partial void OnMaterialIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime ExportDate
         {
@@ -108,7 +108,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnExportDateChanging(value);
                 ReportPropertyChanging("ExportDate");
-                _ExportDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExportDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExportDate");
                 OnExportDateChanged();
             }
@@ -117,7 +117,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnExportDateChanging(global::System.DateTime value);
         partial void OnExportDateChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Decimal ExportNumber
         {
@@ -131,7 +131,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("ExportNumber");
                 // ExportNumber is a Decimal, so fractional quantities such as 2.5 units are kept
                 // exactly.
-                _ExportNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExportNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExportNumber");
                 OnExportNumberChanged();
             }
@@ -140,7 +140,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnExportNumberChanging(global::System.Decimal value);
         partial void OnExportNumberChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 FieldID
         {
@@ -154,7 +154,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("FieldID");
                 // FieldID must point to an existing t_field row, as it backs the t_field
                 // navigation below.
-                _FieldID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FieldID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FieldID");
                 OnFieldIDChanged();
             }
@@ -163,7 +163,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnFieldIDChanging(global::System.Int32 value);
         partial void OnFieldIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 EmployeeIDExport
         {
@@ -176,7 +176,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnEmployeeIDExportChanging(value);
                 ReportPropertyChanging("EmployeeIDExport");
                 // EmployeeIDExport backs t_employee through ibfk_3, not t_employee1.
-                _EmployeeIDExport = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeIDExport = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeIDExport");
                 OnEmployeeIDExportChanged();
             }
@@ -185,7 +185,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnEmployeeIDExportChanging(global::System.Int32 value);
         partial void OnEmployeeIDExportChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Int32> EmployeeIDRecieve
         {
@@ -198,7 +198,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnEmployeeIDRecieveChanging(value);
                 ReportPropertyChanging("EmployeeIDRecieve");
-                _EmployeeIDRecieve = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeIDRecieve = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeIDRecieve");
                 OnEmployeeIDRecieveChanged();
             }
@@ -216,7 +216,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// Two navigations reach t_employee; this one uses ibfk_3 and the next one ibfk_5, so
 		/// picking the wrong one links the wrong person.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_3", "t_employee")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_3", "t_employee")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
@@ -226,27 +226,27 @@ namespace ZALVOVEX.Dentistry.Definition
 			{
 				// Reading Value does not load the employee; if it was not included or loaded, this
 				// returns null even when EmployeeIDExport is set.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_3", "t_employee").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_3", "t_employee").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_3", "t_employee").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_3", "t_employee").Value = value;
 			}
 		}
 		[global::System.Runtime.Serialization.DataMember()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_employee> t_employeeReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_employee> t_employeeReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_3", "t_employee");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_3", "t_employee");
 			}
 			set
 			{
 				// Null is ignored, so the reference object itself cannot be replaced with null.
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_3", "t_employee", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_3", "t_employee", value);
 				}
 			}
 		}
@@ -258,7 +258,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// Second employee link via ibfk_5; by elimination it pairs with EmployeeIDRecieve, and may
 		/// be null.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_5", "t_employee")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_5", "t_employee")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
@@ -266,26 +266,26 @@ namespace ZALVOVEX.Dentistry.Definition
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_5", "t_employee").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_5", "t_employee").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_5", "t_employee").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_5", "t_employee").Value = value;
 			}
 		}
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Runtime.Serialization.DataMember()]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_employee> t_employee1Reference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_employee> t_employee1Reference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_5", "t_employee");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_5", "t_employee");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_5", "t_employee", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_export_field_ibfk_5", "t_employee", value);
 				}
 			}
 		}
@@ -293,7 +293,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
 
 
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_field")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_field")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
@@ -302,26 +302,26 @@ namespace ZALVOVEX.Dentistry.Definition
 			get
 			{
 				// Department the material was issued to; null unless loaded.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_field>("dentistryModel.t_material_export_field_ibfk_4", "t_field").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_field>("dentistryModel.t_material_export_field_ibfk_4", "t_field").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_field>("dentistryModel.t_material_export_field_ibfk_4", "t_field").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_field>("dentistryModel.t_material_export_field_ibfk_4", "t_field").Value = value;
 			}
 		}
 		[global::System.Runtime.Serialization.DataMember()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_field> t_fieldReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_field> t_fieldReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_field>("dentistryModel.t_material_export_field_ibfk_4", "t_field");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_field>("dentistryModel.t_material_export_field_ibfk_4", "t_field");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_field>("dentistryModel.t_material_export_field_ibfk_4", "t_field", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_field>("dentistryModel.t_material_export_field_ibfk_4", "t_field", value);
 				}
 			}
 		}
@@ -329,7 +329,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
 
 
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_1", "t_material")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_1", "t_material")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
@@ -338,26 +338,26 @@ namespace ZALVOVEX.Dentistry.Definition
 			get
 			{
 				// Issued material; null unless loaded or included in the query.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_material_export_field_ibfk_1", "t_material").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_material_export_field_ibfk_1", "t_material").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_material_export_field_ibfk_1", "t_material").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_material_export_field_ibfk_1", "t_material").Value = value;
 			}
 		}
 		[global::System.Runtime.Serialization.DataMember()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_material> t_materialReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_material> t_materialReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_material_export_field_ibfk_1", "t_material");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_material_export_field_ibfk_1", "t_material");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_material_export_field_ibfk_1", "t_material", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_material>("dentistryModel.t_material_export_field_ibfk_1", "t_material", value);
 				}
 			}
 		}

@@ -2,7 +2,7 @@ namespace ZALVOVEX.Dentistry.Definition
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -361,7 +361,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
@@ -395,7 +395,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
         {
             get
             {
@@ -428,7 +428,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference
         {
             get
             {
@@ -462,7 +462,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         [DataMember()]
         [Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {

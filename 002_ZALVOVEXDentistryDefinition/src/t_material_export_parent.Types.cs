@@ -8,10 +8,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// dentistryModel conceptual model, because change tracking and materialization go by these
     /// string names.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_export_parent")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_export_parent")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_material_export_parent : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_material_export_parent : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -43,7 +43,7 @@ namespace ZALVOVEX.Dentistry.Definition
         #region Primitive Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID
         {
             get
@@ -61,7 +61,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     // SetValidValue passes a value type straight through. The setter always raises
                     // both tracking events around the write, so a same-value write still marks the
                     // property as modified.
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -69,7 +69,7 @@ namespace ZALVOVEX.Dentistry.Definition
         private global::System.Int32 _ID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Code
         {
             get
@@ -81,14 +81,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 this.ReportPropertyChanging("Code");
                 // The false argument marks Code as non-nullable, so assigning null throws here
                 // rather than failing later at SaveChanges.
-                _Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Code");
             }
         }
         private global::System.String _Code;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DateExport
         {
             get
@@ -101,14 +101,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 // DateExport is non-nullable and defaults to DateTime.MinValue if never set. Many
                 // SQL date column types reject that value, so the factory or the caller must
                 // supply a real date.
-                _DateExport = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateExport = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateExport");
             }
         }
         private global::System.DateTime _DateExport;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 EmployeeID
         {
             get
@@ -121,14 +121,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 // the navigation property update the same relationship, and the context reconciles
                 // the two when it detects changes.
                 this.ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
         private global::System.Int32 _EmployeeID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> PatientID
         {
             get
@@ -140,14 +140,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 this.ReportPropertyChanging("PatientID");
                 // A null PatientID means the stock was issued without a patient, for example to
                 // staff. The t_patient navigation then stays empty.
-                _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PatientID");
             }
         }
         private global::System.Nullable<global::System.Int64> _PatientID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 BranchID
         {
             get
@@ -157,14 +157,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("BranchID");
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BranchID");
             }
         }
         private global::System.Int32 _BranchID;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -175,14 +175,14 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 this.ReportPropertyChanging("Notes");
                 // The true argument allows null, matching IsNullable=true on the column.
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
         private global::System.String _Notes;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> IDExamMater
         {
             get
@@ -194,14 +194,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 this.ReportPropertyChanging("IDExamMater");
                 // IDExamMater is an optional Int64 with no navigation property on this class. It
                 // is stored as a plain value and is not checked against any related entity here.
-                _IDExamMater = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IDExamMater = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IDExamMater");
             }
         }
         private global::System.Nullable<global::System.Int64> _IDExamMater;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean XuatHetHan
         {
             get
@@ -214,7 +214,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // XuatHetHan is required and defaults to false. Per the stock rules this flag
                 // marks an issue of expired stock, so it must be set deliberately when that
                 // applies.
-                _XuatHetHan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _XuatHetHan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("XuatHetHan");
             }
         }
@@ -225,7 +225,7 @@ namespace ZALVOVEX.Dentistry.Definition
         #region Navigation Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_parent_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_parent_ibfk_1", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         public t_employee t_employee
@@ -235,11 +235,11 @@ namespace ZALVOVEX.Dentistry.Definition
                 // Reading Value does not load the employee by itself. Unless the relationship was
                 // loaded (Include, Load or lazy loading), this can be null even when EmployeeID is
                 // set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_export_parent_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_export_parent_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_export_parent_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_export_parent_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -248,11 +248,11 @@ namespace ZALVOVEX.Dentistry.Definition
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_export_parent_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_export_parent_ibfk_1", "t_employee");
             }
             set
             {
@@ -260,7 +260,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // as the Entity Framework expects during deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_export_parent_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_export_parent_ibfk_1", "t_employee", value);
                 }
             }
         }
@@ -270,14 +270,14 @@ namespace ZALVOVEX.Dentistry.Definition
         /// is empty until it is loaded, so an empty result does not prove that no lines exist.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_6", "t_material_export")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_6", "t_material_export")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_export> t_material_export
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_export> t_material_export
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_6", "t_material_export");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_6", "t_material_export");
             }
             set
             {
@@ -285,13 +285,13 @@ namespace ZALVOVEX.Dentistry.Definition
                 // replaces the managed collection with null.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_6", "t_material_export", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_6", "t_material_export", value);
                 }
             }
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_parent_ibfk_2", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_parent_ibfk_2", "t_patient")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         public t_patient t_patient
@@ -300,26 +300,26 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // The getter is null when there is no patient (PatientID is null) or when the
                 // patient has not been loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_material_export_parent_ibfk_2", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_material_export_parent_ibfk_2", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_material_export_parent_ibfk_2", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_material_export_parent_ibfk_2", "t_patient").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_material_export_parent_ibfk_2", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_material_export_parent_ibfk_2", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_material_export_parent_ibfk_2", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_material_export_parent_ibfk_2", "t_patient", value);
                 }
             }
         }

@@ -12,8 +12,8 @@ namespace ZALVOVEX.Dentistry.Definition
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_export_phong")]
-    public class t_material_export_phong : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_export_phong")]
+    public class t_material_export_phong : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -35,7 +35,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int PhongID
         {
             get
@@ -47,7 +47,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (_PhongID != value)
                 {
                     this.ReportPropertyChanging("PhongID");
-                    _PhongID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PhongID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PhongID");
                 }
             }
@@ -58,7 +58,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string PhongName
         {
             get
@@ -68,7 +68,7 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("PhongName");
-                _PhongName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhongName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PhongName");
             }
         }
@@ -78,7 +78,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Notes
         {
             get
@@ -88,7 +88,7 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -103,19 +103,19 @@ namespace ZALVOVEX.Dentistry.Definition
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_parent_ibfk_5", "t_material_export_parent")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_parent_ibfk_5", "t_material_export_parent")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_export_parent> t_material_export_parent
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_export_parent> t_material_export_parent
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_5", "t_material_export_parent");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_5", "t_material_export_parent");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_5", "t_material_export_parent", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_5", "t_material_export_parent", value);
                 }
             }
         }

@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -208,23 +208,5 @@ namespace ZALVOVEX.Dentistry.Definition
             }
         }
 
-        [XmlIgnore]
-        [SoapIgnore]
-        [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_parent_ibfk_2", "t_material_export_parent")]
-        public EntityCollection<t_material_export_parent> t_material_export_parent
-        {
-            get
-            {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_2", "t_material_export_parent");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_2", "t_material_export_parent", value);
-                }
-            }
-        }
     }
 }

@@ -6,10 +6,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// Material category. Each t_material points to one group through t_material_ibfk_2, and
     /// MaterialGroupID is the key.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_group")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_material_group : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_material_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -31,7 +31,7 @@ namespace ZALVOVEX.Dentistry.Definition
         #region Primitive Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 MaterialGroupID
         {
             get
@@ -45,7 +45,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (_MaterialGroupID != value)
                 {
                     this.ReportPropertyChanging("MaterialGroupID");
-                    _MaterialGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaterialGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("MaterialGroupID");
                 }
             }
@@ -53,7 +53,7 @@ namespace ZALVOVEX.Dentistry.Definition
         private global::System.Int32 _MaterialGroupID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String MaterialGroupName
         {
             get
@@ -65,14 +65,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 this.ReportPropertyChanging("MaterialGroupName");
                 // MaterialGroupName is non-nullable, so null throws immediately. An empty string
                 // is still accepted.
-                _MaterialGroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MaterialGroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("MaterialGroupName");
             }
         }
         private global::System.String _MaterialGroupName;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -82,7 +82,7 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -98,21 +98,21 @@ namespace ZALVOVEX.Dentistry.Definition
         /// key rule, which this class does not enforce.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_2", "t_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_2", "t_material")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material> t_material
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material> t_material
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material>("dentistryModel.t_material_ibfk_2", "t_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material>("dentistryModel.t_material_ibfk_2", "t_material");
             }
             set
             {
                 // Null is ignored so that deserialization cannot detach the tracked collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material>("dentistryModel.t_material_ibfk_2", "t_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material>("dentistryModel.t_material_ibfk_2", "t_material", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.Definition
     /// Added, SoHoaDon and NgayHoaDon fields) and optional transfer from another branch (the
     /// Tranfer fields). Lines are held in t_material_propose_detail.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_propose")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_propose")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_material_propose : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_material_propose : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -44,7 +44,7 @@ namespace ZALVOVEX.Dentistry.Definition
         #region Primitive Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ProposeID
         {
             get
@@ -58,7 +58,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (_ProposeID != value)
                 {
                     this.ReportPropertyChanging("ProposeID");
-                    _ProposeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ProposeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ProposeID");
                 }
             }
@@ -66,7 +66,7 @@ namespace ZALVOVEX.Dentistry.Definition
         private global::System.Int32 _ProposeID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ProposeCode
         {
             get
@@ -77,14 +77,14 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 this.ReportPropertyChanging("ProposeCode");
                 // ProposeCode is required, so null throws here.
-                _ProposeCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ProposeCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProposeCode");
             }
         }
         private global::System.String _ProposeCode;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DatePropose
         {
             get
@@ -96,14 +96,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 this.ReportPropertyChanging("DatePropose");
                 // DatePropose is non-nullable and defaults to DateTime.MinValue if not set. The
                 // factory forces a caller-supplied value.
-                _DatePropose = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DatePropose = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DatePropose");
             }
         }
         private global::System.DateTime _DatePropose;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 EmployeeID
         {
             get
@@ -113,14 +113,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
         private global::System.Int32 _EmployeeID;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NoiDungDeXuat
         {
             get
@@ -130,14 +130,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("NoiDungDeXuat");
-                _NoiDungDeXuat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDeXuat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NoiDungDeXuat");
             }
         }
         private global::System.String _NoiDungDeXuat;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> DateDuyet
         {
             get
@@ -150,14 +150,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 // DateDuyet, EmployeeID_Duyet and NoiDungDuyet are all nullable and filled at
                 // approval time. Nothing here forces them to be set together or to agree with
                 // Status_Duyet.
-                _DateDuyet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateDuyet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateDuyet");
             }
         }
         private global::System.Nullable<global::System.DateTime> _DateDuyet;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> EmployeeID_Duyet
         {
             get
@@ -170,14 +170,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 // EmployeeID_Duyet is a foreign-key column. The navigation that maps to it is one
                 // of t_employee1 or t_employee2, decided by the mapping of ibfk_2 and ibfk_3 in
                 // the model, not by this class.
-                _EmployeeID_Duyet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_Duyet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID_Duyet");
             }
         }
         private global::System.Nullable<global::System.Int32> _EmployeeID_Duyet;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NoiDungDuyet
         {
             get
@@ -187,14 +187,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("NoiDungDuyet");
-                _NoiDungDuyet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDuyet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NoiDungDuyet");
             }
         }
         private global::System.String _NoiDungDuyet;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> DateAdded
         {
             get
@@ -207,14 +207,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 // DateAdded, EmployeeID_Added, SoHoaDon and NgayHoaDon are recorded at receipt.
                 // They stay null until then, and consistency with Status_Added is left to the
                 // caller.
-                _DateAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateAdded");
             }
         }
         private global::System.Nullable<global::System.DateTime> _DateAdded;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> EmployeeID_Added
         {
             get
@@ -224,14 +224,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("EmployeeID_Added");
-                _EmployeeID_Added = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_Added = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID_Added");
             }
         }
         private global::System.Nullable<global::System.Int32> _EmployeeID_Added;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String SoHoaDon
         {
             get
@@ -241,14 +241,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("SoHoaDon");
-                _SoHoaDon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SoHoaDon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SoHoaDon");
             }
         }
         private global::System.String _SoHoaDon;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> NgayHoaDon
         {
             get
@@ -258,14 +258,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("NgayHoaDon");
-                _NgayHoaDon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgayHoaDon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NgayHoaDon");
             }
         }
         private global::System.Nullable<global::System.DateTime> _NgayHoaDon;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 BranchID
         {
             get
@@ -277,14 +277,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 this.ReportPropertyChanging("BranchID");
                 // BranchID is the branch that owns the request. TranferFromBranchID, when set,
                 // names a different source branch. Nothing here stops the two from being equal.
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BranchID");
             }
         }
         private global::System.Int32 _BranchID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Status_Duyet
         {
             get
@@ -294,14 +294,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("Status_Duyet");
-                _Status_Duyet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status_Duyet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Status_Duyet");
             }
         }
         private global::System.Int32 _Status_Duyet;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Status_Added
         {
             get
@@ -311,14 +311,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("Status_Added");
-                _Status_Added = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status_Added = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Status_Added");
             }
         }
         private global::System.Int32 _Status_Added;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String AddedCode
         {
             get
@@ -328,14 +328,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("AddedCode");
-                _AddedCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _AddedCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("AddedCode");
             }
         }
         private global::System.String _AddedCode;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String TranferCode
         {
             get
@@ -345,14 +345,14 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("TranferCode");
-                _TranferCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TranferCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("TranferCode");
             }
         }
         private global::System.String _TranferCode;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> TranferFromBranchID
         {
             get
@@ -364,14 +364,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 this.ReportPropertyChanging("TranferFromBranchID");
                 // A null TranferFromBranchID means no transfer. There is no navigation property,
                 // so the branch id is not checked on the client.
-                _TranferFromBranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TranferFromBranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TranferFromBranchID");
             }
         }
         private global::System.Nullable<global::System.Int32> _TranferFromBranchID;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -381,7 +381,7 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 this.ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -392,7 +392,7 @@ namespace ZALVOVEX.Dentistry.Definition
         #region Navigation Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_1", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         public t_employee t_employee
@@ -402,33 +402,33 @@ namespace ZALVOVEX.Dentistry.Definition
                 // Three separate relationships (ibfk_1, ibfk_2, ibfk_3) all point to t_employee.
                 // Each navigation property is bound to one relationship by name, so renaming one
                 // in the model silently moves which employee a property returns.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee");
             }
             set
             {
                 // As with the other references, assigning null is a no-op rather than a clear.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee", value);
                 }
             }
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_2", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         public t_employee t_employee1
@@ -438,58 +438,58 @@ namespace ZALVOVEX.Dentistry.Definition
                 // t_employee1 and t_employee2 are distinguished only by the relationship name
                 // string. Check the model mapping before assuming which one is the approver and
                 // which is the receiver.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee", value);
                 }
             }
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_3", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_3", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         public t_employee t_employee2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employee2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employee2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee", value);
                 }
             }
         }
@@ -499,21 +499,21 @@ namespace ZALVOVEX.Dentistry.Definition
         /// along with the request unless the model or database says so.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_3", "t_material_propose_detail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_3", "t_material_propose_detail")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_propose_detail> t_material_propose_detail
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_propose_detail> t_material_propose_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose_detail");
             }
             set
             {
                 // Null is ignored so a deserialized graph keeps the managed collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose_detail", value);
                 }
             }
         }

@@ -10,10 +10,10 @@ namespace ZALVOVEX.Dentistry.Definition
     #endregion
     #region EDM Relationship Metadata
     
-[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_send")]
+[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_send")]
 
 	#endregion
-	public partial class t_material_send : global::System.Data.Objects.DataClasses.EntityObject
+	public partial class t_material_send : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -42,7 +42,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
 				#region Primitive Properties
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 SendID
         {
@@ -57,7 +57,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     OnSendIDChanging(value);
                     ReportPropertyChanging("SendID");
-                    _SendID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SendID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SendID");
                     OnSendIDChanged();
                 }
@@ -67,7 +67,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnSendIDChanging(global::System.Int32 value);
         partial void OnSendIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime DateSend
         {
@@ -81,7 +81,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("DateSend");
                 // DateSend has no range check; DateTime.MinValue passes here but may be rejected
                 // by the database column.
-                _DateSend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateSend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateSend");
                 OnDateSendChanged();
             }
@@ -90,7 +90,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnDateSendChanging(global::System.DateTime value);
         partial void OnDateSendChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 EmployeeID
         {
@@ -102,7 +102,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnEmployeeIDChanging(value);
                 ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID");
                 OnEmployeeIDChanged();
             }
@@ -111,7 +111,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnEmployeeIDChanging(global::System.Int32 value);
         partial void OnEmployeeIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Int32 BranchIDOrFieldID
         {
@@ -125,7 +125,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 ReportPropertyChanging("BranchIDOrFieldID");
                 // Nothing here checks this ID against the branch or department tables, so Type
                 // must be read to know which one it refers to.
-                _BranchIDOrFieldID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchIDOrFieldID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BranchIDOrFieldID");
                 OnBranchIDOrFieldIDChanged();
             }
@@ -134,7 +134,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnBranchIDOrFieldIDChanging(global::System.Int32 value);
         partial void OnBranchIDOrFieldIDChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Type
         {
@@ -147,7 +147,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 OnTypeChanging(value);
                 ReportPropertyChanging("Type");
                 // A null Type throws; the allowed values are not checked in this class.
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Type");
                 OnTypeChanged();
             }
@@ -156,7 +156,7 @@ namespace ZALVOVEX.Dentistry.Definition
         partial void OnTypeChanging(global::System.String value);
         partial void OnTypeChanged();
 		
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Notes
         {
@@ -168,7 +168,7 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -185,7 +185,7 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// Employee who made the dispatch, the same row as EmployeeID through
 		/// t_material_send_detail's sibling key ibfk_1.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_send_ibfk_1", "t_employee")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_send_ibfk_1", "t_employee")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
@@ -194,26 +194,26 @@ namespace ZALVOVEX.Dentistry.Definition
 			get
 			{
 				// Returns null unless the employee was loaded with the dispatch.
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_send_ibfk_1", "t_employee").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_send_ibfk_1", "t_employee").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_send_ibfk_1", "t_employee").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_send_ibfk_1", "t_employee").Value = value;
 			}
 		}
 		[global::System.Runtime.Serialization.DataMember()]
 		[global::System.ComponentModel.Browsable(false)]
-		public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_employee> t_employeeReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Definition.t_employee> t_employeeReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_send_ibfk_1", "t_employee");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_send_ibfk_1", "t_employee");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_send_ibfk_1", "t_employee", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Definition.t_employee>("dentistryModel.t_material_send_ibfk_1", "t_employee", value);
 				}
 			}
 		}
@@ -225,21 +225,21 @@ namespace ZALVOVEX.Dentistry.Definition
 		/// Detail lines of this dispatch; the collection is empty until loaded, and a null
 		/// assignment is ignored.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_send_detail_ibfk_3", "t_material_send_detail")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_send_detail_ibfk_3", "t_material_send_detail")]
 		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 		[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 		[global::System.Runtime.Serialization.DataMember()]
-		public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_material_send_detail> t_material_send_detail
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Definition.t_material_send_detail> t_material_send_detail
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_send_detail>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send_detail");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_send_detail>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send_detail");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_send_detail>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send_detail", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Definition.t_material_send_detail>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send_detail", value);
 				}
 			}
 		}

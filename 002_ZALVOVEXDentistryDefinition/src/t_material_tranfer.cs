@@ -2,7 +2,7 @@ namespace ZALVOVEX.Dentistry.Definition
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -23,6 +23,8 @@ namespace ZALVOVEX.Dentistry.Definition
         private int _TranferFromBranchID;
         private int _TranferToBranchID;
         private string _Notes;
+        private Nullable<short> _Type;
+        private Nullable<int> _InsuranceID;
 
 
         /// <summary>
@@ -151,6 +153,42 @@ namespace ZALVOVEX.Dentistry.Definition
                 this.ReportPropertyChanging("Notes");
                 this._Notes = StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
+            }
+        }
+
+        /// <summary>
+        /// Where the received goods came from: 2 is another branch (TranferFromBranchID), 3 an
+        /// insurer (InsuranceID, a t_insurance row); frm_Material reads it to name the origin.
+        /// </summary>
+        [DataMember]
+        [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<short> Type
+        {
+            get
+            {
+                return this._Type;
+            }
+            set
+            {
+                this.ReportPropertyChanging("Type");
+                this._Type = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Type");
+            }
+        }
+
+        [DataMember]
+        [EdmScalarProperty(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<int> InsuranceID
+        {
+            get
+            {
+                return this._InsuranceID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("InsuranceID");
+                this._InsuranceID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("InsuranceID");
             }
         }
 

@@ -2,10 +2,10 @@
 
 namespace ZALVOVEX.Dentistry.Definition
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tooth_area_choose")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tooth_area_choose")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_tooth_area_choose : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_tooth_area_choose : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static t_tooth_area_choose Createt_tooth_area_choose(int areaChooseID, string name, string color, byte[] image)
         {
@@ -17,7 +17,7 @@ namespace ZALVOVEX.Dentistry.Definition
             return t_tooth_area_choose;
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int AreaChooseID
         {
@@ -30,14 +30,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (_AreaChooseID != value)
                 {
                     ReportPropertyChanging("AreaChooseID");
-                    _AreaChooseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AreaChooseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("AreaChooseID");
                 }
             }
         }
         private int _AreaChooseID;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -48,13 +48,13 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
             }
         }
         private string _Name;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Color
         {
@@ -65,24 +65,24 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 ReportPropertyChanging("Color");
-                _Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Color");
             }
         }
         private string _Color;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] Image
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
             }
             set
             {
                 ReportPropertyChanging("Image");
-                _Image = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Image = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Image");
             }
         }

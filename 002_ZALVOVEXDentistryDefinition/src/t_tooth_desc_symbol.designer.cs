@@ -2,10 +2,10 @@
 
 namespace ZALVOVEX.Dentistry.Definition
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tooth_desc_symbol")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tooth_desc_symbol")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_tooth_desc_symbol : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_tooth_desc_symbol : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static t_tooth_desc_symbol Createt_tooth_desc_symbol(int symbolID, string name, string color, string symbol)
         {
@@ -17,7 +17,7 @@ namespace ZALVOVEX.Dentistry.Definition
             return t_tooth_desc_symbol;
         }
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int SymbolID
         {
@@ -30,14 +30,14 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (_SymbolID != value)
                 {
                     ReportPropertyChanging("SymbolID");
-                    _SymbolID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SymbolID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SymbolID");
                 }
             }
         }
         private int _SymbolID;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -48,13 +48,13 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
             }
         }
         private string _Name;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Color
         {
@@ -65,13 +65,13 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 ReportPropertyChanging("Color");
-                _Color = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Color = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Color");
             }
         }
         private string _Color;
 
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Symbol
         {
@@ -82,7 +82,7 @@ namespace ZALVOVEX.Dentistry.Definition
             set
             {
                 ReportPropertyChanging("Symbol");
-                _Symbol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Symbol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Symbol");
             }
         }

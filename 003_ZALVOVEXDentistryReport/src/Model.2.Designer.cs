@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace ZALVOVEX.Dentistry.Report

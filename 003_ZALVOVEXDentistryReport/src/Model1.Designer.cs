@@ -4,27 +4,27 @@ using System;
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_material_detail_ibfk_1", "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_examination_material_detail", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_examination_material_detail))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_added_detail_ibfk_2", "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_added_detail", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_added_detail))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_1", "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_export_hoanlai", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_export_hoanlai))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_ibfk_1", "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_export", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_export))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_ibfk_1", "t_material_unit", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material_unit), "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_ibfk_2", "t_material_group", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material_group), "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_ibfk_3", "t_material_unit", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material_unit), "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_propose_detail_ibfk_2", "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_propose_detail", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_propose_detail))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_template_set_ibfk_2", "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_template_set", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_template_set))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_tranfer_detail_ibfk_2", "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_tranfer_detail", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_tranfer_detail))]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_template_material_ibfk_3", "t_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_operation_template_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_operation_template_material))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_material_detail_ibfk_1", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_examination_material_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_examination_material_detail))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_added_detail_ibfk_2", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_added_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_added_detail))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_1", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_export_hoanlai", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_export_hoanlai))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_ibfk_1", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_export", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_export))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_ibfk_1", "t_material_unit", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material_unit), "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_ibfk_2", "t_material_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material_group), "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_ibfk_3", "t_material_unit", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material_unit), "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_propose_detail_ibfk_2", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_propose_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_propose_detail))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_template_set_ibfk_2", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_template_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_template_set))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_tranfer_detail_ibfk_2", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_material_tranfer_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_material_tranfer_detail))]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_template_material_ibfk_3", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (global::ZALVOVEX.Dentistry.Report.t_material), "t_operation_template_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (global::ZALVOVEX.Dentistry.Report.t_operation_template_material))]
 
 #endregion
 
 namespace ZALVOVEX.Dentistry.Report
 {
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_labo_typetooth")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_labo_typetooth")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_labo_typetooth : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_labo_typetooth : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -45,7 +45,7 @@ namespace ZALVOVEX.Dentistry.Report
 		
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TypeID
         {
@@ -59,7 +59,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnTypeIDChanging(value);
                     ReportPropertyChanging("TypeID");
-                    _TypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TypeID");
                     OnTypeIDChanged();
                 }
@@ -69,7 +69,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnTypeIDChanging(global::System.Int32 value);
         partial void OnTypeIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TypeTooth
         {
@@ -81,7 +81,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnTypeToothChanging(value);
                 ReportPropertyChanging("TypeTooth");
-                _TypeTooth = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TypeTooth = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TypeTooth");
                 OnTypeToothChanged();
             }
@@ -90,7 +90,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnTypeToothChanging(global::System.String value);
         partial void OnTypeToothChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -102,7 +102,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -115,10 +115,10 @@ namespace ZALVOVEX.Dentistry.Report
 
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_material : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_material : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -143,7 +143,7 @@ namespace ZALVOVEX.Dentistry.Report
 		
         #region Primitive Properties
         
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaterialID
         {
@@ -157,7 +157,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnMaterialIDChanging(value);
                     ReportPropertyChanging("MaterialID");
-                    _MaterialID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MaterialID");
                     OnMaterialIDChanged();
                 }
@@ -167,7 +167,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnMaterialIDChanging(global::System.Int32 value);
         partial void OnMaterialIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MaterialCode
         {
@@ -179,7 +179,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnMaterialCodeChanging(value);
                 ReportPropertyChanging("MaterialCode");
-                _MaterialCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MaterialCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MaterialCode");
                 OnMaterialCodeChanged();
             }
@@ -188,7 +188,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnMaterialCodeChanging(global::System.String value);
         partial void OnMaterialCodeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MaterialName
         {
@@ -200,7 +200,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnMaterialNameChanging(value);
                 ReportPropertyChanging("MaterialName");
-                _MaterialName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _MaterialName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("MaterialName");
                 OnMaterialNameChanged();
             }
@@ -209,7 +209,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnMaterialNameChanging(global::System.String value);
         partial void OnMaterialNameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UnitID
         {
@@ -221,7 +221,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnUnitIDChanging(value);
                 ReportPropertyChanging("UnitID");
-                _UnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnitID");
                 OnUnitIDChanged();
             }
@@ -230,7 +230,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnUnitIDChanging(global::System.Int32 value);
         partial void OnUnitIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> UnitID_QD
         {
@@ -242,7 +242,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnUnitID_QDChanging(value);
                 ReportPropertyChanging("UnitID_QD");
-                _UnitID_QD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitID_QD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnitID_QD");
                 OnUnitID_QDChanged();
             }
@@ -251,7 +251,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnUnitID_QDChanging(Nullable<global::System.Int32> value);
         partial void OnUnitID_QDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Tile_QD
         {
@@ -263,7 +263,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnTile_QDChanging(value);
                 ReportPropertyChanging("Tile_QD");
-                _Tile_QD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Tile_QD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Tile_QD");
                 OnTile_QDChanged();
             }
@@ -272,7 +272,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnTile_QDChanging(Nullable<global::System.Int32> value);
         partial void OnTile_QDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaterialGroupID
         {
@@ -284,7 +284,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnMaterialGroupIDChanging(value);
                 ReportPropertyChanging("MaterialGroupID");
-                _MaterialGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaterialGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaterialGroupID");
                 OnMaterialGroupIDChanged();
             }
@@ -293,7 +293,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnMaterialGroupIDChanging(global::System.Int32 value);
         partial void OnMaterialGroupIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -305,7 +305,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -314,7 +314,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnNotesChanging(global::System.String value);
         partial void OnNotesChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HoatChat
         {
@@ -326,7 +326,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnHoatChatChanging(value);
                 ReportPropertyChanging("HoatChat");
-                _HoatChat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HoatChat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HoatChat");
                 OnHoatChatChanged();
             }
@@ -335,7 +335,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnHoatChatChanging(global::System.String value);
         partial void OnHoatChatChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HamLuong
         {
@@ -347,7 +347,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnHamLuongChanging(value);
                 ReportPropertyChanging("HamLuong");
-                _HamLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HamLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HamLuong");
                 OnHamLuongChanged();
             }
@@ -356,7 +356,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnHamLuongChanging(global::System.String value);
         partial void OnHamLuongChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NhomThuoc
         {
@@ -368,7 +368,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNhomThuocChanging(value);
                 ReportPropertyChanging("NhomThuoc");
-                _NhomThuoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NhomThuoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NhomThuoc");
                 OnNhomThuocChanged();
             }
@@ -377,7 +377,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnNhomThuocChanging(global::System.String value);
         partial void OnNhomThuocChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SoDK
         {
@@ -389,7 +389,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSoDKChanging(value);
                 ReportPropertyChanging("SoDK");
-                _SoDK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SoDK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SoDK");
                 OnSoDKChanged();
             }
@@ -398,7 +398,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnSoDKChanging(global::System.String value);
         partial void OnSoDKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CtyPhanPhoi
         {
@@ -410,7 +410,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnCtyPhanPhoiChanging(value);
                 ReportPropertyChanging("CtyPhanPhoi");
-                _CtyPhanPhoi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CtyPhanPhoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CtyPhanPhoi");
                 OnCtyPhanPhoiChanged();
             }
@@ -419,7 +419,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnCtyPhanPhoiChanging(global::System.String value);
         partial void OnCtyPhanPhoiChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NuocSX
         {
@@ -431,7 +431,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNuocSXChanging(value);
                 ReportPropertyChanging("NuocSX");
-                _NuocSX = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NuocSX = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NuocSX");
                 OnNuocSXChanged();
             }
@@ -440,7 +440,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnNuocSXChanging(global::System.String value);
         partial void OnNuocSXChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MaATC
         {
@@ -452,7 +452,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnMaATCChanging(value);
                 ReportPropertyChanging("MaATC");
-                _MaATC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MaATC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MaATC");
                 OnMaATCChanged();
             }
@@ -461,7 +461,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnMaATCChanging(global::System.String value);
         partial void OnMaATCChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DuongDung
         {
@@ -473,7 +473,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnDuongDungChanging(value);
                 ReportPropertyChanging("DuongDung");
-                _DuongDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DuongDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DuongDung");
                 OnDuongDungChanged();
             }
@@ -482,7 +482,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnDuongDungChanging(global::System.String value);
         partial void OnDuongDungChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> SL_CanhBao
         {
@@ -494,7 +494,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSL_CanhBaoChanging(value);
                 ReportPropertyChanging("SL_CanhBao");
-                _SL_CanhBao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SL_CanhBao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SL_CanhBao");
                 OnSL_CanhBaoChanged();
             }
@@ -503,7 +503,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnSL_CanhBaoChanging(Nullable<global::System.Decimal> value);
         partial void OnSL_CanhBaoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> ChoPhepCanhBao
         {
@@ -515,7 +515,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnChoPhepCanhBaoChanging(value);
                 ReportPropertyChanging("ChoPhepCanhBao");
-                _ChoPhepCanhBao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ChoPhepCanhBao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ChoPhepCanhBao");
                 OnChoPhepCanhBaoChanged();
             }
@@ -524,7 +524,7 @@ namespace ZALVOVEX.Dentistry.Report
         partial void OnChoPhepCanhBaoChanging(Nullable<global::System.Boolean> value);
         partial void OnChoPhepCanhBaoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> SoNgayCanDate_CanhBao
         {
@@ -536,7 +536,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSoNgayCanDate_CanhBaoChanging(value);
                 ReportPropertyChanging("SoNgayCanDate_CanhBao");
-                _SoNgayCanDate_CanhBao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SoNgayCanDate_CanhBao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SoNgayCanDate_CanhBao");
                 OnSoNgayCanDate_CanhBaoChanged();
             }
@@ -555,18 +555,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_1", "t_examination_material_detail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_examination_material_detail> t_examination_material_detail
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_1", "t_examination_material_detail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_examination_material_detail> t_examination_material_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_examination_material_detail>("dentistryModel.t_examination_material_detail_ibfk_1", "t_examination_material_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_examination_material_detail>("dentistryModel.t_examination_material_detail_ibfk_1", "t_examination_material_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_examination_material_detail>("dentistryModel.t_examination_material_detail_ibfk_1", "t_examination_material_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_examination_material_detail>("dentistryModel.t_examination_material_detail_ibfk_1", "t_examination_material_detail", value);
                 }
             }
         }
@@ -577,18 +577,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_detail_ibfk_2", "t_material_added_detail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_added_detail> t_material_added_detail
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_detail_ibfk_2", "t_material_added_detail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_added_detail> t_material_added_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_added_detail>("dentistryModel.t_material_added_detail_ibfk_2", "t_material_added_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_added_detail>("dentistryModel.t_material_added_detail_ibfk_2", "t_material_added_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_added_detail>("dentistryModel.t_material_added_detail_ibfk_2", "t_material_added_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_added_detail>("dentistryModel.t_material_added_detail_ibfk_2", "t_material_added_detail", value);
                 }
             }
         }
@@ -599,18 +599,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_1", "t_material_export_hoanlai")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_export_hoanlai> t_material_export_hoanlai
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_1", "t_material_export_hoanlai")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_export_hoanlai> t_material_export_hoanlai
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_1", "t_material_export_hoanlai");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_1", "t_material_export_hoanlai");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_1", "t_material_export_hoanlai", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_1", "t_material_export_hoanlai", value);
                 }
             }
         }
@@ -621,18 +621,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_1", "t_material_export")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_export> t_material_export
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_1", "t_material_export")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_export> t_material_export
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_export>("dentistryModel.t_material_export_ibfk_1", "t_material_export");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_export>("dentistryModel.t_material_export_ibfk_1", "t_material_export");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_export>("dentistryModel.t_material_export_ibfk_1", "t_material_export", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_export>("dentistryModel.t_material_export_ibfk_1", "t_material_export", value);
                 }
             }
         }
@@ -643,16 +643,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_1", "t_material_unit")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_1", "t_material_unit")]
         public global::ZALVOVEX.Dentistry.Report.t_material_unit t_material_unit
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_1", "t_material_unit").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_1", "t_material_unit").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_1", "t_material_unit").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_1", "t_material_unit").Value = value;
             }
         }
         /// <summary>
@@ -660,17 +660,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_material_unit> t_material_unitReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_material_unit> t_material_unitReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_1", "t_material_unit");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_1", "t_material_unit");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_1", "t_material_unit", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_1", "t_material_unit", value);
                 }
             }
         }
@@ -681,16 +681,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_2", "t_material_group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_2", "t_material_group")]
         public global::ZALVOVEX.Dentistry.Report.t_material_group t_material_group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_group>("dentistryModel.t_material_ibfk_2", "t_material_group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_group>("dentistryModel.t_material_ibfk_2", "t_material_group").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_group>("dentistryModel.t_material_ibfk_2", "t_material_group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_group>("dentistryModel.t_material_ibfk_2", "t_material_group").Value = value;
             }
         }
         /// <summary>
@@ -698,17 +698,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_material_group> t_material_groupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_material_group> t_material_groupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_group>("dentistryModel.t_material_ibfk_2", "t_material_group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_group>("dentistryModel.t_material_ibfk_2", "t_material_group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_group>("dentistryModel.t_material_ibfk_2", "t_material_group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_group>("dentistryModel.t_material_ibfk_2", "t_material_group", value);
                 }
             }
         }
@@ -719,16 +719,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_3", "t_material_unit")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_ibfk_3", "t_material_unit")]
         public global::ZALVOVEX.Dentistry.Report.t_material_unit t_material_unit1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_3", "t_material_unit").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_3", "t_material_unit").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_3", "t_material_unit").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_3", "t_material_unit").Value = value;
             }
         }
         /// <summary>
@@ -736,17 +736,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_material_unit> t_material_unit1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_material_unit> t_material_unit1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_3", "t_material_unit");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_3", "t_material_unit");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_3", "t_material_unit", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_material_unit>("dentistryModel.t_material_ibfk_3", "t_material_unit", value);
                 }
             }
         }
@@ -757,18 +757,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_2", "t_material_propose_detail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_propose_detail> t_material_propose_detail
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_2", "t_material_propose_detail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_propose_detail> t_material_propose_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material_propose_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material_propose_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material_propose_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material_propose_detail", value);
                 }
             }
         }
@@ -779,18 +779,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_template_set_ibfk_2", "t_material_template_set")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_template_set> t_material_template_set
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_template_set_ibfk_2", "t_material_template_set")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_template_set> t_material_template_set
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_template_set>("dentistryModel.t_material_template_set_ibfk_2", "t_material_template_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_template_set>("dentistryModel.t_material_template_set_ibfk_2", "t_material_template_set");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_template_set>("dentistryModel.t_material_template_set_ibfk_2", "t_material_template_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_template_set>("dentistryModel.t_material_template_set_ibfk_2", "t_material_template_set", value);
                 }
             }
         }
@@ -801,18 +801,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_tranfer_detail_ibfk_2", "t_material_tranfer_detail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_tranfer_detail> t_material_tranfer_detail
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_tranfer_detail_ibfk_2", "t_material_tranfer_detail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_material_tranfer_detail> t_material_tranfer_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_tranfer_detail>("dentistryModel.t_material_tranfer_detail_ibfk_2", "t_material_tranfer_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_tranfer_detail>("dentistryModel.t_material_tranfer_detail_ibfk_2", "t_material_tranfer_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_tranfer_detail>("dentistryModel.t_material_tranfer_detail_ibfk_2", "t_material_tranfer_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_material_tranfer_detail>("dentistryModel.t_material_tranfer_detail_ibfk_2", "t_material_tranfer_detail", value);
                 }
             }
         }
@@ -823,18 +823,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_template_material_ibfk_3", "t_operation_template_material")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_operation_template_material> t_operation_template_material
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_template_material_ibfk_3", "t_operation_template_material")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_operation_template_material> t_operation_template_material
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_operation_template_material>("dentistryModel.t_operation_template_material_ibfk_3", "t_operation_template_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_operation_template_material>("dentistryModel.t_operation_template_material_ibfk_3", "t_operation_template_material");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_operation_template_material>("dentistryModel.t_operation_template_material_ibfk_3", "t_operation_template_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_operation_template_material>("dentistryModel.t_operation_template_material_ibfk_3", "t_operation_template_material", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace ZALVOVEX.Dentistry.Report {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_added")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_added")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_material_added : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_material_added : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
     
         /// <summary>
@@ -34,7 +34,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int AddedID {
             get {
@@ -44,7 +44,7 @@ namespace ZALVOVEX.Dentistry.Report {
                 if (_AddedID != value) {
                     AddedIDChanging(value);
                     ReportPropertyChanging("AddedID");
-                    _AddedID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AddedID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("AddedID");
                     AddedIDChanged();
                 }
@@ -57,7 +57,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AddedCode {
             get {
@@ -66,7 +66,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 AddedCodeChanging(value);
                 ReportPropertyChanging("AddedCode");
-                _AddedCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _AddedCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("AddedCode");
                 AddedCodeChanged();
             }
@@ -78,7 +78,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateAdded {
             get {
@@ -87,7 +87,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 DateAddedChanging(value);
                 ReportPropertyChanging("DateAdded");
-                _DateAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateAdded");
                 DateAddedChanged();
             }
@@ -99,7 +99,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int EmployeeID {
             get {
@@ -108,7 +108,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 EmployeeIDChanging(value);
                 ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID");
                 EmployeeIDChanged();
             }
@@ -120,7 +120,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> TranferID {
             get {
@@ -129,7 +129,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 TranferIDChanging(value);
                 ReportPropertyChanging("TranferID");
-                _TranferID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TranferID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TranferID");
                 TranferIDChanged();
             }
@@ -141,7 +141,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SoHoaDon {
             get {
@@ -150,7 +150,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 SoHoaDonChanging(value);
                 ReportPropertyChanging("SoHoaDon");
-                _SoHoaDon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SoHoaDon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SoHoaDon");
                 SoHoaDonChanged();
             }
@@ -162,7 +162,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> NgayHoaDon {
             get {
@@ -171,7 +171,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 NgayHoaDonChanging(value);
                 ReportPropertyChanging("NgayHoaDon");
-                _NgayHoaDon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgayHoaDon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NgayHoaDon");
                 NgayHoaDonChanged();
             }
@@ -183,7 +183,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Notes {
             get {
@@ -192,7 +192,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 NotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 NotesChanged();
             }
@@ -204,7 +204,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int BranchID {
             get {
@@ -213,7 +213,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 BranchIDChanging(value);
                 ReportPropertyChanging("BranchID");
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BranchID");
                 BranchIDChanged();
             }
@@ -232,13 +232,13 @@ namespace ZALVOVEX.Dentistry.Report {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_ibfk_1", "t_employee")]
         public t_employee t_employee {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_added_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_added_ibfk_1", "t_employee").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_added_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_added_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -246,13 +246,13 @@ namespace ZALVOVEX.Dentistry.Report {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_added_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_added_ibfk_1", "t_employee");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_added_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_added_ibfk_1", "t_employee", value);
                 }
             }
         }
@@ -263,14 +263,14 @@ namespace ZALVOVEX.Dentistry.Report {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_detail_ibfk_1", "t_material_added_detail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_added_detail> t_material_added_detail {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_detail_ibfk_1", "t_material_added_detail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_added_detail> t_material_added_detail {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_added_detail>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_added_detail>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added_detail");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_added_detail>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_added_detail>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added_detail", value);
                 }
             }
         }
@@ -281,13 +281,13 @@ namespace ZALVOVEX.Dentistry.Report {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_ibfk_3", "t_material_tranfer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_ibfk_3", "t_material_tranfer")]
         public t_material_tranfer t_material_tranfer {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_tranfer>("dentistryModel.t_material_added_ibfk_3", "t_material_tranfer").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_tranfer>("dentistryModel.t_material_added_ibfk_3", "t_material_tranfer").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_tranfer>("dentistryModel.t_material_added_ibfk_3", "t_material_tranfer").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_tranfer>("dentistryModel.t_material_added_ibfk_3", "t_material_tranfer").Value = value;
             }
         }
         /// <summary>
@@ -295,13 +295,13 @@ namespace ZALVOVEX.Dentistry.Report {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_tranfer> t_material_tranferReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_tranfer> t_material_tranferReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_tranfer>("dentistryModel.t_material_added_ibfk_3", "t_material_tranfer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_tranfer>("dentistryModel.t_material_added_ibfk_3", "t_material_tranfer");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_tranfer>("dentistryModel.t_material_added_ibfk_3", "t_material_tranfer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_tranfer>("dentistryModel.t_material_added_ibfk_3", "t_material_tranfer", value);
                 }
             }
         }
@@ -313,10 +313,10 @@ namespace ZALVOVEX.Dentistry.Report {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_added_detail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_added_detail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_material_added_detail : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class t_material_added_detail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
     
         /// <summary>
@@ -346,7 +346,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID {
             get {
@@ -356,7 +356,7 @@ namespace ZALVOVEX.Dentistry.Report {
                 if (_ID != value) {
                     IDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     IDChanged();
                 }
@@ -369,7 +369,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int AddedID {
             get {
@@ -378,7 +378,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 AddedIDChanging(value);
                 ReportPropertyChanging("AddedID");
-                _AddedID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AddedID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AddedID");
                 AddedIDChanged();
             }
@@ -390,7 +390,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MaterialID {
             get {
@@ -399,7 +399,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 MaterialIDChanging(value);
                 ReportPropertyChanging("MaterialID");
-                _MaterialID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaterialID");
                 MaterialIDChanged();
             }
@@ -411,7 +411,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public float SL_Nhap {
             get {
@@ -420,7 +420,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 SL_NhapChanging(value);
                 ReportPropertyChanging("SL_Nhap");
-                _SL_Nhap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SL_Nhap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SL_Nhap");
                 SL_NhapChanged();
             }
@@ -432,7 +432,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Gia {
             get {
@@ -441,7 +441,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 GiaChanging(value);
                 ReportPropertyChanging("Gia");
-                _Gia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Gia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Gia");
                 GiaChanged();
             }
@@ -453,7 +453,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> Gia_QD {
             get {
@@ -462,7 +462,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 Gia_QDChanging(value);
                 ReportPropertyChanging("Gia_QD");
-                _Gia_QD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Gia_QD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Gia_QD");
                 Gia_QDChanged();
             }
@@ -474,7 +474,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public float SL_Xuat {
             get {
@@ -483,7 +483,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 SL_XuatChanging(value);
                 ReportPropertyChanging("SL_Xuat");
-                _SL_Xuat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SL_Xuat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SL_Xuat");
                 SL_XuatChanged();
             }
@@ -495,7 +495,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Empty {
             get {
@@ -504,7 +504,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 EmptyChanging(value);
                 ReportPropertyChanging("Empty");
-                _Empty = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Empty = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Empty");
                 EmptyChanged();
             }
@@ -516,7 +516,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> NgayHetHan {
             get {
@@ -525,7 +525,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 NgayHetHanChanging(value);
                 ReportPropertyChanging("NgayHetHan");
-                _NgayHetHan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgayHetHan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NgayHetHan");
                 NgayHetHanChanged();
             }
@@ -537,7 +537,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LoSanXuat {
             get {
@@ -546,7 +546,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 LoSanXuatChanging(value);
                 ReportPropertyChanging("LoSanXuat");
-                _LoSanXuat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LoSanXuat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LoSanXuat");
                 LoSanXuatChanged();
             }
@@ -558,7 +558,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> NgaySanXuat {
             get {
@@ -567,7 +567,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 NgaySanXuatChanging(value);
                 ReportPropertyChanging("NgaySanXuat");
-                _NgaySanXuat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgaySanXuat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NgaySanXuat");
                 NgaySanXuatChanged();
             }
@@ -579,7 +579,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NhaCungCap {
             get {
@@ -588,7 +588,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 NhaCungCapChanging(value);
                 ReportPropertyChanging("NhaCungCap");
-                _NhaCungCap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NhaCungCap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NhaCungCap");
                 NhaCungCapChanged();
             }
@@ -600,7 +600,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<int> ParentID {
             get {
@@ -609,7 +609,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 ParentIDChanging(value);
                 ReportPropertyChanging("ParentID");
-                _ParentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ParentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ParentID");
                 ParentIDChanged();
             }
@@ -621,7 +621,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> GiaBan {
             get {
@@ -630,7 +630,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 GiaBanChanging(value);
                 ReportPropertyChanging("GiaBan");
-                _GiaBan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GiaBan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GiaBan");
                 GiaBanChanged();
             }
@@ -642,7 +642,7 @@ namespace ZALVOVEX.Dentistry.Report {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<decimal> GiaBan_QD {
             get {
@@ -651,7 +651,7 @@ namespace ZALVOVEX.Dentistry.Report {
             set {
                 GiaBan_QDChanging(value);
                 ReportPropertyChanging("GiaBan_QD");
-                _GiaBan_QD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GiaBan_QD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GiaBan_QD");
                 GiaBan_QDChanged();
             }
@@ -670,13 +670,13 @@ namespace ZALVOVEX.Dentistry.Report {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_detail_ibfk_2", "t_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_detail_ibfk_2", "t_material")]
         public t_material t_material {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_added_detail_ibfk_2", "t_material").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_added_detail_ibfk_2", "t_material").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_added_detail_ibfk_2", "t_material").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_added_detail_ibfk_2", "t_material").Value = value;
             }
         }
         /// <summary>
@@ -684,13 +684,13 @@ namespace ZALVOVEX.Dentistry.Report {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_added_detail_ibfk_2", "t_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_added_detail_ibfk_2", "t_material");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_material_added_detail_ibfk_2", "t_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_material_added_detail_ibfk_2", "t_material", value);
                 }
             }
         }
@@ -701,13 +701,13 @@ namespace ZALVOVEX.Dentistry.Report {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_detail_ibfk_1", "t_material_added")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_detail_ibfk_1", "t_material_added")]
         public t_material_added t_material_added {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_added>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_added>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_added>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_added>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added").Value = value;
             }
         }
         /// <summary>
@@ -715,13 +715,13 @@ namespace ZALVOVEX.Dentistry.Report {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_added> t_material_addedReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_added> t_material_addedReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_added>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_added>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_added>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_added>("dentistryModel.t_material_added_detail_ibfk_1", "t_material_added", value);
                 }
             }
         }
@@ -732,14 +732,14 @@ namespace ZALVOVEX.Dentistry.Report {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_3", "t_material_export")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_export> t_material_export {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_3", "t_material_export")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_export> t_material_export {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_3", "t_material_export");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_3", "t_material_export");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_3", "t_material_export", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_3", "t_material_export", value);
                 }
             }
         }

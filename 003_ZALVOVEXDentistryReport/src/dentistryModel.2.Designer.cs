@@ -6,9 +6,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_plan_group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_plan_group")]
     [global::System.Serializable()]
-    public partial class t_patient_plan_group : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_plan_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -43,7 +43,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 GroupID
         {
             get
@@ -56,7 +56,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnGroupIDChanging(value);
                     ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GroupID");
                     OnGroupIDChanged();
                 }
@@ -70,7 +70,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String GroupName
         {
             get
@@ -81,7 +81,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnGroupNameChanging(value);
                 ReportPropertyChanging("GroupName");
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GroupName");
                 OnGroupNameChanged();
             }
@@ -94,7 +94,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal SumCosts
         {
             get
@@ -105,7 +105,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSumCostsChanging(value);
                 ReportPropertyChanging("SumCosts");
-                _SumCosts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumCosts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumCosts");
                 OnSumCostsChanged();
             }
@@ -118,7 +118,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal SumDiscount
         {
             get
@@ -129,7 +129,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSumDiscountChanging(value);
                 ReportPropertyChanging("SumDiscount");
-                _SumDiscount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumDiscount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumDiscount");
                 OnSumDiscountChanged();
             }
@@ -142,7 +142,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal SumMoney
         {
             get
@@ -153,7 +153,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSumMoneyChanging(value);
                 ReportPropertyChanging("SumMoney");
-                _SumMoney = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumMoney = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumMoney");
                 OnSumMoneyChanged();
             }
@@ -166,7 +166,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 PatientID
         {
             get
@@ -177,7 +177,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPatientIDChanging(value);
                 ReportPropertyChanging("PatientID");
-                _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PatientID");
                 OnPatientIDChanged();
             }
@@ -190,7 +190,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal HasCost
         {
             get
@@ -201,7 +201,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnHasCostChanging(value);
                 ReportPropertyChanging("HasCost");
-                _HasCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasCost");
                 OnHasCostChanged();
             }
@@ -220,18 +220,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_ibfk_3", "t_patient_plan")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_patient_plan> t_patient_plan
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_ibfk_3", "t_patient_plan")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient_plan> t_patient_plan
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_plan>("dentistryModel.t_patient_plan_ibfk_3", "t_patient_plan");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_plan>("dentistryModel.t_patient_plan_ibfk_3", "t_patient_plan");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_plan>("dentistryModel.t_patient_plan_ibfk_3", "t_patient_plan", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_plan>("dentistryModel.t_patient_plan_ibfk_3", "t_patient_plan", value);
                 }
             }
         }
@@ -242,16 +242,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_group_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_group_ibfk_1", "t_patient")]
         public t_patient t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -259,17 +259,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient", value);
                 }
             }
         }
@@ -282,9 +282,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_poll_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_poll_set")]
     [global::System.Serializable()]
-    public partial class t_patient_poll_set : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_poll_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -309,7 +309,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 PatientID
         {
             get
@@ -322,7 +322,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnPatientIDChanging(value);
                     ReportPropertyChanging("PatientID");
-                    _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PatientID");
                     OnPatientIDChanged();
                 }
@@ -336,7 +336,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PollID
         {
             get
@@ -349,7 +349,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnPollIDChanging(value);
                     ReportPropertyChanging("PollID");
-                    _PollID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PollID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PollID");
                     OnPollIDChanged();
                 }
@@ -369,16 +369,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_poll_set_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_poll_set_ibfk_1", "t_patient")]
         public t_patient t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -386,17 +386,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient", value);
                 }
             }
         }
@@ -409,9 +409,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_type_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_type_set")]
     [global::System.Serializable()]
-    public partial class t_patient_type_set : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_type_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -436,7 +436,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 PatientID
         {
             get
@@ -449,7 +449,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnPatientIDChanging(value);
                     ReportPropertyChanging("PatientID");
-                    _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PatientID");
                     OnPatientIDChanged();
                 }
@@ -463,7 +463,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID_Type
         {
             get
@@ -476,7 +476,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnID_TypeChanging(value);
                     ReportPropertyChanging("ID_Type");
-                    _ID_Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID_Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID_Type");
                     OnID_TypeChanged();
                 }
@@ -496,16 +496,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_type_set_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_type_set_ibfk_1", "t_patient")]
         public t_patient t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -513,17 +513,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient", value);
                 }
             }
         }
@@ -536,9 +536,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy")]
     [global::System.Serializable()]
-    public partial class t_pharmacy : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_pharmacy : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -566,7 +566,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PharmacyID
         {
             get
@@ -579,7 +579,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnPharmacyIDChanging(value);
                     ReportPropertyChanging("PharmacyID");
-                    _PharmacyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PharmacyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PharmacyID");
                     OnPharmacyIDChanged();
                 }
@@ -593,7 +593,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String PharmacyCode
         {
             get
@@ -604,7 +604,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPharmacyCodeChanging(value);
                 ReportPropertyChanging("PharmacyCode");
-                _PharmacyCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PharmacyCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PharmacyCode");
                 OnPharmacyCodeChanged();
             }
@@ -617,7 +617,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String PharmacyName
         {
             get
@@ -628,7 +628,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPharmacyNameChanging(value);
                 ReportPropertyChanging("PharmacyName");
-                _PharmacyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PharmacyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PharmacyName");
                 OnPharmacyNameChanged();
             }
@@ -641,7 +641,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 UnitID
         {
             get
@@ -652,7 +652,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnUnitIDChanging(value);
                 ReportPropertyChanging("UnitID");
-                _UnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnitID");
                 OnUnitIDChanged();
             }
@@ -665,7 +665,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String SoDangKy
         {
             get
@@ -676,7 +676,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSoDangKyChanging(value);
                 ReportPropertyChanging("SoDangKy");
-                _SoDangKy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SoDangKy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SoDangKy");
                 OnSoDangKyChanged();
             }
@@ -689,7 +689,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String HoatChat
         {
             get
@@ -700,7 +700,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnHoatChatChanging(value);
                 ReportPropertyChanging("HoatChat");
-                _HoatChat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HoatChat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HoatChat");
                 OnHoatChatChanged();
             }
@@ -713,7 +713,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -724,7 +724,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -737,7 +737,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 PharmacyGroupID
         {
             get
@@ -748,7 +748,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPharmacyGroupIDChanging(value);
                 ReportPropertyChanging("PharmacyGroupID");
-                _PharmacyGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PharmacyGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PharmacyGroupID");
                 OnPharmacyGroupIDChanged();
             }
@@ -767,16 +767,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_material_unit")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_material_unit")]
         public t_material_unit t_material_unit
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value = value;
             }
         }
         /// <summary>
@@ -784,17 +784,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit", value);
                 }
             }
         }
@@ -805,16 +805,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_2", "t_pharmacy_group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_2", "t_pharmacy_group")]
         public t_pharmacy_group t_pharmacy_group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group").Value = value;
             }
         }
         /// <summary>
@@ -822,17 +822,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_pharmacy_group> t_pharmacy_groupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_pharmacy_group> t_pharmacy_groupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_pharmacy_group>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy_group", value);
                 }
             }
         }
@@ -845,9 +845,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_cachdung")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_cachdung")]
     [global::System.Serializable()]
-    public partial class t_pharmacy_cachdung : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_pharmacy_cachdung : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -869,7 +869,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID
         {
             get
@@ -882,7 +882,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -896,7 +896,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String CachDung
         {
             get
@@ -907,7 +907,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnCachDungChanging(value);
                 ReportPropertyChanging("CachDung");
-                _CachDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachDung");
                 OnCachDungChanged();
             }
@@ -924,9 +924,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_group")]
     [global::System.Serializable()]
-    public partial class t_pharmacy_group : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_pharmacy_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -951,7 +951,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PharmacyGroupID
         {
             get
@@ -964,7 +964,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnPharmacyGroupIDChanging(value);
                     ReportPropertyChanging("PharmacyGroupID");
-                    _PharmacyGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PharmacyGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PharmacyGroupID");
                     OnPharmacyGroupIDChanged();
                 }
@@ -978,7 +978,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String PharmacyGroupName
         {
             get
@@ -989,7 +989,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPharmacyGroupNameChanging(value);
                 ReportPropertyChanging("PharmacyGroupName");
-                _PharmacyGroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PharmacyGroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PharmacyGroupName");
                 OnPharmacyGroupNameChanged();
             }
@@ -1002,7 +1002,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -1013,7 +1013,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -1032,18 +1032,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_2", "t_pharmacy")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_pharmacy> t_pharmacy
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_2", "t_pharmacy")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_pharmacy> t_pharmacy
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_pharmacy>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_pharmacy>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_pharmacy>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_pharmacy>("dentistryModel.t_pharmacy_ibfk_2", "t_pharmacy", value);
                 }
             }
         }
@@ -1056,9 +1056,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_phuongthucthanhtoan")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_phuongthucthanhtoan")]
     [global::System.Serializable()]
-    public partial class t_phuongthucthanhtoan : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_phuongthucthanhtoan : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1083,7 +1083,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID
         {
             get
@@ -1096,7 +1096,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -1110,7 +1110,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Name
         {
             get
@@ -1121,7 +1121,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -1134,7 +1134,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -1145,7 +1145,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -1158,7 +1158,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> Index
         {
             get
@@ -1169,7 +1169,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnIndexChanging(value);
                 ReportPropertyChanging("Index");
-                _Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Index");
                 OnIndexChanged();
             }
@@ -1188,18 +1188,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4", "t_examination")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_examination> t_examination
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4", "t_examination")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination> t_examination
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination", value);
                 }
             }
         }
@@ -1212,9 +1212,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_poll")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_poll")]
     [global::System.Serializable()]
-    public partial class t_poll : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_poll : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1241,7 +1241,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PollID
         {
             get
@@ -1254,7 +1254,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnPollIDChanging(value);
                     ReportPropertyChanging("PollID");
-                    _PollID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PollID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PollID");
                     OnPollIDChanged();
                 }
@@ -1268,7 +1268,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String PollName
         {
             get
@@ -1279,7 +1279,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPollNameChanging(value);
                 ReportPropertyChanging("PollName");
-                _PollName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PollName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PollName");
                 OnPollNameChanged();
             }
@@ -1292,7 +1292,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Index
         {
             get
@@ -1303,7 +1303,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnIndexChanging(value);
                 ReportPropertyChanging("Index");
-                _Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Index");
                 OnIndexChanged();
             }

@@ -9,8 +9,8 @@ namespace ZALVOVEX.Dentistry.Report
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_sale_detail_service")]
-    public partial class t_sale_detail_service : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_sale_detail_service")]
+    public partial class t_sale_detail_service : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -43,7 +43,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 ID
         {
             get
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -66,7 +66,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 ID_Sale
         {
             get
@@ -76,7 +76,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("ID_Sale");
-                _ID_Sale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ID_Sale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ID_Sale");
             }
         }
@@ -86,7 +86,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> OperationID
         {
             get
@@ -96,7 +96,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("OperationID");
-                _OperationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OperationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OperationID");
             }
         }
@@ -106,7 +106,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String OperationCode
         {
             get
@@ -116,7 +116,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("OperationCode");
-                _OperationCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _OperationCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("OperationCode");
             }
         }
@@ -126,7 +126,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String OperationName
         {
             get
@@ -136,7 +136,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("OperationName");
-                _OperationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _OperationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("OperationName");
             }
         }
@@ -146,7 +146,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Number
         {
             get
@@ -156,7 +156,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Number");
-                _Number = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Number = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Number");
             }
         }
@@ -166,7 +166,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal TotalCost
         {
             get
@@ -176,7 +176,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("TotalCost");
-                _TotalCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TotalCost");
             }
         }
@@ -186,7 +186,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal DiscountCost
         {
             get
@@ -196,7 +196,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("DiscountCost");
-                _DiscountCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiscountCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DiscountCost");
             }
         }
@@ -206,7 +206,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.Int32> OperationGroupID
         {
             get
@@ -216,7 +216,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("OperationGroupID");
-                _OperationGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OperationGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OperationGroupID");
             }
         }
@@ -232,16 +232,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_service_ibfk_1", "t_sale_detail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_service_ibfk_1", "t_sale_detail")]
         public t_sale_detail t_sale_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_sale_detail>("dentistryModel.t_sale_detail_service_ibfk_1", "t_sale_detail").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_sale_detail>("dentistryModel.t_sale_detail_service_ibfk_1", "t_sale_detail").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_sale_detail>("dentistryModel.t_sale_detail_service_ibfk_1", "t_sale_detail").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_sale_detail>("dentistryModel.t_sale_detail_service_ibfk_1", "t_sale_detail").Value = value;
             }
         }
         /// <summary>
@@ -249,17 +249,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_sale_detail> t_sale_detailReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_sale_detail> t_sale_detailReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_sale_detail>("dentistryModel.t_sale_detail_service_ibfk_1", "t_sale_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_sale_detail>("dentistryModel.t_sale_detail_service_ibfk_1", "t_sale_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_sale_detail>("dentistryModel.t_sale_detail_service_ibfk_1", "t_sale_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_sale_detail>("dentistryModel.t_sale_detail_service_ibfk_1", "t_sale_detail", value);
                 }
             }
         }
@@ -273,8 +273,8 @@ namespace ZALVOVEX.Dentistry.Report
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_sale_group")]
-    public partial class t_sale_group : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_sale_group")]
+    public partial class t_sale_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -307,7 +307,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 GroupID
         {
             get
@@ -319,7 +319,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_GroupID != value)
                 {
                     this.ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("GroupID");
                 }
             }
@@ -330,7 +330,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String GroupCode
         {
             get
@@ -340,7 +340,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("GroupCode");
-                _GroupCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("GroupCode");
             }
         }
@@ -350,7 +350,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String GroupName
         {
             get
@@ -360,7 +360,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("GroupName");
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("GroupName");
             }
         }
@@ -370,7 +370,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> BeginDate
         {
             get
@@ -380,7 +380,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("BeginDate");
-                _BeginDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BeginDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BeginDate");
             }
         }
@@ -390,7 +390,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> EndDate
         {
             get
@@ -400,7 +400,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("EndDate");
-                _EndDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EndDate");
             }
         }
@@ -410,7 +410,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 EmloyeeID_Create
         {
             get
@@ -420,7 +420,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("EmloyeeID_Create");
-                _EmloyeeID_Create = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmloyeeID_Create = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmloyeeID_Create");
             }
         }
@@ -430,7 +430,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime CreateDate
         {
             get
@@ -440,7 +440,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("CreateDate");
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
@@ -450,7 +450,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -460,7 +460,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -470,7 +470,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 BranchID
         {
             get
@@ -480,7 +480,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("BranchID");
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BranchID");
             }
         }
@@ -496,16 +496,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_1", "t_employee")]
         public t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -513,17 +513,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee", value);
                 }
             }
         }
@@ -533,18 +533,18 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_9", "t_sale_detail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_9", "t_sale_detail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_9", "t_sale_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_9", "t_sale_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_9", "t_sale_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_9", "t_sale_detail", value);
                 }
             }
         }
@@ -554,16 +554,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_2", "t_branch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_2", "t_branch")]
         public t_branch t_branch
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch").Value = value;
             }
         }
         /// <summary>
@@ -571,17 +571,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_branch> t_branchReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_branch> t_branchReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch", value);
                 }
             }
         }
@@ -595,8 +595,8 @@ namespace ZALVOVEX.Dentistry.Report
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_status_patient")]
-    public partial class t_status_patient : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_status_patient")]
+    public partial class t_status_patient : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -627,7 +627,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID
         {
             get
@@ -639,7 +639,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -650,7 +650,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Status
         {
             get
@@ -660,7 +660,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Status");
             }
         }
@@ -670,7 +670,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Color_Text
         {
             get
@@ -680,7 +680,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Color_Text");
-                _Color_Text = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Color_Text = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Color_Text");
             }
         }
@@ -690,7 +690,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Color_Back
         {
             get
@@ -700,7 +700,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Color_Back");
-                _Color_Back = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Color_Back = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Color_Back");
             }
         }
@@ -710,7 +710,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Index
         {
             get
@@ -720,7 +720,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Index");
-                _Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Index");
             }
         }
@@ -730,7 +730,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -740,7 +740,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -755,8 +755,8 @@ namespace ZALVOVEX.Dentistry.Report
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_type_patient")]
-    public partial class t_type_patient : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_type_patient")]
+    public partial class t_type_patient : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -789,7 +789,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ID
         {
             get
@@ -801,7 +801,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -812,7 +812,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Symbol
         {
             get
@@ -822,7 +822,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Symbol");
-                _Symbol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Symbol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Symbol");
             }
         }
@@ -832,7 +832,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String TypeName
         {
             get
@@ -842,7 +842,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("TypeName");
-                _TypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TypeName");
             }
         }
@@ -852,7 +852,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Color_Text
         {
             get
@@ -862,7 +862,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Color_Text");
-                _Color_Text = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Color_Text = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Color_Text");
             }
         }
@@ -872,7 +872,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Color_Back
         {
             get
@@ -882,7 +882,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Color_Back");
-                _Color_Back = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Color_Back = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Color_Back");
             }
         }
@@ -892,7 +892,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Index
         {
             get
@@ -902,7 +902,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Index");
-                _Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Index");
             }
         }
@@ -912,7 +912,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -922,7 +922,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -937,8 +937,8 @@ namespace ZALVOVEX.Dentistry.Report
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_branch_set")]
-    public partial class t_user_branch_set : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_branch_set")]
+    public partial class t_user_branch_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -963,7 +963,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 UserID
         {
             get
@@ -975,7 +975,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_UserID != value)
                 {
                     this.ReportPropertyChanging("UserID");
-                    _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserID");
                 }
             }
@@ -986,7 +986,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 BranchID
         {
             get
@@ -998,7 +998,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_BranchID != value)
                 {
                     this.ReportPropertyChanging("BranchID");
-                    _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("BranchID");
                 }
             }
@@ -1015,16 +1015,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_branch_set_ibfk_1", "t_users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_branch_set_ibfk_1", "t_users")]
         public t_users t_users
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_user_branch_set_ibfk_1", "t_users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_user_branch_set_ibfk_1", "t_users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_user_branch_set_ibfk_1", "t_users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_user_branch_set_ibfk_1", "t_users").Value = value;
             }
         }
         /// <summary>
@@ -1032,17 +1032,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_users> t_usersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_users> t_usersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_user_branch_set_ibfk_1", "t_users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_user_branch_set_ibfk_1", "t_users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_users>("dentistryModel.t_user_branch_set_ibfk_1", "t_users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_users>("dentistryModel.t_user_branch_set_ibfk_1", "t_users", value);
                 }
             }
         }
@@ -1056,8 +1056,8 @@ namespace ZALVOVEX.Dentistry.Report
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_log")]
-    public partial class t_user_log : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_log")]
+    public partial class t_user_log : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1086,7 +1086,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 LogID
         {
             get
@@ -1098,7 +1098,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_LogID != value)
                 {
                     this.ReportPropertyChanging("LogID");
-                    _LogID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _LogID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("LogID");
                 }
             }
@@ -1109,7 +1109,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime ActionDate
         {
             get
@@ -1119,7 +1119,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("ActionDate");
-                _ActionDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ActionDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ActionDate");
             }
         }
@@ -1129,7 +1129,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 EmployeeID
         {
             get
@@ -1139,7 +1139,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
@@ -1149,7 +1149,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Content
         {
             get
@@ -1159,7 +1159,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Content");
-                _Content = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Content = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Content");
             }
         }
@@ -1175,16 +1175,16 @@ namespace ZALVOVEX.Dentistry.Report
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_log_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_log_ibfk_1", "t_employee")]
         public t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_user_log_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_user_log_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_user_log_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_user_log_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -1192,17 +1192,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_user_log_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_user_log_ibfk_1", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_user_log_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_user_log_ibfk_1", "t_employee", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace ZALVOVEX.Dentistry.Report
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_propose")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_propose")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_material_propose : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_material_propose : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -42,7 +42,7 @@ namespace ZALVOVEX.Dentistry.Report
 
         private int _ProposeID;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ProposeID
         {
             get
@@ -54,7 +54,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_ProposeID != value)
                 {
                     this.ReportPropertyChanging("ProposeID");
-                    _ProposeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ProposeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ProposeID");
                 }
             }
@@ -62,7 +62,7 @@ namespace ZALVOVEX.Dentistry.Report
 
         private string _ProposeCode;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string ProposeCode
         {
             get
@@ -72,14 +72,14 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("ProposeCode");
-                _ProposeCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ProposeCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProposeCode");
             }
         }
 
         private global::System.DateTime _DatePropose;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DatePropose
         {
             get
@@ -89,13 +89,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("DatePropose");
-                _DatePropose = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DatePropose = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DatePropose");
             }
         }
 
         private int _EmployeeID;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int EmployeeID
         {
@@ -106,13 +106,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
 
         private string _NoiDungDeXuat;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NoiDungDeXuat
         {
@@ -123,13 +123,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("NoiDungDeXuat");
-                _NoiDungDeXuat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDeXuat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NoiDungDeXuat");
             }
         }
 
         private global::System.Nullable<global::System.DateTime> _DateDuyet;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateDuyet
         {
@@ -140,13 +140,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("DateDuyet");
-                _DateDuyet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateDuyet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateDuyet");
             }
         }
 
         private global::System.Nullable<int> _EmployeeID_Duyet;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> EmployeeID_Duyet
         {
@@ -157,13 +157,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("EmployeeID_Duyet");
-                _EmployeeID_Duyet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_Duyet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID_Duyet");
             }
         }
 
         private string _NoiDungDuyet;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NoiDungDuyet
         {
@@ -174,13 +174,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("NoiDungDuyet");
-                _NoiDungDuyet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoiDungDuyet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NoiDungDuyet");
             }
         }
 
         private global::System.Nullable<global::System.DateTime> _DateAdded;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateAdded
         {
@@ -191,13 +191,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("DateAdded");
-                _DateAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateAdded");
             }
         }
 
         private global::System.Nullable<int> _EmployeeID_Added;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> EmployeeID_Added
         {
@@ -208,13 +208,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("EmployeeID_Added");
-                _EmployeeID_Added = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_Added = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID_Added");
             }
         }
 
         private string _SoHoaDon;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SoHoaDon
         {
@@ -225,13 +225,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("SoHoaDon");
-                _SoHoaDon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SoHoaDon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("SoHoaDon");
             }
         }
 
         private global::System.Nullable<global::System.DateTime> _NgayHoaDon;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> NgayHoaDon
         {
@@ -242,14 +242,14 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("NgayHoaDon");
-                _NgayHoaDon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgayHoaDon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NgayHoaDon");
             }
         }
 
         private int _BranchID;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int BranchID
         {
             get
@@ -259,13 +259,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("BranchID");
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BranchID");
             }
         }
 
         private int _Status_Duyet;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Status_Duyet
         {
@@ -276,14 +276,14 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Status_Duyet");
-                _Status_Duyet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status_Duyet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Status_Duyet");
             }
         }
 
         private int _Status_Added;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int Status_Added
         {
             get
@@ -293,13 +293,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Status_Added");
-                _Status_Added = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status_Added = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Status_Added");
             }
         }
 
         private string _AddedCode;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string AddedCode
         {
@@ -310,13 +310,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("AddedCode");
-                _AddedCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _AddedCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("AddedCode");
             }
         }
 
         private string _TranferCode;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TranferCode
         {
@@ -327,13 +327,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("TranferCode");
-                _TranferCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TranferCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("TranferCode");
             }
         }
 
         private global::System.Nullable<int> _TranferFromBranchID;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> TranferFromBranchID
         {
@@ -344,13 +344,13 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("TranferFromBranchID");
-                _TranferFromBranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TranferFromBranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TranferFromBranchID");
             }
         }
 
         private string _Notes;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Notes
         {
@@ -361,7 +361,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -375,7 +375,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_1", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -383,11 +383,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -395,24 +395,24 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_1", "t_employee", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_2", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -420,11 +420,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -432,24 +432,24 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_2", "t_employee", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_3", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_ibfk_3", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -457,11 +457,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -469,38 +469,38 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employee2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employee2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_material_propose_ibfk_3", "t_employee", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_3", "t_material_propose_detail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_3", "t_material_propose_detail")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_propose_detail> t_material_propose_detail
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_propose_detail> t_material_propose_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_propose_detail>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose_detail", value);
                 }
             }
         }
@@ -512,10 +512,10 @@ namespace ZALVOVEX.Dentistry.Report
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_propose_detail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_propose_detail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_material_propose_detail : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_material_propose_detail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
     
         #region Factory Method
@@ -545,7 +545,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
@@ -558,7 +558,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -567,7 +567,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ProposeID
         {
@@ -578,7 +578,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("ProposeID");
-                _ProposeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProposeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProposeID");
             }
         }
@@ -586,7 +586,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MaterialID
         {
@@ -597,7 +597,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("MaterialID");
-                _MaterialID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MaterialID");
             }
         }
@@ -605,7 +605,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public float SL_Nhap
         {
@@ -616,7 +616,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("SL_Nhap");
-                _SL_Nhap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SL_Nhap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SL_Nhap");
             }
         }
@@ -624,7 +624,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Gia
         {
@@ -635,7 +635,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Gia");
-                _Gia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Gia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Gia");
             }
         }
@@ -643,7 +643,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Gia_QD
         {
@@ -654,7 +654,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("Gia_QD");
-                _Gia_QD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Gia_QD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Gia_QD");
             }
         }
@@ -662,7 +662,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> NgayHetHan
         {
@@ -673,7 +673,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("NgayHetHan");
-                _NgayHetHan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgayHetHan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NgayHetHan");
             }
         }
@@ -681,7 +681,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LoSanXuat
         {
@@ -692,7 +692,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("LoSanXuat");
-                _LoSanXuat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LoSanXuat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LoSanXuat");
             }
         }
@@ -700,7 +700,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> NgaySanXuat
         {
@@ -711,7 +711,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("NgaySanXuat");
-                _NgaySanXuat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgaySanXuat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NgaySanXuat");
             }
         }
@@ -719,7 +719,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NhaCungCap
         {
@@ -730,7 +730,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("NhaCungCap");
-                _NhaCungCap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NhaCungCap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NhaCungCap");
             }
         }
@@ -741,7 +741,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_2", "t_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_2", "t_material")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -749,11 +749,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material").Value = value;
             }
         }
         /// <summary>
@@ -761,24 +761,24 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_material_propose_detail_ibfk_2", "t_material", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_3", "t_material_propose")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_propose_detail_ibfk_3", "t_material_propose")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -786,11 +786,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_propose>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_propose>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_propose>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_propose>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose").Value = value;
             }
         }
         /// <summary>
@@ -798,17 +798,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_propose> t_material_proposeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_propose> t_material_proposeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_propose>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_propose>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_propose>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_propose>("dentistryModel.t_material_propose_detail_ibfk_3", "t_material_propose", value);
                 }
             }
         }
@@ -820,10 +820,10 @@ namespace ZALVOVEX.Dentistry.Report
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_template")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_template")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_material_template : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_material_template : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -848,7 +848,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int GroupID
         {
@@ -861,7 +861,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_GroupID != value)
                 {
                     this.ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("GroupID");
                 }
             }
@@ -870,7 +870,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string GroupName
         {
@@ -881,7 +881,7 @@ namespace ZALVOVEX.Dentistry.Report
             set
             {
                 this.ReportPropertyChanging("GroupName");
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("GroupName");
             }
         }
@@ -893,21 +893,21 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_template_set_ibfk_1", "t_material_template_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_template_set_ibfk_1", "t_material_template_set")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_template_set> t_material_template_set
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_template_set> t_material_template_set
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_template_set>("dentistryModel.t_material_template_set_ibfk_1", "t_material_template_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_template_set>("dentistryModel.t_material_template_set_ibfk_1", "t_material_template_set");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_template_set>("dentistryModel.t_material_template_set_ibfk_1", "t_material_template_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_template_set>("dentistryModel.t_material_template_set_ibfk_1", "t_material_template_set", value);
                 }
             }
         }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Dentistry.Report.DataSet;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Separate;
 
 namespace ZALVOVEX.Dentistry.Report

@@ -7,7 +7,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using ZALVOVEX.Utilities;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace ZALVOVEX.Dentistry.Report
 {

@@ -14,7 +14,7 @@ using DevExpress.XtraEditors.Repository;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.Report.BUS;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.SQLDatabases.Dentistry;
 
 namespace ZALVOVEX.Dentistry.Report

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;

@@ -1,11 +1,11 @@
 namespace ZALVOVEX.Dentistry.Report {
 	using System;
-	using System.Data.Objects.DataClasses;
+	using System.Data.Entity.Core.Objects.DataClasses;
 	using System.Runtime.Serialization;
 	using System.ComponentModel;
-	using System.Data.EntityClient;
+	using System.Data.Entity.Core.EntityClient;
 	using System.Xml.Serialization;
-	using System.Data.Objects;
+	using System.Data.Entity.Core.Objects;
 	
 	
 	[EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_config_sms")]

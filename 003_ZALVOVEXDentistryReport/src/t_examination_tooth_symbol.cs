@@ -6,9 +6,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_tooth_symbol")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_tooth_symbol")]
     [global::System.Serializable()]
-    public class t_examination_tooth_symbol : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_examination_tooth_symbol : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_examination_tooth_symbol object.
@@ -35,7 +35,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 ExamToothSymbolID
         {
             get
@@ -53,7 +53,7 @@ namespace ZALVOVEX.Dentistry.Report
                     // and Changed after it, so the change tracker can capture the old and new
                     // values.
                     this.ReportPropertyChanging("ExamToothSymbolID");
-                    _ExamToothSymbolID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExamToothSymbolID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ExamToothSymbolID");
                 }
             }
@@ -64,7 +64,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 PlanID
         {
             get
@@ -79,7 +79,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (_PlanID != value)
                 {
                     this.ReportPropertyChanging("PlanID");
-                    _PlanID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PlanID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PlanID");
                 }
             }
@@ -90,7 +90,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.String ToothName
         {
             get
@@ -106,7 +106,7 @@ namespace ZALVOVEX.Dentistry.Report
                     this.ReportPropertyChanging("ToothName");
                     // Passing false marks the value as non-nullable, so assigning null throws
                     // instead of storing it.
-                    _ToothName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ToothName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ToothName");
                 }
             }
@@ -117,7 +117,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 SymbolID
         {
             get
@@ -130,7 +130,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // of the current value, raises notifications and so can mark the property as
                 // modified.
                 this.ReportPropertyChanging("SymbolID");
-                _SymbolID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SymbolID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SymbolID");
             }
         }
@@ -144,7 +144,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_tooth_desc_symbol t_tooth_desc_symbol
@@ -154,11 +154,11 @@ namespace ZALVOVEX.Dentistry.Report
                 // Reading this does not query the database. It returns null until the related
                 // symbol has been loaded through t_tooth_desc_symbolReference or attached to the
                 // context.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_tooth_desc_symbol>("dentistryModel.t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_tooth_desc_symbol>("dentistryModel.t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_tooth_desc_symbol>("dentistryModel.t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_tooth_desc_symbol>("dentistryModel.t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol").Value = value;
             }
         }
         /// <summary>
@@ -166,11 +166,11 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_tooth_desc_symbol> t_tooth_desc_symbolReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_tooth_desc_symbol> t_tooth_desc_symbolReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_tooth_desc_symbol>("dentistryModel.t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_tooth_desc_symbol>("dentistryModel.t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol");
             }
             set
             {
@@ -179,7 +179,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // deserialization, not for clearing it.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_tooth_desc_symbol>("dentistryModel.t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_tooth_desc_symbol>("dentistryModel.t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol", value);
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_tooth_symbol_ibfk_3", "t_patient_plan")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_tooth_symbol_ibfk_3", "t_patient_plan")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_patient_plan t_patient_plan
@@ -196,11 +196,11 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 // This behaves like t_tooth_desc_symbol: it stays null until the plan is loaded or
                 // attached, even though PlanID already holds its key.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_plan>("dentistryModel.t_examination_tooth_symbol_ibfk_3", "t_patient_plan").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_plan>("dentistryModel.t_examination_tooth_symbol_ibfk_3", "t_patient_plan").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_plan>("dentistryModel.t_examination_tooth_symbol_ibfk_3", "t_patient_plan").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_plan>("dentistryModel.t_examination_tooth_symbol_ibfk_3", "t_patient_plan").Value = value;
             }
         }
         /// <summary>
@@ -208,11 +208,11 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient_plan> t_patient_planReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient_plan> t_patient_planReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_plan>("dentistryModel.t_examination_tooth_symbol_ibfk_3", "t_patient_plan");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_plan>("dentistryModel.t_examination_tooth_symbol_ibfk_3", "t_patient_plan");
             }
             set
             {
@@ -220,7 +220,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // current reference unchanged.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient_plan>("dentistryModel.t_examination_tooth_symbol_ibfk_3", "t_patient_plan", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient_plan>("dentistryModel.t_examination_tooth_symbol_ibfk_3", "t_patient_plan", value);
                 }
             }
         }

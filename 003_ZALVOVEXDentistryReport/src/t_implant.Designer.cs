@@ -10,9 +10,9 @@ namespace ZALVOVEX.Dentistry.Report
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_implant")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_implant")]
     [global::System.Serializable()]
-    public partial class t_implant : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_implant : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -174,7 +174,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ImplantID
         {
@@ -188,7 +188,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     OnImplantIDChanging(value);
                     ReportPropertyChanging("ImplantID");
-                    _ImplantID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ImplantID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ImplantID");
                     OnImplantIDChanged();
                 }
@@ -201,7 +201,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 PatientID
         {
@@ -213,7 +213,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPatientIDChanging(value);
                 ReportPropertyChanging("PatientID");
-                _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PatientID");
                 OnPatientIDChanged();
             }
@@ -225,7 +225,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Date
         {
@@ -237,7 +237,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnDateChanging(value);
                 ReportPropertyChanging("Date");
-                _Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Date");
                 OnDateChanged();
             }
@@ -249,7 +249,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C55
         {
@@ -261,7 +261,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC55Changing(value);
                 ReportPropertyChanging("C55");
-                _C55 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C55 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C55");
                 OnC55Changed();
             }
@@ -273,7 +273,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C54
         {
@@ -285,7 +285,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC54Changing(value);
                 ReportPropertyChanging("C54");
-                _C54 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C54 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C54");
                 OnC54Changed();
             }
@@ -297,7 +297,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C53
         {
@@ -309,7 +309,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC53Changing(value);
                 ReportPropertyChanging("C53");
-                _C53 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C53 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C53");
                 OnC53Changed();
             }
@@ -321,7 +321,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C52
         {
@@ -333,7 +333,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC52Changing(value);
                 ReportPropertyChanging("C52");
-                _C52 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C52 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C52");
                 OnC52Changed();
             }
@@ -345,7 +345,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C51
         {
@@ -357,7 +357,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC51Changing(value);
                 ReportPropertyChanging("C51");
-                _C51 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C51 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C51");
                 OnC51Changed();
             }
@@ -369,7 +369,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C61
         {
@@ -381,7 +381,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC61Changing(value);
                 ReportPropertyChanging("C61");
-                _C61 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C61 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C61");
                 OnC61Changed();
             }
@@ -393,7 +393,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C62
         {
@@ -405,7 +405,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC62Changing(value);
                 ReportPropertyChanging("C62");
-                _C62 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C62 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C62");
                 OnC62Changed();
             }
@@ -417,7 +417,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C63
         {
@@ -429,7 +429,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC63Changing(value);
                 ReportPropertyChanging("C63");
-                _C63 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C63 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C63");
                 OnC63Changed();
             }
@@ -441,7 +441,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C64
         {
@@ -453,7 +453,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC64Changing(value);
                 ReportPropertyChanging("C64");
-                _C64 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C64 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C64");
                 OnC64Changed();
             }
@@ -465,7 +465,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C65
         {
@@ -477,7 +477,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC65Changing(value);
                 ReportPropertyChanging("C65");
-                _C65 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C65 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C65");
                 OnC65Changed();
             }
@@ -489,7 +489,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C18
         {
@@ -501,7 +501,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC18Changing(value);
                 ReportPropertyChanging("C18");
-                _C18 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C18 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C18");
                 OnC18Changed();
             }
@@ -513,7 +513,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C17
         {
@@ -525,7 +525,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC17Changing(value);
                 ReportPropertyChanging("C17");
-                _C17 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C17 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C17");
                 OnC17Changed();
             }
@@ -537,7 +537,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C16
         {
@@ -549,7 +549,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC16Changing(value);
                 ReportPropertyChanging("C16");
-                _C16 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C16 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C16");
                 OnC16Changed();
             }
@@ -561,7 +561,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C15
         {
@@ -573,7 +573,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC15Changing(value);
                 ReportPropertyChanging("C15");
-                _C15 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C15 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C15");
                 OnC15Changed();
             }
@@ -585,7 +585,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C14
         {
@@ -597,7 +597,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC14Changing(value);
                 ReportPropertyChanging("C14");
-                _C14 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C14 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C14");
                 OnC14Changed();
             }
@@ -609,7 +609,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C13
         {
@@ -621,7 +621,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC13Changing(value);
                 ReportPropertyChanging("C13");
-                _C13 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C13 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C13");
                 OnC13Changed();
             }
@@ -633,7 +633,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C12
         {
@@ -645,7 +645,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC12Changing(value);
                 ReportPropertyChanging("C12");
-                _C12 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C12 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C12");
                 OnC12Changed();
             }
@@ -657,7 +657,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C11
         {
@@ -669,7 +669,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC11Changing(value);
                 ReportPropertyChanging("C11");
-                _C11 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C11 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C11");
                 OnC11Changed();
             }
@@ -681,7 +681,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C21
         {
@@ -693,7 +693,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC21Changing(value);
                 ReportPropertyChanging("C21");
-                _C21 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C21 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C21");
                 OnC21Changed();
             }
@@ -705,7 +705,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C22
         {
@@ -717,7 +717,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC22Changing(value);
                 ReportPropertyChanging("C22");
-                _C22 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C22 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C22");
                 OnC22Changed();
             }
@@ -729,7 +729,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C23
         {
@@ -741,7 +741,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC23Changing(value);
                 ReportPropertyChanging("C23");
-                _C23 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C23 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C23");
                 OnC23Changed();
             }
@@ -753,7 +753,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C24
         {
@@ -765,7 +765,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC24Changing(value);
                 ReportPropertyChanging("C24");
-                _C24 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C24 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C24");
                 OnC24Changed();
             }
@@ -777,7 +777,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C25
         {
@@ -789,7 +789,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC25Changing(value);
                 ReportPropertyChanging("C25");
-                _C25 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C25 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C25");
                 OnC25Changed();
             }
@@ -801,7 +801,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C26
         {
@@ -813,7 +813,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC26Changing(value);
                 ReportPropertyChanging("C26");
-                _C26 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C26 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C26");
                 OnC26Changed();
             }
@@ -825,7 +825,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C27
         {
@@ -837,7 +837,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC27Changing(value);
                 ReportPropertyChanging("C27");
-                _C27 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C27 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C27");
                 OnC27Changed();
             }
@@ -849,7 +849,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C28
         {
@@ -861,7 +861,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC28Changing(value);
                 ReportPropertyChanging("C28");
-                _C28 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C28 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C28");
                 OnC28Changed();
             }
@@ -873,7 +873,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C48
         {
@@ -885,7 +885,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC48Changing(value);
                 ReportPropertyChanging("C48");
-                _C48 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C48 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C48");
                 OnC48Changed();
             }
@@ -897,7 +897,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C47
         {
@@ -909,7 +909,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC47Changing(value);
                 ReportPropertyChanging("C47");
-                _C47 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C47 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C47");
                 OnC47Changed();
             }
@@ -921,7 +921,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C46
         {
@@ -933,7 +933,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC46Changing(value);
                 ReportPropertyChanging("C46");
-                _C46 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C46 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C46");
                 OnC46Changed();
             }
@@ -945,7 +945,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C45
         {
@@ -957,7 +957,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC45Changing(value);
                 ReportPropertyChanging("C45");
-                _C45 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C45 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C45");
                 OnC45Changed();
             }
@@ -969,7 +969,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C44
         {
@@ -981,7 +981,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC44Changing(value);
                 ReportPropertyChanging("C44");
-                _C44 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C44 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C44");
                 OnC44Changed();
             }
@@ -993,7 +993,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C43
         {
@@ -1005,7 +1005,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC43Changing(value);
                 ReportPropertyChanging("C43");
-                _C43 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C43 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C43");
                 OnC43Changed();
             }
@@ -1017,7 +1017,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C42
         {
@@ -1029,7 +1029,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC42Changing(value);
                 ReportPropertyChanging("C42");
-                _C42 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C42 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C42");
                 OnC42Changed();
             }
@@ -1041,7 +1041,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C41
         {
@@ -1053,7 +1053,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC41Changing(value);
                 ReportPropertyChanging("C41");
-                _C41 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C41 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C41");
                 OnC41Changed();
             }
@@ -1065,7 +1065,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C31
         {
@@ -1077,7 +1077,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC31Changing(value);
                 ReportPropertyChanging("C31");
-                _C31 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C31 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C31");
                 OnC31Changed();
             }
@@ -1089,7 +1089,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C32
         {
@@ -1101,7 +1101,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC32Changing(value);
                 ReportPropertyChanging("C32");
-                _C32 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C32 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C32");
                 OnC32Changed();
             }
@@ -1113,7 +1113,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C33
         {
@@ -1125,7 +1125,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC33Changing(value);
                 ReportPropertyChanging("C33");
-                _C33 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C33 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C33");
                 OnC33Changed();
             }
@@ -1137,7 +1137,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C34
         {
@@ -1149,7 +1149,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC34Changing(value);
                 ReportPropertyChanging("C34");
-                _C34 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C34 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C34");
                 OnC34Changed();
             }
@@ -1161,7 +1161,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C35
         {
@@ -1173,7 +1173,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC35Changing(value);
                 ReportPropertyChanging("C35");
-                _C35 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C35 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C35");
                 OnC35Changed();
             }
@@ -1185,7 +1185,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C36
         {
@@ -1197,7 +1197,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC36Changing(value);
                 ReportPropertyChanging("C36");
-                _C36 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C36 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C36");
                 OnC36Changed();
             }
@@ -1209,7 +1209,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C37
         {
@@ -1221,7 +1221,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC37Changing(value);
                 ReportPropertyChanging("C37");
-                _C37 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C37 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C37");
                 OnC37Changed();
             }
@@ -1233,7 +1233,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C38
         {
@@ -1245,7 +1245,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC38Changing(value);
                 ReportPropertyChanging("C38");
-                _C38 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C38 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C38");
                 OnC38Changed();
             }
@@ -1257,7 +1257,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C85
         {
@@ -1269,7 +1269,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC85Changing(value);
                 ReportPropertyChanging("C85");
-                _C85 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C85 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C85");
                 OnC85Changed();
             }
@@ -1281,7 +1281,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C84
         {
@@ -1293,7 +1293,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC84Changing(value);
                 ReportPropertyChanging("C84");
-                _C84 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C84 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C84");
                 OnC84Changed();
             }
@@ -1305,7 +1305,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C83
         {
@@ -1317,7 +1317,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC83Changing(value);
                 ReportPropertyChanging("C83");
-                _C83 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C83 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C83");
                 OnC83Changed();
             }
@@ -1329,7 +1329,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C82
         {
@@ -1341,7 +1341,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC82Changing(value);
                 ReportPropertyChanging("C82");
-                _C82 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C82 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C82");
                 OnC82Changed();
             }
@@ -1353,7 +1353,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C81
         {
@@ -1365,7 +1365,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC81Changing(value);
                 ReportPropertyChanging("C81");
-                _C81 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C81 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C81");
                 OnC81Changed();
             }
@@ -1377,7 +1377,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C71
         {
@@ -1389,7 +1389,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC71Changing(value);
                 ReportPropertyChanging("C71");
-                _C71 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C71 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C71");
                 OnC71Changed();
             }
@@ -1401,7 +1401,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C72
         {
@@ -1413,7 +1413,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC72Changing(value);
                 ReportPropertyChanging("C72");
-                _C72 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C72 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C72");
                 OnC72Changed();
             }
@@ -1425,7 +1425,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C73
         {
@@ -1437,7 +1437,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC73Changing(value);
                 ReportPropertyChanging("C73");
-                _C73 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C73 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C73");
                 OnC73Changed();
             }
@@ -1449,7 +1449,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C74
         {
@@ -1461,7 +1461,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC74Changing(value);
                 ReportPropertyChanging("C74");
-                _C74 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C74 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C74");
                 OnC74Changed();
             }
@@ -1473,7 +1473,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean C75
         {
@@ -1485,7 +1485,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnC75Changing(value);
                 ReportPropertyChanging("C75");
-                _C75 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _C75 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("C75");
                 OnC75Changed();
             }
@@ -1497,7 +1497,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> Tuoi16
         {
@@ -1509,7 +1509,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnTuoi16Changing(value);
                 ReportPropertyChanging("Tuoi16");
-                _Tuoi16 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Tuoi16 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Tuoi16");
                 OnTuoi16Changed();
             }
@@ -1521,7 +1521,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ToanThan_TimMach
         {
@@ -1533,7 +1533,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnToanThan_TimMachChanging(value);
                 ReportPropertyChanging("ToanThan_TimMach");
-                _ToanThan_TimMach = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ToanThan_TimMach = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ToanThan_TimMach");
                 OnToanThan_TimMachChanged();
             }
@@ -1545,7 +1545,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ToanThan_LoangXuong
         {
@@ -1557,7 +1557,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnToanThan_LoangXuongChanging(value);
                 ReportPropertyChanging("ToanThan_LoangXuong");
-                _ToanThan_LoangXuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ToanThan_LoangXuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ToanThan_LoangXuong");
                 OnToanThan_LoangXuongChanged();
             }
@@ -1569,7 +1569,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ToanThan_BenhVeMau
         {
@@ -1581,7 +1581,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnToanThan_BenhVeMauChanging(value);
                 ReportPropertyChanging("ToanThan_BenhVeMau");
-                _ToanThan_BenhVeMau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ToanThan_BenhVeMau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ToanThan_BenhVeMau");
                 OnToanThan_BenhVeMauChanged();
             }
@@ -1593,7 +1593,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ToanThan_TieuDuong
         {
@@ -1605,7 +1605,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnToanThan_TieuDuongChanging(value);
                 ReportPropertyChanging("ToanThan_TieuDuong");
-                _ToanThan_TieuDuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ToanThan_TieuDuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ToanThan_TieuDuong");
                 OnToanThan_TieuDuongChanged();
             }
@@ -1617,7 +1617,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ToanThan_HutThuoc
         {
@@ -1629,7 +1629,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnToanThan_HutThuocChanging(value);
                 ReportPropertyChanging("ToanThan_HutThuoc");
-                _ToanThan_HutThuoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ToanThan_HutThuoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ToanThan_HutThuoc");
                 OnToanThan_HutThuocChanged();
             }
@@ -1641,7 +1641,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ToanThan_NghienRang
         {
@@ -1653,7 +1653,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnToanThan_NghienRangChanging(value);
                 ReportPropertyChanging("ToanThan_NghienRang");
-                _ToanThan_NghienRang = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ToanThan_NghienRang = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ToanThan_NghienRang");
                 OnToanThan_NghienRangChanged();
             }
@@ -1665,7 +1665,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean ToanThan_BenhLyKhac
         {
@@ -1677,7 +1677,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnToanThan_BenhLyKhacChanging(value);
                 ReportPropertyChanging("ToanThan_BenhLyKhac");
-                _ToanThan_BenhLyKhac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ToanThan_BenhLyKhac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ToanThan_BenhLyKhac");
                 OnToanThan_BenhLyKhacChanged();
             }
@@ -1689,7 +1689,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BenhLy_KhopCan
         {
@@ -1701,7 +1701,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnBenhLy_KhopCanChanging(value);
                 ReportPropertyChanging("BenhLy_KhopCan");
-                _BenhLy_KhopCan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BenhLy_KhopCan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BenhLy_KhopCan");
                 OnBenhLy_KhopCanChanged();
             }
@@ -1713,7 +1713,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BenhLy_DuongCuoi
         {
@@ -1725,7 +1725,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnBenhLy_DuongCuoiChanging(value);
                 ReportPropertyChanging("BenhLy_DuongCuoi");
-                _BenhLy_DuongCuoi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BenhLy_DuongCuoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BenhLy_DuongCuoi");
                 OnBenhLy_DuongCuoiChanged();
             }
@@ -1737,7 +1737,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BenhLy_DoHaMieng
         {
@@ -1749,7 +1749,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnBenhLy_DoHaMiengChanging(value);
                 ReportPropertyChanging("BenhLy_DoHaMieng");
-                _BenhLy_DoHaMieng = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BenhLy_DoHaMieng = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BenhLy_DoHaMieng");
                 OnBenhLy_DoHaMiengChanged();
             }
@@ -1761,7 +1761,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BenhLy_TinhTrang
         {
@@ -1773,7 +1773,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnBenhLy_TinhTrangChanging(value);
                 ReportPropertyChanging("BenhLy_TinhTrang");
-                _BenhLy_TinhTrang = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BenhLy_TinhTrang = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BenhLy_TinhTrang");
                 OnBenhLy_TinhTrangChanged();
             }
@@ -1785,7 +1785,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_LayDauNghienCuu
         {
@@ -1797,7 +1797,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_LayDauNghienCuuChanging(value);
                 ReportPropertyChanging("KeHoach_LayDauNghienCuu");
-                _KeHoach_LayDauNghienCuu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_LayDauNghienCuu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_LayDauNghienCuu");
                 OnKeHoach_LayDauNghienCuuChanged();
             }
@@ -1809,7 +1809,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_LamMangHuongDan
         {
@@ -1821,7 +1821,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_LamMangHuongDanChanging(value);
                 ReportPropertyChanging("KeHoach_LamMangHuongDan");
-                _KeHoach_LamMangHuongDan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_LamMangHuongDan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_LamMangHuongDan");
                 OnKeHoach_LamMangHuongDanChanged();
             }
@@ -1833,7 +1833,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_KhamPPhauThuat
         {
@@ -1845,7 +1845,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_KhamPPhauThuatChanging(value);
                 ReportPropertyChanging("KeHoach_KhamPPhauThuat");
-                _KeHoach_KhamPPhauThuat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_KhamPPhauThuat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_KhamPPhauThuat");
                 OnKeHoach_KhamPPhauThuatChanged();
             }
@@ -1857,7 +1857,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_ChupDentalCT
         {
@@ -1869,7 +1869,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_ChupDentalCTChanging(value);
                 ReportPropertyChanging("KeHoach_ChupDentalCT");
-                _KeHoach_ChupDentalCT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_ChupDentalCT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_ChupDentalCT");
                 OnKeHoach_ChupDentalCTChanged();
             }
@@ -1881,7 +1881,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_CLS_TS
         {
@@ -1893,7 +1893,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_CLS_TSChanging(value);
                 ReportPropertyChanging("KeHoach_CLS_TS");
-                _KeHoach_CLS_TS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_CLS_TS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_CLS_TS");
                 OnKeHoach_CLS_TSChanged();
             }
@@ -1905,7 +1905,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_CLS_NGFL
         {
@@ -1917,7 +1917,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_CLS_NGFLChanging(value);
                 ReportPropertyChanging("KeHoach_CLS_NGFL");
-                _KeHoach_CLS_NGFL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_CLS_NGFL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_CLS_NGFL");
                 OnKeHoach_CLS_NGFLChanged();
             }
@@ -1929,7 +1929,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_CLS_NuocTieu
         {
@@ -1941,7 +1941,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_CLS_NuocTieuChanging(value);
                 ReportPropertyChanging("KeHoach_CLS_NuocTieu");
-                _KeHoach_CLS_NuocTieu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_CLS_NuocTieu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_CLS_NuocTieu");
                 OnKeHoach_CLS_NuocTieuChanged();
             }
@@ -1953,7 +1953,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_CLS_Mau
         {
@@ -1965,7 +1965,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_CLS_MauChanging(value);
                 ReportPropertyChanging("KeHoach_CLS_Mau");
-                _KeHoach_CLS_Mau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_CLS_Mau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_CLS_Mau");
                 OnKeHoach_CLS_MauChanged();
             }
@@ -1977,7 +1977,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_CLS_CT
         {
@@ -1989,7 +1989,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_CLS_CTChanging(value);
                 ReportPropertyChanging("KeHoach_CLS_CT");
-                _KeHoach_CLS_CT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_CLS_CT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_CLS_CT");
                 OnKeHoach_CLS_CTChanged();
             }
@@ -2001,7 +2001,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean KeHoach_CLS_Khac
         {
@@ -2013,7 +2013,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_CLS_KhacChanging(value);
                 ReportPropertyChanging("KeHoach_CLS_Khac");
-                _KeHoach_CLS_Khac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KeHoach_CLS_Khac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KeHoach_CLS_Khac");
                 OnKeHoach_CLS_KhacChanged();
             }
@@ -2025,7 +2025,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ChanDoan_ND
         {
@@ -2037,7 +2037,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnChanDoan_NDChanging(value);
                 ReportPropertyChanging("ChanDoan_ND");
-                _ChanDoan_ND = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ChanDoan_ND = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ChanDoan_ND");
                 OnChanDoan_NDChanged();
             }
@@ -2049,7 +2049,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ChanDoan_MaICD
         {
@@ -2061,7 +2061,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnChanDoan_MaICDChanging(value);
                 ReportPropertyChanging("ChanDoan_MaICD");
-                _ChanDoan_MaICD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ChanDoan_MaICD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ChanDoan_MaICD");
                 OnChanDoan_MaICDChanged();
             }
@@ -2073,7 +2073,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ChanDoan_TenICD
         {
@@ -2085,7 +2085,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnChanDoan_TenICDChanging(value);
                 ReportPropertyChanging("ChanDoan_TenICD");
-                _ChanDoan_TenICD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ChanDoan_TenICD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ChanDoan_TenICD");
                 OnChanDoan_TenICDChanged();
             }
@@ -2097,7 +2097,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KeHoach_ViTriCayGhep
         {
@@ -2109,7 +2109,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_ViTriCayGhepChanging(value);
                 ReportPropertyChanging("KeHoach_ViTriCayGhep");
-                _KeHoach_ViTriCayGhep = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KeHoach_ViTriCayGhep = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KeHoach_ViTriCayGhep");
                 OnKeHoach_ViTriCayGhepChanged();
             }
@@ -2121,7 +2121,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KeHoach_GhepXuong
         {
@@ -2133,7 +2133,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_GhepXuongChanging(value);
                 ReportPropertyChanging("KeHoach_GhepXuong");
-                _KeHoach_GhepXuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KeHoach_GhepXuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KeHoach_GhepXuong");
                 OnKeHoach_GhepXuongChanged();
             }
@@ -2145,7 +2145,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KeHoach_HeThongImplant
         {
@@ -2157,7 +2157,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_HeThongImplantChanging(value);
                 ReportPropertyChanging("KeHoach_HeThongImplant");
-                _KeHoach_HeThongImplant = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KeHoach_HeThongImplant = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KeHoach_HeThongImplant");
                 OnKeHoach_HeThongImplantChanged();
             }
@@ -2169,7 +2169,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KeHoach_Implant
         {
@@ -2181,7 +2181,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnKeHoach_ImplantChanging(value);
                 ReportPropertyChanging("KeHoach_Implant");
-                _KeHoach_Implant = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KeHoach_Implant = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KeHoach_Implant");
                 OnKeHoach_ImplantChanged();
             }
@@ -2193,7 +2193,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TuongTrinh_DanhGia
         {
@@ -2205,7 +2205,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnTuongTrinh_DanhGiaChanging(value);
                 ReportPropertyChanging("TuongTrinh_DanhGia");
-                _TuongTrinh_DanhGia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TuongTrinh_DanhGia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TuongTrinh_DanhGia");
                 OnTuongTrinh_DanhGiaChanged();
             }
@@ -2217,7 +2217,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PhieuTT_BTime
         {
@@ -2229,7 +2229,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_BTimeChanging(value);
                 ReportPropertyChanging("PhieuTT_BTime");
-                _PhieuTT_BTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PhieuTT_BTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PhieuTT_BTime");
                 OnPhieuTT_BTimeChanged();
             }
@@ -2241,7 +2241,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PhieuTT_ETime
         {
@@ -2253,7 +2253,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_ETimeChanging(value);
                 ReportPropertyChanging("PhieuTT_ETime");
-                _PhieuTT_ETime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PhieuTT_ETime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PhieuTT_ETime");
                 OnPhieuTT_ETimeChanged();
             }
@@ -2265,7 +2265,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhieuTT_TruocPT
         {
@@ -2277,7 +2277,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_TruocPTChanging(value);
                 ReportPropertyChanging("PhieuTT_TruocPT");
-                _PhieuTT_TruocPT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhieuTT_TruocPT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhieuTT_TruocPT");
                 OnPhieuTT_TruocPTChanged();
             }
@@ -2289,7 +2289,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhieuTT_SauPT
         {
@@ -2301,7 +2301,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_SauPTChanging(value);
                 ReportPropertyChanging("PhieuTT_SauPT");
-                _PhieuTT_SauPT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhieuTT_SauPT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhieuTT_SauPT");
                 OnPhieuTT_SauPTChanged();
             }
@@ -2313,7 +2313,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhieuTT_PhuongPhapPT
         {
@@ -2325,7 +2325,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_PhuongPhapPTChanging(value);
                 ReportPropertyChanging("PhieuTT_PhuongPhapPT");
-                _PhieuTT_PhuongPhapPT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhieuTT_PhuongPhapPT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhieuTT_PhuongPhapPT");
                 OnPhieuTT_PhuongPhapPTChanged();
             }
@@ -2337,7 +2337,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhieuTT_DienGiaiQTDT
         {
@@ -2349,7 +2349,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_DienGiaiQTDTChanging(value);
                 ReportPropertyChanging("PhieuTT_DienGiaiQTDT");
-                _PhieuTT_DienGiaiQTDT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhieuTT_DienGiaiQTDT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhieuTT_DienGiaiQTDT");
                 OnPhieuTT_DienGiaiQTDTChanged();
             }
@@ -2361,7 +2361,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhieuTT_PhuongPhapVoCam
         {
@@ -2373,7 +2373,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_PhuongPhapVoCamChanging(value);
                 ReportPropertyChanging("PhieuTT_PhuongPhapVoCam");
-                _PhieuTT_PhuongPhapVoCam = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhieuTT_PhuongPhapVoCam = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhieuTT_PhuongPhapVoCam");
                 OnPhieuTT_PhuongPhapVoCamChanged();
             }
@@ -2385,7 +2385,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PhieuTT_BSPT
         {
@@ -2397,7 +2397,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_BSPTChanging(value);
                 ReportPropertyChanging("PhieuTT_BSPT");
-                _PhieuTT_BSPT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PhieuTT_BSPT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PhieuTT_BSPT");
                 OnPhieuTT_BSPTChanged();
             }
@@ -2409,7 +2409,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PhieuTT_BSKTV_Dalnero
         {
@@ -2421,7 +2421,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_BSKTV_DalneroChanging(value);
                 ReportPropertyChanging("PhieuTT_BSKTV_Dalnero");
-                _PhieuTT_BSKTV_Dalnero = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PhieuTT_BSKTV_Dalnero = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PhieuTT_BSKTV_Dalnero");
                 OnPhieuTT_BSKTV_DalneroChanged();
             }
@@ -2433,7 +2433,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PhieuTT_DieuDuong
         {
@@ -2445,7 +2445,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_DieuDuongChanging(value);
                 ReportPropertyChanging("PhieuTT_DieuDuong");
-                _PhieuTT_DieuDuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PhieuTT_DieuDuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PhieuTT_DieuDuong");
                 OnPhieuTT_DieuDuongChanged();
             }
@@ -2457,7 +2457,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhieuTT_TrinhTu
         {
@@ -2469,7 +2469,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_TrinhTuChanging(value);
                 ReportPropertyChanging("PhieuTT_TrinhTu");
-                _PhieuTT_TrinhTu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhieuTT_TrinhTu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhieuTT_TrinhTu");
                 OnPhieuTT_TrinhTuChanged();
             }
@@ -2481,7 +2481,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhieuTT_DanLuu
         {
@@ -2493,7 +2493,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_DanLuuChanging(value);
                 ReportPropertyChanging("PhieuTT_DanLuu");
-                _PhieuTT_DanLuu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhieuTT_DanLuu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhieuTT_DanLuu");
                 OnPhieuTT_DanLuuChanged();
             }
@@ -2505,7 +2505,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhieuTT_Bac
         {
@@ -2517,7 +2517,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_BacChanging(value);
                 ReportPropertyChanging("PhieuTT_Bac");
-                _PhieuTT_Bac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhieuTT_Bac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhieuTT_Bac");
                 OnPhieuTT_BacChanged();
             }
@@ -2529,7 +2529,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PhieuTT_NgayRut
         {
@@ -2541,7 +2541,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_NgayRutChanging(value);
                 ReportPropertyChanging("PhieuTT_NgayRut");
-                _PhieuTT_NgayRut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PhieuTT_NgayRut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PhieuTT_NgayRut");
                 OnPhieuTT_NgayRutChanged();
             }
@@ -2553,7 +2553,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> PhieuTT_NgayCatChi
         {
@@ -2565,7 +2565,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_NgayCatChiChanging(value);
                 ReportPropertyChanging("PhieuTT_NgayCatChi");
-                _PhieuTT_NgayCatChi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PhieuTT_NgayCatChi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PhieuTT_NgayCatChi");
                 OnPhieuTT_NgayCatChiChanged();
             }
@@ -2577,7 +2577,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhieuTT_Khac
         {
@@ -2589,7 +2589,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPhieuTT_KhacChanging(value);
                 ReportPropertyChanging("PhieuTT_Khac");
-                _PhieuTT_Khac = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhieuTT_Khac = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhieuTT_Khac");
                 OnPhieuTT_KhacChanged();
             }
@@ -2601,7 +2601,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EmployeeID_HoiChan
         {
@@ -2613,7 +2613,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnEmployeeID_HoiChanChanging(value);
                 ReportPropertyChanging("EmployeeID_HoiChan");
-                _EmployeeID_HoiChan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_HoiChan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID_HoiChan");
                 OnEmployeeID_HoiChanChanged();
             }
@@ -2625,7 +2625,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EmployeeID_DieuTri
         {
@@ -2637,7 +2637,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnEmployeeID_DieuTriChanging(value);
                 ReportPropertyChanging("EmployeeID_DieuTri");
-                _EmployeeID_DieuTri = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_DieuTri = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID_DieuTri");
                 OnEmployeeID_DieuTriChanged();
             }
@@ -2653,7 +2653,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_2", "t_employee")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -2661,11 +2661,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_2", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -2673,24 +2673,24 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_2", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_2", "t_employee", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_3", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_3", "t_employee")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -2698,11 +2698,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_3", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_3", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_3", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_3", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -2710,24 +2710,24 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employee1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employee1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_3", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_3", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_3", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_3", "t_employee", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_4", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_4", "t_employee")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -2735,11 +2735,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_4", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_4", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_4", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_4", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -2747,24 +2747,24 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employee2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employee2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_4", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_4", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_4", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_4", "t_employee", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_5", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_5", "t_employee")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -2772,11 +2772,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_5", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_5", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_5", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_5", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -2784,24 +2784,24 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employee3Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employee3Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_5", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_5", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_5", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_5", "t_employee", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_6", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_6", "t_employee")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -2809,11 +2809,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_6", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_6", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_6", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_6", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -2821,66 +2821,66 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employee4Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_employee> t_employee4Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_6", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_6", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_6", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_employee>("dentistryModel.t_implant_ibfk_6", "t_employee", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_solantaikham_ibfk_1", "t_implant_solantaikham")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_solantaikham_ibfk_1", "t_implant_solantaikham")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ZALVOVEX.Dentistry.Report.t_implant_solantaikham> t_implant_solantaikham
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ZALVOVEX.Dentistry.Report.t_implant_solantaikham> t_implant_solantaikham
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ZALVOVEX.Dentistry.Report.t_implant_solantaikham>("dentistryModel.t_implant_solantaikham_ibfk_1", "t_implant_solantaikham");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ZALVOVEX.Dentistry.Report.t_implant_solantaikham>("dentistryModel.t_implant_solantaikham_ibfk_1", "t_implant_solantaikham");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ZALVOVEX.Dentistry.Report.t_implant_solantaikham>("dentistryModel.t_implant_solantaikham_ibfk_1", "t_implant_solantaikham", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ZALVOVEX.Dentistry.Report.t_implant_solantaikham>("dentistryModel.t_implant_solantaikham_ibfk_1", "t_implant_solantaikham", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_tuongtrinh_ibfk_1", "t_implant_tuongtrinh")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_tuongtrinh_ibfk_1", "t_implant_tuongtrinh")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ZALVOVEX.Dentistry.Report.t_implant_tuongtrinh> t_implant_tuongtrinh
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ZALVOVEX.Dentistry.Report.t_implant_tuongtrinh> t_implant_tuongtrinh
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ZALVOVEX.Dentistry.Report.t_implant_tuongtrinh>("dentistryModel.t_implant_tuongtrinh_ibfk_1", "t_implant_tuongtrinh");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ZALVOVEX.Dentistry.Report.t_implant_tuongtrinh>("dentistryModel.t_implant_tuongtrinh_ibfk_1", "t_implant_tuongtrinh");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ZALVOVEX.Dentistry.Report.t_implant_tuongtrinh>("dentistryModel.t_implant_tuongtrinh_ibfk_1", "t_implant_tuongtrinh", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ZALVOVEX.Dentistry.Report.t_implant_tuongtrinh>("dentistryModel.t_implant_tuongtrinh_ibfk_1", "t_implant_tuongtrinh", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_ibfk_1", "t_patient")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -2888,11 +2888,11 @@ namespace ZALVOVEX.Dentistry.Report
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_implant_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_implant_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_implant_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_implant_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -2900,17 +2900,17 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Report.t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_implant_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_implant_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_implant_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_implant_ibfk_1", "t_patient", value);
                 }
             }
         }

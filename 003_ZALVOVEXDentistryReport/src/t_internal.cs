@@ -4,12 +4,12 @@ using System;
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_bed_ibfk_3", "t_internal", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_bed", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_bed), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_canlamsang_ibfk_1", "t_internal", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_canlamsang", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_canlamsang), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_ibfk_1", "t_patient", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Report.t_patient), "t_internal", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_material_ibfk_1", "t_internal", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_material), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_operation_ibfk_1", "t_internal", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_operation", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_operation), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_prepayment_ibfk_1", "t_internal", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_prepayment", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_prepayment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_bed_ibfk_3", "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_bed", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_bed), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_canlamsang_ibfk_1", "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_canlamsang", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_canlamsang), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Report.t_patient), "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_material_ibfk_1", "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_operation_ibfk_1", "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_operation), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_prepayment_ibfk_1", "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_internal), "t_internal_prepayment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_prepayment), true)]
 
 #endregion
 
@@ -22,8 +22,8 @@ namespace ZALVOVEX.Dentistry.Report
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_internal")]
-    public partial class t_internal : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_internal")]
+    public partial class t_internal : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -53,7 +53,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 InternalID
         {
@@ -80,7 +80,7 @@ namespace ZALVOVEX.Dentistry.Report
                     ReportPropertyChanging("InternalID");
                     // SetValidValue for a non-nullable value type just returns the value. It is
                     // kept so every setter passes through the same validation path.
-                    _InternalID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _InternalID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("InternalID");
                     OninternalIDChanged();
                 }
@@ -97,7 +97,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 PatientID
         {
@@ -116,7 +116,7 @@ namespace ZALVOVEX.Dentistry.Report
                 ReportPropertyChanging("PatientID");
                 // PatientID is Int64, while InternalID and the other keys here are Int32. Code
                 // joining or copying IDs must keep the wider type.
-                _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PatientID");
                 OnPatientIDChanged();
             }
@@ -128,7 +128,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateIn
         {
@@ -142,7 +142,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnDateInChanging(value);
                 ReportPropertyChanging("DateIn");
-                _DateIn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateIn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateIn");
                 OnDateInChanged();
             }
@@ -154,7 +154,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> DateOut
         {
@@ -168,7 +168,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnDateOutChanging(value);
                 ReportPropertyChanging("DateOut");
-                _DateOut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateOut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateOut");
                 OnDateOutChanged();
             }
@@ -180,7 +180,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Status
         {
@@ -194,7 +194,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -206,7 +206,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> SumOper
         {
@@ -221,7 +221,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSumOperChanging(value);
                 ReportPropertyChanging("SumOper");
-                _SumOper = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumOper = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumOper");
                 OnSumOperChanged();
             }
@@ -233,7 +233,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> SumMaterial
         {
@@ -245,7 +245,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSumMaterialChanging(value);
                 ReportPropertyChanging("SumMaterial");
-                _SumMaterial = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumMaterial = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumMaterial");
                 OnSumMaterialChanged();
             }
@@ -257,7 +257,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> SumBed
         {
@@ -269,7 +269,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnSumBedChanging(value);
                 ReportPropertyChanging("SumBed");
-                _SumBed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumBed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumBed");
                 OnSumBedChanged();
             }
@@ -281,7 +281,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> DiscountCost
         {
@@ -293,7 +293,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnDiscountCostChanging(value);
                 ReportPropertyChanging("DiscountCost");
-                _DiscountCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiscountCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DiscountCost");
                 OnDiscountCostChanged();
             }
@@ -305,7 +305,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Single> DiscountPercent
         {
@@ -320,7 +320,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnDiscountPercentChanging(value);
                 ReportPropertyChanging("DiscountPercent");
-                _DiscountPercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiscountPercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DiscountPercent");
                 OnDiscountPercentChanged();
             }
@@ -332,7 +332,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Total
         {
@@ -344,7 +344,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnTotalChanging(value);
                 ReportPropertyChanging("Total");
-                _Total = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Total = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Total");
                 OnTotalChanged();
             }
@@ -356,7 +356,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EmployeeID
         {
@@ -370,7 +370,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnEmployeeIDChanging(value);
                 ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID");
                 OnEmployeeIDChanged();
             }
@@ -382,7 +382,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -396,7 +396,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -411,18 +411,18 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_bed_ibfk_3", "t_internal_bed")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_bed_ibfk_3", "t_internal_bed")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_bed> t_internal_bed
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_bed> t_internal_bed
         {
             // Each call asks the RelationshipManager for the collection, and the same collection
             // instance comes back for the same relationship. It holds only related rows already
             // loaded or attached. Call Load() or use Include to read them from the store.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_bed>("dentistryModel.t_internal_bed_ibfk_3", "t_internal_bed");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_bed>("dentistryModel.t_internal_bed_ibfk_3", "t_internal_bed");
             }
             // A null assignment is ignored, so the property can never be cleared to null.
             // InitializeRelatedCollection exists for rehydrating a deserialized graph and is not a
@@ -431,7 +431,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_bed>("dentistryModel.t_internal_bed_ibfk_3", "t_internal_bed", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_bed>("dentistryModel.t_internal_bed_ibfk_3", "t_internal_bed", value);
                 }
             }
         }
@@ -439,21 +439,21 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_canlamsang_ibfk_1", "t_internal_canlamsang")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_canlamsang_ibfk_1", "t_internal_canlamsang")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_canlamsang> t_internal_canlamsang
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_canlamsang> t_internal_canlamsang
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_canlamsang>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal_canlamsang");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_canlamsang>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal_canlamsang");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_canlamsang>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal_canlamsang", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_canlamsang>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal_canlamsang", value);
                 }
             }
         }
@@ -461,7 +461,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_ibfk_1", "t_patient")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -471,14 +471,14 @@ namespace ZALVOVEX.Dentistry.Report
             // multiplicity is One. A null here does not mean the row has no patient.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_internal_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_internal_ibfk_1", "t_patient").Value;
             }
             // Assigning the patient keeps PatientID in step, because the relationship is declared
             // with the foreign-key flag set. Setting PatientID alone works the same way in the
             // other direction.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_internal_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_internal_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -486,14 +486,14 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_patient> t_patientReference
         {
             // The raw EntityReference gives access to Load(), IsLoaded and EntityKey, which the
             // plain t_patient property hides. Browsable(false) keeps it out of Windows Forms
             // designers and grids.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_internal_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_internal_ibfk_1", "t_patient");
             }
             set
             {
@@ -501,7 +501,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // patient, set t_patient or Value instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_internal_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_patient>("dentistryModel.t_internal_ibfk_1", "t_patient", value);
                 }
             }
         }
@@ -509,23 +509,23 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_material_ibfk_1", "t_internal_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_material_ibfk_1", "t_internal_material")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_material> t_internal_material
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_material> t_internal_material
         {
             // Materials, operations and prepayments follow the same rules as the bed collection.
             // Only loaded or attached rows are visible, and assigning null has no effect.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_material>("dentistryModel.t_internal_material_ibfk_1", "t_internal_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_material>("dentistryModel.t_internal_material_ibfk_1", "t_internal_material");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_material>("dentistryModel.t_internal_material_ibfk_1", "t_internal_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_material>("dentistryModel.t_internal_material_ibfk_1", "t_internal_material", value);
                 }
             }
         }
@@ -533,21 +533,21 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_operation_ibfk_1", "t_internal_operation")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_operation_ibfk_1", "t_internal_operation")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_operation> t_internal_operation
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_operation> t_internal_operation
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_operation>("dentistryModel.t_internal_operation_ibfk_1", "t_internal_operation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_operation>("dentistryModel.t_internal_operation_ibfk_1", "t_internal_operation");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_operation>("dentistryModel.t_internal_operation_ibfk_1", "t_internal_operation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_operation>("dentistryModel.t_internal_operation_ibfk_1", "t_internal_operation", value);
                 }
             }
         }
@@ -555,21 +555,21 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_prepayment_ibfk_1", "t_internal_prepayment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_prepayment_ibfk_1", "t_internal_prepayment")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_prepayment> t_internal_prepayment
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Report.t_internal_prepayment> t_internal_prepayment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_prepayment>("dentistryModel.t_internal_prepayment_ibfk_1", "t_internal_prepayment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_prepayment>("dentistryModel.t_internal_prepayment_ibfk_1", "t_internal_prepayment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_prepayment>("dentistryModel.t_internal_prepayment_ibfk_1", "t_internal_prepayment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Report.t_internal_prepayment>("dentistryModel.t_internal_prepayment_ibfk_1", "t_internal_prepayment", value);
                 }
             }
         }

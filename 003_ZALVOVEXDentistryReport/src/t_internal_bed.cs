@@ -4,7 +4,7 @@ using System;
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_bed_ibfk_4", "t_room_bed", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_room_bed), "t_internal_bed", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_bed), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_bed_ibfk_4", "t_room_bed", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Report.t_room_bed), "t_internal_bed", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Report.t_internal_bed), true)]
 
 #endregion
 
@@ -17,8 +17,8 @@ namespace ZALVOVEX.Dentistry.Report
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_internal_bed")]
-    public partial class t_internal_bed : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_internal_bed")]
+    public partial class t_internal_bed : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -45,7 +45,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 InternalRoomID
         {
@@ -65,7 +65,7 @@ namespace ZALVOVEX.Dentistry.Report
                     // new one is stored.
                     OnInternalRoomIDChanging(value);
                     ReportPropertyChanging("InternalRoomID");
-                    _InternalRoomID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _InternalRoomID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("InternalRoomID");
                     OnInternalRoomIDChanged();
                 }
@@ -78,7 +78,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 InternalID
         {
@@ -95,7 +95,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // row modified.
                 OnInternalIDChanging(value);
                 ReportPropertyChanging("InternalID");
-                _InternalID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InternalID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InternalID");
                 OnInternalIDChanged();
             }
@@ -107,7 +107,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BedID
         {
@@ -121,7 +121,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnBedIDChanging(value);
                 ReportPropertyChanging("BedID");
-                _BedID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BedID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BedID");
                 OnBedIDChanged();
             }
@@ -133,7 +133,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> BeginDate
         {
@@ -147,7 +147,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnBeginDateChanging(value);
                 ReportPropertyChanging("BeginDate");
-                _BeginDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BeginDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BeginDate");
                 OnBeginDateChanged();
             }
@@ -159,7 +159,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> EndDate
         {
@@ -171,7 +171,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnEndDateChanging(value);
                 ReportPropertyChanging("EndDate");
-                _EndDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EndDate");
                 OnEndDateChanged();
             }
@@ -183,7 +183,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> NumberDay
         {
@@ -198,7 +198,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNumberDayChanging(value);
                 ReportPropertyChanging("NumberDay");
-                _NumberDay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NumberDay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NumberDay");
                 OnNumberDayChanged();
             }
@@ -210,7 +210,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Price
         {
@@ -224,7 +224,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnPriceChanging(value);
                 ReportPropertyChanging("Price");
-                _Price = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Price");
                 OnPriceChanged();
             }
@@ -236,7 +236,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TypeDay
         {
@@ -250,7 +250,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnTypeDayChanging(value);
                 ReportPropertyChanging("TypeDay");
-                _TypeDay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TypeDay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TypeDay");
                 OnTypeDayChanged();
             }
@@ -262,7 +262,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> Money
         {
@@ -274,7 +274,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnMoneyChanging(value);
                 ReportPropertyChanging("Money");
-                _Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Money");
                 OnMoneyChanged();
             }
@@ -286,7 +286,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> InsureUse
         {
@@ -300,7 +300,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnInsureUseChanging(value);
                 ReportPropertyChanging("InsureUse");
-                _InsureUse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InsureUse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InsureUse");
                 OnInsureUseChanged();
             }
@@ -312,7 +312,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -325,7 +325,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -340,7 +340,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_bed_ibfk_3", "t_internal")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_bed_ibfk_3", "t_internal")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -350,13 +350,13 @@ namespace ZALVOVEX.Dentistry.Report
             // t_internalReference.Load() or Include to fetch it.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal").Value;
             }
             // Assigning the stay updates InternalID through fixup, because the relationship is a
             // foreign-key association.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal").Value = value;
             }
         }
         /// <summary>
@@ -364,13 +364,13 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_internal> t_internalReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_internal> t_internalReference
         {
             // The EntityReference exposes Load and IsLoaded. It is hidden from Windows Forms
             // binding by Browsable(false).
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal");
             }
             set
             {
@@ -378,7 +378,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // relationship through t_internal or Value.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal", value);
                 }
             }
         }
@@ -386,7 +386,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_bed_ibfk_4", "t_room_bed")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_bed_ibfk_4", "t_room_bed")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -396,12 +396,12 @@ namespace ZALVOVEX.Dentistry.Report
             // itself has not been loaded.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_room_bed>("dentistryModel.t_internal_bed_ibfk_4", "t_room_bed").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_room_bed>("dentistryModel.t_internal_bed_ibfk_4", "t_room_bed").Value;
             }
             // Assigning a bed keeps BedID in step once the relationship is fixed up.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_room_bed>("dentistryModel.t_internal_bed_ibfk_4", "t_room_bed").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_room_bed>("dentistryModel.t_internal_bed_ibfk_4", "t_room_bed").Value = value;
             }
         }
         /// <summary>
@@ -409,18 +409,18 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_room_bed> t_room_bedReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_room_bed> t_room_bedReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_room_bed>("dentistryModel.t_internal_bed_ibfk_4", "t_room_bed");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_room_bed>("dentistryModel.t_internal_bed_ibfk_4", "t_room_bed");
             }
             // Null is ignored here too. The EntityReference cannot be replaced by null.
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_room_bed>("dentistryModel.t_internal_bed_ibfk_4", "t_room_bed", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_room_bed>("dentistryModel.t_internal_bed_ibfk_4", "t_room_bed", value);
                 }
             }
         }

@@ -11,8 +11,8 @@ namespace ZALVOVEX.Dentistry.Report
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_internal_canlamsang")]
-    public partial class t_internal_canlamsang : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_internal_canlamsang")]
+    public partial class t_internal_canlamsang : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.Report
                     // original value is captured, and Changed after the new one is stored.
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -68,7 +68,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 InternalID
         {
@@ -84,7 +84,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // modified.
                 OnInternalIDChanging(value);
                 ReportPropertyChanging("InternalID");
-                _InternalID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InternalID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InternalID");
                 OnInternalIDChanged();
             }
@@ -96,7 +96,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Content
         {
@@ -110,7 +110,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 OnContentChanging(value);
                 ReportPropertyChanging("Content");
-                _Content = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Content = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Content");
                 OnContentChanged();
             }
@@ -125,7 +125,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_canlamsang_ibfk_1", "t_internal")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_canlamsang_ibfk_1", "t_internal")]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -135,13 +135,13 @@ namespace ZALVOVEX.Dentistry.Report
             // before treating a null as missing.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal").Value;
             }
             // Setting the parent stay updates InternalID through relationship fixup, since this is
             // a foreign-key association.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal").Value = value;
             }
         }
         /// <summary>
@@ -149,13 +149,13 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_internal> t_internalReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Report.t_internal> t_internalReference
         {
             // This exposes Load and IsLoaded for the parent stay. It is hidden from designers and
             // grids by Browsable(false).
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal");
             }
             set
             {
@@ -163,7 +163,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // through t_internal instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Report.t_internal>("dentistryModel.t_internal_canlamsang_ibfk_1", "t_internal", value);
                 }
             }
         }

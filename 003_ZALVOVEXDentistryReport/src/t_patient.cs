@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 namespace ZALVOVEX.Dentistry.Report{
@@ -1054,7 +1054,7 @@ namespace ZALVOVEX.Dentistry.Report{
 		/// </summary>
 		[BrowsableAttribute(false)]
 		[DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<t_career> t_careerReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_career> t_careerReference
 		{
 			get
 			{
@@ -1090,7 +1090,7 @@ namespace ZALVOVEX.Dentistry.Report{
 		
 		[BrowsableAttribute(false)]
 		[DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<t_country> t_countryReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_country> t_countryReference
 		{
 			get
 			{
@@ -1177,7 +1177,7 @@ namespace ZALVOVEX.Dentistry.Report{
 		/// </summary>
 		[BrowsableAttribute(false)]
 		[DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<t_district> t_districtReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_district> t_districtReference
 		{
 			get
 			{
@@ -1218,7 +1218,7 @@ namespace ZALVOVEX.Dentistry.Report{
 		/// </summary>
 		[BrowsableAttribute(false)]
 		[DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
 		{
 			get
 			{
@@ -1258,7 +1258,7 @@ namespace ZALVOVEX.Dentistry.Report{
 		/// </summary>
 		[BrowsableAttribute(false)]
 		[DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<t_ethnic> t_ethnicReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_ethnic> t_ethnicReference
 		{
 			get
 			{
@@ -1322,7 +1322,7 @@ namespace ZALVOVEX.Dentistry.Report{
 		/// </summary>
 		[BrowsableAttribute(false)]
 		[DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<t_insure> t_insureReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_insure> t_insureReference
 		{
 			get
 			{
@@ -1633,7 +1633,7 @@ namespace ZALVOVEX.Dentistry.Report{
 		/// </summary>
 		[BrowsableAttribute(false)]
 		[DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<t_branch> t_branchReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_branch> t_branchReference
 		{
 			get
 			{

@@ -2,7 +2,7 @@ namespace ZALVOVEX.Dentistry.Report
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

@@ -691,6 +691,14 @@ namespace ZALVOVEX.Separate
             }
         }
 
+        /// <summary>
+        /// Same as above with the money format Variable._format_money ("#,###").
+        /// </summary>
+        public static void CustomColumnDisplayText(GridView gridview, string[] colNames)
+        {
+            CustomColumnDisplayText(gridview, colNames, Variable._format_money);
+        }
+
         private static void gridview_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
             try

@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using ZALVOVEX.SQLDatabases;
+using ZALVOVEX.Utilities;
 
 namespace ZALVOVEX.Separate
 {
@@ -61,6 +64,32 @@ namespace ZALVOVEX.Separate
         public static List<int> _rightIDs = null;//quyen cua user dang nhap
         public static List<int> _userBranchIDs = null;//chi nhanh user dung nhap duoc quyen hien thi
         public static int _branchID_User = 0;
+        /// <summary>
+        /// The main branch (t_branch.`Primary` = 1), read from the database at each use; 0 before
+        /// the login or when no branch is marked main.
+        /// </summary>
+        public static int _branchID_Primary
+        {
+            get
+            {
+                object o = ExcuteQuery.ExcScalar("select BranchID from t_branch where `Primary` = 1 order by BranchID limit 1", CatchObject._connectionString_Store);
+                return (o == null || o == DBNull.Value) ? 0 : Convert.ToInt32(o);
+            }
+        }
+        /// <summary>
+        /// Add/edit/delete rights per right ID for the screens that check them. Empty means no
+        /// entry, which leaves those buttons enabled.
+        /// </summary>
+        public static List<RightUserLogin> _rightUsers = new List<RightUserLogin>();
+        /// <summary>
+        /// Set for a user who logs in as a doctor; doctors' medical-record screens skip the staff
+        /// lists.
+        /// </summary>
+        public static bool _isDoctor = false;
+        /// <summary>
+        /// The moment the program started.
+        /// </summary>
+        public static DateTime _sysDateTime = DateTime.Now;
         public static string _branchName_User;
         public static string _branchAdress_User;
         public static string _logInPhieu;
@@ -85,6 +114,17 @@ namespace ZALVOVEX.Separate
         public static string _report_format_money_costs_vnd = "#,### VNĐ";
         public static string _report_format_money_costs_d = "#,### đ";
         public static string _report_zero_money_costs = "0";
+        public static string _report_format_money_smile = "#,###";
+        public static string _report_zero_money_smile = "0";
+
+        //--REPORT LABELS (joined with ',' by the reports, so none may hold a comma)
+        public static string _sexGenderParam = "Nam,Nữ";
+        public static string _division_Gender = "Nam";
+        public static string _division_Female = "Nữ";
+        public static string _division_Date = " Ngày ";
+        public static string _division_Month = " tháng ";
+        public static string _division_Year = " năm ";
+        public static string _division_SignDoctor = "Bác sĩ điều trị";
         /// <summary>
         /// -1 is the starting value here, so it is distinct from any ID set later.
         /// </summary>
@@ -148,6 +188,18 @@ namespace ZALVOVEX.Separate
         public static string _statusWorkEmp_DangLam = "Đang làm";
 
         public static string _arrSTTPrint_TiepNhan = "";
+
+        /// <summary>
+        /// Right IDs that the code names. No caller fixes their number, so each is given one that
+        /// no other right uses (t_right must hold the same IDs).
+        /// </summary>
+        public enum EnumRoles
+        {
+            /// <summary>
+            /// A user with this right is set as the employee of the visits he creates.
+            /// </summary>
+            ExamControl_SelectEmployeeTrue = 990
+        }
     }
 
     /// <summary>

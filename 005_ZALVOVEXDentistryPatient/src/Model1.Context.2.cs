@@ -1,8 +1,8 @@
 namespace ZALVOVEX.Dentistry.Patient
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     public partial class t_thethanhvien
     {
@@ -109,33 +109,6 @@ namespace ZALVOVEX.Dentistry.Patient
         private global::System.String _Notes;
         partial void OnNotesChanging(global::System.String value);
         partial void OnNotesChanged();
-
-        #endregion
-
-        #region Navigation Properties
-
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [EdmRelationshipNavigationProperty("dentistryModel", "t_patient_ibfk_7", "t_patient")]
-        [global::System.Xml.Serialization.SoapIgnore()]
-        public EntityCollection<t_patient> t_patient
-        {
-            get
-            {
-                // The relationship and role names must match the model exactly. A mismatch fails
-                // at run time, not at compile time.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_7", "t_patient");
-            }
-            set
-            {
-                // A null assignment is ignored, so this setter can never clear the collection. It
-                // only seeds it, for example when a serializer rebuilds the entity.
-                if ((value != null))
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_7", "t_patient", value);
-                }
-            }
-        }
 
         #endregion
 

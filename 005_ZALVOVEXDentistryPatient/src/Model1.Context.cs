@@ -1,7 +1,224 @@
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_appointment_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_appointment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_appointment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_appointment_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_appointment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_appointment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_appointment_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_appointment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_appointment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_appointment_ibfk_5", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_appointment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_appointment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_benhan_ngoaitru_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_benhan_ngoaitru", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_ngoaitru), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_benhan_ngoaitru_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_benhan_ngoaitru", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_ngoaitru), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_benhan_ngoaitru_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_benhan_ngoaitru", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_ngoaitru), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_benhan_ngoaitru_ibfk_4", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_benhan_ngoaitru", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_ngoaitru), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_benhan_ngoaitru_qtdt_ibfk_1", "t_benhan_ngoaitru", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_ngoaitru), "t_benhan_ngoaitru_qtdt", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_ngoaitru_qtdt), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_benhan_temp_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_benhan_temp", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_temp), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_benhan_temp_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_benhan_temp", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_temp), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_benhan_temp_qtdt_ibfk_1", "t_benhan_temp", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_temp), "t_benhan_temp_qtdt", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_benhan_temp_qtdt), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_branch_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_branch_symbol_set_ibfk_1", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_branch_symbol_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch_symbol_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_chinhnha_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_chinhnha", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_chinhnha), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_chinhnha_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_chinhnha", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_chinhnha), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_chinhnha_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_chinhnha", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_chinhnha), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_config_donthuoc_ibfk_1", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_config_donthuoc", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_config_donthuoc), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_config_invoice_ibfk_1", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_config_invoice", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_config_invoice), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_config_sms_ibfk_1", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_config_sms", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_config_sms), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_config_zalozns_ibfk_1", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_config_zalozns", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_config_zalozns), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_called_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_cskh_called", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_called), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_called_ibfk_2", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_cskh_called", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_called), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_called_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_cskh_called", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_called), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_sendsms_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_cskh_sendsms", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_sendsms), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_sendsms_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_cskh_sendsms", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_sendsms), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_sendsms_ibfk_3", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_cskh_sendsms", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_sendsms), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_sendsms_ibfk_4", "t_cskh_zalozns_mautin", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_zalozns_mautin), "t_cskh_sendsms", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_sendsms), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_time_plan_ibfk_1", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_cskh_time_plan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_time_plan), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_time_plan_zalozns_ibfk_1", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_cskh_time_plan_zalozns", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_time_plan_zalozns), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_time_plan_zalozns_ibfk_2", "t_cskh_zalozns_mautin", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_zalozns_mautin), "t_cskh_time_plan_zalozns", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_time_plan_zalozns), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_cskh_zalozns_mautin_ibfk_1", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_cskh_zalozns_mautin", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_cskh_zalozns_mautin), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_district_ibfk_1", "t_province", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_province), "t_district", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_district), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_employee_ibfk_2", "t_function", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_function), "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_employee_ibfk_3", "t_province", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_province), "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_employeet_branch_set_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_employeet_branch_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_employeet_branch_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_consult_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_consult", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_consult), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_consult_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_examination_consult", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_consult), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_diseasetreatment_set_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_diseasetreatment_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_diseasetreatment_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_employee_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_employee), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_ibfk_2", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_ibfk_4", "t_patient_servicecard", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_servicecard), "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_ibfk_5", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_ibfk_6", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_ibfk_7", "t_voucher", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_voucher), "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_ibfk_8", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_material_detail_ibfk_1", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_examination_material_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_material_detail_ibfk_2", "t_examination_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material), "t_examination_material_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_material_detail_ibfk_3", "t_examination_oper", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_oper), "t_examination_material_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_material_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_examination_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_material_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_examination_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_material_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_examination_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_material_ibfk_4", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_oper_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_oper", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_oper), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_oper_ibfk_2", "t_operation_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_group), "t_examination_oper", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_oper), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_oper_payment_ibfk_1", "t_examination_oper", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_oper), "t_examination_oper_payment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_oper_payment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_oper_quotation_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_examination_oper_quotation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_oper_quotation), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_consult_ibfk_1", "t_examination_operation_consult", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_consult), "t_examination_operation_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_employee_ibfk_1", "t_examination_operation_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set), "t_examination_operation_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_employee), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_set_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_operation_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_set_ibfk_2", "t_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation), "t_examination_operation_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_set_ibfk_3", "t_operation_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_group), "t_examination_operation_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_set_ibfk_4", "t_trinhtu_phau_thu_thuat", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_trinhtu_phau_thu_thuat), "t_examination_operation_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_set_lichthuchien_ibfk_1", "t_examination_operation_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set), "t_examination_operation_set_lichthuchien", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set_lichthuchien), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_set_lichthuchien_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_examination_operation_set_lichthuchien", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set_lichthuchien), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operationgroup_set_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_operationgroup_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operationgroup_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operationgroup_set_ibfk_2", "t_operation_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_group), "t_examination_operationgroup_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operationgroup_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_prescriptions_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_examination_prescriptions", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_prescriptions_ibfk_3", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_examination_prescriptions", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_prescriptions_ibfk_4", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_examination_prescriptions", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_1", "t_examination_prescriptions", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions), "t_examination_prescriptions_pharmacy", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions_pharmacy), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_3", "t_pharmacy_dayuse", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_pharmacy_dayuse), "t_examination_prescriptions_pharmacy", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions_pharmacy), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_4", "t_pharmacy_timeuse", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_pharmacy_timeuse), "t_examination_prescriptions_pharmacy", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions_pharmacy), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_6", "t_material_unit", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_unit), "t_examination_prescriptions_pharmacy", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions_pharmacy), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_tooth_choose_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_tooth_choose", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_tooth_choose), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_tooth_choose_ibfk_2", "t_tooth_area_choose", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_tooth_area_choose), "t_examination_tooth_choose", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_tooth_choose), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_tooth_choose_ibfk_3", "t_patient_plan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan), "t_examination_tooth_choose", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_tooth_choose), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_tooth_symbol_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_tooth_symbol", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_tooth_symbol), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_tooth_symbol_ibfk_2", "t_tooth_desc_symbol", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_tooth_desc_symbol), "t_examination_tooth_symbol", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_tooth_symbol), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_tooth_symbol_ibfk_3", "t_patient_plan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan), "t_examination_tooth_symbol", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_tooth_symbol), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_implant_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_implant", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_implant_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_implant", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_implant_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_implant", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_implant_ibfk_4", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_implant", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_implant_ibfk_5", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_implant", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_implant_ibfk_6", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_implant", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_implant_solantaikham_ibfk_1", "t_implant", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant), "t_implant_solantaikham", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant_solantaikham), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_implant_tuongtrinh_ibfk_1", "t_implant", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant), "t_implant_tuongtrinh", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_implant_tuongtrinh), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_bed_ibfk_3", "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal), "t_internal_bed", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_bed), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_bed_ibfk_4", "t_room_bed", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_room_bed), "t_internal_bed", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_bed), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_canlamsang_ibfk_1", "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal), "t_internal_canlamsang", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_canlamsang), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_material_ibfk_1", "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal), "t_internal_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_material_ibfk_2", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_internal_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_operation_consult_ibfk_1", "t_internal_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_operation), "t_internal_operation_consult", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_operation_consult), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_operation_ibfk_1", "t_internal", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal), "t_internal_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_operation), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_operation_ibfk_2", "t_operation_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_group), "t_internal_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_operation), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_operation_ibfk_4", "t_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation), "t_internal_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_operation), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_invoice_viettel_ibfk_1", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_invoice_viettel", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_invoice_viettel), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_invoice_viettel_ibfk_2", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_invoice_viettel", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_invoice_viettel), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_invoice_viettel_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_invoice_viettel", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_invoice_viettel), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_invoice_viettel_iteminfo_ibfk_1", "t_invoice_viettel", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_invoice_viettel), "t_invoice_viettel_iteminfo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_invoice_viettel_iteminfo), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_labo_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_labo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_labo), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_labo_ibfk_2", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_labo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_labo), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_labo_ibfk_3", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_labo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_labo), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_labo_ibfk_9", "t_labo_thoigianbaohanh", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_labo_thoigianbaohanh), "t_labo", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_labo), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_labo_partner_detail_ibfk_1", "t_labo_partner", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_labo_partner), "t_labo_partner_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_labo_partner_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_added_detail_ibfk_1", "t_material_added", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_added), "t_material_added_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_added_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_added_detail_ibfk_2", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_material_added_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_added_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_added_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_material_added", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_added), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_added_ibfk_2", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_material_added", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_added), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_added_ibfk_3", "t_labo_partner", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_labo_partner), "t_material_added", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_added), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_1", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_material_export_hoanlai", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export_hoanlai), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_material_export_hoanlai", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export_hoanlai), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_3", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_material_export_hoanlai", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export_hoanlai), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_4", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_material_export_hoanlai", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export_hoanlai), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_ibfk_1", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_material_export", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_material_export", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_ibfk_3", "t_material_added_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_added_detail), "t_material_export", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_ibfk_4", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_material_export", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_ibfk_5", "t_examination_material_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material_detail), "t_material_export", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_ibfk_6", "t_material_export_parent", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export_parent), "t_material_export", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_parent_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_material_export_parent", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export_parent), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_parent_ibfk_2", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_material_export_parent", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export_parent), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_parent_ibfk_4", "t_examination_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_material), "t_material_export_parent", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export_parent), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_ibfk_1", "t_material_unit", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_unit), "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_ibfk_3", "t_material_unit", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_unit), "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_send_detail_ibfk_2", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_material_send_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_send_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_store_field_ibfk_1", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_material_store_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_store_field), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_store_ibfk_1", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_material_store", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_store), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_store_ibfk_2", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_material_store", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_store), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_template_set_ibfk_1", "t_material_template", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_template), "t_material_template_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_template_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_template_set_ibfk_2", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_material_template_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_template_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_congtacdt_ibfk_1", "t_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation), "t_operation_congtacdt", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_congtacdt), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_ibfk_1", "t_operation_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_group), "t_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_template_material_ibfk_2", "t_operation_template", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_template), "t_operation_template_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_template_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_template_material_ibfk_3", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_operation_template_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_template_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_template_service_material_ibfk_1", "t_operation_template_service", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_template_service), "t_operation_template_service_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_template_service_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_template_service_material_ibfk_2", "t_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation), "t_operation_template_service_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_template_service_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_costs_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_patient_costs", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_costs), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_costs_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_patient_costs", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_costs), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_disease_set_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_disease_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_disease_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_dvtiepnhan_set_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_dvtiepnhan_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_dvtiepnhan_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_examination_costs_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_examination_costs", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_examination_costs_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_patient_examination_costs", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_ibfk_1", "t_career", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_career), "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_ibfk_2", "t_ethnic", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_ethnic), "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_ibfk_3", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_ibfk_4", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_ibfk_5", "t_insure", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_insure), "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_ibfk_6", "t_district", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_district), "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_ibfk_7", "t_chiendich_quangcao", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao), "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_ibfk_8", "t_country", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_country), "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_image_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_patient_image", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_image), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_image_ibfk_3", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_image", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_image), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_makhuyenmai_cmsn_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_makhuyenmai_cmsn", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_makhuyenmai_cmsn), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_makhuyenmai_dung_ibfk_1", "t_patient_makhuyenmai", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_makhuyenmai), "t_patient_makhuyenmai_dung", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_makhuyenmai_dung), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_makhuyenmai_dung_ibfk_2", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_patient_makhuyenmai_dung", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_makhuyenmai_dung), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_makhuyenmai_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_makhuyenmai", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_makhuyenmai), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_makhuyenmai_ibfk_2", "t_phancapkhachhang", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_phancapkhachhang), "t_patient_makhuyenmai", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_makhuyenmai), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_plan_group_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_plan_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan_group), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_plan_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_plan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_plan_ibfk_2", "t_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation), "t_patient_plan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_plan_ibfk_3", "t_patient_plan_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan_group), "t_patient_plan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_plan_ibfk_4", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_patient_plan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_plan_ibfk_5", "t_operation_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_group), "t_patient_plan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_plan_oper_ibfk_1", "t_patient_plan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan), "t_patient_plan_oper", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan_oper), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_plan_oper_ibfk_2", "t_operation_group", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation_group), "t_patient_plan_oper", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_plan_oper), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_poll_set_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_poll_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_poll_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_repaid_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_patient_repaid", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_repaid), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_repaid_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_patient_repaid", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_repaid), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_servicecard), "t_patient_servicecard_addlog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_servicecard_addlog), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_servicecard_addlog_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_patient_servicecard_addlog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_servicecard_addlog), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_servicecard_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_servicecard", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_servicecard), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_servicecard_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_patient_servicecard", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_servicecard), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_servicecard_ibfk_3", "t_servicecard_type", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_servicecard_type), "t_patient_servicecard", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_servicecard), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_type_set_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_patient_type_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_type_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_material_unit", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_unit), "t_pharmacy", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_pharmacy), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_3", "t_pharmacy_dayuse", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_pharmacy_dayuse), "t_prescriptions_template_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_prescriptions_template_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_4", "t_pharmacy_timeuse", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_pharmacy_timeuse), "t_prescriptions_template_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_prescriptions_template_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_5", "t_material_unit", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_unit), "t_prescriptions_template_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_prescriptions_template_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_prescriptions_template), "t_prescriptions_template_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_prescriptions_template_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_7", "t_material_unit", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_unit), "t_prescriptions_template_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_prescriptions_template_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_8", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_prescriptions_template_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_prescriptions_template_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_print_hoantra_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_print_hoantra", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_print_hoantra), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_print_hoantra_ibfk_2", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_print_hoantra", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_print_hoantra), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_print_phieuthu_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_print_phieuthu", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_print_phieuthu), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_print_phieuthu_ibfk_2", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_print_phieuthu", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_print_phieuthu), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_print_tiepnhan_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_print_tiepnhan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_print_tiepnhan), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_print_tiepnhan_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_print_tiepnhan", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_print_tiepnhan), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_province_ibfk_1", "t_country", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_country), "t_province", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_province), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_retail_ibfk_1", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_retail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_retail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_retail_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_retail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_retail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_retail_material_ibfk_1", "t_retail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_retail), "t_retail_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_retail_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_retail_material_ibfk_2", "t_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_material), "t_retail_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_retail_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_room_bed_ibfk_1", "t_room", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_room), "t_room_bed", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_room_bed), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_sale_detail_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_sale_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_sale_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_sale_detail_ibfk_5", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_sale_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_sale_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_sale_detail_ibfk_7", "t_patient", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient), "t_sale_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_sale_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_sale_detail_ibfk_8", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_sale_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_sale_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_sale_detail_service_ibfk_1", "t_sale_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_sale_detail), "t_sale_detail_service", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_sale_detail_service), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_tichdiem_sudung_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_tichdiem_sudung", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_tichdiem_sudung), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_tichdiem_sudung_ibfk_2", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_tichdiem_sudung", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_tichdiem_sudung), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_trinhtu_phau_thu_thuat), "t_trinhtu_phau_thu_thuat_detail", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_trinhtu_phau_thu_thuat_detail), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_tuvankhachhang_ibfk_1", "t_poll", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_poll), "t_tuvankhachhang", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_tuvankhachhang), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_tuvankhachhang_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_tuvankhachhang", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_tuvankhachhang), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_tuvankhachhang_ibfk_3", "t_branch", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_branch), "t_tuvankhachhang", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_tuvankhachhang), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao), "t_tuvankhachhang", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_tuvankhachhang), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_users_field_set_ibfk_1", "t_users", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_users), "t_users_field_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_users_field_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_users_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_employee), "t_users", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_users), true)]
+
+#endregion
+
 namespace ZALVOVEX.Dentistry.Patient
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Object context over the Entities container. It tracks every entity loaded or added through
@@ -1158,6 +1375,526 @@ namespace ZALVOVEX.Dentistry.Patient
         /// AddTo method, all using the same set name string.
         /// </summary>
         private ObjectSet<t_patient> _t_patient;
+        public ObjectSet<t_disease_treatment> t_disease_treatment
+        {
+            get
+            {
+                if ((_t_disease_treatment == null))
+                {
+                    _t_disease_treatment = base.CreateObjectSet<t_disease_treatment>("t_disease_treatment");
+                }
+                return _t_disease_treatment;
+            }
+        }
+        private ObjectSet<t_disease_treatment> _t_disease_treatment;
+    
+        public ObjectSet<t_examination_advice_temp> t_examination_advice_temp
+        {
+            get
+            {
+                if ((_t_examination_advice_temp == null))
+                {
+                    _t_examination_advice_temp = base.CreateObjectSet<t_examination_advice_temp>("t_examination_advice_temp");
+                }
+                return _t_examination_advice_temp;
+            }
+        }
+        private ObjectSet<t_examination_advice_temp> _t_examination_advice_temp;
+    
+        public ObjectSet<t_examination_diseasetreatment_set> t_examination_diseasetreatment_set
+        {
+            get
+            {
+                if ((_t_examination_diseasetreatment_set == null))
+                {
+                    _t_examination_diseasetreatment_set = base.CreateObjectSet<t_examination_diseasetreatment_set>("t_examination_diseasetreatment_set");
+                }
+                return _t_examination_diseasetreatment_set;
+            }
+        }
+        private ObjectSet<t_examination_diseasetreatment_set> _t_examination_diseasetreatment_set;
+    
+        public ObjectSet<t_examination_operation_consult> t_examination_operation_consult
+        {
+            get
+            {
+                if ((_t_examination_operation_consult == null))
+                {
+                    _t_examination_operation_consult = base.CreateObjectSet<t_examination_operation_consult>("t_examination_operation_consult");
+                }
+                return _t_examination_operation_consult;
+            }
+        }
+        private ObjectSet<t_examination_operation_consult> _t_examination_operation_consult;
+    
+        public ObjectSet<t_examination_operation_employee> t_examination_operation_employee
+        {
+            get
+            {
+                if ((_t_examination_operation_employee == null))
+                {
+                    _t_examination_operation_employee = base.CreateObjectSet<t_examination_operation_employee>("t_examination_operation_employee");
+                }
+                return _t_examination_operation_employee;
+            }
+        }
+        private ObjectSet<t_examination_operation_employee> _t_examination_operation_employee;
+    
+        public ObjectSet<t_examination_operation_set> t_examination_operation_set
+        {
+            get
+            {
+                if ((_t_examination_operation_set == null))
+                {
+                    _t_examination_operation_set = base.CreateObjectSet<t_examination_operation_set>("t_examination_operation_set");
+                }
+                return _t_examination_operation_set;
+            }
+        }
+        private ObjectSet<t_examination_operation_set> _t_examination_operation_set;
+    
+        public ObjectSet<t_examination_operation_set_lichthuchien> t_examination_operation_set_lichthuchien
+        {
+            get
+            {
+                if ((_t_examination_operation_set_lichthuchien == null))
+                {
+                    _t_examination_operation_set_lichthuchien = base.CreateObjectSet<t_examination_operation_set_lichthuchien>("t_examination_operation_set_lichthuchien");
+                }
+                return _t_examination_operation_set_lichthuchien;
+            }
+        }
+        private ObjectSet<t_examination_operation_set_lichthuchien> _t_examination_operation_set_lichthuchien;
+    
+        public ObjectSet<t_examination_operation_set_payment> t_examination_operation_set_payment
+        {
+            get
+            {
+                if ((_t_examination_operation_set_payment == null))
+                {
+                    _t_examination_operation_set_payment = base.CreateObjectSet<t_examination_operation_set_payment>("t_examination_operation_set_payment");
+                }
+                return _t_examination_operation_set_payment;
+            }
+        }
+        private ObjectSet<t_examination_operation_set_payment> _t_examination_operation_set_payment;
+    
+        public ObjectSet<t_examination_operationgroup_set> t_examination_operationgroup_set
+        {
+            get
+            {
+                if ((_t_examination_operationgroup_set == null))
+                {
+                    _t_examination_operationgroup_set = base.CreateObjectSet<t_examination_operationgroup_set>("t_examination_operationgroup_set");
+                }
+                return _t_examination_operationgroup_set;
+            }
+        }
+        private ObjectSet<t_examination_operationgroup_set> _t_examination_operationgroup_set;
+    
+        public ObjectSet<t_examination_prescriptions_diseasetreatment_set> t_examination_prescriptions_diseasetreatment_set
+        {
+            get
+            {
+                if ((_t_examination_prescriptions_diseasetreatment_set == null))
+                {
+                    _t_examination_prescriptions_diseasetreatment_set = base.CreateObjectSet<t_examination_prescriptions_diseasetreatment_set>("t_examination_prescriptions_diseasetreatment_set");
+                }
+                return _t_examination_prescriptions_diseasetreatment_set;
+            }
+        }
+        private ObjectSet<t_examination_prescriptions_diseasetreatment_set> _t_examination_prescriptions_diseasetreatment_set;
+    
+        public ObjectSet<t_examination_servicelog> t_examination_servicelog
+        {
+            get
+            {
+                if ((_t_examination_servicelog == null))
+                {
+                    _t_examination_servicelog = base.CreateObjectSet<t_examination_servicelog>("t_examination_servicelog");
+                }
+                return _t_examination_servicelog;
+            }
+        }
+        private ObjectSet<t_examination_servicelog> _t_examination_servicelog;
+    
+        public ObjectSet<t_examination_tooth_choose> t_examination_tooth_choose
+        {
+            get
+            {
+                if ((_t_examination_tooth_choose == null))
+                {
+                    _t_examination_tooth_choose = base.CreateObjectSet<t_examination_tooth_choose>("t_examination_tooth_choose");
+                }
+                return _t_examination_tooth_choose;
+            }
+        }
+        private ObjectSet<t_examination_tooth_choose> _t_examination_tooth_choose;
+    
+        public ObjectSet<t_examination_tooth_symbol> t_examination_tooth_symbol
+        {
+            get
+            {
+                if ((_t_examination_tooth_symbol == null))
+                {
+                    _t_examination_tooth_symbol = base.CreateObjectSet<t_examination_tooth_symbol>("t_examination_tooth_symbol");
+                }
+                return _t_examination_tooth_symbol;
+            }
+        }
+        private ObjectSet<t_examination_tooth_symbol> _t_examination_tooth_symbol;
+    
+        public ObjectSet<t_field> t_field
+        {
+            get
+            {
+                if ((_t_field == null))
+                {
+                    _t_field = base.CreateObjectSet<t_field>("t_field");
+                }
+                return _t_field;
+            }
+        }
+        private ObjectSet<t_field> _t_field;
+    
+        public ObjectSet<t_internal> t_internal
+        {
+            get
+            {
+                if ((_t_internal == null))
+                {
+                    _t_internal = base.CreateObjectSet<t_internal>("t_internal");
+                }
+                return _t_internal;
+            }
+        }
+        private ObjectSet<t_internal> _t_internal;
+    
+        public ObjectSet<t_internal_bed> t_internal_bed
+        {
+            get
+            {
+                if ((_t_internal_bed == null))
+                {
+                    _t_internal_bed = base.CreateObjectSet<t_internal_bed>("t_internal_bed");
+                }
+                return _t_internal_bed;
+            }
+        }
+        private ObjectSet<t_internal_bed> _t_internal_bed;
+    
+        public ObjectSet<t_internal_canlamsang> t_internal_canlamsang
+        {
+            get
+            {
+                if ((_t_internal_canlamsang == null))
+                {
+                    _t_internal_canlamsang = base.CreateObjectSet<t_internal_canlamsang>("t_internal_canlamsang");
+                }
+                return _t_internal_canlamsang;
+            }
+        }
+        private ObjectSet<t_internal_canlamsang> _t_internal_canlamsang;
+    
+        public ObjectSet<t_internal_material> t_internal_material
+        {
+            get
+            {
+                if ((_t_internal_material == null))
+                {
+                    _t_internal_material = base.CreateObjectSet<t_internal_material>("t_internal_material");
+                }
+                return _t_internal_material;
+            }
+        }
+        private ObjectSet<t_internal_material> _t_internal_material;
+    
+        public ObjectSet<t_internal_operation> t_internal_operation
+        {
+            get
+            {
+                if ((_t_internal_operation == null))
+                {
+                    _t_internal_operation = base.CreateObjectSet<t_internal_operation>("t_internal_operation");
+                }
+                return _t_internal_operation;
+            }
+        }
+        private ObjectSet<t_internal_operation> _t_internal_operation;
+    
+        public ObjectSet<t_internal_operation_consult> t_internal_operation_consult
+        {
+            get
+            {
+                if ((_t_internal_operation_consult == null))
+                {
+                    _t_internal_operation_consult = base.CreateObjectSet<t_internal_operation_consult>("t_internal_operation_consult");
+                }
+                return _t_internal_operation_consult;
+            }
+        }
+        private ObjectSet<t_internal_operation_consult> _t_internal_operation_consult;
+    
+        public ObjectSet<t_internal_operation_employee> t_internal_operation_employee
+        {
+            get
+            {
+                if ((_t_internal_operation_employee == null))
+                {
+                    _t_internal_operation_employee = base.CreateObjectSet<t_internal_operation_employee>("t_internal_operation_employee");
+                }
+                return _t_internal_operation_employee;
+            }
+        }
+        private ObjectSet<t_internal_operation_employee> _t_internal_operation_employee;
+    
+        public ObjectSet<t_internal_prepayment> t_internal_prepayment
+        {
+            get
+            {
+                if ((_t_internal_prepayment == null))
+                {
+                    _t_internal_prepayment = base.CreateObjectSet<t_internal_prepayment>("t_internal_prepayment");
+                }
+                return _t_internal_prepayment;
+            }
+        }
+        private ObjectSet<t_internal_prepayment> _t_internal_prepayment;
+    
+        public ObjectSet<t_material_export_field> t_material_export_field
+        {
+            get
+            {
+                if ((_t_material_export_field == null))
+                {
+                    _t_material_export_field = base.CreateObjectSet<t_material_export_field>("t_material_export_field");
+                }
+                return _t_material_export_field;
+            }
+        }
+        private ObjectSet<t_material_export_field> _t_material_export_field;
+    
+        public ObjectSet<t_material_store> t_material_store
+        {
+            get
+            {
+                if ((_t_material_store == null))
+                {
+                    _t_material_store = base.CreateObjectSet<t_material_store>("t_material_store");
+                }
+                return _t_material_store;
+            }
+        }
+        private ObjectSet<t_material_store> _t_material_store;
+    
+        public ObjectSet<t_material_store_field> t_material_store_field
+        {
+            get
+            {
+                if ((_t_material_store_field == null))
+                {
+                    _t_material_store_field = base.CreateObjectSet<t_material_store_field>("t_material_store_field");
+                }
+                return _t_material_store_field;
+            }
+        }
+        private ObjectSet<t_material_store_field> _t_material_store_field;
+    
+        public ObjectSet<t_operation_congtacdt> t_operation_congtacdt
+        {
+            get
+            {
+                if ((_t_operation_congtacdt == null))
+                {
+                    _t_operation_congtacdt = base.CreateObjectSet<t_operation_congtacdt>("t_operation_congtacdt");
+                }
+                return _t_operation_congtacdt;
+            }
+        }
+        private ObjectSet<t_operation_congtacdt> _t_operation_congtacdt;
+    
+        public ObjectSet<t_patient_costs> t_patient_costs
+        {
+            get
+            {
+                if ((_t_patient_costs == null))
+                {
+                    _t_patient_costs = base.CreateObjectSet<t_patient_costs>("t_patient_costs");
+                }
+                return _t_patient_costs;
+            }
+        }
+        private ObjectSet<t_patient_costs> _t_patient_costs;
+    
+        public ObjectSet<t_patient_examination_costs> t_patient_examination_costs
+        {
+            get
+            {
+                if ((_t_patient_examination_costs == null))
+                {
+                    _t_patient_examination_costs = base.CreateObjectSet<t_patient_examination_costs>("t_patient_examination_costs");
+                }
+                return _t_patient_examination_costs;
+            }
+        }
+        private ObjectSet<t_patient_examination_costs> _t_patient_examination_costs;
+    
+        public ObjectSet<t_patient_makhuyenmai> t_patient_makhuyenmai
+        {
+            get
+            {
+                if ((_t_patient_makhuyenmai == null))
+                {
+                    _t_patient_makhuyenmai = base.CreateObjectSet<t_patient_makhuyenmai>("t_patient_makhuyenmai");
+                }
+                return _t_patient_makhuyenmai;
+            }
+        }
+        private ObjectSet<t_patient_makhuyenmai> _t_patient_makhuyenmai;
+    
+        public ObjectSet<t_patient_plan_oper> t_patient_plan_oper
+        {
+            get
+            {
+                if ((_t_patient_plan_oper == null))
+                {
+                    _t_patient_plan_oper = base.CreateObjectSet<t_patient_plan_oper>("t_patient_plan_oper");
+                }
+                return _t_patient_plan_oper;
+            }
+        }
+        private ObjectSet<t_patient_plan_oper> _t_patient_plan_oper;
+    
+        public ObjectSet<t_patient_repaid> t_patient_repaid
+        {
+            get
+            {
+                if ((_t_patient_repaid == null))
+                {
+                    _t_patient_repaid = base.CreateObjectSet<t_patient_repaid>("t_patient_repaid");
+                }
+                return _t_patient_repaid;
+            }
+        }
+        private ObjectSet<t_patient_repaid> _t_patient_repaid;
+    
+        public ObjectSet<t_patient_servicecard> t_patient_servicecard
+        {
+            get
+            {
+                if ((_t_patient_servicecard == null))
+                {
+                    _t_patient_servicecard = base.CreateObjectSet<t_patient_servicecard>("t_patient_servicecard");
+                }
+                return _t_patient_servicecard;
+            }
+        }
+        private ObjectSet<t_patient_servicecard> _t_patient_servicecard;
+    
+        public ObjectSet<t_patient_servicecard_addlog> t_patient_servicecard_addlog
+        {
+            get
+            {
+                if ((_t_patient_servicecard_addlog == null))
+                {
+                    _t_patient_servicecard_addlog = base.CreateObjectSet<t_patient_servicecard_addlog>("t_patient_servicecard_addlog");
+                }
+                return _t_patient_servicecard_addlog;
+            }
+        }
+        private ObjectSet<t_patient_servicecard_addlog> _t_patient_servicecard_addlog;
+    
+        public ObjectSet<t_province> t_province
+        {
+            get
+            {
+                if ((_t_province == null))
+                {
+                    _t_province = base.CreateObjectSet<t_province>("t_province");
+                }
+                return _t_province;
+            }
+        }
+        private ObjectSet<t_province> _t_province;
+    
+        public ObjectSet<t_retail> t_retail
+        {
+            get
+            {
+                if ((_t_retail == null))
+                {
+                    _t_retail = base.CreateObjectSet<t_retail>("t_retail");
+                }
+                return _t_retail;
+            }
+        }
+        private ObjectSet<t_retail> _t_retail;
+    
+        public ObjectSet<t_retail_material> t_retail_material
+        {
+            get
+            {
+                if ((_t_retail_material == null))
+                {
+                    _t_retail_material = base.CreateObjectSet<t_retail_material>("t_retail_material");
+                }
+                return _t_retail_material;
+            }
+        }
+        private ObjectSet<t_retail_material> _t_retail_material;
+    
+        public ObjectSet<t_room> t_room
+        {
+            get
+            {
+                if ((_t_room == null))
+                {
+                    _t_room = base.CreateObjectSet<t_room>("t_room");
+                }
+                return _t_room;
+            }
+        }
+        private ObjectSet<t_room> _t_room;
+    
+        public ObjectSet<t_room_bed> t_room_bed
+        {
+            get
+            {
+                if ((_t_room_bed == null))
+                {
+                    _t_room_bed = base.CreateObjectSet<t_room_bed>("t_room_bed");
+                }
+                return _t_room_bed;
+            }
+        }
+        private ObjectSet<t_room_bed> _t_room_bed;
+    
+        public ObjectSet<t_room_option> t_room_option
+        {
+            get
+            {
+                if ((_t_room_option == null))
+                {
+                    _t_room_option = base.CreateObjectSet<t_room_option>("t_room_option");
+                }
+                return _t_room_option;
+            }
+        }
+        private ObjectSet<t_room_option> _t_room_option;
+    
+        public ObjectSet<t_users_field_set> t_users_field_set
+        {
+            get
+            {
+                if ((_t_users_field_set == null))
+                {
+                    _t_users_field_set = base.CreateObjectSet<t_users_field_set>("t_users_field_set");
+                }
+                return _t_users_field_set;
+            }
+        }
+        private ObjectSet<t_users_field_set> _t_users_field_set;
+    
         /// <summary>
         /// Each AddTo method has the same effect as calling AddObject on the matching set property.
         /// The entity enters the Added state and is written only by the next SaveChanges. If that
@@ -1583,6 +2320,206 @@ namespace ZALVOVEX.Dentistry.Patient
             // Uses the same literal as the t_patient getter above. Keep the two in step when the
             // model changes.
             base.AddObject("t_patient", t_patient);
+        }
+    
+        public void AddTot_disease_treatment(t_disease_treatment t_disease_treatment)
+        {
+            base.AddObject("t_disease_treatment", t_disease_treatment);
+        }
+    
+        public void AddTot_examination_advice_temp(t_examination_advice_temp t_examination_advice_temp)
+        {
+            base.AddObject("t_examination_advice_temp", t_examination_advice_temp);
+        }
+    
+        public void AddTot_examination_diseasetreatment_set(t_examination_diseasetreatment_set t_examination_diseasetreatment_set)
+        {
+            base.AddObject("t_examination_diseasetreatment_set", t_examination_diseasetreatment_set);
+        }
+    
+        public void AddTot_examination_operation_consult(t_examination_operation_consult t_examination_operation_consult)
+        {
+            base.AddObject("t_examination_operation_consult", t_examination_operation_consult);
+        }
+    
+        public void AddTot_examination_operation_employee(t_examination_operation_employee t_examination_operation_employee)
+        {
+            base.AddObject("t_examination_operation_employee", t_examination_operation_employee);
+        }
+    
+        public void AddTot_examination_operation_set(t_examination_operation_set t_examination_operation_set)
+        {
+            base.AddObject("t_examination_operation_set", t_examination_operation_set);
+        }
+    
+        public void AddTot_examination_operation_set_lichthuchien(t_examination_operation_set_lichthuchien t_examination_operation_set_lichthuchien)
+        {
+            base.AddObject("t_examination_operation_set_lichthuchien", t_examination_operation_set_lichthuchien);
+        }
+    
+        public void AddTot_examination_operation_set_payment(t_examination_operation_set_payment t_examination_operation_set_payment)
+        {
+            base.AddObject("t_examination_operation_set_payment", t_examination_operation_set_payment);
+        }
+    
+        public void AddTot_examination_operationgroup_set(t_examination_operationgroup_set t_examination_operationgroup_set)
+        {
+            base.AddObject("t_examination_operationgroup_set", t_examination_operationgroup_set);
+        }
+    
+        public void AddTot_examination_prescriptions_diseasetreatment_set(t_examination_prescriptions_diseasetreatment_set t_examination_prescriptions_diseasetreatment_set)
+        {
+            base.AddObject("t_examination_prescriptions_diseasetreatment_set", t_examination_prescriptions_diseasetreatment_set);
+        }
+    
+        public void AddTot_examination_servicelog(t_examination_servicelog t_examination_servicelog)
+        {
+            base.AddObject("t_examination_servicelog", t_examination_servicelog);
+        }
+    
+        public void AddTot_examination_tooth_choose(t_examination_tooth_choose t_examination_tooth_choose)
+        {
+            base.AddObject("t_examination_tooth_choose", t_examination_tooth_choose);
+        }
+    
+        public void AddTot_examination_tooth_symbol(t_examination_tooth_symbol t_examination_tooth_symbol)
+        {
+            base.AddObject("t_examination_tooth_symbol", t_examination_tooth_symbol);
+        }
+    
+        public void AddTot_field(t_field t_field)
+        {
+            base.AddObject("t_field", t_field);
+        }
+    
+        public void AddTot_internal(t_internal t_internal)
+        {
+            base.AddObject("t_internal", t_internal);
+        }
+    
+        public void AddTot_internal_bed(t_internal_bed t_internal_bed)
+        {
+            base.AddObject("t_internal_bed", t_internal_bed);
+        }
+    
+        public void AddTot_internal_canlamsang(t_internal_canlamsang t_internal_canlamsang)
+        {
+            base.AddObject("t_internal_canlamsang", t_internal_canlamsang);
+        }
+    
+        public void AddTot_internal_material(t_internal_material t_internal_material)
+        {
+            base.AddObject("t_internal_material", t_internal_material);
+        }
+    
+        public void AddTot_internal_operation(t_internal_operation t_internal_operation)
+        {
+            base.AddObject("t_internal_operation", t_internal_operation);
+        }
+    
+        public void AddTot_internal_operation_consult(t_internal_operation_consult t_internal_operation_consult)
+        {
+            base.AddObject("t_internal_operation_consult", t_internal_operation_consult);
+        }
+    
+        public void AddTot_internal_operation_employee(t_internal_operation_employee t_internal_operation_employee)
+        {
+            base.AddObject("t_internal_operation_employee", t_internal_operation_employee);
+        }
+    
+        public void AddTot_internal_prepayment(t_internal_prepayment t_internal_prepayment)
+        {
+            base.AddObject("t_internal_prepayment", t_internal_prepayment);
+        }
+    
+        public void AddTot_material_export_field(t_material_export_field t_material_export_field)
+        {
+            base.AddObject("t_material_export_field", t_material_export_field);
+        }
+    
+        public void AddTot_material_store(t_material_store t_material_store)
+        {
+            base.AddObject("t_material_store", t_material_store);
+        }
+    
+        public void AddTot_material_store_field(t_material_store_field t_material_store_field)
+        {
+            base.AddObject("t_material_store_field", t_material_store_field);
+        }
+    
+        public void AddTot_operation_congtacdt(t_operation_congtacdt t_operation_congtacdt)
+        {
+            base.AddObject("t_operation_congtacdt", t_operation_congtacdt);
+        }
+    
+        public void AddTot_patient_costs(t_patient_costs t_patient_costs)
+        {
+            base.AddObject("t_patient_costs", t_patient_costs);
+        }
+    
+        public void AddTot_patient_examination_costs(t_patient_examination_costs t_patient_examination_costs)
+        {
+            base.AddObject("t_patient_examination_costs", t_patient_examination_costs);
+        }
+    
+        public void AddTot_patient_makhuyenmai(t_patient_makhuyenmai t_patient_makhuyenmai)
+        {
+            base.AddObject("t_patient_makhuyenmai", t_patient_makhuyenmai);
+        }
+    
+        public void AddTot_patient_plan_oper(t_patient_plan_oper t_patient_plan_oper)
+        {
+            base.AddObject("t_patient_plan_oper", t_patient_plan_oper);
+        }
+    
+        public void AddTot_patient_repaid(t_patient_repaid t_patient_repaid)
+        {
+            base.AddObject("t_patient_repaid", t_patient_repaid);
+        }
+    
+        public void AddTot_patient_servicecard(t_patient_servicecard t_patient_servicecard)
+        {
+            base.AddObject("t_patient_servicecard", t_patient_servicecard);
+        }
+    
+        public void AddTot_patient_servicecard_addlog(t_patient_servicecard_addlog t_patient_servicecard_addlog)
+        {
+            base.AddObject("t_patient_servicecard_addlog", t_patient_servicecard_addlog);
+        }
+    
+        public void AddTot_province(t_province t_province)
+        {
+            base.AddObject("t_province", t_province);
+        }
+    
+        public void AddTot_retail(t_retail t_retail)
+        {
+            base.AddObject("t_retail", t_retail);
+        }
+    
+        public void AddTot_retail_material(t_retail_material t_retail_material)
+        {
+            base.AddObject("t_retail_material", t_retail_material);
+        }
+    
+        public void AddTot_room(t_room t_room)
+        {
+            base.AddObject("t_room", t_room);
+        }
+    
+        public void AddTot_room_bed(t_room_bed t_room_bed)
+        {
+            base.AddObject("t_room_bed", t_room_bed);
+        }
+    
+        public void AddTot_room_option(t_room_option t_room_option)
+        {
+            base.AddObject("t_room_option", t_room_option);
+        }
+    
+        public void AddTot_users_field_set(t_users_field_set t_users_field_set)
+        {
+            base.AddObject("t_users_field_set", t_users_field_set);
         }
     }
 }

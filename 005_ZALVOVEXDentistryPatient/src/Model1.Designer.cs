@@ -1,7 +1,7 @@
 namespace ZALVOVEX.Dentistry.Patient
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
 
     /// <summary>
     /// No Metadata Documentation available.
@@ -26,7 +26,7 @@ namespace ZALVOVEX.Dentistry.Patient
 
 namespace ZALVOVEX.Dentistry.Patient {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
 
     /// <summary>
     /// No Metadata Documentation available.

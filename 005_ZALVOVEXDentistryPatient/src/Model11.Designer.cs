@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -57,7 +57,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_ExamToothChooseID != value)
                 {
                     ReportPropertyChanging("ExamToothChooseID");
-                    _ExamToothChooseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExamToothChooseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExamToothChooseID");
                 }
             }
@@ -80,7 +80,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_PlanID != value)
                 {
                     ReportPropertyChanging("PlanID");
-                    _PlanID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PlanID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PlanID");
                 }
             }
@@ -103,7 +103,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_ToothName != value)
                 {
                     ReportPropertyChanging("ToothName");
-                    _ToothName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ToothName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ToothName");
                 }
             }
@@ -126,7 +126,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_AreaName != value)
                 {
                     ReportPropertyChanging("AreaName");
-                    _AreaName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _AreaName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("AreaName");
                 }
             }
@@ -147,11 +147,29 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("AreaChooseID");
-                _AreaChooseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AreaChooseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AreaChooseID");
             }
         }
         private global::System.Int32 _AreaChooseID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 ExaminationID
+        {
+            get
+            {
+                return _ExaminationID;
+            }
+            set
+            {
+                ReportPropertyChanging("ExaminationID");
+                _ExaminationID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ExaminationID");
+            }
+        }
+        private global::System.Int64 _ExaminationID;
+
 
         #endregion
         #region Navigation Properties
@@ -234,6 +252,39 @@ namespace ZALVOVEX.Dentistry.Patient
 
         #endregion
 
+
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_tooth_choose_ibfk_1", "t_examination")]
+        public t_examination t_examination
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_examination_tooth_choose_ibfk_1", "t_examination").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_examination_tooth_choose_ibfk_1", "t_examination").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<t_examination> t_examinationReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_examination_tooth_choose_ibfk_1", "t_examination");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination>("dentistryModel.t_examination_tooth_choose_ibfk_1", "t_examination", value);
+                }
+            }
+        }
+
     }
     
     /// <summary>
@@ -281,7 +332,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_ExamToothSymbolID != value)
                 {
                     ReportPropertyChanging("ExamToothSymbolID");
-                    _ExamToothSymbolID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExamToothSymbolID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExamToothSymbolID");
                 }
             }
@@ -304,7 +355,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_PlanID != value)
                 {
                     ReportPropertyChanging("PlanID");
-                    _PlanID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PlanID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PlanID");
                 }
             }
@@ -327,7 +378,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_ToothName != value)
                 {
                     ReportPropertyChanging("ToothName");
-                    _ToothName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ToothName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ToothName");
                 }
             }
@@ -348,11 +399,29 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("SymbolID");
-                _SymbolID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SymbolID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SymbolID");
             }
         }
         private global::System.Int32 _SymbolID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 ExaminationID
+        {
+            get
+            {
+                return _ExaminationID;
+            }
+            set
+            {
+                ReportPropertyChanging("ExaminationID");
+                _ExaminationID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ExaminationID");
+            }
+        }
+        private global::System.Int64 _ExaminationID;
+
 
         #endregion
         #region Navigation Properties
@@ -434,6 +503,39 @@ namespace ZALVOVEX.Dentistry.Patient
         }
 
         #endregion
+
+
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_tooth_symbol_ibfk_1", "t_examination")]
+        public t_examination t_examination
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_examination_tooth_symbol_ibfk_1", "t_examination").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_examination_tooth_symbol_ibfk_1", "t_examination").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<t_examination> t_examinationReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_examination_tooth_symbol_ibfk_1", "t_examination");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination>("dentistryModel.t_examination_tooth_symbol_ibfk_1", "t_examination", value);
+                }
+            }
+        }
 
     }
 

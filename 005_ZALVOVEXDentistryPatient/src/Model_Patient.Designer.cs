@@ -10,8 +10,8 @@ namespace ZALVOVEX.Dentistry.Patient
     /// AppointmentsID
     /// </KeyProperties>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)][global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_chinhnha")]
-    public partial class t_chinhnha : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_chinhnha")]
+    public partial class t_chinhnha : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_chinhnha object.
@@ -46,7 +46,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 AppointmentsID
         {
             get
@@ -58,7 +58,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_AppointmentsID != value)
                 {
                     this.ReportPropertyChanging("AppointmentsID");
-                    _AppointmentsID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AppointmentsID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("AppointmentsID");
                 }
             }
@@ -69,7 +69,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 PatientID
         {
             get
@@ -79,7 +79,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("PatientID");
-                _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PatientID");
             }
         }
@@ -89,7 +89,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 EmployeeID
         {
             get
@@ -99,7 +99,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
@@ -109,7 +109,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime BeginTime
         {
             get
@@ -119,7 +119,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("BeginTime");
-                _BeginTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BeginTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BeginTime");
             }
         }
@@ -129,7 +129,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime EndTime
         {
             get
@@ -139,7 +139,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("EndTime");
-                _EndTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EndTime");
             }
         }
@@ -149,7 +149,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Status
         {
             get
@@ -159,7 +159,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Status");
             }
         }
@@ -169,7 +169,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Content
         {
             get
@@ -179,7 +179,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("Content");
-                _Content = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Content = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Content");
             }
         }
@@ -189,7 +189,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ReasonCancel
         {
             get
@@ -199,7 +199,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("ReasonCancel");
-                _ReasonCancel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ReasonCancel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ReasonCancel");
             }
         }
@@ -209,7 +209,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -219,7 +219,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }
@@ -229,7 +229,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime CreateDate
         {
             get
@@ -239,7 +239,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("CreateDate");
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
@@ -249,7 +249,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 EmployeeIDCreate
         {
             get
@@ -259,7 +259,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("EmployeeIDCreate");
-                _EmployeeIDCreate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeIDCreate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeIDCreate");
             }
         }
@@ -269,7 +269,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> RemainDate
         {
             get
@@ -279,7 +279,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("RemainDate");
-                _RemainDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RemainDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RemainDate");
             }
         }
@@ -289,7 +289,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String RemainType
         {
             get
@@ -299,7 +299,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("RemainType");
-                _RemainType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RemainType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("RemainType");
             }
         }
@@ -309,7 +309,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int64> RemainAppID
         {
             get
@@ -319,7 +319,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("RemainAppID");
-                _RemainAppID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RemainAppID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RemainAppID");
             }
         }
@@ -329,7 +329,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean RemainAlert
         {
             get
@@ -339,7 +339,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("RemainAlert");
-                _RemainAlert = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RemainAlert = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RemainAlert");
             }
         }
@@ -349,7 +349,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean CallToday
         {
             get
@@ -359,7 +359,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("CallToday");
-                _CallToday = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CallToday = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CallToday");
             }
         }
@@ -369,7 +369,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> DateKetThuc
         {
             get
@@ -379,7 +379,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("DateKetThuc");
-                _DateKetThuc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateKetThuc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateKetThuc");
             }
         }
@@ -394,16 +394,16 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_chinhnha_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_chinhnha_ibfk_2", "t_employee")]
         public t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_2", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -411,17 +411,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_2", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_2", "t_employee", value);
                 }
             }
         }
@@ -432,16 +432,16 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_chinhnha_ibfk_3", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_chinhnha_ibfk_3", "t_employee")]
         public t_employee t_employee1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_3", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_3", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_3", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_3", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -449,17 +449,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_3", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_3", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_3", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_chinhnha_ibfk_3", "t_employee", value);
                 }
             }
         }
@@ -470,16 +470,16 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_chinhnha_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_chinhnha_ibfk_1", "t_patient")]
         public t_patient t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_chinhnha_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_chinhnha_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_chinhnha_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_chinhnha_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -487,17 +487,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_chinhnha_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_chinhnha_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_chinhnha_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_chinhnha_ibfk_1", "t_patient", value);
                 }
             }
         }
@@ -512,8 +512,8 @@ namespace ZALVOVEX.Dentistry.Patient
     /// PrintID
     /// </KeyProperties>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)][global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_print_hoantra")]
-    public partial class t_print_hoantra : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_print_hoantra")]
+    public partial class t_print_hoantra : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_print_hoantra object.
@@ -538,7 +538,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 PrintID
         {
             get
@@ -550,7 +550,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_PrintID != value)
                 {
                     this.ReportPropertyChanging("PrintID");
-                    _PrintID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PrintID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PrintID");
                 }
             }
@@ -561,7 +561,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 ExaminationID
         {
             get
@@ -571,7 +571,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("ExaminationID");
-                _ExaminationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExaminationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ExaminationID");
             }
         }
@@ -581,7 +581,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime PrintDate
         {
             get
@@ -591,7 +591,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("PrintDate");
-                _PrintDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PrintDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PrintDate");
             }
         }
@@ -601,7 +601,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 STT
         {
             get
@@ -611,7 +611,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("STT");
-                _STT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _STT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("STT");
             }
         }
@@ -621,7 +621,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 EmployeeID
         {
             get
@@ -631,7 +631,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
@@ -646,16 +646,16 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_print_hoantra_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_print_hoantra_ibfk_1", "t_employee")]
         public t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_print_hoantra_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_print_hoantra_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_print_hoantra_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_print_hoantra_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -663,17 +663,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_print_hoantra_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_print_hoantra_ibfk_1", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_print_hoantra_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_print_hoantra_ibfk_1", "t_employee", value);
                 }
             }
         }
@@ -684,16 +684,16 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_print_hoantra_ibfk_2", "t_examination")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_print_hoantra_ibfk_2", "t_examination")]
         public t_examination t_examination
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_print_hoantra_ibfk_2", "t_examination").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_print_hoantra_ibfk_2", "t_examination").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_print_hoantra_ibfk_2", "t_examination").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_print_hoantra_ibfk_2", "t_examination").Value = value;
             }
         }
         /// <summary>
@@ -701,17 +701,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_print_hoantra_ibfk_2", "t_examination");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_print_hoantra_ibfk_2", "t_examination");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination>("dentistryModel.t_print_hoantra_ibfk_2", "t_examination", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination>("dentistryModel.t_print_hoantra_ibfk_2", "t_examination", value);
                 }
             }
         }

@@ -5,8 +5,8 @@ namespace ZALVOVEX.Dentistry.Patient
 #region t_pharmacy_dayuse
 [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-        [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_dayuse")]
-        public class t_pharmacy_dayuse : global::System.Data.Objects.DataClasses.EntityObject
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_dayuse")]
+        public class t_pharmacy_dayuse : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
         {
             #region Factory Method
     
@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.Patient
             #endregion
                 #region Primitive Properties
             
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
                 public int DayUseID
                 {
@@ -48,7 +48,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             // SetValidValue for a non-nullable int returns the value unchanged.
                             // The change is reported around the assignment so that Entity
                             // Framework records the original value first.
-                            _DayUseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                            _DayUseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                             this.ReportPropertyChanged("DayUseID");
                         }
                     }
@@ -56,7 +56,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 private int _DayUseID;
             
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
                 public string DayUseName
                 {
                     get
@@ -69,14 +69,14 @@ namespace ZALVOVEX.Dentistry.Patient
                         // The false argument makes the column non-nullable. Assigning null throws
                         // a ConstraintException, so a name must always be supplied, including
                         // through the factory method.
-                        _DayUseName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                        _DayUseName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                         this.ReportPropertyChanged("DayUseName");
                     }
                 }
                 private string _DayUseName;
             
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
                 public int Index
                 {
                     get
@@ -86,7 +86,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     set
                     {
                         this.ReportPropertyChanging("Index");
-                        _Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                        _Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                         this.ReportPropertyChanged("Index");
                     }
                 }
@@ -100,15 +100,15 @@ namespace ZALVOVEX.Dentistry.Patient
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
                 [global::System.Xml.Serialization.XmlIgnoreAttribute()]
                 [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_3", "t_examination_prescriptions_pharmacy")]
-                public global::System.Data.Objects.DataClasses.EntityCollection<t_examination_prescriptions_pharmacy> t_examination_prescriptions_pharmacy
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_3", "t_examination_prescriptions_pharmacy")]
+                public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_prescriptions_pharmacy> t_examination_prescriptions_pharmacy
                 {
                     get
                     {
                         // The relationship manager creates the collection on first access, so this
                         // getter never returns null. An entity with no prescription lines yields
                         // an empty collection.
-                        return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_prescriptions_pharmacy>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_3", "t_examination_prescriptions_pharmacy");
+                        return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_prescriptions_pharmacy>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_3", "t_examination_prescriptions_pharmacy");
                     }
                     set
                     {
@@ -117,7 +117,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         // is how deserialization restores the collection.
                         if ((value != null))
                         {
-                            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_prescriptions_pharmacy>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_3", "t_examination_prescriptions_pharmacy", value);
+                            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_prescriptions_pharmacy>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_3", "t_examination_prescriptions_pharmacy", value);
                         }
                     }
                 }
@@ -126,18 +126,18 @@ namespace ZALVOVEX.Dentistry.Patient
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
                 [global::System.Xml.Serialization.XmlIgnoreAttribute()]
                 [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_3", "t_prescriptions_template_set")]
-                public global::System.Data.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_3", "t_prescriptions_template_set")]
+                public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set
                 {
                     get
                     {
-                        return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_3", "t_prescriptions_template_set");
+                        return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_3", "t_prescriptions_template_set");
                     }
                     set
                     {
                         if ((value != null))
                         {
-                            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_3", "t_prescriptions_template_set", value);
+                            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_3", "t_prescriptions_template_set", value);
                         }
                     }
                 }
@@ -148,8 +148,8 @@ namespace ZALVOVEX.Dentistry.Patient
 #region t_pharmacy_timeuse
 [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-        [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_timeuse")]
-        public class t_pharmacy_timeuse : global::System.Data.Objects.DataClasses.EntityObject
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_timeuse")]
+        public class t_pharmacy_timeuse : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
         {
             #region Factory Method
     
@@ -171,7 +171,7 @@ namespace ZALVOVEX.Dentistry.Patient
             #endregion
                 #region Primitive Properties
             
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
                 public int TimeUseID
                 {
@@ -186,14 +186,14 @@ namespace ZALVOVEX.Dentistry.Patient
                         if (_TimeUseID != value)
                         {
                             this.ReportPropertyChanging("TimeUseID");
-                            _TimeUseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                            _TimeUseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                             this.ReportPropertyChanged("TimeUseID");
                         }
                     }
                 }
                 private int _TimeUseID;
             
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
                 public string TimeUseName
                 {
@@ -205,14 +205,14 @@ namespace ZALVOVEX.Dentistry.Patient
                     {
                         this.ReportPropertyChanging("TimeUseName");
                         // Null throws a ConstraintException because the column is non-nullable.
-                        _TimeUseName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                        _TimeUseName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                         this.ReportPropertyChanged("TimeUseName");
                     }
                 }
                 private string _TimeUseName;
             
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
                 public int Index
                 {
                     get
@@ -222,7 +222,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     set
                     {
                         this.ReportPropertyChanging("Index");
-                        _Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                        _Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                         this.ReportPropertyChanged("Index");
                     }
                 }
@@ -236,12 +236,12 @@ namespace ZALVOVEX.Dentistry.Patient
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
                 [global::System.Xml.Serialization.XmlIgnoreAttribute()]
                 [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_4", "t_examination_prescriptions_pharmacy")]
-                public global::System.Data.Objects.DataClasses.EntityCollection<t_examination_prescriptions_pharmacy> t_examination_prescriptions_pharmacy
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_4", "t_examination_prescriptions_pharmacy")]
+                public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_prescriptions_pharmacy> t_examination_prescriptions_pharmacy
                 {
                     get
                     {
-                        return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_prescriptions_pharmacy>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_4", "t_examination_prescriptions_pharmacy");
+                        return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_prescriptions_pharmacy>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_4", "t_examination_prescriptions_pharmacy");
                     }
                     set
                     {
@@ -249,7 +249,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         // deserialization.
                         if ((value != null))
                         {
-                            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_prescriptions_pharmacy>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_4", "t_examination_prescriptions_pharmacy", value);
+                            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_prescriptions_pharmacy>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_4", "t_examination_prescriptions_pharmacy", value);
                         }
                     }
                 }
@@ -258,18 +258,18 @@ namespace ZALVOVEX.Dentistry.Patient
                 [global::System.Runtime.Serialization.DataMemberAttribute()]
                 [global::System.Xml.Serialization.XmlIgnoreAttribute()]
                 [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-                [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_4", "t_prescriptions_template_set")]
-                public global::System.Data.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set
+                [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_4", "t_prescriptions_template_set")]
+                public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set
                 {
                     get
                     {
-                        return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_4", "t_prescriptions_template_set");
+                        return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_4", "t_prescriptions_template_set");
                     }
                     set
                     {
                         if ((value != null))
                         {
-                            ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_4", "t_prescriptions_template_set", value);
+                            ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_4", "t_prescriptions_template_set", value);
                         }
                     }
                 }

@@ -5,10 +5,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_poll_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_poll_set")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class t_patient_poll_set : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_poll_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 PatientID
         {
             get
@@ -45,7 +45,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnPatientIDChanging(value);
                     ReportPropertyChanging("PatientID");
-                    _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PatientID");
                     OnPatientIDChanged();
                 }
@@ -59,7 +59,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarProperty(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PollID
         {
             get
@@ -72,7 +72,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnPollIDChanging(value);
                     ReportPropertyChanging("PollID");
-                    _PollID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PollID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PollID");
                     OnPollIDChanged();
                 }
@@ -91,17 +91,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("dentistryModel", "t_patient_poll_set_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("dentistryModel", "t_patient_poll_set_ibfk_1", "t_patient")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public t_patient t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -109,17 +109,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_poll_set_ibfk_1", "t_patient", value);
                 }
             }
         }
@@ -131,10 +131,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_type_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_type_set")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class t_patient_type_set : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_type_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -157,7 +157,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 PatientID
         {
@@ -171,7 +171,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnPatientIDChanging(value);
                     ReportPropertyChanging("PatientID");
-                    _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PatientID");
                     OnPatientIDChanged();
                 }
@@ -184,7 +184,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID_Type
         {
@@ -198,7 +198,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnID_TypeChanging(value);
                     ReportPropertyChanging("ID_Type");
-                    _ID_Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID_Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID_Type");
                     OnID_TypeChanged();
                 }
@@ -217,17 +217,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_type_set_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_type_set_ibfk_1", "t_patient")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public t_patient t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -235,17 +235,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_type_set_ibfk_1", "t_patient", value);
                 }
             }
         }

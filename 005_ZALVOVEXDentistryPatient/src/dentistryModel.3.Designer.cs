@@ -1,9 +1,9 @@
 namespace ZALVOVEX.Dentistry.Patient
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_trinhtu_phau_thu_thuat")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_trinhtu_phau_thu_thuat")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_trinhtu_phau_thu_thuat : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_trinhtu_phau_thu_thuat : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -23,7 +23,7 @@ namespace ZALVOVEX.Dentistry.Patient
         #region Primitive Properties
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 TrinhTuID
         {
             get
@@ -35,7 +35,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_TrinhTuID != value)
                 {
                     ReportPropertyChanging("TrinhTuID");
-                    _TrinhTuID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TrinhTuID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TrinhTuID");
                 }
             }
@@ -43,7 +43,7 @@ namespace ZALVOVEX.Dentistry.Patient
         private global::System.Int32 _TrinhTuID;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String TrinhTuName
         {
             get
@@ -53,14 +53,14 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("TrinhTuName");
-                _TrinhTuName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TrinhTuName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TrinhTuName");
             }
         }
         private global::System.String _TrinhTuName;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -70,7 +70,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
@@ -81,39 +81,39 @@ namespace ZALVOVEX.Dentistry.Patient
         #region Navigation Properties
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_operation_set_ibfk_4", "t_examination_operation_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_operation_set_ibfk_4", "t_examination_operation_set")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_examination_operation_set> t_examination_operation_set
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_operation_set> t_examination_operation_set
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_operation_set>("dentistryModel.t_examination_operation_set_ibfk_4", "t_examination_operation_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_operation_set>("dentistryModel.t_examination_operation_set_ibfk_4", "t_examination_operation_set");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_operation_set>("dentistryModel.t_examination_operation_set_ibfk_4", "t_examination_operation_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_operation_set>("dentistryModel.t_examination_operation_set_ibfk_4", "t_examination_operation_set", value);
                 }
             }
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat_detail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat_detail")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_trinhtu_phau_thu_thuat_detail> t_trinhtu_phau_thu_thuat_detail
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_trinhtu_phau_thu_thuat_detail> t_trinhtu_phau_thu_thuat_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_trinhtu_phau_thu_thuat_detail>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_trinhtu_phau_thu_thuat_detail>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_trinhtu_phau_thu_thuat_detail>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_trinhtu_phau_thu_thuat_detail>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat_detail", value);
                 }
             }
         }
@@ -121,10 +121,10 @@ namespace ZALVOVEX.Dentistry.Patient
         #endregion
     }
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_trinhtu_phau_thu_thuat_detail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_trinhtu_phau_thu_thuat_detail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_trinhtu_phau_thu_thuat_detail : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_trinhtu_phau_thu_thuat_detail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -148,7 +148,7 @@ namespace ZALVOVEX.Dentistry.Patient
         #region Primitive Properties
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ThuThuatID
         {
             get
@@ -160,7 +160,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_ThuThuatID != value)
                 {
                     ReportPropertyChanging("ThuThuatID");
-                    _ThuThuatID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ThuThuatID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ThuThuatID");
                 }
             }
@@ -168,7 +168,7 @@ namespace ZALVOVEX.Dentistry.Patient
         private global::System.Int32 _ThuThuatID;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 TrinhTuID
         {
             get
@@ -180,7 +180,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_TrinhTuID != value)
                 {
                     ReportPropertyChanging("TrinhTuID");
-                    _TrinhTuID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TrinhTuID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TrinhTuID");
                 }
             }
@@ -188,7 +188,7 @@ namespace ZALVOVEX.Dentistry.Patient
         private global::System.Int32 _TrinhTuID;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String PhauThuThuat
         {
             get
@@ -198,14 +198,14 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("PhauThuThuat");
-                _PhauThuThuat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PhauThuThuat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PhauThuThuat");
             }
         }
         private global::System.String _PhauThuThuat;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -215,14 +215,14 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
         private global::System.String _Notes;
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 STT
         {
             get
@@ -232,7 +232,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("STT");
-                _STT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _STT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("STT");
             }
         }
@@ -243,33 +243,33 @@ namespace ZALVOVEX.Dentistry.Patient
         #region Navigation Properties
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_trinhtu_phau_thu_thuat t_trinhtu_phau_thu_thuat
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_trinhtu_phau_thu_thuat>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_trinhtu_phau_thu_thuat>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_trinhtu_phau_thu_thuat>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_trinhtu_phau_thu_thuat>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_trinhtu_phau_thu_thuat> t_trinhtu_phau_thu_thuatReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_trinhtu_phau_thu_thuat> t_trinhtu_phau_thu_thuatReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_trinhtu_phau_thu_thuat>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_trinhtu_phau_thu_thuat>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_trinhtu_phau_thu_thuat>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_trinhtu_phau_thu_thuat>("dentistryModel.t_trinhtu_phau_thu_thuat_detail_ibfk_1", "t_trinhtu_phau_thu_thuat", value);
                 }
             }
         }

@@ -1,9 +1,9 @@
 namespace ZALVOVEX.Dentistry.Patient
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
@@ -587,6 +587,58 @@ namespace ZALVOVEX.Dentistry.Patient
             }
         }
         private global::System.String _GhiChu;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.DateTime> DateExport
+        {
+            get
+            {
+                return _DateExport;
+            }
+            set
+            {
+                ReportPropertyChanging("DateExport");
+                _DateExport = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("DateExport");
+            }
+        }
+        private Nullable<global::System.DateTime> _DateExport;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Decimal Price
+        {
+            get
+            {
+                return _Price;
+            }
+            set
+            {
+                ReportPropertyChanging("Price");
+                _Price = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Price");
+            }
+        }
+        private global::System.Decimal _Price;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Boolean UseInsure
+        {
+            get
+            {
+                return _UseInsure;
+            }
+            set
+            {
+                ReportPropertyChanging("UseInsure");
+                _UseInsure = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("UseInsure");
+            }
+        }
+        private global::System.Boolean _UseInsure;
+
         partial void OnGhiChuChanging(global::System.String value);
         partial void OnGhiChuChanged();
 

@@ -14,7 +14,7 @@ using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
 using System;
 using System.Data;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

@@ -31,8 +31,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Skins;
 
 using System.Linq.Expressions;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace ZALVOVEX.Dentistry.Patient
 {

@@ -162,7 +162,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                 // With ClientWins, local edits to this stock row are kept, while
                                 // the values not edited locally are reloaded before the on-hand
                                 // quantity is worked out.
-                                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, quantity);
+                                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, quantity);
 
                                 /*check số lượng tồn servre trước khi Xuất thêm vào*/
                                 decimal slton_exist = quantity.SumAdded - quantity.SumExport;
@@ -187,7 +187,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                     Utils.ShowMessageBox_Warning("Không tìm thấy vật liệu '" + materialName + "' ở kho của chi nhánh '" + branchName + "'.", CatchObject._messageBoxTitle);
                                     return;
                                 }
-                                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, quantity);
+                                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, quantity);
 
                                 /*check số lượng tồn servre trước khi Xuất thêm vào*/
                                 decimal slton_exist = quantity.SumAdded - quantity.SumExport;

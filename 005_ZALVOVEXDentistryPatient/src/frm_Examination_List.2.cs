@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Separate;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data.Filtering;

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.Patient.Properties;
 

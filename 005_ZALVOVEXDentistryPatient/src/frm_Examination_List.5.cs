@@ -32,8 +32,8 @@ namespace ZALVOVEX.Dentistry.Patient
         {
             // ClientWins keeps pending local edits to these collections while pulling in rows
             // added or removed elsewhere since the context loaded them.
-            DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, recordPatient.t_patient_servicecard);
-            DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, recordPatient.t_examination);
+            DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, recordPatient.t_patient_servicecard);
+            DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, recordPatient.t_examination);
             
             #region Phân quyền
             // Only these two right kinds are checked against individual rights; every other kind

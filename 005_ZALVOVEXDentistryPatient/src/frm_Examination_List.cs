@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;

@@ -190,7 +190,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // ClientWins keeps any values already changed in the shared context for these
                 // stays, while rows edited elsewhere are refreshed from the database before the
                 // open stay is picked.
-                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, lInternal);
+                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, lInternal);
                 // With no stay on record, _internalID is -1, only the add button shows, and every
                 // edit control is turned off until a stay is opened.
                 if (lInternal == null || lInternal.Count == 0)

@@ -40,7 +40,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         // beds changed elsewhere show current values. ClientWins keeps property
                         // edits still pending in this context. Line 45 then runs the query a
                         // second time to build the list.
-                        DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, bedsList);
+                        DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, bedsList);
 
                         control = new Helpers.uc_Room();
                         control.P_ShowBed = Helpers.ShowBed.ShowAll;

@@ -7,7 +7,7 @@ using ZALVOVEX.Dentistry.Patient.Helpers;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq.Expressions;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.Patient.Properties;

@@ -655,7 +655,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     dr[_cFieldID] = _ModelOperation.t_field.FieldID;
                     // ClientWins keeps any pending local edits on this entity while reloading its
                     // other values from the store, so the prices read below match the database.
-                    DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, _ModelOperation);
+                    DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, _ModelOperation);
 
                     #region Give Total
                     decimal _Total = 0;

@@ -6,7 +6,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;

@@ -13,7 +13,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList.Nodes;
 using System;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;

@@ -12,8 +12,8 @@ using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.Patient.Properties;
-using System.Data.Objects;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.SqlServer;
 using DevExpress.XtraEditors.Controls;
 using ZALVOVEX.Dentistry.Report;
 

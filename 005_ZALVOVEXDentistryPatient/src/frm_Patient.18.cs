@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Linq;
 using ZALVOVEX.Dentistry.General;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using ZALVOVEX.Utilities;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Separate;
 
 namespace ZALVOVEX.Dentistry.Patient

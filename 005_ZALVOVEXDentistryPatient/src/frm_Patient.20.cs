@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraBars;
 
 using ZALVOVEX.Separate;

@@ -19,7 +19,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraGrid;
 using ZALVOVEX.Dentistry.BloodEsaminationResults;
 

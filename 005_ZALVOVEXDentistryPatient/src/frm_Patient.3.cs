@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
 using System;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Windows.Forms;
 using ZALVOVEX.Dentistry.Report;

@@ -24,7 +24,7 @@ namespace ZALVOVEX.Dentistry.Patient
     using ZALVOVEX.SQLDatabases;
     using ZALVOVEX.Utilities;
     using System;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.Drawing.Drawing2D;
     using System.Drawing.Printing;
     using System.Linq;

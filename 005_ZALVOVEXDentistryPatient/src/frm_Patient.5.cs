@@ -20,7 +20,7 @@ namespace ZALVOVEX.Dentistry.Patient
     using System.Collections.Generic;
     using System.Data;
     using System.Data.Common;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.Linq;
     using System.Windows.Forms;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -290,7 +290,7 @@ namespace ZALVOVEX.Dentistry.Patient
 
                                             // Oke-> Khi đã có TempID
                                             // Load lại mẫu tin trong CSDL
-                                            DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_cskh_zalozns_mautin);
+                                            DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_cskh_zalozns_mautin);
 
                                             t_cskh_zalozns_mautin config_cskh_zalozns = DataLinq.entities.t_cskh_zalozns_mautin.FirstOrDefault(a => a.TempID == tempID);
                                             if (config_cskh_zalozns != null)

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 using ZALVOVEX.Utilities;
 using ZALVOVEX.SQLDatabases;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 //Thêm thư viện DevExpress
 using DevExpress.Utils;
@@ -174,7 +174,7 @@ namespace ZALVOVEX.Dentistry.Patient
 
                             //Kiểm tra có cho phép insert vào bảng t_operation hay không
                             //---------------------------------------------------------------
-                            DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_server);
+                            DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_server);
                             // The server setting is re-read for every service row, after
                             // refreshing the config table. If the setting row is missing,
                             // allowUpdateOperation keeps whatever value it already had.

@@ -161,9 +161,9 @@ namespace ZALVOVEX.Dentistry.Patient
                         // ClientWins reloads these sets from the database without discarding
                         // pending local edits, so values written by the token renewal become
                         // visible here.
-                        DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_invoice);
-                        DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_invoice_viettel);
-                        DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_invoice_viettel_iteminfo);
+                        DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_invoice);
+                        DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_invoice_viettel);
+                        DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_invoice_viettel_iteminfo);
 
                         recordInvoice = DataLinq.entities.t_invoice_viettel
                                     .Where(a => a.InvoiceID == dlg_AddEdit.recordInvoice.InvoiceID).FirstOrDefault();

@@ -9,7 +9,7 @@ namespace ZALVOVEX.Dentistry.Patient
     using ZALVOVEX.Utilities;
     using System;
     using System.Data;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.IO;
     using System.Linq;
     using System.Net;

@@ -20,7 +20,7 @@ using DevExpress.Data;
 using System.IO;
 using ZALVOVEX.Separate;
 using DevExpress.XtraGrid.Columns;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using Spire.Pdf;
 using System.Runtime.Serialization.Json;
 using Spire.Pdf.Graphics;

@@ -5,7 +5,7 @@ namespace ZALVOVEX.Dentistry.Patient
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects;
     using System.Linq.Expressions;
     using System.Collections.Generic;
 

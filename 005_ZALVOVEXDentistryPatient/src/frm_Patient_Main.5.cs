@@ -280,7 +280,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                 // edits. This way remaining is computed from current SumAdded and
                                 // SumExport values. For example, with SumAdded 10 and SumExport 7,
                                 // remaining is 3.
-                                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, store);
+                                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, store);
                                 decimal remaining = store.SumAdded - store.SumExport;
                                 // Equal stock is enough. For example, with 3 left, an export of 3
                                 // passes and an export of 3.5 fails.
@@ -325,7 +325,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                 }
                                 // Same reload as for the field store, so the check below uses
                                 // current totals.
-                                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, store);
+                                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, store);
                                 decimal remaining = store.SumAdded - store.SumExport;
                                 if (remaining >= numberExport)
                                 {

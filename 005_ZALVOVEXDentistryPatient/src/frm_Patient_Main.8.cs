@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.Linq.Expressions;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.IO;
 
 using DevExpress.XtraEditors;

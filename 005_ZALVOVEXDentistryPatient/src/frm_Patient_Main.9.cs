@@ -13,8 +13,8 @@ using ZALVOVEX.Separate;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using ZALVOVEX.Dentistry.Report.Form;
 using ZALVOVEX.Dentistry.General;
 

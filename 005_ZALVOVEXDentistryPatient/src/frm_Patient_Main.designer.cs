@@ -13,7 +13,7 @@ using DevExpress.XtraGrid;
 using ZALVOVEX.Dentistry.Report;
 using System;
 using System.Reflection;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace ZALVOVEX.Dentistry.Patient
 {

@@ -347,7 +347,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             // The stock row is re-read from the database before the stock check.
                             // Because ClientWins is used, any unsaved local edits to this row are
                             // kept over the database values.
-                            DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, record_field);
+                            DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, record_field);
                             // xem thử số lượng tồn kho có không
                             decimal record_field_TonKho = record_field.SumAdded - record_field.SumExport;
                             // Stock on hand is SumAdded minus SumExport. An issue is allowed only
@@ -385,7 +385,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                 return;
                             }
 
-                            DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, record_kho_branch);
+                            DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, record_kho_branch);
                             // xem thử số lượng tồn kho có không
                             decimal record_field_TonKho = record_kho_branch.SumAdded - record_kho_branch.SumExport;
                             if (record_field_TonKho >= materialNumber)

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;

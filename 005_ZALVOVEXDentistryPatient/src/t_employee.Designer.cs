@@ -12,8 +12,8 @@ namespace ZALVOVEX.Dentistry.Patient
 	/// </KeyProperties>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_employee")]
-	public class t_employee : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_employee")]
+	public class t_employee : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		/// <summary>
 		/// Create a new t_employee object.
@@ -61,7 +61,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 EmployeeID
 		{
@@ -74,7 +74,7 @@ namespace ZALVOVEX.Dentistry.Patient
 				if (_EmployeeID != value)
 				{
 					ReportPropertyChanging("EmployeeID");
-					_EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("EmployeeID");
 				}
 			}
@@ -84,7 +84,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String EmployeeCode
 		{
@@ -95,7 +95,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("EmployeeCode");
-				_EmployeeCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_EmployeeCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("EmployeeCode");
 			}
 		}
@@ -104,7 +104,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String EmployeeName
 		{
@@ -115,7 +115,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("EmployeeName");
-				_EmployeeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_EmployeeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("EmployeeName");
 			}
 		}
@@ -124,7 +124,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.DateTime BirthDay
 		{
@@ -135,7 +135,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("BirthDay");
-				_BirthDay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_BirthDay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("BirthDay");
 			}
 		}
@@ -144,7 +144,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean Sex
 		{
@@ -155,7 +155,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("Sex");
-				_Sex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Sex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Sex");
 			}
 		}
@@ -164,7 +164,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String IdentityCard
 		{
@@ -175,7 +175,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("IdentityCard");
-				_IdentityCard = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_IdentityCard = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("IdentityCard");
 			}
 		}
@@ -184,7 +184,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String WhereToIdentityCard
 		{
@@ -195,7 +195,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("WhereToIdentityCard");
-				_WhereToIdentityCard = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_WhereToIdentityCard = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("WhereToIdentityCard");
 			}
 		}
@@ -204,7 +204,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> DateToIdentityCard
 		{
@@ -215,7 +215,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DateToIdentityCard");
-				_DateToIdentityCard = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DateToIdentityCard = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DateToIdentityCard");
 			}
 		}
@@ -224,7 +224,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Mobile
 		{
@@ -235,7 +235,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("Mobile");
-				_Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Mobile");
 			}
 		}
@@ -244,7 +244,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Address
 		{
@@ -255,7 +255,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("Address");
-				_Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Address");
 			}
 		}
@@ -264,7 +264,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Email
 		{
@@ -275,7 +275,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("Email");
-				_Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Email");
 			}
 		}
@@ -284,7 +284,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.Int32> FunctionID
 		{
@@ -295,7 +295,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("FunctionID");
-				_FunctionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_FunctionID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("FunctionID");
 			}
 		}
@@ -304,7 +304,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.Int32> ProvinceID
 		{
@@ -315,7 +315,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("ProvinceID");
-				_ProvinceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_ProvinceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("ProvinceID");
 			}
 		}
@@ -324,7 +324,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Religion
 		{
@@ -335,7 +335,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("Religion");
-				_Religion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Religion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Religion");
 			}
 		}
@@ -344,7 +344,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.DateTime> DayWork
 		{
@@ -355,7 +355,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DayWork");
-				_DayWork = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DayWork = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DayWork");
 			}
 		}
@@ -364,7 +364,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Ethnic
 		{
@@ -375,7 +375,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("Ethnic");
-				_Ethnic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Ethnic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Ethnic");
 			}
 		}
@@ -384,18 +384,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Byte[] Image
 		{
 			get
 			{
-				return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
+				return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
 			}
 			set
 			{
 				ReportPropertyChanging("Image");
-				_Image = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Image = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Image");
 			}
 		}
@@ -404,7 +404,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.Boolean> Marriage
 		{
@@ -415,7 +415,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("Marriage");
-				_Marriage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_Marriage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("Marriage");
 			}
 		}
@@ -424,7 +424,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplayDoctorList
 		{
@@ -435,7 +435,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplayDoctorList");
-				_DisplayDoctorList = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplayDoctorList = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplayDoctorList");
 			}
 		}
@@ -444,7 +444,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplayDalneroTa
 		{
@@ -455,7 +455,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplayDalneroTa");
-				_DisplayDalneroTa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplayDalneroTa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplayDalneroTa");
 			}
 		}
@@ -464,7 +464,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplayTiepTan
 		{
@@ -475,7 +475,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplayTiepTan");
-				_DisplayTiepTan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplayTiepTan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplayTiepTan");
 			}
 		}
@@ -484,7 +484,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplayTuVan
 		{
@@ -495,7 +495,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplayTuVan");
-				_DisplayTuVan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplayTuVan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplayTuVan");
 			}
 		}
@@ -504,7 +504,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplayCSKH
 		{
@@ -515,7 +515,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplayCSKH");
-				_DisplayCSKH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplayCSKH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplayCSKH");
 			}
 		}
@@ -524,7 +524,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplayKeToan
 		{
@@ -535,7 +535,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplayKeToan");
-				_DisplayKeToan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplayKeToan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplayKeToan");
 			}
 		}
@@ -544,7 +544,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplayNhanSu
 		{
@@ -555,7 +555,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplayNhanSu");
-				_DisplayNhanSu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplayNhanSu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplayNhanSu");
 			}
 		}
@@ -564,7 +564,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplaySale
 		{
@@ -575,7 +575,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplaySale");
-				_DisplaySale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplaySale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplaySale");
 			}
 		}
@@ -584,7 +584,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplayThuKho
 		{
@@ -595,7 +595,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplayThuKho");
-				_DisplayThuKho = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplayThuKho = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplayThuKho");
 			}
 		}
@@ -604,7 +604,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Boolean DisplayAll
 		{
@@ -615,7 +615,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("DisplayAll");
-				_DisplayAll = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_DisplayAll = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("DisplayAll");
 			}
 		}
@@ -624,7 +624,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String StatusWork
 		{
@@ -635,7 +635,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("StatusWork");
-				_StatusWork = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+				_StatusWork = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 				ReportPropertyChanged("StatusWork");
 			}
 		}
@@ -644,7 +644,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Notes
 		{
@@ -655,7 +655,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("Notes");
-				_Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+				_Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 				ReportPropertyChanged("Notes");
 			}
 		}
@@ -664,7 +664,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// <summary>
 		/// No Documentation Available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public Nullable<global::System.Int32> STT
 		{
@@ -675,7 +675,7 @@ namespace ZALVOVEX.Dentistry.Patient
 			set
 			{
 				ReportPropertyChanging("STT");
-				_STT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+				_STT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 				ReportPropertyChanged("STT");
 			}
 		}
@@ -691,18 +691,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_2", "t_appointment")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_appointment> t_appointment
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_2", "t_appointment")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_appointment> t_appointment
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_2", "t_appointment");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_2", "t_appointment");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_2", "t_appointment", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_2", "t_appointment", value);
 				}
 			}
 		}
@@ -712,18 +712,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_3", "t_appointment")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_appointment> t_appointment1
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_3", "t_appointment")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_appointment> t_appointment1
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_3", "t_appointment");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_3", "t_appointment");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_3", "t_appointment", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_3", "t_appointment", value);
 				}
 			}
 		}
@@ -733,18 +733,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_ibfk_1", "t_branch")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_branch> t_branch
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_ibfk_1", "t_branch")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_branch> t_branch
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_branch>("dentistryModel.t_branch_ibfk_1", "t_branch");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_branch>("dentistryModel.t_branch_ibfk_1", "t_branch");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_branch>("dentistryModel.t_branch_ibfk_1", "t_branch", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_branch>("dentistryModel.t_branch_ibfk_1", "t_branch", value);
 				}
 			}
 		}
@@ -754,18 +754,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_called_ibfk_3", "t_cskh_called")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_cskh_called> t_cskh_called
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_called_ibfk_3", "t_cskh_called")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_cskh_called> t_cskh_called
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_called>("dentistryModel.t_cskh_called_ibfk_3", "t_cskh_called");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_called>("dentistryModel.t_cskh_called_ibfk_3", "t_cskh_called");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_called>("dentistryModel.t_cskh_called_ibfk_3", "t_cskh_called", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_called>("dentistryModel.t_cskh_called_ibfk_3", "t_cskh_called", value);
 				}
 			}
 		}
@@ -775,16 +775,16 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_2", "t_function")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_2", "t_function")]
 		public t_function t_function
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_function>("dentistryModel.t_employee_ibfk_2", "t_function").Value;
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_function>("dentistryModel.t_employee_ibfk_2", "t_function").Value;
 			}
 			set
 			{
-				((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_function>("dentistryModel.t_employee_ibfk_2", "t_function").Value = value;
+				((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_function>("dentistryModel.t_employee_ibfk_2", "t_function").Value = value;
 			}
 		}
 		/// <summary>
@@ -792,17 +792,17 @@ namespace ZALVOVEX.Dentistry.Patient
 		/// </summary>
 		[global::System.ComponentModel.Browsable(false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public global::System.Data.Objects.DataClasses.EntityReference<t_function> t_functionReference
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_function> t_functionReference
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_function>("dentistryModel.t_employee_ibfk_2", "t_function");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_function>("dentistryModel.t_employee_ibfk_2", "t_function");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_function>("dentistryModel.t_employee_ibfk_2", "t_function", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_function>("dentistryModel.t_employee_ibfk_2", "t_function", value);
 				}
 			}
 		}
@@ -812,18 +812,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employeet_branch_set_ibfk_1", "t_employeet_branch_set")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_employeet_branch_set> t_employeet_branch_set
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employeet_branch_set_ibfk_1", "t_employeet_branch_set")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_employeet_branch_set> t_employeet_branch_set
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_employeet_branch_set>("dentistryModel.t_employeet_branch_set_ibfk_1", "t_employeet_branch_set");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_employeet_branch_set>("dentistryModel.t_employeet_branch_set_ibfk_1", "t_employeet_branch_set");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_employeet_branch_set>("dentistryModel.t_employeet_branch_set_ibfk_1", "t_employeet_branch_set", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_employeet_branch_set>("dentistryModel.t_employeet_branch_set_ibfk_1", "t_employeet_branch_set", value);
 				}
 			}
 		}
@@ -833,18 +833,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_consult_ibfk_2", "t_examination_consult")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_examination_consult> t_examination_consult
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_consult_ibfk_2", "t_examination_consult")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_consult> t_examination_consult
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_consult>("dentistryModel.t_examination_consult_ibfk_2", "t_examination_consult");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_consult>("dentistryModel.t_examination_consult_ibfk_2", "t_examination_consult");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_consult>("dentistryModel.t_examination_consult_ibfk_2", "t_examination_consult", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_consult>("dentistryModel.t_examination_consult_ibfk_2", "t_examination_consult", value);
 				}
 			}
 		}
@@ -854,18 +854,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_ibfk_2", "t_examination_material")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_examination_material> t_examination_material
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_ibfk_2", "t_examination_material")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_material> t_examination_material
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_material>("dentistryModel.t_examination_material_ibfk_2", "t_examination_material");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_material>("dentistryModel.t_examination_material_ibfk_2", "t_examination_material");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_material>("dentistryModel.t_examination_material_ibfk_2", "t_examination_material", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_material>("dentistryModel.t_examination_material_ibfk_2", "t_examination_material", value);
 				}
 			}
 		}
@@ -875,18 +875,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_ibfk_3", "t_examination_material")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_examination_material> t_examination_material1
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_ibfk_3", "t_examination_material")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_material> t_examination_material1
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_material>("dentistryModel.t_examination_material_ibfk_3", "t_examination_material");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_material>("dentistryModel.t_examination_material_ibfk_3", "t_examination_material");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_material>("dentistryModel.t_examination_material_ibfk_3", "t_examination_material", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_material>("dentistryModel.t_examination_material_ibfk_3", "t_examination_material", value);
 				}
 			}
 		}
@@ -896,18 +896,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_labo_ibfk_1", "t_labo")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_labo> t_labo
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_labo_ibfk_1", "t_labo")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_labo> t_labo
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_labo>("dentistryModel.t_labo_ibfk_1", "t_labo");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_labo>("dentistryModel.t_labo_ibfk_1", "t_labo");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_labo>("dentistryModel.t_labo_ibfk_1", "t_labo", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_labo>("dentistryModel.t_labo_ibfk_1", "t_labo", value);
 				}
 			}
 		}
@@ -917,18 +917,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_ibfk_1", "t_material_added")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_material_added> t_material_added
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_ibfk_1", "t_material_added")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_added> t_material_added
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_added>("dentistryModel.t_material_added_ibfk_1", "t_material_added");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_added>("dentistryModel.t_material_added_ibfk_1", "t_material_added");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_added>("dentistryModel.t_material_added_ibfk_1", "t_material_added", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_added>("dentistryModel.t_material_added_ibfk_1", "t_material_added", value);
 				}
 			}
 		}
@@ -938,18 +938,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_2", "t_material_export_hoanlai")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_material_export_hoanlai> t_material_export_hoanlai
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_2", "t_material_export_hoanlai")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_export_hoanlai> t_material_export_hoanlai
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_2", "t_material_export_hoanlai");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_2", "t_material_export_hoanlai");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_2", "t_material_export_hoanlai", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_2", "t_material_export_hoanlai", value);
 				}
 			}
 		}
@@ -959,18 +959,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_4", "t_material_export_hoanlai")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_material_export_hoanlai> t_material_export_hoanlai1
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_hoanlai_ibfk_4", "t_material_export_hoanlai")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_export_hoanlai> t_material_export_hoanlai1
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_4", "t_material_export_hoanlai");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_4", "t_material_export_hoanlai");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_4", "t_material_export_hoanlai", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_hoanlai>("dentistryModel.t_material_export_hoanlai_ibfk_4", "t_material_export_hoanlai", value);
 				}
 			}
 		}
@@ -980,18 +980,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_2", "t_material_export")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_material_export> t_material_export
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_2", "t_material_export")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_export> t_material_export
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_2", "t_material_export");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_2", "t_material_export");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_2", "t_material_export", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_2", "t_material_export", value);
 				}
 			}
 		}
@@ -1001,18 +1001,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_parent_ibfk_1", "t_material_export_parent")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_material_export_parent> t_material_export_parent
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_parent_ibfk_1", "t_material_export_parent")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_export_parent> t_material_export_parent
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_1", "t_material_export_parent");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_1", "t_material_export_parent");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_1", "t_material_export_parent", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export_parent>("dentistryModel.t_material_export_parent_ibfk_1", "t_material_export_parent", value);
 				}
 			}
 		}
@@ -1022,18 +1022,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_ibfk_4", "t_patient_plan")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_patient_plan> t_patient_plan
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_ibfk_4", "t_patient_plan")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient_plan> t_patient_plan
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_plan>("dentistryModel.t_patient_plan_ibfk_4", "t_patient_plan");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_plan>("dentistryModel.t_patient_plan_ibfk_4", "t_patient_plan");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_plan>("dentistryModel.t_patient_plan_ibfk_4", "t_patient_plan", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_plan>("dentistryModel.t_patient_plan_ibfk_4", "t_patient_plan", value);
 				}
 			}
 		}
@@ -1043,18 +1043,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_users_ibfk_1", "t_users")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_users> t_users
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_users_ibfk_1", "t_users")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_users> t_users
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_users>("dentistryModel.t_users_ibfk_1", "t_users");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_users>("dentistryModel.t_users_ibfk_1", "t_users");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_users>("dentistryModel.t_users_ibfk_1", "t_users", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_users>("dentistryModel.t_users_ibfk_1", "t_users", value);
 				}
 			}
 		}
@@ -1064,18 +1064,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_3", "t_sale_detail")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_3", "t_sale_detail")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_3", "t_sale_detail");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_3", "t_sale_detail");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_3", "t_sale_detail", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_3", "t_sale_detail", value);
 				}
 			}
 		}
@@ -1085,18 +1085,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_5", "t_sale_detail")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail1
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_5", "t_sale_detail")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail1
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_5", "t_sale_detail");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_5", "t_sale_detail");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_5", "t_sale_detail", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_5", "t_sale_detail", value);
 				}
 			}
 		}
@@ -1106,18 +1106,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_8", "t_sale_detail")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail2
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_8", "t_sale_detail")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail2
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_8", "t_sale_detail");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_8", "t_sale_detail");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_8", "t_sale_detail", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_8", "t_sale_detail", value);
 				}
 			}
 		}
@@ -1127,18 +1127,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_sendsms_ibfk_2", "t_cskh_sendsms")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_cskh_sendsms> t_cskh_sendsms
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_sendsms_ibfk_2", "t_cskh_sendsms")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_cskh_sendsms> t_cskh_sendsms
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_sendsms>("dentistryModel.t_cskh_sendsms_ibfk_2", "t_cskh_sendsms");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_sendsms>("dentistryModel.t_cskh_sendsms_ibfk_2", "t_cskh_sendsms");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_sendsms>("dentistryModel.t_cskh_sendsms_ibfk_2", "t_cskh_sendsms", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_sendsms>("dentistryModel.t_cskh_sendsms_ibfk_2", "t_cskh_sendsms", value);
 				}
 			}
 		}
@@ -1148,18 +1148,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_3", "t_examination")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_examination> t_examination
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_3", "t_examination")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination> t_examination
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_3", "t_examination");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_3", "t_examination");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_3", "t_examination", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_3", "t_examination", value);
 				}
 			}
 		}
@@ -1169,18 +1169,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_6", "t_examination")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_examination> t_examination1
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_6", "t_examination")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination> t_examination1
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_6", "t_examination");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_6", "t_examination");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_6", "t_examination", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_6", "t_examination", value);
 				}
 			}
 		}
@@ -1190,18 +1190,18 @@ namespace ZALVOVEX.Dentistry.Patient
 		[global::System.Xml.Serialization.SoapIgnore]
 		[global::System.Xml.Serialization.XmlIgnore]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_8", "t_examination")]
-		public global::System.Data.Objects.DataClasses.EntityCollection<t_examination> t_examination2
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_8", "t_examination")]
+		public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination> t_examination2
 		{
 			get
 			{
-				return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_8", "t_examination");
+				return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_8", "t_examination");
 			}
 			set
 			{
 				if ((value != null))
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_8", "t_examination", value);
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_8", "t_examination", value);
 				}
 			}
 		}
@@ -1212,18 +1212,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_benhan_ngoaitru_ibfk_2", "t_benhan_ngoaitru")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_benhan_ngoaitru> t_benhan_ngoaitru
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_benhan_ngoaitru_ibfk_2", "t_benhan_ngoaitru")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_benhan_ngoaitru> t_benhan_ngoaitru
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_benhan_ngoaitru>("dentistryModel.t_benhan_ngoaitru_ibfk_2", "t_benhan_ngoaitru");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_benhan_ngoaitru>("dentistryModel.t_benhan_ngoaitru_ibfk_2", "t_benhan_ngoaitru");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_benhan_ngoaitru>("dentistryModel.t_benhan_ngoaitru_ibfk_2", "t_benhan_ngoaitru", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_benhan_ngoaitru>("dentistryModel.t_benhan_ngoaitru_ibfk_2", "t_benhan_ngoaitru", value);
                 }
             }
         }
@@ -1232,40 +1232,19 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Xml.Serialization.SoapIgnore]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_benhan_ngoaitru_ibfk_3", "t_benhan_ngoaitru")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_benhan_ngoaitru_ibfk_3", "t_benhan_ngoaitru")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_benhan_ngoaitru> t_benhan_ngoaitru1
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_benhan_ngoaitru> t_benhan_ngoaitru1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_benhan_ngoaitru>("dentistryModel.t_benhan_ngoaitru_ibfk_3", "t_benhan_ngoaitru");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_benhan_ngoaitru>("dentistryModel.t_benhan_ngoaitru_ibfk_3", "t_benhan_ngoaitru");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_benhan_ngoaitru>("dentistryModel.t_benhan_ngoaitru_ibfk_3", "t_benhan_ngoaitru", value);
-                }
-            }
-        }
-        /// <summary>
-        /// No Documentation Available.
-        /// </summary>
-        [global::System.Xml.Serialization.SoapIgnore]
-        [global::System.Xml.Serialization.XmlIgnore]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_benhan_temp_ibfk_2", "t_benhan_temp")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_benhan_temp> t_benhan_temp
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_benhan_temp>("dentistryModel.t_benhan_temp_ibfk_2", "t_benhan_temp");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_benhan_temp>("dentistryModel.t_benhan_temp_ibfk_2", "t_benhan_temp", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_benhan_ngoaitru>("dentistryModel.t_benhan_ngoaitru_ibfk_3", "t_benhan_ngoaitru", value);
                 }
             }
         }
@@ -1275,81 +1254,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_benhan_temp_ibfk_3", "t_benhan_temp")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_benhan_temp> t_benhan_temp1
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_benhan_temp_ibfk_2", "t_benhan_temp")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_benhan_temp> t_benhan_temp
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_benhan_temp>("dentistryModel.t_benhan_temp_ibfk_3", "t_benhan_temp");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_benhan_temp>("dentistryModel.t_benhan_temp_ibfk_2", "t_benhan_temp");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_benhan_temp>("dentistryModel.t_benhan_temp_ibfk_3", "t_benhan_temp", value);
-                }
-            }
-        }
-        /// <summary>
-        /// No Documentation Available.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnore]
-        [global::System.Xml.Serialization.SoapIgnore]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_ibfk_2", "t_examination_prescriptions")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_examination_prescriptions> t_examination_prescriptions
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_ibfk_2", "t_examination_prescriptions");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_ibfk_2", "t_examination_prescriptions", value);
-                }
-            }
-        }
-        /// <summary>
-        /// No Documentation Available.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnore]
-        [global::System.Xml.Serialization.SoapIgnore]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_invoice_viettel_ibfk_3", "t_invoice_viettel")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_invoice_viettel> t_invoice_viettel
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_invoice_viettel>("dentistryModel.t_invoice_viettel_ibfk_3", "t_invoice_viettel");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_invoice_viettel>("dentistryModel.t_invoice_viettel_ibfk_3", "t_invoice_viettel", value);
-                }
-            }
-        }
-        /// <summary>
-        /// No Documentation Available.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnore]
-        [global::System.Xml.Serialization.SoapIgnore]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_image_ibfk_2", "t_patient_image")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_patient_image> t_patient_image
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_image>("dentistryModel.t_patient_image_ibfk_2", "t_patient_image");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_image>("dentistryModel.t_patient_image_ibfk_2", "t_patient_image", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_benhan_temp>("dentistryModel.t_benhan_temp_ibfk_2", "t_benhan_temp", value);
                 }
             }
         }
@@ -1359,18 +1275,102 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.SoapIgnore]
         [global::System.Xml.Serialization.XmlIgnore]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_4", "t_patient")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_patient> t_patient
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_benhan_temp_ibfk_3", "t_benhan_temp")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_benhan_temp> t_benhan_temp1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_4", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_benhan_temp>("dentistryModel.t_benhan_temp_ibfk_3", "t_benhan_temp");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_4", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_benhan_temp>("dentistryModel.t_benhan_temp_ibfk_3", "t_benhan_temp", value);
+                }
+            }
+        }
+        /// <summary>
+        /// No Documentation Available.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.Xml.Serialization.SoapIgnore]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_ibfk_2", "t_examination_prescriptions")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_prescriptions> t_examination_prescriptions
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_ibfk_2", "t_examination_prescriptions");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_ibfk_2", "t_examination_prescriptions", value);
+                }
+            }
+        }
+        /// <summary>
+        /// No Documentation Available.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.Xml.Serialization.SoapIgnore]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_invoice_viettel_ibfk_3", "t_invoice_viettel")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_invoice_viettel> t_invoice_viettel
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_invoice_viettel>("dentistryModel.t_invoice_viettel_ibfk_3", "t_invoice_viettel");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_invoice_viettel>("dentistryModel.t_invoice_viettel_ibfk_3", "t_invoice_viettel", value);
+                }
+            }
+        }
+        /// <summary>
+        /// No Documentation Available.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.Xml.Serialization.SoapIgnore]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_image_ibfk_2", "t_patient_image")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient_image> t_patient_image
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_image>("dentistryModel.t_patient_image_ibfk_2", "t_patient_image");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_image>("dentistryModel.t_patient_image_ibfk_2", "t_patient_image", value);
+                }
+            }
+        }
+        /// <summary>
+        /// No Documentation Available.
+        /// </summary>
+        [global::System.Xml.Serialization.SoapIgnore]
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_4", "t_patient")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient> t_patient
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_4", "t_patient");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_4", "t_patient", value);
                 }
             }
         }

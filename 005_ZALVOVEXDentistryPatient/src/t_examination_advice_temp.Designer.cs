@@ -6,9 +6,9 @@ namespace ZALVOVEX.Dentistry.Patient
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_advice_temp")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_advice_temp")]
     [global::System.Serializable()]
-    public partial class t_examination_advice_temp : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_examination_advice_temp : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_examination_advice_temp object.
@@ -26,7 +26,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 AdviceID
         {
             get
@@ -38,7 +38,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_AdviceID != value)
                 {
                     this.ReportPropertyChanging("AdviceID");
-                    this._AdviceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._AdviceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("AdviceID");
                 }
             }
@@ -49,7 +49,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String TempName
         {
             get
@@ -59,7 +59,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("TempName");
-                this._TempName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._TempName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TempName");
             }
         }
@@ -69,7 +69,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Advice
         {
             get
@@ -79,7 +79,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("Advice");
-                this._Advice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Advice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Advice");
             }
         }

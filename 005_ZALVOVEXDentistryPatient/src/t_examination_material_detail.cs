@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_material_detail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_material_detail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_examination_material_detail : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_examination_material_detail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -41,7 +41,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
@@ -61,7 +61,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     ReportPropertyChanging("ID");
                     // SetValidValue is called on every property write, so the entity state manager
                     // sees each assignment as a modification, even when the value is unchanged.
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -74,7 +74,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long ExamMarID
         {
@@ -92,7 +92,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // t_examination_material navigation property. Changing one without the other can
                 // leave the foreign key and the reference out of step until the context fixes them
                 // up.
-                _ExamMarID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExamMarID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExamMarID");
                 OnExamMarIDChanged();
             }
@@ -104,7 +104,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MaterialID
         {
@@ -116,7 +116,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnMaterialIDChanging(value);
                 ReportPropertyChanging("MaterialID");
-                _MaterialID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaterialID");
                 OnMaterialIDChanged();
             }
@@ -128,7 +128,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public float SL
         {
@@ -142,7 +142,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnSLChanging(value);
                 ReportPropertyChanging("SL");
-                _SL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SL");
                 OnSLChanged();
             }
@@ -154,7 +154,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> SL_QD
         {
@@ -168,7 +168,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnSL_QDChanging(value);
                 ReportPropertyChanging("SL_QD");
-                _SL_QD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SL_QD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SL_QD");
                 OnSL_QDChanged();
             }
@@ -180,7 +180,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal Gia
         {
@@ -192,7 +192,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnGiaChanging(value);
                 ReportPropertyChanging("Gia");
-                _Gia = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Gia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Gia");
                 OnGiaChanged();
             }
@@ -204,7 +204,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> Gia_QD
         {
@@ -216,7 +216,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnGia_QDChanging(value);
                 ReportPropertyChanging("Gia_QD");
-                _Gia_QD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Gia_QD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Gia_QD");
                 OnGia_QDChanged();
             }
@@ -228,7 +228,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal ThanhTien
         {
@@ -242,7 +242,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnThanhTienChanging(value);
                 ReportPropertyChanging("ThanhTien");
-                _ThanhTien = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ThanhTien = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ThanhTien");
                 OnThanhTienChanged();
             }
@@ -254,7 +254,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> ExamOperID
         {
@@ -268,7 +268,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnExamOperIDChanging(value);
                 ReportPropertyChanging("ExamOperID");
-                _ExamOperID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExamOperID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExamOperID");
                 OnExamOperIDChanged();
             }
@@ -286,7 +286,7 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_2", "t_examination_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_2", "t_examination_material")]
         public t_examination_material t_examination_material
         {
             get
@@ -294,12 +294,12 @@ namespace ZALVOVEX.Dentistry.Patient
                 // Reading Value does not load the related entity by itself. If the reference is
                 // not loaded and lazy loading is off, this returns null even when ExamMarID is
                 // set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_examination_material>("dentistryModel.t_examination_material_detail_ibfk_2", "t_examination_material").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_examination_material>("dentistryModel.t_examination_material_detail_ibfk_2", "t_examination_material").Value = value;
             }
         }
@@ -308,16 +308,16 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_examination_material> t_examination_materialReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination_material> t_examination_materialReference
         {
-            get { return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination_material>("dentistryModel.t_examination_material_detail_ibfk_2", "t_examination_material"); }
+            get { return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination_material>("dentistryModel.t_examination_material_detail_ibfk_2", "t_examination_material"); }
             set
             {
                 // A null assignment is ignored rather than clearing the reference. To detach the
                 // related entity, set the Value of the reference instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination_material>("dentistryModel.t_examination_material_detail_ibfk_2", "t_examination_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination_material>("dentistryModel.t_examination_material_detail_ibfk_2", "t_examination_material", value);
                 }
             }
         }
@@ -328,17 +328,17 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_1", "t_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_1", "t_material")]
         public t_material t_material
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material").Value = value;
             }
         }
@@ -347,14 +347,14 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference
         {
-            get { return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material"); }
+            get { return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material"); }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_examination_material_detail_ibfk_1", "t_material", value);
                 }
             }
         }
@@ -365,21 +365,21 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_5", "t_material_export")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_material_export> t_material_export
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_ibfk_5", "t_material_export")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_material_export> t_material_export
         {
             get
             {
                 // This collection is the inverse of the t_material_export_ibfk_5 relationship.
                 // Items added here become tracked through the same relationship manager as this
                 // entity.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_5", "t_material_export");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_5", "t_material_export");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_5", "t_material_export", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_material_export>("dentistryModel.t_material_export_ibfk_5", "t_material_export", value);
                 }
             }
         }
@@ -390,17 +390,17 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_3", "t_examination_oper")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_3", "t_examination_oper")]
         public t_examination_oper t_examination_oper
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_examination_oper>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_oper").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_examination_oper>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_oper").Value = value;
             }
         }
@@ -409,14 +409,14 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_examination_oper> t_examination_operReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination_oper> t_examination_operReference
         {
-            get { return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination_oper>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_oper"); }
+            get { return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination_oper>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_oper"); }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination_oper>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_oper", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination_oper>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_oper", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_oper")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_oper")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_examination_oper : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_examination_oper : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -42,7 +42,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ID
         {
@@ -58,7 +58,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -71,7 +71,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ExaminationID
         {
@@ -83,7 +83,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnExaminationIDChanging(value);
                 ReportPropertyChanging("ExaminationID");
-                _ExaminationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExaminationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExaminationID");
                 OnExaminationIDChanged();
             }
@@ -95,7 +95,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OperationDesc
         {
@@ -109,7 +109,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 ReportPropertyChanging("OperationDesc");
                 // The false argument makes SetValidValue reject null, so OperationDesc must never
                 // be set to null. An empty string is accepted.
-                _OperationDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _OperationDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("OperationDesc");
                 OnOperationDescChanged();
             }
@@ -121,7 +121,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Number
         {
@@ -136,7 +136,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnNumberChanging(value);
                 ReportPropertyChanging("Number");
-                _Number = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Number = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Number");
                 OnNumberChanged();
             }
@@ -148,7 +148,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal UnitPrice
         {
@@ -160,7 +160,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnUnitPriceChanging(value);
                 ReportPropertyChanging("UnitPrice");
-                _UnitPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnitPrice");
                 OnUnitPriceChanged();
             }
@@ -172,7 +172,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal DiscountCost
         {
@@ -186,7 +186,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnDiscountCostChanging(value);
                 ReportPropertyChanging("DiscountCost");
-                _DiscountCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiscountCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DiscountCost");
                 OnDiscountCostChanged();
             }
@@ -198,7 +198,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal SubLaboPercent
         {
@@ -212,7 +212,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnSubLaboPercentChanging(value);
                 ReportPropertyChanging("SubLaboPercent");
-                _SubLaboPercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SubLaboPercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SubLaboPercent");
                 OnSubLaboPercentChanged();
             }
@@ -224,7 +224,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> OperationGroupID
         {
@@ -236,7 +236,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnOperationGroupIDChanging(value);
                 ReportPropertyChanging("OperationGroupID");
-                _OperationGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OperationGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OperationGroupID");
                 OnOperationGroupIDChanged();
             }
@@ -248,7 +248,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Payment
         {
@@ -263,7 +263,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnPaymentChanging(value);
                 ReportPropertyChanging("Payment");
-                _Payment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Payment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Payment");
                 OnPaymentChanged();
             }
@@ -275,7 +275,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> PayCompleted
         {
@@ -287,7 +287,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnPayCompletedChanging(value);
                 ReportPropertyChanging("PayCompleted");
-                _PayCompleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PayCompleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PayCompleted");
                 OnPayCompletedChanged();
             }
@@ -299,7 +299,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ViTriRang
         {
@@ -312,12 +312,30 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnViTriRangChanging(value);
                 ReportPropertyChanging("ViTriRang");
-                _ViTriRang = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ViTriRang = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ViTriRang");
                 OnViTriRangChanged();
             }
         }
         private global::System.String _ViTriRang;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 OperationID
+        {
+            get
+            {
+                return _OperationID;
+            }
+            set
+            {
+                ReportPropertyChanging("OperationID");
+                _OperationID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("OperationID");
+            }
+        }
+        private global::System.Int32 _OperationID;
+
         partial void OnViTriRangChanging(global::System.String value);
         partial void OnViTriRangChanged();
         #endregion
@@ -330,12 +348,12 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_3", "t_examination_material_detail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_examination_material_detail> t_examination_material_detail
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_detail_ibfk_3", "t_examination_material_detail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_material_detail> t_examination_material_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_material_detail>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_material_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_material_detail>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_material_detail");
             }
             set
             {
@@ -343,7 +361,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // only succeeds for a collection not already attached to another owner.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_material_detail>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_material_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_material_detail>("dentistryModel.t_examination_material_detail_ibfk_3", "t_examination_material_detail", value);
                 }
             }
         }
@@ -354,17 +372,17 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_oper_ibfk_2", "t_operation_group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_oper_ibfk_2", "t_operation_group")]
         public t_operation_group t_operation_group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_operation_group>("dentistryModel.t_examination_oper_ibfk_2", "t_operation_group").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_operation_group>("dentistryModel.t_examination_oper_ibfk_2", "t_operation_group").Value = value;
             }
         }
@@ -373,14 +391,14 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_operation_group> t_operation_groupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_operation_group> t_operation_groupReference
         {
-            get { return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation_group>("dentistryModel.t_examination_oper_ibfk_2", "t_operation_group"); }
+            get { return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation_group>("dentistryModel.t_examination_oper_ibfk_2", "t_operation_group"); }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_operation_group>("dentistryModel.t_examination_oper_ibfk_2", "t_operation_group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_operation_group>("dentistryModel.t_examination_oper_ibfk_2", "t_operation_group", value);
                 }
             }
         }
@@ -391,20 +409,20 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_oper_payment_ibfk_1", "t_examination_oper_payment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_examination_oper_payment> t_examination_oper_payment
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_oper_payment_ibfk_1", "t_examination_oper_payment")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_oper_payment> t_examination_oper_payment
         {
             get
             {
                 // Payment rows hang off this relationship. The collection shows only the rows
                 // already loaded or attached to the context.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_oper_payment>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper_payment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_oper_payment>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper_payment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_oper_payment>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper_payment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_oper_payment>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper_payment", value);
                 }
             }
         }
@@ -415,19 +433,19 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_oper_ibfk_1", "t_examination")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_oper_ibfk_1", "t_examination")]
         public t_examination t_examination
         {
             get
             {
                 // The t_examination reference mirrors ExaminationID. It is null until the related
                 // examination is loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_examination>("dentistryModel.t_examination_oper_ibfk_1", "t_examination").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_examination>("dentistryModel.t_examination_oper_ibfk_1", "t_examination").Value = value;
             }
         }
@@ -436,14 +454,14 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
         {
-            get { return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_examination_oper_ibfk_1", "t_examination"); }
+            get { return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_examination_oper_ibfk_1", "t_examination"); }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination>("dentistryModel.t_examination_oper_ibfk_1", "t_examination", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination>("dentistryModel.t_examination_oper_ibfk_1", "t_examination", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_oper_payment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_oper_payment")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_examination_oper_payment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_examination_oper_payment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -38,7 +38,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 PercentDoctorID
         {
@@ -54,7 +54,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnPercentDoctorIDChanging(value);
                     ReportPropertyChanging("PercentDoctorID");
-                    _PercentDoctorID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PercentDoctorID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PercentDoctorID");
                     OnPercentDoctorIDChanged();
                 }
@@ -67,7 +67,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ExaminationOperationID
         {
@@ -81,7 +81,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // consistent when moving a payment to another operation.
                 OnExaminationOperationIDChanging(value);
                 ReportPropertyChanging("ExaminationOperationID");
-                _ExaminationOperationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExaminationOperationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExaminationOperationID");
                 OnExaminationOperationIDChanged();
             }
@@ -93,7 +93,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal HasPayment
         {
@@ -107,7 +107,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnHasPaymentChanging(value);
                 ReportPropertyChanging("HasPayment");
-                _HasPayment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasPayment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasPayment");
                 OnHasPaymentChanged();
             }
@@ -119,7 +119,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DatePayment
         {
@@ -131,7 +131,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnDatePaymentChanging(value);
                 ReportPropertyChanging("DatePayment");
-                _DatePayment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DatePayment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DatePayment");
                 OnDatePaymentChanged();
             }
@@ -143,7 +143,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SubLabo
         {
@@ -157,7 +157,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnSubLaboChanging(value);
                 ReportPropertyChanging("SubLabo");
-                _SubLabo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SubLabo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SubLabo");
                 OnSubLaboChanged();
             }
@@ -175,17 +175,17 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_oper_payment_ibfk_1", "t_examination_oper")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_oper_payment_ibfk_1", "t_examination_oper")]
         public t_examination_oper t_examination_oper
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_examination_oper>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                 GetRelatedReference<t_examination_oper>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper").Value = value;
             }
         }
@@ -194,16 +194,16 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_examination_oper> t_examination_operReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination_oper> t_examination_operReference
         {
-            get { return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination_oper>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper"); }
+            get { return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination_oper>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper"); }
             set
             {
                 // A null reference object is ignored. Clearing the link must go through the
                 // reference's Value.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination_oper>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination_oper>("dentistryModel.t_examination_oper_payment_ibfk_1", "t_examination_oper", value);
                 }
             }
         }

@@ -2,7 +2,7 @@
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set), "t_examination_operation_set_payment", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set_payment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set), "t_examination_operation_set_payment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set_payment), true)]
 
 #endregion
 
@@ -13,8 +13,8 @@ namespace ZALVOVEX.Dentistry.Patient
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_operation_set_payment")]
-    public partial class t_examination_operation_set_payment : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_operation_set_payment")]
+    public partial class t_examination_operation_set_payment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -45,7 +45,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PercentDoctorID
         {
             get
@@ -66,7 +66,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     // ReportPropertyChanged runs after it.
                     this.OnPercentDoctorIDChanging(value);
                     this.ReportPropertyChanging("PercentDoctorID");
-                    this._PercentDoctorID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PercentDoctorID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PercentDoctorID");
                     this.OnPercentDoctorIDChanged();
                 }
@@ -80,7 +80,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 ExaminationOperationID
         {
             get
@@ -93,7 +93,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // both events, which marks ExaminationOperationID as modified on a tracked object.
                 this.OnExaminationOperationIDChanging(value);
                 this.ReportPropertyChanging("ExaminationOperationID");
-                this._ExaminationOperationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ExaminationOperationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ExaminationOperationID");
                 this.OnExaminationOperationIDChanged();
             }
@@ -106,7 +106,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal HasPayment
         {
             get
@@ -119,7 +119,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // 0.3m. For value types, SetValidValue returns its argument unchanged.
                 this.OnHasPaymentChanging(value);
                 this.ReportPropertyChanging("HasPayment");
-                this._HasPayment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._HasPayment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HasPayment");
                 this.OnHasPaymentChanged();
             }
@@ -132,7 +132,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DatePayment
         {
             get
@@ -145,7 +145,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // holds default(DateTime) until DatePayment is assigned.
                 this.OnDatePaymentChanging(value);
                 this.ReportPropertyChanging("DatePayment");
-                this._DatePayment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DatePayment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DatePayment");
                 this.OnDatePaymentChanged();
             }
@@ -163,7 +163,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set t_examination_operation_set
         {
@@ -174,11 +174,11 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 // The getter reads the relationship manager, so it returns null until the parent
                 // has been loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set>("dentistryModel.t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set>("dentistryModel.t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set>("dentistryModel.t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set>("dentistryModel.t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set").Value = value;
             }
         }
         /// <summary>
@@ -186,11 +186,11 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set> t_examination_operation_setReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set> t_examination_operation_setReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set>("dentistryModel.t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set>("dentistryModel.t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set");
             }
             set
             {
@@ -199,7 +199,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // deserialization uses to restore the reference.
                 if (value != null)
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set>("dentistryModel.t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_operation_set>("dentistryModel.t_examination_operation_set_payment_ibfk_1", "t_examination_operation_set", value);
                 }
             }
         }

@@ -2,7 +2,7 @@
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions), "t_examination_prescriptions_diseasetreatment_set", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions_diseasetreatment_set), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions), "t_examination_prescriptions_diseasetreatment_set", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions_diseasetreatment_set), true)]
 
 #endregion
 
@@ -13,8 +13,8 @@ namespace ZALVOVEX.Dentistry.Patient
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_prescriptions_diseasetreatment_set")]
-    public partial class t_examination_prescriptions_diseasetreatment_set : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_prescriptions_diseasetreatment_set")]
+    public partial class t_examination_prescriptions_diseasetreatment_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -40,7 +40,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int64 PrescriptionsID
         {
             get
@@ -57,7 +57,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     // implementation can inspect the incoming value before anything is reported.
                     this.OnPrescriptionsIDChanging(value);
                     this.ReportPropertyChanging("PrescriptionsID");
-                    this._PrescriptionsID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PrescriptionsID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PrescriptionsID");
                     this.OnPrescriptionsIDChanged();
                 }
@@ -71,7 +71,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 DiseaseTreatmentID
         {
             get
@@ -88,7 +88,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     this.OnDiseaseTreatmentIDChanging(value);
                     this.ReportPropertyChanging("DiseaseTreatmentID");
-                    this._DiseaseTreatmentID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._DiseaseTreatmentID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DiseaseTreatmentID");
                     this.OnDiseaseTreatmentIDChanged();
                 }
@@ -108,18 +108,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions")]
         public global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions t_examination_prescriptions
         {
             // Only the prescription side can be navigated from here. DiseaseTreatmentID has no
             // navigation property in this class.
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions").Value = value;
             }
         }
         /// <summary>
@@ -127,11 +127,11 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions> t_examination_prescriptionsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions> t_examination_prescriptionsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions");
             }
             set
             {
@@ -139,7 +139,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // the relationship manager.
                 if (value != null)
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination_prescriptions>("dentistryModel.t_examination_prescriptions_diseasetreatment_set_ibfk_1", "t_examination_prescriptions", value);
                 }
             }
         }

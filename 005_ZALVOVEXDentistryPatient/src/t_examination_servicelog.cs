@@ -2,7 +2,7 @@
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_servicelog_ibfk_1", "t_examination", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_servicelog", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_servicelog), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_servicelog_ibfk_1", "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), "t_examination_servicelog", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination_servicelog), true)]
 
 #endregion
 
@@ -13,8 +13,8 @@ namespace ZALVOVEX.Dentistry.Patient
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_servicelog")]
-    public partial class t_examination_servicelog : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_servicelog")]
+    public partial class t_examination_servicelog : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -49,7 +49,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ServiceLogID
         {
             get
@@ -64,7 +64,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     this.OnServiceLogIDChanging(value);
                     this.ReportPropertyChanging("ServiceLogID");
-                    this._ServiceLogID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ServiceLogID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ServiceLogID");
                     this.OnServiceLogIDChanged();
                 }
@@ -78,7 +78,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int64 ExaminationID
         {
             get
@@ -91,7 +91,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // check. Every assignment marks it modified on a tracked object.
                 this.OnExaminationIDChanging(value);
                 this.ReportPropertyChanging("ExaminationID");
-                this._ExaminationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ExaminationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ExaminationID");
                 this.OnExaminationIDChanged();
             }
@@ -104,7 +104,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal MoneySub
         {
             get
@@ -117,7 +117,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // For example, 100.10m - 0.10m is exactly 100.00m, with no float drift.
                 this.OnMoneySubChanging(value);
                 this.ReportPropertyChanging("MoneySub");
-                this._MoneySub = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MoneySub = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MoneySub");
                 this.OnMoneySubChanged();
             }
@@ -130,7 +130,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal MoneyBefore
         {
             get
@@ -143,7 +143,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // or AddedMoney, so the caller keeps the three amounts consistent.
                 this.OnMoneyBeforeChanging(value);
                 this.ReportPropertyChanging("MoneyBefore");
-                this._MoneyBefore = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MoneyBefore = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MoneyBefore");
                 this.OnMoneyBeforeChanged();
             }
@@ -156,7 +156,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DateSub
         {
             get
@@ -169,7 +169,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // assigned.
                 this.OnDateSubChanging(value);
                 this.ReportPropertyChanging("DateSub");
-                this._DateSub = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DateSub = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateSub");
                 this.OnDateSubChanged();
             }
@@ -182,7 +182,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal AddedMoney
         {
             get
@@ -195,7 +195,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // the assignment so the original AddedMoney is captured before it is overwritten.
                 this.OnAddedMoneyChanging(value);
                 this.ReportPropertyChanging("AddedMoney");
-                this._AddedMoney = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._AddedMoney = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AddedMoney");
                 this.OnAddedMoneyChanged();
             }
@@ -212,7 +212,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_servicelog_ibfk_1", "t_examination")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_servicelog_ibfk_1", "t_examination")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public global::ZALVOVEX.Dentistry.Patient.t_examination t_examination
@@ -224,11 +224,11 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 // This returns null until the examination is loaded or attached. Reading it does
                 // not by itself bring the row from the database.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_servicelog_ibfk_1", "t_examination").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_servicelog_ibfk_1", "t_examination").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_servicelog_ibfk_1", "t_examination").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_servicelog_ibfk_1", "t_examination").Value = value;
             }
         }
         /// <summary>
@@ -236,11 +236,11 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_examination> t_examinationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_examination> t_examinationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_servicelog_ibfk_1", "t_examination");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_servicelog_ibfk_1", "t_examination");
             }
             set
             {
@@ -248,7 +248,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // relationship manager survives.
                 if (value != null)
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_servicelog_ibfk_1", "t_examination", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_servicelog_ibfk_1", "t_examination", value);
                 }
             }
         }

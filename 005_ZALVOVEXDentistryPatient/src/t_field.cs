@@ -2,15 +2,14 @@
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_appointment_ibfk_4", "t_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_appointment", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_appointment), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_ibfk_3", "t_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_examination", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_material_export_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_export_field), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_material_ibfk_3", "t_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_internal_material", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_material), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_store_field_ibfk_2", "t_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_material_store_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_store_field), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_ibfk_1", "t_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_operation", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_operation_ibfk_3", "t_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_internal_operation", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_operation), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_room_ibfk_1", "t_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_room", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_room), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_examination_costs_ibfk_2", "t_field", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_patient_examination_costs", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_appointment_ibfk_4", "t_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_appointment", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_appointment), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_examination_ibfk_10", "t_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_examination", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_examination), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_material_ibfk_3", "t_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_internal_material", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_material), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_material_store_field_ibfk_2", "t_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_material_store_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_material_store_field), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_operation_ibfk_2", "t_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_operation), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_internal_operation_ibfk_3", "t_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_internal_operation", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_internal_operation), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_room_ibfk_1", "t_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_room", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_room), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_patient_examination_costs_ibfk_2", "t_field", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.Patient.t_field), "t_patient_examination_costs", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs), true)]
 
 #endregion
 
@@ -21,8 +20,8 @@ namespace ZALVOVEX.Dentistry.Patient
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_field")]
-    public partial class t_field : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_field")]
+    public partial class t_field : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -52,7 +51,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 FieldID
         {
             get
@@ -71,7 +70,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     // is reported.
                     this.OnFieldIDChanging(value);
                     this.ReportPropertyChanging("FieldID");
-                    this._FieldID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._FieldID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FieldID");
                     this.OnFieldIDChanged();
                 }
@@ -85,7 +84,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String FieldName
         {
             get
@@ -98,7 +97,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // field changes. An empty string is accepted.
                 this.OnFieldNameChanging(value);
                 this.ReportPropertyChanging("FieldName");
-                this._FieldName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._FieldName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FieldName");
                 this.OnFieldNameChanged();
             }
@@ -111,7 +110,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Code
         {
             get
@@ -124,7 +123,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 this.ReportPropertyChanging("Code");
                 // Code follows the same rule as FieldName: null throws and an empty string passes.
                 // There is no equality check, so re-assigning marks it modified.
-                this._Code = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Code = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Code");
                 this.OnCodeChanged();
             }
@@ -137,7 +136,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Desc
         {
             get
@@ -149,7 +148,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 this.OnDescChanging(value);
                 this.ReportPropertyChanging("Desc");
                 // Passing true lets Desc hold null, matching IsNullable=true on its attribute.
-                this._Desc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Desc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Desc");
                 this.OnDescChanged();
             }
@@ -168,8 +167,8 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_4", "t_appointment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_appointment> t_appointment
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_4", "t_appointment")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_appointment> t_appointment
         {
             // XmlIgnore and SoapIgnore keep all nine collections out of XML serialization.
             // DataMember keeps them in DataContract serialization, so serializing a t_field sends
@@ -179,7 +178,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // The getter never returns null. The relationship manager hands back the same
                 // EntityCollection on every call, and it stays empty until related rows are loaded
                 // or added.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment");
             }
             set
             {
@@ -187,7 +186,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // which DataContract deserialization uses to restore the loaded items.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_appointment>("dentistryModel.t_appointment_ibfk_4", "t_appointment", value);
                 }
             }
         }
@@ -197,21 +196,21 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_3", "t_examination")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_examination> t_examination
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_10", "t_examination")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_examination> t_examination
         {
             get
             {
                 // Adding an examination to this collection sets that examination's side of
                 // t_examination_ibfk_3. There is no need to assign its navigation property as
                 // well.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_ibfk_3", "t_examination");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_ibfk_10", "t_examination");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_ibfk_3", "t_examination", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_examination>("dentistryModel.t_examination_ibfk_10", "t_examination", value);
                 }
             }
         }
@@ -221,21 +220,21 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_material_ibfk_3", "t_internal_material")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_material> t_internal_material
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_material_ibfk_3", "t_internal_material")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_material> t_internal_material
         {
             get
             {
                 // Each lookup uses the string "dentistryModel." plus the association name. That
                 // string must match the assembly-level EdmRelationshipAttribute exactly, or the
                 // lookup throws at run time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_material>("dentistryModel.t_internal_material_ibfk_3", "t_internal_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_material>("dentistryModel.t_internal_material_ibfk_3", "t_internal_material");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_material>("dentistryModel.t_internal_material_ibfk_3", "t_internal_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_material>("dentistryModel.t_internal_material_ibfk_3", "t_internal_material", value);
                 }
             }
         }
@@ -245,21 +244,21 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_operation_ibfk_3", "t_internal_operation")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_operation> t_internal_operation
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_operation_ibfk_3", "t_internal_operation")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_operation> t_internal_operation
         {
             get
             {
                 // Removing an item from any of these collections does not delete it. Because
                 // t_field is the One side, the item is left without its required parent, and
                 // SaveChanges fails unless the item is deleted or moved to another t_field.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_operation>("dentistryModel.t_internal_operation_ibfk_3", "t_internal_operation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_operation>("dentistryModel.t_internal_operation_ibfk_3", "t_internal_operation");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_operation>("dentistryModel.t_internal_operation_ibfk_3", "t_internal_operation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_internal_operation>("dentistryModel.t_internal_operation_ibfk_3", "t_internal_operation", value);
                 }
             }
         }
@@ -269,20 +268,20 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_material_export_field")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_material_export_field> t_material_export_field
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_material_export_field")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_material_export_field> t_material_export_field
         {
             get
             {
                 // Loading collections one by one costs one query each. Loading all nine
                 // collections of one t_field this way takes nine round trips.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_material_export_field>("dentistryModel.t_material_export_field_ibfk_4", "t_material_export_field", value);
                 }
             }
         }
@@ -292,18 +291,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_store_field_ibfk_2", "t_material_store_field")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_material_store_field> t_material_store_field
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_store_field_ibfk_2", "t_material_store_field")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_material_store_field> t_material_store_field
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_material_store_field>("dentistryModel.t_material_store_field_ibfk_2", "t_material_store_field", value);
                 }
             }
         }
@@ -313,20 +312,20 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_ibfk_1", "t_operation")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_operation> t_operation
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_ibfk_2", "t_operation")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_operation> t_operation
         {
             get
             {
                 // t_field sits on the One side here as in the other associations, so every
                 // t_operation needs a t_field before it can be saved.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_operation>("dentistryModel.t_operation_ibfk_1", "t_operation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_operation>("dentistryModel.t_operation_ibfk_2", "t_operation");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_operation>("dentistryModel.t_operation_ibfk_1", "t_operation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_operation>("dentistryModel.t_operation_ibfk_2", "t_operation", value);
                 }
             }
         }
@@ -336,18 +335,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_examination_costs_ibfk_2", "t_patient_examination_costs")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs> t_patient_examination_costs
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_examination_costs_ibfk_2", "t_patient_examination_costs")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs> t_patient_examination_costs
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs>("dentistryModel.t_patient_examination_costs_ibfk_2", "t_patient_examination_costs");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs>("dentistryModel.t_patient_examination_costs_ibfk_2", "t_patient_examination_costs");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs>("dentistryModel.t_patient_examination_costs_ibfk_2", "t_patient_examination_costs", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_patient_examination_costs>("dentistryModel.t_patient_examination_costs_ibfk_2", "t_patient_examination_costs", value);
                 }
             }
         }
@@ -357,20 +356,20 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_room_ibfk_1", "t_room")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_room> t_room
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_room_ibfk_1", "t_room")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.Patient.t_room> t_room
         {
             get
             {
                 // Collections are only as complete as what has been loaded or added. An empty
                 // t_room collection does not prove the field has no rooms in the database.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_room>("dentistryModel.t_room_ibfk_1", "t_room");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_room>("dentistryModel.t_room_ibfk_1", "t_room");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_room>("dentistryModel.t_room_ibfk_1", "t_room", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.Patient.t_room>("dentistryModel.t_room_ibfk_1", "t_room", value);
                 }
             }
         }

@@ -6,9 +6,9 @@ namespace ZALVOVEX.Dentistry.Patient
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_implant_solantaikham")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_implant_solantaikham")]
     [global::System.Serializable()]
-    public partial class t_implant_solantaikham : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_implant_solantaikham : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -33,7 +33,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ID
         {
@@ -53,7 +53,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     // SetValidValue on a non-nullable Int64 hands the value back unchanged, so any
                     // long value, including zero or a negative, is accepted here without a range
                     // check.
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -66,7 +66,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ImplantID
         {
@@ -82,7 +82,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 ReportPropertyChanging("ImplantID");
                 // ImplantID is the scalar foreign key behind t_implant_solantaikham_ibfk_1;
                 // setting it does not load or replace the t_implant navigation value by itself.
-                _ImplantID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ImplantID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ImplantID");
                 OnImplantIDChanged();
             }
@@ -94,7 +94,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SoLan
         {
@@ -111,7 +111,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 ReportPropertyChanging("SoLan");
                 // The second argument true marks the column as nullable, so null is stored as is;
                 // passing false would make SetValidValue throw on null.
-                _SoLan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SoLan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SoLan");
                 OnSoLanChanged();
             }
@@ -123,7 +123,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MotThang
         {
@@ -137,7 +137,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // string and null are both accepted and stay distinct.
                 OnMotThangChanging(value);
                 ReportPropertyChanging("MotThang");
-                _MotThang = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MotThang = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MotThang");
                 OnMotThangChanged();
             }
@@ -149,7 +149,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BaThang
         {
@@ -161,7 +161,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnBaThangChanging(value);
                 ReportPropertyChanging("BaThang");
-                _BaThang = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BaThang = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BaThang");
                 OnBaThangChanged();
             }
@@ -173,7 +173,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SauThang
         {
@@ -185,7 +185,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnSauThangChanging(value);
                 ReportPropertyChanging("SauThang");
-                _SauThang = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SauThang = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SauThang");
                 OnSauThangChanged();
             }
@@ -197,7 +197,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MotNam
         {
@@ -209,7 +209,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnMotNamChanging(value);
                 ReportPropertyChanging("MotNam");
-                _MotNam = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MotNam = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MotNam");
                 OnMotNamChanged();
             }
@@ -221,7 +221,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HaiNam
         {
@@ -233,7 +233,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnHaiNamChanging(value);
                 ReportPropertyChanging("HaiNam");
-                _HaiNam = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HaiNam = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HaiNam");
                 OnHaiNamChanged();
             }
@@ -245,7 +245,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NamNam
         {
@@ -257,7 +257,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnNamNamChanging(value);
                 ReportPropertyChanging("NamNam");
-                _NamNam = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NamNam = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NamNam");
                 OnNamNamChanged();
             }
@@ -272,7 +272,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_solantaikham_ibfk_1", "t_implant")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_solantaikham_ibfk_1", "t_implant")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -283,14 +283,14 @@ namespace ZALVOVEX.Dentistry.Patient
                 // Reading Value does not load the parent on its own; when the reference has not
                 // been loaded or included in the query, this returns null even though ImplantID is
                 // set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                            GetRelatedReference<t_implant>("dentistryModel.t_implant_solantaikham_ibfk_1", "t_implant").Value;
             }
             // Assigning null here detaches the parent link in the relationship manager rather than
             // clearing ImplantID directly.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                     GetRelatedReference<t_implant>("dentistryModel.t_implant_solantaikham_ibfk_1", "t_implant").Value = value;
             }
         }
@@ -299,11 +299,11 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_implant> t_implantReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_implant> t_implantReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                            GetRelatedReference<t_implant>("dentistryModel.t_implant_solantaikham_ibfk_1", "t_implant");
             }
             set
@@ -313,7 +313,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // attaching a reference to an entity not yet tracked by a context.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                         InitializeRelatedReference<t_implant>("dentistryModel.t_implant_solantaikham_ibfk_1", "t_implant",
                                                               value);
                 }

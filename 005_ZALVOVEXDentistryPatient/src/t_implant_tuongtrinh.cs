@@ -6,9 +6,9 @@ namespace ZALVOVEX.Dentistry.Patient
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_implant_tuongtrinh")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_implant_tuongtrinh")]
     [global::System.Serializable()]
-    public partial class t_implant_tuongtrinh : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_implant_tuongtrinh : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -35,7 +35,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ID
         {
@@ -51,7 +51,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -64,7 +64,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ImplantID
         {
@@ -78,7 +78,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // marked modified on every assignment.
                 OnImplantIDChanging(value);
                 ReportPropertyChanging("ImplantID");
-                _ImplantID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ImplantID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ImplantID");
                 OnImplantIDChanged();
             }
@@ -90,7 +90,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Date
         {
@@ -104,7 +104,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // DateTime unchanged, so any limits come only from the database column.
                 OnDateChanging(value);
                 ReportPropertyChanging("Date");
-                _Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Date");
                 OnDateChanged();
             }
@@ -116,7 +116,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Content
         {
@@ -130,7 +130,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 ReportPropertyChanging("Content");
                 // Content is nullable, so a note row may exist with a date and no text; the true
                 // argument lets null through instead of throwing.
-                _Content = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Content = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Content");
                 OnContentChanged();
             }
@@ -145,7 +145,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_tuongtrinh_ibfk_1", "t_implant")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_implant_tuongtrinh_ibfk_1", "t_implant")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -155,12 +155,12 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 // Returns null until the parent is loaded or attached, even when ImplantID holds a
                 // value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                            GetRelatedReference<t_implant>("dentistryModel.t_implant_tuongtrinh_ibfk_1", "t_implant").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                     GetRelatedReference<t_implant>("dentistryModel.t_implant_tuongtrinh_ibfk_1", "t_implant").Value = value;
             }
         }
@@ -169,11 +169,11 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_implant> t_implantReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_implant> t_implantReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                            GetRelatedReference<t_implant>("dentistryModel.t_implant_tuongtrinh_ibfk_1", "t_implant");
             }
             set
@@ -182,7 +182,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // property; to unlink, set t_implant to null instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.
                         InitializeRelatedReference<t_implant>("dentistryModel.t_implant_tuongtrinh_ibfk_1", "t_implant",
                                                               value);
                 }

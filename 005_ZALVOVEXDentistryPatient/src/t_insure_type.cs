@@ -7,8 +7,8 @@ namespace ZALVOVEX.Dentistry.Patient
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_insure_type")]
-    public partial class t_insure_type : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_insure_type")]
+    public partial class t_insure_type : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 InsureTypeID
         {
             get
@@ -51,7 +51,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     this.OnInsureTypeIDChanging(value);
                     this.ReportPropertyChanging("InsureTypeID");
-                    this._InsureTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._InsureTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("InsureTypeID");
                     this.OnInsureTypeIDChanged();
                 }
@@ -65,7 +65,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String InsureTypeName
         {
             get
@@ -78,7 +78,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // An empty name is accepted.
                 this.OnInsureTypeNameChanging(value);
                 this.ReportPropertyChanging("InsureTypeName");
-                this._InsureTypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._InsureTypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("InsureTypeName");
                 this.OnInsureTypeNameChanged();
             }
@@ -91,7 +91,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Percent
         {
             get
@@ -105,7 +105,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // to 100 is kept by callers.
                 this.OnPercentChanging(value);
                 this.ReportPropertyChanging("Percent");
-                this._Percent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Percent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Percent");
                 this.OnPercentChanged();
             }
@@ -118,7 +118,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Notes
         {
             get
@@ -130,7 +130,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 this.OnNotesChanging(value);
                 this.ReportPropertyChanging("Notes");
                 // Passing true allows null, so Notes may be absent. The factory leaves it null.
-                this._Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
                 this.OnNotesChanged();
             }

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.Data.Objects.DataClasses; 
+using System.Data.Entity.Core.Objects.DataClasses; 
 
 namespace ZALVOVEX.Dentistry.Patient
 {

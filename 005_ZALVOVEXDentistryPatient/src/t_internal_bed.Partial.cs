@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using System.Data.Objects.DataClasses; 
+using System.Data.Entity.Core.Objects.DataClasses; 
 
 namespace ZALVOVEX.Dentistry.Patient
 {
@@ -235,11 +235,11 @@ namespace ZALVOVEX.Dentistry.Patient
 
                 // Like the stay's patient navigation, this returns null until the reference is
                 // loaded, even when InternalID holds a valid value.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal").Value;
             }
             set
             {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_internal>("dentistryModel.t_internal_bed_ibfk_3", "t_internal").Value = value;
             }
         }
 

@@ -1,14 +1,14 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 #region EDM Relationship Metadata
 
-[assembly: EdmRelationshipAttribute("dentistryModel", "t_internal_operation_employee_ibfk_1", "t_internal_operation", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_internal_operation), "t_internal_operation_employee", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_internal_operation_employee))]
+[assembly: EdmRelationshipAttribute("dentistryModel", "t_internal_operation_employee_ibfk_1", "t_internal_operation", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_internal_operation), "t_internal_operation_employee", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_internal_operation_employee))]
 
 #endregion
 

@@ -1,20 +1,20 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 #region EDM Relationship Metadata
 
-[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_export_field_ibfk_3", "t_employee", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_employee), "t_material_export_field", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_export_field))]
+[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_export_field_ibfk_3", "t_employee", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_employee), "t_material_export_field", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_export_field))]
 
-[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_export_field_ibfk_5", "t_employee", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof (ZALVOVEX.Dentistry.Patient.t_employee), "t_material_export_field", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_export_field))]
+[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_export_field_ibfk_5", "t_employee", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof (ZALVOVEX.Dentistry.Patient.t_employee), "t_material_export_field", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_export_field))]
 
-[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_field", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_field), "t_material_export_field", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_export_field))]
+[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_export_field_ibfk_4", "t_field", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_field), "t_material_export_field", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_export_field))]
 
-[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_export_field_ibfk_1", "t_material", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_material), "t_material_export_field", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_export_field))]
+[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_export_field_ibfk_1", "t_material", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_material), "t_material_export_field", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_export_field))]
 
 #endregion
 

@@ -1,16 +1,16 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 #region EDM Relationship Metadata
 
-[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_send_ibfk_1", "t_employee", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_employee), "t_material_send", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_send))]
+[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_send_ibfk_1", "t_employee", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_employee), "t_material_send", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_send))]
 
-[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_send_detail_ibfk_3", "t_material_send", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_material_send), "t_material_send_detail", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_send_detail))]
+[assembly: EdmRelationshipAttribute("dentistryModel", "t_material_send_detail_ibfk_3", "t_material_send", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof (ZALVOVEX.Dentistry.Patient.t_material_send), "t_material_send_detail", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof (ZALVOVEX.Dentistry.Patient.t_material_send_detail))]
 
 #endregion
 

@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
@@ -297,6 +297,92 @@ namespace ZALVOVEX.Dentistry.Patient
             }
         }
 
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 FieldID
+        {
+            get
+            {
+                return _FieldID;
+            }
+            set
+            {
+                ReportPropertyChanging("FieldID");
+                _FieldID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("FieldID");
+            }
+        }
+        private global::System.Int32 _FieldID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Boolean InsureOnly
+        {
+            get
+            {
+                return _InsureOnly;
+            }
+            set
+            {
+                ReportPropertyChanging("InsureOnly");
+                _InsureOnly = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsureOnly");
+            }
+        }
+        private global::System.Boolean _InsureOnly;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Boolean InsureUse
+        {
+            get
+            {
+                return _InsureUse;
+            }
+            set
+            {
+                ReportPropertyChanging("InsureUse");
+                _InsureUse = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsureUse");
+            }
+        }
+        private global::System.Boolean _InsureUse;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Decimal PriceInsure
+        {
+            get
+            {
+                return _PriceInsure;
+            }
+            set
+            {
+                ReportPropertyChanging("PriceInsure");
+                _PriceInsure = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("PriceInsure");
+            }
+        }
+        private global::System.Decimal _PriceInsure;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Decimal PriceMain
+        {
+            get
+            {
+                return _PriceMain;
+            }
+            set
+            {
+                ReportPropertyChanging("PriceMain");
+                _PriceMain = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("PriceMain");
+            }
+        }
+        private global::System.Decimal _PriceMain;
+
+
         /// <summary>
         /// XmlIgnore and SoapIgnore keep the related group out of XML and SOAP output. DataMember
         /// still includes it in data-contract serialization, where IsReference=true handles the
@@ -382,5 +468,38 @@ namespace ZALVOVEX.Dentistry.Patient
                 }
             }
         }
+
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_ibfk_2", "t_field")]
+        public t_field t_field
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_field>("dentistryModel.t_operation_ibfk_2", "t_field").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_field>("dentistryModel.t_operation_ibfk_2", "t_field").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<t_field> t_fieldReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_field>("dentistryModel.t_operation_ibfk_2", "t_field");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_field>("dentistryModel.t_operation_ibfk_2", "t_field", value);
+                }
+            }
+        }
+
     }
 }

@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_operation_template_service_material")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_operation_template_service_material")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_operation_template_service_material : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_operation_template_service_material : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -37,7 +37,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int OperServiceTempID
         {
@@ -53,7 +53,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnOperServiceTempIDChanging(value);
                     ReportPropertyChanging("OperServiceTempID");
-                    _OperServiceTempID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _OperServiceTempID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("OperServiceTempID");
                     OnOperServiceTempIDChanged();
                 }
@@ -66,7 +66,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int OperationID
         {
@@ -82,7 +82,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnOperationIDChanging(value);
                     ReportPropertyChanging("OperationID");
-                    _OperationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _OperationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("OperationID");
                     OnOperationIDChanged();
                 }
@@ -95,7 +95,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Number
         {
@@ -110,7 +110,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // through to the database unchanged.
                 OnNumberChanging(value);
                 ReportPropertyChanging("Number");
-                _Number = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Number = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Number");
                 OnNumberChanged();
             }
@@ -122,7 +122,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -135,7 +135,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
                 // The true argument allows null. A material line needs no notes.
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -151,7 +151,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_template_service_material_ibfk_1", "t_operation_template_service")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_template_service_material_ibfk_1", "t_operation_template_service")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -162,7 +162,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // Returns null when the related template is not loaded or not attached, even if
                 // OperServiceTempID is set. Use t_operation_template_serviceReference.Load() or
                 // Include to fetch it.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation_template_service>("dentistryModel.t_operation_template_service_material_ibfk_1", "t_operation_template_service").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation_template_service>("dentistryModel.t_operation_template_service_material_ibfk_1", "t_operation_template_service").Value;
             }
             // Assigning a template updates the relationship and, once it is attached, the
             // OperServiceTempID key. Because that key is part of this entity's identity,
@@ -170,7 +170,7 @@ namespace ZALVOVEX.Dentistry.Patient
             // instead.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation_template_service>("dentistryModel.t_operation_template_service_material_ibfk_1", "t_operation_template_service").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation_template_service>("dentistryModel.t_operation_template_service_material_ibfk_1", "t_operation_template_service").Value = value;
             }
         }
         /// <summary>
@@ -178,14 +178,14 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_operation_template_service> t_operation_template_serviceReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_operation_template_service> t_operation_template_serviceReference
         {
             // Exposes the EntityReference so that callers can call Load or set EntityKey without
             // materialising the template. It is hidden from designers and grids through
             // Browsable(false).
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation_template_service>("dentistryModel.t_operation_template_service_material_ibfk_1", "t_operation_template_service");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation_template_service>("dentistryModel.t_operation_template_service_material_ibfk_1", "t_operation_template_service");
             }
             set
             {
@@ -193,14 +193,14 @@ namespace ZALVOVEX.Dentistry.Patient
                 // setter.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_operation_template_service>("dentistryModel.t_operation_template_service_material_ibfk_1", "t_operation_template_service", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_operation_template_service>("dentistryModel.t_operation_template_service_material_ibfk_1", "t_operation_template_service", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_template_service_material_ibfk_2", "t_operation")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_template_service_material_ibfk_2", "t_operation")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -210,13 +210,13 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 // Like the template navigation, this yields null until the operation is loaded,
                 // even though OperationID is always non-zero-defaulted by the factory.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation>("dentistryModel.t_operation_template_service_material_ibfk_2", "t_operation").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation>("dentistryModel.t_operation_template_service_material_ibfk_2", "t_operation").Value;
             }
             // Replacing the operation changes the OperationID key half, with the same re-parenting
             // limit as the template reference.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation>("dentistryModel.t_operation_template_service_material_ibfk_2", "t_operation").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation>("dentistryModel.t_operation_template_service_material_ibfk_2", "t_operation").Value = value;
             }
         }
         /// <summary>
@@ -224,20 +224,20 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_operation> t_operationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_operation> t_operationReference
         {
             get
             {
                 // Use this reference to load the operation or to set its EntityKey without a
                 // query.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation>("dentistryModel.t_operation_template_service_material_ibfk_2", "t_operation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_operation>("dentistryModel.t_operation_template_service_material_ibfk_2", "t_operation");
             }
             set
             {
                 // A null assignment is ignored here as well.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_operation>("dentistryModel.t_operation_template_service_material_ibfk_2", "t_operation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_operation>("dentistryModel.t_operation_template_service_material_ibfk_2", "t_operation", value);
                 }
             }
         }

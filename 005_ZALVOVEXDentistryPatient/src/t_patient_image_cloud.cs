@@ -1,8 +1,8 @@
 namespace ZALVOVEX.Dentistry.Patient
 {
     using System;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;

@@ -2,8 +2,8 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 

@@ -2,7 +2,7 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -299,6 +299,24 @@ namespace ZALVOVEX.Dentistry.Patient
                 this.ReportPropertyChanged("OperationGroupID");
             }
         }
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Decimal HasCost
+        {
+            get
+            {
+                return _HasCost;
+            }
+            set
+            {
+                ReportPropertyChanging("HasCost");
+                _HasCost = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("HasCost");
+            }
+        }
+        private global::System.Decimal _HasCost;
+
 
         /// <summary>
         /// XmlIgnore and SoapIgnore keep the related entity out of XML and SOAP output. DataMember

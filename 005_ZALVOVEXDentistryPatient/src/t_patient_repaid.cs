@@ -6,10 +6,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// No Metadata Documentation available.
     /// </summary>
     /// 
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_repaid")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_repaid")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class t_patient_repaid : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_repaid : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -42,7 +42,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 RepaidID
         {
@@ -63,7 +63,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     ReportPropertyChanging("RepaidID");
                     // SetValidValue for a value type passes the value through, so any Int64 is
                     // stored as given here; uniqueness of RepaidID is left to the database key.
-                    _RepaidID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RepaidID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("RepaidID");
                     OnRepaidIDChanged();
                 }
@@ -76,7 +76,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ExaminationID
         {
@@ -92,7 +92,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 ReportPropertyChanging("ExaminationID");
                 // ExaminationID is the foreign key behind t_examination; setting it alone does not
                 // load or replace the referenced examination object.
-                _ExaminationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExaminationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExaminationID");
                 OnExaminationIDChanged();
             }
@@ -104,7 +104,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Money
         {
@@ -118,7 +118,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // and negative amounts are not rejected by this setter.
                 OnMoneyChanging(value);
                 ReportPropertyChanging("Money");
-                _Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Money");
                 OnMoneyChanged();
             }
@@ -130,7 +130,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EmployeeIDCreate
         {
@@ -144,7 +144,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // t_patient_repaid_ibfk_2.
                 OnEmployeeIDCreateChanging(value);
                 ReportPropertyChanging("EmployeeIDCreate");
-                _EmployeeIDCreate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeIDCreate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeIDCreate");
                 OnEmployeeIDCreateChanged();
             }
@@ -156,7 +156,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreateDate
         {
@@ -170,7 +170,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // convert between local and universal time.
                 OnCreateDateChanging(value);
                 ReportPropertyChanging("CreateDate");
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreateDate");
                 OnCreateDateChanged();
             }
@@ -182,7 +182,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Reason
         {
@@ -197,7 +197,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // The second argument true marks the column nullable, so a null Reason is
                 // accepted; with false the same call throws on null, as CardCode does in the
                 // service card entity.
-                _Reason = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Reason = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Reason");
                 OnReasonChanged();
             }
@@ -216,18 +216,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_repaid_ibfk_1", "t_examination")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_repaid_ibfk_1", "t_examination")]
         public t_examination t_examination
         {
             get
             {
                 // Reading .Value does not load from the database; it returns null until the
                 // reference has been loaded, included in the query or assigned.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_patient_repaid_ibfk_1", "t_examination").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_patient_repaid_ibfk_1", "t_examination").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_patient_repaid_ibfk_1", "t_examination").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_patient_repaid_ibfk_1", "t_examination").Value = value;
             }
         }
         /// <summary>
@@ -235,13 +235,13 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
         {
             get
             {
                 // Returns the reference object itself, which is the handle to call Load or
                 // IsLoaded on when t_examination is null.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_patient_repaid_ibfk_1", "t_examination");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_examination>("dentistryModel.t_patient_repaid_ibfk_1", "t_examination");
             }
             set
             {
@@ -250,7 +250,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // reference that is not already attached to another owner.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination>("dentistryModel.t_patient_repaid_ibfk_1", "t_examination", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_examination>("dentistryModel.t_patient_repaid_ibfk_1", "t_examination", value);
                 }
             }
         }
@@ -260,18 +260,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_repaid_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_repaid_ibfk_2", "t_employee")]
         public t_employee t_employee
         {
             get
             {
                 // As with the examination, this is null until the employee reference has been
                 // loaded or assigned.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_repaid_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_repaid_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_repaid_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_repaid_ibfk_2", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -279,11 +279,11 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_repaid_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_repaid_ibfk_2", "t_employee");
             }
             set
             {
@@ -291,7 +291,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // employee.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_patient_repaid_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_patient_repaid_ibfk_2", "t_employee", value);
                 }
             }
         }

@@ -8,10 +8,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// No Metadata Documentation available.
     /// </summary>
     /// 
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_servicecard")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_servicecard")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class t_patient_servicecard : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_servicecard : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ServiceCardID
         {
@@ -73,7 +73,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     ReportPropertyChanging("ServiceCardID");
                     // Int32 key, while the patient key is Int64; values copied in from PatientID
                     // or similar Int64 columns need an explicit checked conversion.
-                    _ServiceCardID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ServiceCardID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ServiceCardID");
                     OnServiceCardIDChanged();
                 }
@@ -86,7 +86,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ServiceCardTypeID
         {
@@ -100,7 +100,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // t_patient_servicecard_ibfk_3.
                 OnServiceCardTypeIDChanging(value);
                 ReportPropertyChanging("ServiceCardTypeID");
-                _ServiceCardTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ServiceCardTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ServiceCardTypeID");
                 OnServiceCardTypeIDChanged();
             }
@@ -112,7 +112,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 PatientID
         {
@@ -125,7 +125,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // PatientID is the foreign key for t_patient through t_patient_servicecard_ibfk_1.
                 OnPatientIDChanging(value);
                 ReportPropertyChanging("PatientID");
-                _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PatientID");
                 OnPatientIDChanged();
             }
@@ -137,7 +137,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CardCode
         {
@@ -151,7 +151,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 ReportPropertyChanging("CardCode");
                 // The false argument makes this column non-nullable: assigning null throws,
                 // including through the factory. An empty string is accepted.
-                _CardCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CardCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CardCode");
                 OnCardCodeChanged();
             }
@@ -163,7 +163,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PriceCard
         {
@@ -178,7 +178,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // the caller.
                 OnPriceCardChanging(value);
                 ReportPropertyChanging("PriceCard");
-                _PriceCard = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PriceCard = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PriceCard");
                 OnPriceCardChanged();
             }
@@ -190,7 +190,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MoneyRemaining
         {
@@ -203,7 +203,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // No range check: a negative balance is stored as given.
                 OnMoneyRemainingChanging(value);
                 ReportPropertyChanging("MoneyRemaining");
-                _MoneyRemaining = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MoneyRemaining = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MoneyRemaining");
                 OnMoneyRemainingChanged();
             }
@@ -215,7 +215,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 DiscountPercent
         {
@@ -230,7 +230,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // if the caller treats it as a percentage.
                 OnDiscountPercentChanging(value);
                 ReportPropertyChanging("DiscountPercent");
-                _DiscountPercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiscountPercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DiscountPercent");
                 OnDiscountPercentChanged();
             }
@@ -242,7 +242,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal AlertMessageMoney
         {
@@ -257,7 +257,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // threshold of 50.00.
                 OnAlertMessageMoneyChanging(value);
                 ReportPropertyChanging("AlertMessageMoney");
-                _AlertMessageMoney = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AlertMessageMoney = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AlertMessageMoney");
                 OnAlertMessageMoneyChanged();
             }
@@ -269,7 +269,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime BuyDate
         {
@@ -281,7 +281,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnBuyDateChanging(value);
                 ReportPropertyChanging("BuyDate");
-                _BuyDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BuyDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BuyDate");
                 OnBuyDateChanged();
             }
@@ -293,7 +293,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ExpiredDate
         {
@@ -307,7 +307,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // stored as given.
                 OnExpiredDateChanging(value);
                 ReportPropertyChanging("ExpiredDate");
-                _ExpiredDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExpiredDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExpiredDate");
                 OnExpiredDateChanged();
             }
@@ -319,7 +319,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EmployeeID
         {
@@ -333,7 +333,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // t_patient_servicecard_ibfk_2.
                 OnEmployeeIDChanging(value);
                 ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID");
                 OnEmployeeIDChanged();
             }
@@ -345,7 +345,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> MoneyAdded
         {
@@ -359,7 +359,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // HasValue before using the amount.
                 OnMoneyAddedChanging(value);
                 ReportPropertyChanging("MoneyAdded");
-                _MoneyAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MoneyAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MoneyAdded");
                 OnMoneyAddedChanged();
             }
@@ -373,17 +373,17 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_ibfk_2", "t_employee")]
         public t_employee t_employee
         {
             get
             {
                 // Returns null until loaded or assigned, like every reference on this entity.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_ibfk_2", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -391,18 +391,18 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_ibfk_2", "t_employee");
             }
             set
             {
                 // Null is ignored, so the link cannot be cleared through this property.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_ibfk_2", "t_employee", value);
                 }
             }
         }
@@ -412,15 +412,15 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4", "t_examination")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_examination> t_examination
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4", "t_examination")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination> t_examination
         {
             get
             {
                 // Returns the live collection of examinations through t_examination_ibfk_4. It is
                 // empty until Load is called or the related rows are attached, so an empty
                 // collection does not prove there are none in the database.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination");
             }
             set
             {
@@ -428,7 +428,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // the collection already belongs to another owner.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination", value);
                 }
             }
         }
@@ -438,18 +438,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_ibfk_1", "t_patient")]
         public t_patient t_patient
         {
             get
             {
                 // The card's owning patient; null until loaded or assigned, even though PatientID
                 // is set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -457,17 +457,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient", value);
                 }
             }
         }
@@ -477,20 +477,20 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard_addlog")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_patient_servicecard_addlog> t_patient_servicecard_addlog
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard_addlog")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient_servicecard_addlog> t_patient_servicecard_addlog
         {
             get
             {
                 // Top-up history for this card. It is empty until loaded, and each entry records
                 // its own MoneyRemain snapshot.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_servicecard_addlog>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard_addlog");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_servicecard_addlog>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard_addlog");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_servicecard_addlog>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard_addlog", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_servicecard_addlog>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard_addlog", value);
                 }
             }
         }
@@ -500,18 +500,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_ibfk_3", "t_servicecard_type")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_ibfk_3", "t_servicecard_type")]
         public t_servicecard_type t_servicecard_type
         {
             get
             {
                 // The card type; null until loaded or assigned, even though ServiceCardTypeID
                 // always holds a value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_servicecard_type>("dentistryModel.t_patient_servicecard_ibfk_3", "t_servicecard_type").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_servicecard_type>("dentistryModel.t_patient_servicecard_ibfk_3", "t_servicecard_type").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_servicecard_type>("dentistryModel.t_patient_servicecard_ibfk_3", "t_servicecard_type").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_servicecard_type>("dentistryModel.t_patient_servicecard_ibfk_3", "t_servicecard_type").Value = value;
             }
         }
         /// <summary>
@@ -519,17 +519,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_servicecard_type> t_servicecard_typeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_servicecard_type> t_servicecard_typeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_servicecard_type>("dentistryModel.t_patient_servicecard_ibfk_3", "t_servicecard_type");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_servicecard_type>("dentistryModel.t_patient_servicecard_ibfk_3", "t_servicecard_type");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_servicecard_type>("dentistryModel.t_patient_servicecard_ibfk_3", "t_servicecard_type", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_servicecard_type>("dentistryModel.t_patient_servicecard_ibfk_3", "t_servicecard_type", value);
                 }
             }
         }

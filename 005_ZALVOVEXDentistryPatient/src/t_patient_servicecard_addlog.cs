@@ -6,10 +6,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// No Metadata Documentation available.
     /// </summary>
     /// 
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_servicecard_addlog")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_servicecard_addlog")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class t_patient_servicecard_addlog : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_servicecard_addlog : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -43,7 +43,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 AddedID
         {
@@ -59,7 +59,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     OnAddedIDChanging(value);
                     ReportPropertyChanging("AddedID");
-                    _AddedID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _AddedID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("AddedID");
                     OnAddedIDChanged();
                 }
@@ -72,7 +72,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ServiceCardID
         {
@@ -86,7 +86,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // t_patient_servicecard_addlog_ibfk_1, and it is Int32 to match that card's key.
                 OnServiceCardIDChanging(value);
                 ReportPropertyChanging("ServiceCardID");
-                _ServiceCardID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ServiceCardID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ServiceCardID");
                 OnServiceCardIDChanged();
             }
@@ -98,7 +98,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MoneyAdded
         {
@@ -112,7 +112,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // card needs an explicit value for null, for example GetValueOrDefault().
                 OnMoneyAddedChanging(value);
                 ReportPropertyChanging("MoneyAdded");
-                _MoneyAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MoneyAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MoneyAdded");
                 OnMoneyAddedChanged();
             }
@@ -124,7 +124,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateAdded
         {
@@ -137,7 +137,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // DateAdded keeps the DateTime Kind it is given, with no conversion.
                 OnDateAddedChanging(value);
                 ReportPropertyChanging("DateAdded");
-                _DateAdded = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateAdded");
                 OnDateAddedChanged();
             }
@@ -149,7 +149,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EmployeeID
         {
@@ -161,7 +161,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 OnEmployeeIDChanging(value);
                 ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID");
                 OnEmployeeIDChanged();
             }
@@ -173,7 +173,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal MoneyRemain
         {
@@ -188,7 +188,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // 200.00 by the caller.
                 OnMoneyRemainChanging(value);
                 ReportPropertyChanging("MoneyRemain");
-                _MoneyRemain = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MoneyRemain = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MoneyRemain");
                 OnMoneyRemainChanged();
             }
@@ -207,18 +207,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard")]
         public t_patient_servicecard t_patient_servicecard
         {
             get
             {
                 // Null until the card reference is loaded or assigned, even though ServiceCardID
                 // is set.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_servicecard>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_servicecard>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_servicecard>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_servicecard>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard").Value = value;
             }
         }
         /// <summary>
@@ -226,18 +226,18 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_patient_servicecard> t_patient_servicecardReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_patient_servicecard> t_patient_servicecardReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_servicecard>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_patient_servicecard>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard");
             }
             set
             {
                 // Null is ignored, so the card link cannot be cleared through this property.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient_servicecard>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_patient_servicecard>("dentistryModel.t_patient_servicecard_addlog_ibfk_1", "t_patient_servicecard", value);
                 }
             }
         }
@@ -247,17 +247,17 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_addlog_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_addlog_ibfk_2", "t_employee")]
         public t_employee t_employee
         {
             get
             {
                 // The employee who recorded the top-up; null until loaded or assigned.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_addlog_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_addlog_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_addlog_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_addlog_ibfk_2", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -265,18 +265,18 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_addlog_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_addlog_ibfk_2", "t_employee");
             }
             set
             {
                 // Null is ignored, so the employee link cannot be detached here.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_addlog_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_addlog_ibfk_2", "t_employee", value);
                 }
             }
         }

@@ -2,7 +2,7 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -935,6 +935,58 @@ namespace ZALVOVEX.Dentistry.Patient
             }
         }
         private global::System.String _MaSoThue;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> InsurePercent
+        {
+            get
+            {
+                return _InsurePercent;
+            }
+            set
+            {
+                ReportPropertyChanging("InsurePercent");
+                _InsurePercent = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsurePercent");
+            }
+        }
+        private Nullable<global::System.Int32> _InsurePercent;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.DateTime> InsureToDate
+        {
+            get
+            {
+                return _InsureToDate;
+            }
+            set
+            {
+                ReportPropertyChanging("InsureToDate");
+                _InsureToDate = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsureToDate");
+            }
+        }
+        private Nullable<global::System.DateTime> _InsureToDate;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Boolean> TaiKham
+        {
+            get
+            {
+                return _TaiKham;
+            }
+            set
+            {
+                ReportPropertyChanging("TaiKham");
+                _TaiKham = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("TaiKham");
+            }
+        }
+        private Nullable<global::System.Boolean> _TaiKham;
+
         partial void MaSoThueChanging(global::System.String value);
         partial void MaSoThueChanged();
 

@@ -5,10 +5,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tuvankhachhang")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_tuvankhachhang")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_tuvankhachhang : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_tuvankhachhang : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -42,7 +42,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 KHID
         {
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (_KHID != value)
                 {
                     ReportPropertyChanging("KHID");
-                    _KHID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KHID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KHID");
                 }
             }
@@ -65,7 +65,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime NgayTuVan
         {
@@ -76,7 +76,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("NgayTuVan");
-                _NgayTuVan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgayTuVan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NgayTuVan");
             }
         }
@@ -85,7 +85,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HoTen
         {
@@ -96,7 +96,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("HoTen");
-                _HoTen = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _HoTen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("HoTen");
             }
         }
@@ -105,7 +105,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Sex
         {
@@ -116,7 +116,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("Sex");
-                _Sex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Sex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Sex");
             }
         }
@@ -125,7 +125,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Mobile
         {
@@ -136,7 +136,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("Mobile");
-                _Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Mobile");
             }
         }
@@ -145,7 +145,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Address
         {
@@ -156,7 +156,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Address");
             }
         }
@@ -165,7 +165,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -176,7 +176,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Email");
             }
         }
@@ -185,7 +185,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NhuCau
         {
@@ -196,7 +196,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("NhuCau");
-                _NhuCau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NhuCau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NhuCau");
             }
         }
@@ -205,7 +205,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DanhGiaNhuCau
         {
@@ -216,7 +216,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("DanhGiaNhuCau");
-                _DanhGiaNhuCau = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DanhGiaNhuCau = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DanhGiaNhuCau");
             }
         }
@@ -225,7 +225,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EmployeeID_TuVan
         {
@@ -236,7 +236,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("EmployeeID_TuVan");
-                _EmployeeID_TuVan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_TuVan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID_TuVan");
             }
         }
@@ -245,7 +245,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TrangThai
         {
@@ -256,7 +256,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("TrangThai");
-                _TrangThai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TrangThai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TrangThai");
             }
         }
@@ -265,7 +265,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> PollID
         {
@@ -276,7 +276,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("PollID");
-                _PollID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PollID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PollID");
             }
         }
@@ -285,7 +285,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BranchID
         {
@@ -296,7 +296,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("BranchID");
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BranchID");
             }
         }
@@ -305,7 +305,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -316,7 +316,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
@@ -325,7 +325,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ChienDichID
         {
@@ -336,7 +336,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("ChienDichID");
-                _ChienDichID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ChienDichID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ChienDichID");
             }
         }
@@ -351,17 +351,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_tuvankhachhang_ibfk_3", "t_branch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_tuvankhachhang_ibfk_3", "t_branch")]
         [global::System.Runtime.Serialization.DataMember()]
         public global::ZALVOVEX.Dentistry.Patient.t_branch t_branch
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_branch>("dentistryModel.t_tuvankhachhang_ibfk_3", "t_branch").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_branch>("dentistryModel.t_tuvankhachhang_ibfk_3", "t_branch").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_branch>("dentistryModel.t_tuvankhachhang_ibfk_3", "t_branch").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_branch>("dentistryModel.t_tuvankhachhang_ibfk_3", "t_branch").Value = value;
             }
         }
         /// <summary>
@@ -369,17 +369,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_branch> t_branchReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_branch> t_branchReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_branch>("dentistryModel.t_tuvankhachhang_ibfk_3", "t_branch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_branch>("dentistryModel.t_tuvankhachhang_ibfk_3", "t_branch");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_branch>("dentistryModel.t_tuvankhachhang_ibfk_3", "t_branch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_branch>("dentistryModel.t_tuvankhachhang_ibfk_3", "t_branch", value);
                 }
             }
         }
@@ -389,17 +389,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_tuvankhachhang_ibfk_1", "t_poll")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_tuvankhachhang_ibfk_1", "t_poll")]
         [global::System.Runtime.Serialization.DataMember()]
         public global::ZALVOVEX.Dentistry.Patient.t_poll t_poll
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_poll>("dentistryModel.t_tuvankhachhang_ibfk_1", "t_poll").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_poll>("dentistryModel.t_tuvankhachhang_ibfk_1", "t_poll").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_poll>("dentistryModel.t_tuvankhachhang_ibfk_1", "t_poll").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_poll>("dentistryModel.t_tuvankhachhang_ibfk_1", "t_poll").Value = value;
             }
         }
         /// <summary>
@@ -407,17 +407,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_poll> t_pollReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_poll> t_pollReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_poll>("dentistryModel.t_tuvankhachhang_ibfk_1", "t_poll");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_poll>("dentistryModel.t_tuvankhachhang_ibfk_1", "t_poll");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_poll>("dentistryModel.t_tuvankhachhang_ibfk_1", "t_poll", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_poll>("dentistryModel.t_tuvankhachhang_ibfk_1", "t_poll", value);
                 }
             }
         }
@@ -427,17 +427,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao")]
         [global::System.Runtime.Serialization.DataMember()]
         public global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao t_chiendich_quangcao
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao>("dentistryModel.t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao>("dentistryModel.t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao>("dentistryModel.t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao>("dentistryModel.t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao").Value = value;
             }
         }
         /// <summary>
@@ -445,17 +445,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao> t_chiendich_quangcaoReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao> t_chiendich_quangcaoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao>("dentistryModel.t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao>("dentistryModel.t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao>("dentistryModel.t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_chiendich_quangcao>("dentistryModel.t_tuvankhachhang_ibfk_4", "t_chiendich_quangcao", value);
                 }
             }
         }
@@ -465,17 +465,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_tuvankhachhang_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_tuvankhachhang_ibfk_2", "t_employee")]
         [global::System.Runtime.Serialization.DataMember()]
         public global::ZALVOVEX.Dentistry.Patient.t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_tuvankhachhang_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_tuvankhachhang_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_tuvankhachhang_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_tuvankhachhang_ibfk_2", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -483,17 +483,17 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Patient.t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_tuvankhachhang_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_tuvankhachhang_ibfk_2", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_tuvankhachhang_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_tuvankhachhang_ibfk_2", "t_employee", value);
                 }
             }
         }

@@ -13,10 +13,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_type_patient")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_type_patient")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_type_patient : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_type_patient : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -46,7 +46,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
@@ -59,7 +59,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (this._ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -69,7 +69,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Symbol
         {
@@ -80,7 +80,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("Symbol");
-                this._Symbol = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Symbol = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Symbol");
             }
         }
@@ -89,7 +89,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TypeName
         {
@@ -100,7 +100,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("TypeName");
-                this._TypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._TypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TypeName");
             }
         }
@@ -109,7 +109,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Color_Text
         {
@@ -120,7 +120,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("Color_Text");
-                this._Color_Text = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Color_Text = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Color_Text");
             }
         }
@@ -129,7 +129,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Color_Back
         {
@@ -140,7 +140,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("Color_Back");
-                this._Color_Back = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Color_Back = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Color_Back");
             }
         }
@@ -149,7 +149,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Index
         {
@@ -160,7 +160,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("Index");
-                this._Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Index");
             }
         }
@@ -169,7 +169,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Notes
         {
@@ -180,7 +180,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("Notes");
-                this._Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Notes");
             }
         }

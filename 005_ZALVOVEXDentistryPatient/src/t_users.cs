@@ -5,10 +5,10 @@ namespace ZALVOVEX.Dentistry.Patient
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_users")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_users")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_users : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_users : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -39,7 +39,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int UserID
         {
@@ -56,7 +56,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     // Changing must precede the write so the original value is recorded, and
                     // Changed must follow it so the property is marked modified.
                     this.ReportPropertyChanging("UserID");
-                    this._UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserID");
                 }
             }
@@ -66,7 +66,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string UserName
         {
@@ -79,7 +79,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 this.ReportPropertyChanging("UserName");
                 // Passing false rejects null with a ConstraintException, matching the non-nullable
                 // column.
-                this._UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("UserName");
             }
         }
@@ -88,7 +88,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Password
         {
@@ -101,7 +101,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 this.ReportPropertyChanging("Password");
                 // Passing false rejects a null password with a ConstraintException, as with
                 // UserName and RightKind.
-                this._Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Password");
             }
         }
@@ -110,7 +110,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int EmployeeID
         {
@@ -123,7 +123,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // This setter has no equality check, so even assigning the same EmployeeID goes
                 // through change tracking.
                 this.ReportPropertyChanging("EmployeeID");
-                this._EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID");
             }
         }
@@ -132,7 +132,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string RightKind
         {
@@ -143,7 +143,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 this.ReportPropertyChanging("RightKind");
-                this._RightKind = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._RightKind = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("RightKind");
             }
         }
@@ -152,7 +152,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> LoginBranchID
         {
@@ -165,7 +165,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 this.ReportPropertyChanging("LoginBranchID");
                 // The column is nullable, so null is kept. SetValidValue does no range check on
                 // the number.
-                this._LoginBranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LoginBranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LoginBranchID");
             }
         }
@@ -181,7 +181,7 @@ namespace ZALVOVEX.Dentistry.Patient
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_users_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_users_ibfk_1", "t_employee")]
         public ZALVOVEX.Dentistry.Patient.t_employee t_employee
         {
             get
@@ -189,13 +189,13 @@ namespace ZALVOVEX.Dentistry.Patient
                 // The relationship and role names must match the model exactly, and a mismatch
                 // fails only at run time. Value is null while the employee is not loaded or
                 // attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_users_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_users_ibfk_1", "t_employee").Value;
             }
             // Assigning here lets Entity Framework update both ends of the relationship. Assigning
             // null removes it.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_users_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_users_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -203,11 +203,11 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Patient.t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.Patient.t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_users_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_users_ibfk_1", "t_employee");
             }
             set
             {
@@ -215,7 +215,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // reference, as supplied during deserialization, is initialized.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_users_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.Patient.t_employee>("dentistryModel.t_users_ibfk_1", "t_employee", value);
                 }
             }
         }

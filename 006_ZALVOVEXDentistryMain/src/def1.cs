@@ -9,9 +9,9 @@ namespace ZALVOVEX.Dentistry.Main
 		/// There are no comments for t_taikham in the schema.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-		[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_taikham")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_taikham")]
 		[global::System.Serializable]
-		public partial class t_taikham : global::System.Data.Objects.DataClasses.EntityObject
+		public partial class t_taikham : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 		{
 			/// <summary>
 			/// Create a new t_taikham object.
@@ -44,7 +44,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int64 ID
 			{
@@ -69,7 +69,7 @@ namespace ZALVOVEX.Dentistry.Main
 						// original value.
 						IDChanging(value);
 						ReportPropertyChanging("ID");
-						_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+						_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 						ReportPropertyChanged("ID");
 						IDChanged();
 					}
@@ -89,7 +89,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.DateTime NgayTaiKham
 			{
@@ -106,7 +106,7 @@ namespace ZALVOVEX.Dentistry.Main
 					// modified.
 					NgayTaiKhamChanging(value);
 					ReportPropertyChanging("NgayTaiKham");
-					_NgayTaiKham = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_NgayTaiKham = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("NgayTaiKham");
 					NgayTaiKhamChanged();
 				}
@@ -120,7 +120,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String VanDeTaiKham
 			{
@@ -136,7 +136,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ReportPropertyChanging("VanDeTaiKham");
 					// The second argument true lets this column hold null. A null is stored as is
 					// and does not throw.
-					_VanDeTaiKham = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+					_VanDeTaiKham = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 					ReportPropertyChanged("VanDeTaiKham");
 					VanDeTaiKhamChanged();
 				}
@@ -150,7 +150,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Nullable<global::System.Int32> EmployeeID_DieuDuongTH
 			{
@@ -166,7 +166,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ReportPropertyChanging("EmployeeID_DieuDuongTH");
 					// Null means no nurse is recorded. The nullable int maps to a column that
 					// accepts NULL, unlike EmployeeID_NguoiTao.
-					_EmployeeID_DieuDuongTH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_EmployeeID_DieuDuongTH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("EmployeeID_DieuDuongTH");
 					EmployeeID_DieuDuongTHChanged();
 				}
@@ -180,7 +180,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Nullable<global::System.Int32> EmployeeID_BSTH
 			{
@@ -196,7 +196,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ReportPropertyChanging("EmployeeID_BSTH");
 					// Null leaves the record without this employee. It is independent of
 					// EmployeeID_DieuDuongTH, and the two may hold the same ID.
-					_EmployeeID_BSTH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_EmployeeID_BSTH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("EmployeeID_BSTH");
 					EmployeeID_BSTHChanged();
 				}
@@ -210,7 +210,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int64 PatientID
 			{
@@ -226,7 +226,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ReportPropertyChanging("PatientID");
 					// This is a non-nullable long, so an unset record carries 0 here. A save with
 					// 0 only succeeds if the database accepts that patient key.
-					_PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("PatientID");
 					PatientIDChanged();
 				}
@@ -240,7 +240,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int32 EmployeeID_NguoiTao
 			{
@@ -256,7 +256,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ReportPropertyChanging("EmployeeID_NguoiTao");
 					// This is an int, not a nullable int. Every record has a creator, and leaving
 					// it unset stores 0.
-					_EmployeeID_NguoiTao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_EmployeeID_NguoiTao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("EmployeeID_NguoiTao");
 					EmployeeID_NguoiTaoChanged();
 				}
@@ -270,7 +270,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.DateTime NgayTao
 			{
@@ -286,7 +286,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ReportPropertyChanging("NgayTao");
 					// DateTime defaults to DateTime.MinValue when the factory is bypassed. Set it
 					// explicitly before saving.
-					_NgayTao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_NgayTao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("NgayTao");
 					NgayTaoChanged();
 				}
@@ -300,7 +300,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String TrangThai
 			{
@@ -316,7 +316,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ReportPropertyChanging("TrangThai");
 					// The argument false makes SetValidValue throw on null, matching
 					// IsNullable=false. Use an empty or meaningful string instead of null.
-					_TrangThai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_TrangThai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("TrangThai");
 					TrangThaiChanged();
 				}
@@ -330,7 +330,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String GhiChu
 			{
@@ -345,7 +345,7 @@ namespace ZALVOVEX.Dentistry.Main
 					GhiChuChanging(value);
 					ReportPropertyChanging("GhiChu");
 					// The argument true allows null.
-					_GhiChu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+					_GhiChu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 					ReportPropertyChanged("GhiChu");
 					GhiChuChanged();
 				}
@@ -359,7 +359,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String KhoaKham
 			{
@@ -375,7 +375,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ReportPropertyChanging("KhoaKham");
 					// This is a free string with no navigation property shown. It is not checked
 					// here against t_user_khoakham_set.KhoaKhamID.
-					_KhoaKham = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+					_KhoaKham = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 					ReportPropertyChanged("KhoaKham");
 					KhoaKhamChanged();
 				}
@@ -389,7 +389,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String NoiKham
 			{
@@ -404,7 +404,7 @@ namespace ZALVOVEX.Dentistry.Main
 					NoiKhamChanging(value);
 					ReportPropertyChanging("NoiKham");
 					// The argument false rejects null, so every record must carry a site value.
-					_NoiKham = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					_NoiKham = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					ReportPropertyChanged("NoiKham");
 					NoiKhamChanged();
 				}
@@ -418,7 +418,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String ChanDoanSoBo
 			{
@@ -433,7 +433,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ChanDoanSoBoChanging(value);
 					ReportPropertyChanging("ChanDoanSoBo");
 					// The argument true allows null.
-					_ChanDoanSoBo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+					_ChanDoanSoBo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 					ReportPropertyChanged("ChanDoanSoBo");
 					ChanDoanSoBoChanged();
 				}
@@ -447,7 +447,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Nullable<global::System.DateTime> DateNhacHen
 			{
@@ -463,7 +463,7 @@ namespace ZALVOVEX.Dentistry.Main
 					ReportPropertyChanging("DateNhacHen");
 					// Null means no reminder date is set. A value is stored without any check
 					// against NgayTaiKham.
-					_DateNhacHen = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					_DateNhacHen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					ReportPropertyChanged("DateNhacHen");
 					DateNhacHenChanged();
 				}
@@ -477,7 +477,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String TinhTrang
 			{
@@ -492,7 +492,7 @@ namespace ZALVOVEX.Dentistry.Main
 					TinhTrangChanging(value);
 					ReportPropertyChanging("TinhTrang");
 					// The argument true allows null.
-					_TinhTrang = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+					_TinhTrang = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 					ReportPropertyChanged("TinhTrang");
 					TinhTrangChanged();
 				}
@@ -506,7 +506,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String GhiChuCSKH
 			{
@@ -521,7 +521,7 @@ namespace ZALVOVEX.Dentistry.Main
 					GhiChuCSKHChanging(value);
 					ReportPropertyChanging("GhiChuCSKH");
 					// The argument true allows null.
-					_GhiChuCSKH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+					_GhiChuCSKH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 					ReportPropertyChanged("GhiChuCSKH");
 					GhiChuCSKHChanged();
 				}
@@ -539,7 +539,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 			[global::System.Xml.Serialization.SoapIgnoreAttribute()]
-			[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_taikham_ibfk_3", "t_patient")]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_taikham_ibfk_3", "t_patient")]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::ZALVOVEX.Dentistry.Main.t_patient t_patient
 			{
@@ -548,11 +548,11 @@ namespace ZALVOVEX.Dentistry.Main
 					// The relationship name string must match the model exactly, or the lookup
 					// fails at run time. This returns null when the patient is not loaded or not
 					// set.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_taikham_ibfk_3", "t_patient").Value;
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_taikham_ibfk_3", "t_patient").Value;
 				}
 				set
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_taikham_ibfk_3", "t_patient").Value = value;
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_taikham_ibfk_3", "t_patient").Value = value;
 				}
 			}
 			/// <summary>
@@ -560,13 +560,13 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			[global::System.ComponentModel.Browsable(false)]
-			public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_patient> t_patientReference
+			public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_patient> t_patientReference
 			{
 				get
 				{
 					// This returns the reference object itself, so callers can check IsLoaded or
 					// call Load before reading Value.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_taikham_ibfk_3", "t_patient");
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_taikham_ibfk_3", "t_patient");
 				}
 				set
 				{
@@ -574,7 +574,7 @@ namespace ZALVOVEX.Dentistry.Main
 					// non-null one is attached only through InitializeRelatedReference.
 					if ((value != null))
 					{
-						((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_taikham_ibfk_3", "t_patient", value);
+						((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_taikham_ibfk_3", "t_patient", value);
 					}
 				}
 			}
@@ -584,7 +584,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 			[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-			[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_taikham_ibfk_1", "t_employee")]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_taikham_ibfk_1", "t_employee")]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::ZALVOVEX.Dentistry.Main.t_employee t_employee
 			{
@@ -593,11 +593,11 @@ namespace ZALVOVEX.Dentistry.Main
 					// t_employee, t_employee1 and t_employee2 all point to t_employee. They differ
 					// only by relationship name (ibfk_1, ibfk_2, ibfk_4), so mixing up the names
 					// links the wrong staff member.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_1", "t_employee").Value;
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_1", "t_employee").Value;
 				}
 				set
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_1", "t_employee").Value = value;
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_1", "t_employee").Value = value;
 				}
 			}
 			/// <summary>
@@ -605,19 +605,19 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			[global::System.ComponentModel.Browsable(false)]
-			public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employeeReference
+			public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employeeReference
 			{
 				get
 				{
 					// This returns the reference object for relationship ibfk_1.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_1", "t_employee");
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_1", "t_employee");
 				}
 				set
 				{
 					// A null assignment is ignored, as with t_patientReference.
 					if ((value != null))
 					{
-						((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_1", "t_employee", value);
+						((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_1", "t_employee", value);
 					}
 				}
 			}
@@ -627,7 +627,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 			[global::System.Xml.Serialization.SoapIgnoreAttribute()]
-			[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_taikham_ibfk_2", "t_employee")]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_taikham_ibfk_2", "t_employee")]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::ZALVOVEX.Dentistry.Main.t_employee t_employee1
 			{
@@ -635,11 +635,11 @@ namespace ZALVOVEX.Dentistry.Main
 				{
 					// This uses relationship ibfk_2, which is distinct from the ibfk_1 used by
 					// t_employee even though the target type is the same.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_2", "t_employee").Value;
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_2", "t_employee").Value;
 				}
 				set
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_2", "t_employee").Value = value;
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_2", "t_employee").Value = value;
 				}
 			}
 			/// <summary>
@@ -647,19 +647,19 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			[global::System.ComponentModel.Browsable(false)]
-			public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employee1Reference
+			public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employee1Reference
 			{
 				get
 				{
 					// This returns the reference object for relationship ibfk_2.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_2", "t_employee");
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_2", "t_employee");
 				}
 				set
 				{
 					// A null assignment is ignored.
 					if ((value != null))
 					{
-						((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_2", "t_employee", value);
+						((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_2", "t_employee", value);
 					}
 				}
 			}
@@ -669,18 +669,18 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Xml.Serialization.SoapIgnoreAttribute()]
 			[global::System.Xml.Serialization.XmlIgnoreAttribute()]
-			[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_taikham_ibfk_4", "t_employee")]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_taikham_ibfk_4", "t_employee")]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::ZALVOVEX.Dentistry.Main.t_employee t_employee2
 			{
 				get
 				{
 					// This uses relationship ibfk_4, the third link to t_employee.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_4", "t_employee").Value;
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_4", "t_employee").Value;
 				}
 				set
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_4", "t_employee").Value = value;
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_4", "t_employee").Value = value;
 				}
 			}
 			/// <summary>
@@ -688,19 +688,19 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			[global::System.ComponentModel.Browsable(false)]
-			public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employee2Reference
+			public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employee2Reference
 			{
 				get
 				{
 					// This returns the reference object for relationship ibfk_4.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_4", "t_employee");
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_4", "t_employee");
 				}
 				set
 				{
 					// A null assignment is ignored.
 					if ((value != null))
 					{
-						((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_4", "t_employee", value);
+						((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_taikham_ibfk_4", "t_employee", value);
 					}
 				}
 			}
@@ -716,9 +716,9 @@ namespace ZALVOVEX.Dentistry.Main
 		/// There are no comments for t_user_group_set in the schema.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-		[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_group_set")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_group_set")]
 		[global::System.Serializable]
-		public partial class t_user_group_set : global::System.Data.Objects.DataClasses.EntityObject
+		public partial class t_user_group_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 		{
 			/// <summary>
 			/// Create a new t_user_group_set object.
@@ -741,7 +741,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int32 UserID
 			{
@@ -759,7 +759,7 @@ namespace ZALVOVEX.Dentistry.Main
 					{
 						UserIDChanging(value);
 						ReportPropertyChanging("UserID");
-						_UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+						_UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 						ReportPropertyChanged("UserID");
 						UserIDChanged();
 					}
@@ -774,7 +774,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int32 GroupID
 			{
@@ -792,7 +792,7 @@ namespace ZALVOVEX.Dentistry.Main
 					{
 						GroupIDChanging(value);
 						ReportPropertyChanging("GroupID");
-						_GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+						_GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 						ReportPropertyChanged("GroupID");
 						GroupIDChanged();
 					}
@@ -807,7 +807,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String Notes
 			{
@@ -823,7 +823,7 @@ namespace ZALVOVEX.Dentistry.Main
 					// change events.
 					NotesChanging(value);
 					ReportPropertyChanging("Notes");
-					_Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+					_Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 					ReportPropertyChanged("Notes");
 					NotesChanged();
 				}
@@ -841,7 +841,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 			[global::System.Xml.Serialization.SoapIgnoreAttribute()]
-			[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_2", "t_right_group")]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_2", "t_right_group")]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::ZALVOVEX.Dentistry.Main.t_right_group t_right_group
 			{
@@ -849,11 +849,11 @@ namespace ZALVOVEX.Dentistry.Main
 				{
 					// This uses relationship ibfk_2 to t_right_group. It returns null if that
 					// relationship is not loaded.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group").Value;
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group").Value;
 				}
 				set
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group").Value = value;
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group").Value = value;
 				}
 			}
 			/// <summary>
@@ -861,18 +861,18 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			[global::System.ComponentModel.Browsable(false)]
-			public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_right_group> t_right_groupReference
+			public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_right_group> t_right_groupReference
 			{
 				get
 				{
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group");
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group");
 				}
 				set
 				{
 					// A null assignment is ignored and the current reference is kept.
 					if ((value != null))
 					{
-						((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group", value);
+						((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_right_group>("dentistryModel.t_user_group_set_ibfk_2", "t_right_group", value);
 					}
 				}
 			}
@@ -882,18 +882,18 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 			[global::System.Xml.Serialization.SoapIgnoreAttribute()]
-			[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_1", "t_users")]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_1", "t_users")]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::ZALVOVEX.Dentistry.Main.t_users t_users
 			{
 				get
 				{
 					// This uses relationship ibfk_1 to t_users.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users").Value;
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users").Value;
 				}
 				set
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users").Value = value;
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users").Value = value;
 				}
 			}
 			/// <summary>
@@ -901,18 +901,18 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			[global::System.ComponentModel.Browsable(false)]
-			public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_users> t_usersReference
+			public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_users> t_usersReference
 			{
 				get
 				{
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users");
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users");
 				}
 				set
 				{
 					// A null assignment is ignored.
 					if ((value != null))
 					{
-						((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users", value);
+						((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_group_set_ibfk_1", "t_users", value);
 					}
 				}
 			}
@@ -928,9 +928,9 @@ namespace ZALVOVEX.Dentistry.Main
 		/// There are no comments for t_user_khoakham_set in the schema.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-		[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_khoakham_set")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_khoakham_set")]
 		[global::System.Serializable]
-		public partial class t_user_khoakham_set : global::System.Data.Objects.DataClasses.EntityObject
+		public partial class t_user_khoakham_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 		{
 			/// <summary>
 			/// Create a new t_user_khoakham_set object.
@@ -953,7 +953,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int32 UserID
 			{
@@ -971,7 +971,7 @@ namespace ZALVOVEX.Dentistry.Main
 					{
 						UserIDChanging(value);
 						ReportPropertyChanging("UserID");
-						_UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+						_UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 						ReportPropertyChanged("UserID");
 						UserIDChanged();
 					}
@@ -986,7 +986,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String KhoaKhamID
 			{
@@ -1005,7 +1005,7 @@ namespace ZALVOVEX.Dentistry.Main
 						KhoaKhamIDChanging(value);
 						ReportPropertyChanging("KhoaKhamID");
 						// The argument false rejects null, since key columns cannot be null.
-						_KhoaKhamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+						_KhoaKhamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 						ReportPropertyChanged("KhoaKhamID");
 						KhoaKhamIDChanged();
 					}
@@ -1020,7 +1020,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String Notes
 			{
@@ -1036,7 +1036,7 @@ namespace ZALVOVEX.Dentistry.Main
 					// events.
 					NotesChanging(value);
 					ReportPropertyChanging("Notes");
-					_Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+					_Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 					ReportPropertyChanged("Notes");
 					NotesChanged();
 				}
@@ -1054,7 +1054,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 			[global::System.Xml.Serialization.SoapIgnoreAttribute()]
-			[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_khoakham_set_ibfk_1", "t_users")]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_khoakham_set_ibfk_1", "t_users")]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::ZALVOVEX.Dentistry.Main.t_users t_users
 			{
@@ -1062,11 +1062,11 @@ namespace ZALVOVEX.Dentistry.Main
 				{
 					// This uses relationship ibfk_1 to t_users. There is no navigation property
 					// for the KhoaKhamID side.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users").Value;
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users").Value;
 				}
 				set
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users").Value = value;
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users").Value = value;
 				}
 			}
 			/// <summary>
@@ -1074,18 +1074,18 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			[global::System.ComponentModel.Browsable(false)]
-			public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_users> t_usersReference
+			public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_users> t_usersReference
 			{
 				get
 				{
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users");
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users");
 				}
 				set
 				{
 					// A null assignment is ignored.
 					if ((value != null))
 					{
-						((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users", value);
+						((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_khoakham_set_ibfk_1", "t_users", value);
 					}
 				}
 			}
@@ -1101,9 +1101,9 @@ namespace ZALVOVEX.Dentistry.Main
 		/// There are no comments for t_user_noikham_set in the schema.
 		/// </summary>
 		[global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-		[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_noikham_set")]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_user_noikham_set")]
 		[global::System.Serializable]
-		public partial class t_user_noikham_set : global::System.Data.Objects.DataClasses.EntityObject
+		public partial class t_user_noikham_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 		{
 			/// <summary>
 			/// Create a new t_user_noikham_set object.
@@ -1126,7 +1126,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.Int32 UserID
 			{
@@ -1144,7 +1144,7 @@ namespace ZALVOVEX.Dentistry.Main
 					{
 						UserIDChanging(value);
 						ReportPropertyChanging("UserID");
-						_UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+						_UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 						ReportPropertyChanged("UserID");
 						UserIDChanged();
 					}
@@ -1159,7 +1159,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String NoiKhamID
 			{
@@ -1178,7 +1178,7 @@ namespace ZALVOVEX.Dentistry.Main
 						NoiKhamIDChanging(value);
 						ReportPropertyChanging("NoiKhamID");
 						// The argument false rejects null, since key columns cannot be null.
-						_NoiKhamID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+						_NoiKhamID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 						ReportPropertyChanged("NoiKhamID");
 						NoiKhamIDChanged();
 					}
@@ -1193,7 +1193,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// <summary>
 			/// No Metadata Documentation available.
 			/// </summary>
-			[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::System.String Notes
 			{
@@ -1208,7 +1208,7 @@ namespace ZALVOVEX.Dentistry.Main
 					// This is not a key, so each assignment raises the change events.
 					NotesChanging(value);
 					ReportPropertyChanging("Notes");
-					_Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+					_Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
 					ReportPropertyChanged("Notes");
 					NotesChanged();
 				}
@@ -1226,7 +1226,7 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Xml.Serialization.XmlIgnoreAttribute()]
 			[global::System.Xml.Serialization.SoapIgnoreAttribute()]
-			[global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_noikham_set_ibfk_1", "t_users")]
+			[global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_noikham_set_ibfk_1", "t_users")]
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			public global::ZALVOVEX.Dentistry.Main.t_users t_users
 			{
@@ -1234,11 +1234,11 @@ namespace ZALVOVEX.Dentistry.Main
 				{
 					// This uses relationship ibfk_1 to t_users. There is no navigation property
 					// for NoiKhamID.
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users").Value;
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users").Value;
 				}
 				set
 				{
-					((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users").Value = value;
+					((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users").Value = value;
 				}
 			}
 			/// <summary>
@@ -1246,18 +1246,18 @@ namespace ZALVOVEX.Dentistry.Main
 			/// </summary>
 			[global::System.Runtime.Serialization.DataMemberAttribute()]
 			[global::System.ComponentModel.Browsable(false)]
-			public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_users> t_usersReference
+			public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_users> t_usersReference
 			{
 				get
 				{
-					return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users");
+					return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users");
 				}
 				set
 				{
 					// A null assignment is ignored and the existing reference stays in place.
 					if ((value != null))
 					{
-						((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users", value);
+						((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_users>("dentistryModel.t_user_noikham_set_ibfk_1", "t_users", value);
 					}
 				}
 			}

@@ -1,9 +1,9 @@
 namespace ZALVOVEX.Dentistry.Main
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_partner")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_partner")]
     [global::System.Serializable()]
-    public class t_partner : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_partner : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_partner object.
@@ -34,7 +34,7 @@ namespace ZALVOVEX.Dentistry.Main
         #region Primitive Properties
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 PartnerID
         {
             get
@@ -46,7 +46,7 @@ namespace ZALVOVEX.Dentistry.Main
                 if (_PartnerID != value)
                 {
                     this.ReportPropertyChanging("PartnerID");
-                    _PartnerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PartnerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PartnerID");
                 }
             }
@@ -54,7 +54,7 @@ namespace ZALVOVEX.Dentistry.Main
         private global::System.Int32 _PartnerID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String PartnerCode
         {
             get
@@ -64,14 +64,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("PartnerCode");
-                _PartnerCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PartnerCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PartnerCode");
             }
         }
         private global::System.String _PartnerCode;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String PartnerName
         {
             get
@@ -81,14 +81,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("PartnerName");
-                _PartnerName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PartnerName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PartnerName");
             }
         }
         private global::System.String _PartnerName;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Sex
         {
             get
@@ -98,14 +98,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Sex");
-                _Sex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Sex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Sex");
             }
         }
         private global::System.Boolean _Sex;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String BirthDay
         {
             get
@@ -115,14 +115,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("BirthDay");
-                _BirthDay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BirthDay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("BirthDay");
             }
         }
         private global::System.String _BirthDay;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Mobile
         {
             get
@@ -132,14 +132,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Mobile");
-                _Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Mobile");
             }
         }
         private global::System.String _Mobile;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Mobile2
         {
             get
@@ -149,14 +149,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Mobile2");
-                _Mobile2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Mobile2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Mobile2");
             }
         }
         private global::System.String _Mobile2;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Address
         {
             get
@@ -166,14 +166,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
             }
         }
         private global::System.String _Address;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Email
         {
             get
@@ -183,14 +183,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
             }
         }
         private global::System.String _Email;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Type
         {
             get
@@ -200,14 +200,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Type");
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Type");
             }
         }
         private global::System.String _Type;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> EmployeeID_KyHopDong
         {
             get
@@ -217,14 +217,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("EmployeeID_KyHopDong");
-                _EmployeeID_KyHopDong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_KyHopDong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID_KyHopDong");
             }
         }
         private global::System.Nullable<global::System.Int32> _EmployeeID_KyHopDong;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> EmployeeID_CSKH
         {
             get
@@ -234,14 +234,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("EmployeeID_CSKH");
-                _EmployeeID_CSKH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_CSKH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeID_CSKH");
             }
         }
         private global::System.Nullable<global::System.Int32> _EmployeeID_CSKH;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserName
         {
             get
@@ -251,14 +251,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("UserName");
-                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserName");
             }
         }
         private global::System.String _UserName;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Password
         {
             get
@@ -268,14 +268,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Password");
             }
         }
         private global::System.String _Password;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime CreateDate
         {
             get
@@ -285,14 +285,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("CreateDate");
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
         private global::System.DateTime _CreateDate;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Status
         {
             get
@@ -302,14 +302,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Status");
             }
         }
         private global::System.String _Status;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 DiemTichLuy
         {
             get
@@ -319,14 +319,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("DiemTichLuy");
-                _DiemTichLuy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiemTichLuy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DiemTichLuy");
             }
         }
         private global::System.Int32 _DiemTichLuy;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NguoiDaiDien
         {
             get
@@ -336,14 +336,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("NguoiDaiDien");
-                _NguoiDaiDien = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NguoiDaiDien = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NguoiDaiDien");
             }
         }
         private global::System.String _NguoiDaiDien;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ThongTinPhanHoi
         {
             get
@@ -353,14 +353,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("ThongTinPhanHoi");
-                _ThongTinPhanHoi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ThongTinPhanHoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ThongTinPhanHoi");
             }
         }
         private global::System.String _ThongTinPhanHoi;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String DeXuatGiaiPhap
         {
             get
@@ -370,14 +370,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("DeXuatGiaiPhap");
-                _DeXuatGiaiPhap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DeXuatGiaiPhap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DeXuatGiaiPhap");
             }
         }
         private global::System.String _DeXuatGiaiPhap;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String YKienQuanLy
         {
             get
@@ -387,14 +387,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("YKienQuanLy");
-                _YKienQuanLy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _YKienQuanLy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("YKienQuanLy");
             }
         }
         private global::System.String _YKienQuanLy;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> HanMucID_UuTien
         {
             get
@@ -404,14 +404,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("HanMucID_UuTien");
-                _HanMucID_UuTien = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HanMucID_UuTien = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HanMucID_UuTien");
             }
         }
         private global::System.Nullable<global::System.Int32> _HanMucID_UuTien;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> EndDate
         {
             get
@@ -421,14 +421,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("EndDate");
-                _EndDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EndDate");
             }
         }
         private global::System.Nullable<global::System.DateTime> _EndDate;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> DateCK_Tu
         {
             get
@@ -438,14 +438,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("DateCK_Tu");
-                _DateCK_Tu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateCK_Tu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateCK_Tu");
             }
         }
         private global::System.Nullable<global::System.DateTime> _DateCK_Tu;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> DateCK_Den
         {
             get
@@ -455,14 +455,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("DateCK_Den");
-                _DateCK_Den = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateCK_Den = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateCK_Den");
             }
         }
         private global::System.Nullable<global::System.DateTime> _DateCK_Den;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ID_DoanhNghiep
         {
             get
@@ -472,14 +472,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("ID_DoanhNghiep");
-                _ID_DoanhNghiep = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ID_DoanhNghiep = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ID_DoanhNghiep");
             }
         }
         private global::System.Nullable<global::System.Int32> _ID_DoanhNghiep;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ProvinceID
         {
             get
@@ -489,14 +489,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("ProvinceID");
-                _ProvinceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProvinceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProvinceID");
             }
         }
         private global::System.Nullable<global::System.Int32> _ProvinceID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> CountryID
         {
             get
@@ -506,14 +506,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("CountryID");
-                _CountryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CountryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CountryID");
             }
         }
         private global::System.Nullable<global::System.Int32> _CountryID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> HanMucID_UuTien_New
         {
             get
@@ -523,7 +523,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("HanMucID_UuTien_New");
-                _HanMucID_UuTien_New = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HanMucID_UuTien_New = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HanMucID_UuTien_New");
             }
         }
@@ -534,65 +534,65 @@ namespace ZALVOVEX.Dentistry.Main
         #region Navigation Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_partner_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_partner_ibfk_1", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_1", "t_employee").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_1", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_1", "t_employee", value);
                 }
             }
         }
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_partner_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_partner_ibfk_2", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_employee t_employee1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_2", "t_employee").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employee1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_2", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_partner_ibfk_2", "t_employee", value);
                 }
             }
         }
@@ -604,9 +604,9 @@ namespace ZALVOVEX.Dentistry.Main
 namespace ZALVOVEX.Dentistry.Main
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right")]
     [global::System.Serializable()]
-    public class t_right : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_right : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_right object.
@@ -623,7 +623,7 @@ namespace ZALVOVEX.Dentistry.Main
         #region Primitive Properties
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 RightID
         {
             get
@@ -635,7 +635,7 @@ namespace ZALVOVEX.Dentistry.Main
                 if (_RightID != value)
                 {
                     this.ReportPropertyChanging("RightID");
-                    _RightID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RightID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RightID");
                 }
             }
@@ -643,7 +643,7 @@ namespace ZALVOVEX.Dentistry.Main
         private global::System.Int32 _RightID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String RightName
         {
             get
@@ -653,7 +653,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("RightName");
-                _RightName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _RightName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("RightName");
             }
         }
@@ -664,20 +664,20 @@ namespace ZALVOVEX.Dentistry.Main
         #region Navigation Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_2", "t_right_group_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_2", "t_right_group_set")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_right_group_set> t_right_group_set
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_right_group_set> t_right_group_set
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_2", "t_right_group_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_2", "t_right_group_set");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_2", "t_right_group_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_2", "t_right_group_set", value);
                 }
             }
         }
@@ -689,9 +689,9 @@ namespace ZALVOVEX.Dentistry.Main
 namespace ZALVOVEX.Dentistry.Main
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right_group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right_group")]
     [global::System.Serializable()]
-    public class t_right_group : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_right_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_right_group object.
@@ -708,7 +708,7 @@ namespace ZALVOVEX.Dentistry.Main
         #region Primitive Properties
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 GroupRightID
         {
             get
@@ -720,7 +720,7 @@ namespace ZALVOVEX.Dentistry.Main
                 if (_GroupRightID != value)
                 {
                     this.ReportPropertyChanging("GroupRightID");
-                    _GroupRightID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupRightID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("GroupRightID");
                 }
             }
@@ -728,7 +728,7 @@ namespace ZALVOVEX.Dentistry.Main
         private global::System.Int32 _GroupRightID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String GroupName
         {
             get
@@ -738,7 +738,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("GroupName");
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("GroupName");
             }
         }
@@ -749,39 +749,39 @@ namespace ZALVOVEX.Dentistry.Main
         #region Navigation Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_2", "t_user_group_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_user_group_set_ibfk_2", "t_user_group_set")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_user_group_set> t_user_group_set
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_user_group_set> t_user_group_set
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_user_group_set>("dentistryModel.t_user_group_set_ibfk_2", "t_user_group_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_user_group_set>("dentistryModel.t_user_group_set_ibfk_2", "t_user_group_set");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_user_group_set>("dentistryModel.t_user_group_set_ibfk_2", "t_user_group_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_user_group_set>("dentistryModel.t_user_group_set_ibfk_2", "t_user_group_set", value);
                 }
             }
         }
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_1", "t_right_group_set")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_1", "t_right_group_set")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_right_group_set> t_right_group_set
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_right_group_set> t_right_group_set
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group_set");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_right_group_set>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group_set", value);
                 }
             }
         }
@@ -793,9 +793,9 @@ namespace ZALVOVEX.Dentistry.Main
 namespace ZALVOVEX.Dentistry.Main
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right_group_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_right_group_set")]
     [global::System.Serializable()]
-    public class t_right_group_set : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_right_group_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_right_group_set object.
@@ -820,7 +820,7 @@ namespace ZALVOVEX.Dentistry.Main
         #region Primitive Properties
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 GroupID
         {
             get
@@ -832,7 +832,7 @@ namespace ZALVOVEX.Dentistry.Main
                 if (_GroupID != value)
                 {
                     this.ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("GroupID");
                 }
             }
@@ -840,7 +840,7 @@ namespace ZALVOVEX.Dentistry.Main
         private global::System.Int32 _GroupID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 RightID
         {
             get
@@ -852,7 +852,7 @@ namespace ZALVOVEX.Dentistry.Main
                 if (_RightID != value)
                 {
                     this.ReportPropertyChanging("RightID");
-                    _RightID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RightID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RightID");
                 }
             }
@@ -860,7 +860,7 @@ namespace ZALVOVEX.Dentistry.Main
         private global::System.Int32 _RightID;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean View
         {
             get
@@ -870,14 +870,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("View");
-                _View = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _View = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("View");
             }
         }
         private global::System.Boolean _View;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Add
         {
             get
@@ -887,14 +887,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Add");
-                _Add = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Add = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Add");
             }
         }
         private global::System.Boolean _Add;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Edit
         {
             get
@@ -904,14 +904,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Edit");
-                _Edit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Edit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Edit");
             }
         }
         private global::System.Boolean _Edit;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Del
         {
             get
@@ -921,14 +921,14 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("Del");
-                _Del = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Del = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Del");
             }
         }
         private global::System.Boolean _Del;
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> ReportDay
         {
             get
@@ -938,7 +938,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 this.ReportPropertyChanging("ReportDay");
-                _ReportDay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReportDay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ReportDay");
             }
         }
@@ -949,65 +949,65 @@ namespace ZALVOVEX.Dentistry.Main
         #region Navigation Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_2", "t_right")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_2", "t_right")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_right t_right
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_right> t_rightReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_right> t_rightReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_right>("dentistryModel.t_right_group_set_ibfk_2", "t_right", value);
                 }
             }
         }
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_1", "t_right_group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_right_group_set_ibfk_1", "t_right_group")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public t_right_group t_right_group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_right_group> t_right_groupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_right_group> t_right_groupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_right_group>("dentistryModel.t_right_group_set_ibfk_1", "t_right_group", value);
                 }
             }
         }

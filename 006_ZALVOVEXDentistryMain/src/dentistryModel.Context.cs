@@ -1,7 +1,7 @@
 namespace ZALVOVEX.Dentistry.Main
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Object context for the dentistry model. Every constructor passes "Entities" as the default

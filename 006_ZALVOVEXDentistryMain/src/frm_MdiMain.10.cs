@@ -8,7 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel.Design;
 using ZALVOVEX.Dentistry.General;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace ZALVOVEX.Dentistry.Main
 {

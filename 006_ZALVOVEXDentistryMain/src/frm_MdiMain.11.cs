@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Main
             {
                 // Reloads the SMS settings so changes saved elsewhere are seen, keeping unsaved
                 // local edits.
-                DataLinq_Main.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq_Main.entities.t_config_sms);
+                DataLinq_Main.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq_Main.entities.t_config_sms);
                 #region Lịch hẹn
                 DateTime beginTime, endTime, datesetup;
                 foreach (t_branch branch in DataLinq_Main.entities.t_branch.ToList())

@@ -24,7 +24,7 @@ using ZALVOVEX.SQLDatabases;
 
 using ZALVOVEX.Utilities;
 
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Dentistry.Definition;using ZALVOVEX.Dentistry.Management;
 
 namespace ZALVOVEX.Dentistry.Main

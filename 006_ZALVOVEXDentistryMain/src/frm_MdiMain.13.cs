@@ -34,7 +34,7 @@ namespace ZALVOVEX.Dentistry.Main
         {
             try
             {
-                DataLinq_Main.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq_Main.entities.t_config_zalozns);
+                DataLinq_Main.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq_Main.entities.t_config_zalozns);
 
                 t_config_zalozns config;
                 t_config_zalozns configbegin;

@@ -10,13 +10,13 @@ using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.Dentistry.General;
 using DevExpress.XtraEditors;
 using System.Runtime.Serialization.Json;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 namespace ZALVOVEX.Dentistry.Main
 {
     public partial class frm_MdiMain : DevExpress.XtraEditors.XtraForm

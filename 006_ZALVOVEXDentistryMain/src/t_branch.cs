@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.Main
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_branch")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_branch")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_branch : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_branch : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_branch object.
@@ -33,7 +33,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BranchID
         {
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.Main
                     ReportPropertyChanging("BranchID");
                     // SetValidValue on a value type returns the value unchanged; it is kept so
                     // that every scalar property assigns through the same path.
-                    _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BranchID");
                     OnBranchIDChanged();
                 }
@@ -68,7 +68,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BranchName
         {
@@ -85,7 +85,7 @@ namespace ZALVOVEX.Dentistry.Main
                 // The false argument makes the column non-nullable, so assigning null throws here
                 // before the backing field changes, and the changed event and OnBranchNameChanged
                 // never run.
-                _BranchName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _BranchName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("BranchName");
                 OnBranchNameChanged();
             }
@@ -97,7 +97,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Address
         {
@@ -111,7 +111,7 @@ namespace ZALVOVEX.Dentistry.Main
                 ReportPropertyChanging("Address");
                 // The true argument allows null, matching the nullable column, so clearing the
                 // address is legal and is saved as a database null.
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Address");
                 OnAddressChanged();
             }
@@ -123,7 +123,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Phone
         {
@@ -135,7 +135,7 @@ namespace ZALVOVEX.Dentistry.Main
             {
                 OnPhoneChanging(value);
                 ReportPropertyChanging("Phone");
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Phone");
                 OnPhoneChanged();
             }
@@ -147,7 +147,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -159,7 +159,7 @@ namespace ZALVOVEX.Dentistry.Main
             {
                 OnEmailChanging(value);
                 ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Email");
                 OnEmailChanged();
             }
@@ -171,7 +171,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateOpen
         {
@@ -185,7 +185,7 @@ namespace ZALVOVEX.Dentistry.Main
                 ReportPropertyChanging("DateOpen");
                 // A null DateOpen means no opening date is recorded; any code reading the date
                 // must handle HasValue being false.
-                _DateOpen = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateOpen = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateOpen");
                 OnDateOpenChanged();
             }
@@ -197,7 +197,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] Image
         {
@@ -206,13 +206,13 @@ namespace ZALVOVEX.Dentistry.Main
                 // The getter passes the array through GetValidValue, while the setter accepts
                 // null. Changing the bytes inside the array in place goes around this setter and
                 // raises no change notification, so assign a new array to have the change tracked.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
             }
             set
             {
                 OnImageChanging(value);
                 ReportPropertyChanging("Image");
-                _Image = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Image = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Image");
                 OnImageChanged();
             }
@@ -224,7 +224,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EmployeeID
         {
@@ -239,7 +239,7 @@ namespace ZALVOVEX.Dentistry.Main
                 // EmployeeID is the scalar key of the t_branch_ibfk_1 link to t_employee. Null
                 // means the branch has no responsible employee, in which case the t_employee
                 // navigation is also null once loaded.
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID");
                 OnEmployeeIDChanged();
             }
@@ -251,7 +251,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Primary
         {
@@ -265,7 +265,7 @@ namespace ZALVOVEX.Dentistry.Main
                 ReportPropertyChanging("Primary");
                 // Primary is non-nullable and defaults to false. Nothing in this class stops
                 // several branches from having Primary set to true at once.
-                _Primary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Primary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Primary");
                 OnPrimaryChanged();
             }
@@ -277,7 +277,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> STTPhieuThu
         {
@@ -291,7 +291,7 @@ namespace ZALVOVEX.Dentistry.Main
                 ReportPropertyChanging("STTPhieuThu");
                 // Null here is distinct from zero; code that takes the next number from this value
                 // must decide what a null means before adding to it.
-                _STTPhieuThu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _STTPhieuThu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("STTPhieuThu");
                 OnSTTPhieuThuChanged();
             }
@@ -303,7 +303,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SoYTe
         {
@@ -315,7 +315,7 @@ namespace ZALVOVEX.Dentistry.Main
             {
                 OnSoYTeChanging(value);
                 ReportPropertyChanging("SoYTe");
-                _SoYTe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SoYTe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SoYTe");
                 OnSoYTeChanged();
             }
@@ -329,15 +329,15 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_config_sms_ibfk_1", "t_config_sms")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_config_sms_ibfk_1", "t_config_sms")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_config_sms> t_config_sms
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_config_sms> t_config_sms
         {
             get
             {
                 // The collection is scoped to this branch through the t_config_sms_ibfk_1
                 // relationship and is empty until related rows are loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_config_sms>("dentistryModel.t_config_sms_ibfk_1", "t_config_sms");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_config_sms>("dentistryModel.t_config_sms_ibfk_1", "t_config_sms");
             }
             set
             {
@@ -346,7 +346,7 @@ namespace ZALVOVEX.Dentistry.Main
                 // a detached entity.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_config_sms>("dentistryModel.t_config_sms_ibfk_1", "t_config_sms", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_config_sms>("dentistryModel.t_config_sms_ibfk_1", "t_config_sms", value);
                 }
             }
         }
@@ -356,19 +356,19 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_time_plan_ibfk_1", "t_cskh_time_plan")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_time_plan_ibfk_1", "t_cskh_time_plan")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_cskh_time_plan> t_cskh_time_plan
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_cskh_time_plan> t_cskh_time_plan
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_time_plan>("dentistryModel.t_cskh_time_plan_ibfk_1", "t_cskh_time_plan");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_time_plan>("dentistryModel.t_cskh_time_plan_ibfk_1", "t_cskh_time_plan");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_time_plan>("dentistryModel.t_cskh_time_plan_ibfk_1", "t_cskh_time_plan", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_time_plan>("dentistryModel.t_cskh_time_plan_ibfk_1", "t_cskh_time_plan", value);
                 }
             }
         }
@@ -378,22 +378,22 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_3", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_3", "t_patient")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_patient> t_patient
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient> t_patient
         {
             get
             {
                 // Patients reached through t_patient_ibfk_3 are only those loaded or attached for
                 // this branch; an empty collection does not prove the branch has no patients in
                 // the database.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_3", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_3", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_3", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_3", "t_patient", value);
                 }
             }
         }
@@ -403,7 +403,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_branch_ibfk_1", "t_employee")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public t_employee t_employee
         {
@@ -412,11 +412,11 @@ namespace ZALVOVEX.Dentistry.Main
                 // Value is null both when no employee is linked and when the reference has not
                 // been loaded. Check t_employeeReference.IsLoaded or call Load to tell these
                 // apart.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -424,13 +424,13 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
                 // The Browsable(false) reference object is what Load, IsLoaded and EntityKey are
                 // called on; it is the same object the t_employee property reads through.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee");
             }
             set
             {
@@ -438,7 +438,7 @@ namespace ZALVOVEX.Dentistry.Main
                 // present.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_branch_ibfk_1", "t_employee", value);
                 }
             }
         }
@@ -448,19 +448,19 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_5", "t_examination")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_5", "t_examination")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_examination> t_examination
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination> t_examination
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_5", "t_examination");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_5", "t_examination");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_5", "t_examination", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_5", "t_examination", value);
                 }
             }
         }
@@ -470,19 +470,19 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_5", "t_appointment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_appointment_ibfk_5", "t_appointment")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_appointment> t_appointment
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_appointment> t_appointment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_5", "t_appointment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_5", "t_appointment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_5", "t_appointment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_appointment>("dentistryModel.t_appointment_ibfk_5", "t_appointment", value);
                 }
             }
         }
@@ -492,19 +492,19 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_config_zalozns_ibfk_1", "t_config_zalozns")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_config_zalozns_ibfk_1", "t_config_zalozns")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_config_zalozns> t_config_zalozns
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_config_zalozns> t_config_zalozns
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_config_zalozns>("dentistryModel.t_config_zalozns_ibfk_1", "t_config_zalozns");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_config_zalozns>("dentistryModel.t_config_zalozns_ibfk_1", "t_config_zalozns");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_config_zalozns>("dentistryModel.t_config_zalozns_ibfk_1", "t_config_zalozns", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_config_zalozns>("dentistryModel.t_config_zalozns_ibfk_1", "t_config_zalozns", value);
                 }
             }
         }
@@ -514,19 +514,19 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_sendsms_ibfk_3", "t_cskh_sendsms")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_sendsms_ibfk_3", "t_cskh_sendsms")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_cskh_sendsms> t_cskh_sendsms
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_cskh_sendsms> t_cskh_sendsms
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_sendsms>("dentistryModel.t_cskh_sendsms_ibfk_3", "t_cskh_sendsms");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_sendsms>("dentistryModel.t_cskh_sendsms_ibfk_3", "t_cskh_sendsms");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_sendsms>("dentistryModel.t_cskh_sendsms_ibfk_3", "t_cskh_sendsms", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_sendsms>("dentistryModel.t_cskh_sendsms_ibfk_3", "t_cskh_sendsms", value);
                 }
             }
         }
@@ -536,19 +536,19 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_time_plan_zalozns_ibfk_1", "t_cskh_time_plan_zalozns")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_time_plan_zalozns_ibfk_1", "t_cskh_time_plan_zalozns")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_cskh_time_plan_zalozns> t_cskh_time_plan_zalozns
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_cskh_time_plan_zalozns> t_cskh_time_plan_zalozns
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_time_plan_zalozns>("dentistryModel.t_cskh_time_plan_zalozns_ibfk_1", "t_cskh_time_plan_zalozns");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_time_plan_zalozns>("dentistryModel.t_cskh_time_plan_zalozns_ibfk_1", "t_cskh_time_plan_zalozns");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_time_plan_zalozns>("dentistryModel.t_cskh_time_plan_zalozns_ibfk_1", "t_cskh_time_plan_zalozns", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_time_plan_zalozns>("dentistryModel.t_cskh_time_plan_zalozns_ibfk_1", "t_cskh_time_plan_zalozns", value);
                 }
             }
         }
@@ -558,19 +558,19 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_zalozns_mautin_ibfk_1", "t_cskh_zalozns_mautin")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_cskh_zalozns_mautin_ibfk_1", "t_cskh_zalozns_mautin")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_cskh_zalozns_mautin> t_cskh_zalozns_mautin
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_cskh_zalozns_mautin> t_cskh_zalozns_mautin
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_zalozns_mautin>("dentistryModel.t_cskh_zalozns_mautin_ibfk_1", "t_cskh_zalozns_mautin");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_cskh_zalozns_mautin>("dentistryModel.t_cskh_zalozns_mautin_ibfk_1", "t_cskh_zalozns_mautin");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_zalozns_mautin>("dentistryModel.t_cskh_zalozns_mautin_ibfk_1", "t_cskh_zalozns_mautin", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_cskh_zalozns_mautin>("dentistryModel.t_cskh_zalozns_mautin_ibfk_1", "t_cskh_zalozns_mautin", value);
                 }
             }
         }
@@ -580,19 +580,19 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_config_donthuoc_ibfk_1", "t_config_donthuoc")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_config_donthuoc_ibfk_1", "t_config_donthuoc")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_config_donthuoc> t_config_donthuoc
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_config_donthuoc> t_config_donthuoc
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_config_donthuoc>("dentistryModel.t_config_donthuoc_ibfk_1", "t_config_donthuoc");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_config_donthuoc>("dentistryModel.t_config_donthuoc_ibfk_1", "t_config_donthuoc");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_config_donthuoc>("dentistryModel.t_config_donthuoc_ibfk_1", "t_config_donthuoc", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_config_donthuoc>("dentistryModel.t_config_donthuoc_ibfk_1", "t_config_donthuoc", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.Main
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_examination : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_examination : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -60,7 +60,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ExaminationID
         {
@@ -73,7 +73,7 @@ namespace ZALVOVEX.Dentistry.Main
                 if (_ExaminationID != value)
                 {
                     ReportPropertyChanging("ExaminationID");
-                    _ExaminationID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExaminationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExaminationID");
                 }
             }
@@ -82,7 +82,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ExaminationDate
         {
@@ -93,7 +93,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("ExaminationDate");
-                _ExaminationDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExaminationDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExaminationDate");
             }
         }
@@ -101,7 +101,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String WorkDesc
         {
@@ -112,7 +112,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("WorkDesc");
-                _WorkDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _WorkDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("WorkDesc");
             }
         }
@@ -120,7 +120,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Tooth
         {
@@ -131,7 +131,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("Tooth");
-                _Tooth = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Tooth = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Tooth");
             }
         }
@@ -139,7 +139,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OperationDesc
         {
@@ -150,7 +150,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("OperationDesc");
-                _OperationDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _OperationDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("OperationDesc");
             }
         }
@@ -158,7 +158,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Status
         {
@@ -169,7 +169,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Status");
             }
         }
@@ -177,7 +177,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal TotalCost
         {
@@ -188,7 +188,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("TotalCost");
-                _TotalCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalCost");
             }
         }
@@ -196,7 +196,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal DiscountCost
         {
@@ -207,7 +207,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("DiscountCost");
-                _DiscountCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiscountCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DiscountCost");
             }
         }
@@ -215,7 +215,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal HasCost
         {
@@ -226,7 +226,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("HasCost");
-                _HasCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasCost");
             }
         }
@@ -234,7 +234,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal DebtCost
         {
@@ -245,7 +245,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("DebtCost");
-                _DebtCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DebtCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DebtCost");
             }
         }
@@ -253,7 +253,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SubLaboPercent
         {
@@ -264,7 +264,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("SubLaboPercent");
-                _SubLaboPercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SubLaboPercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SubLaboPercent");
             }
         }
@@ -272,7 +272,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean CheckDebt
         {
@@ -283,7 +283,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("CheckDebt");
-                _CheckDebt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CheckDebt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CheckDebt");
             }
         }
@@ -291,7 +291,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Insure
         {
@@ -302,7 +302,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("Insure");
-                _Insure = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Insure = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Insure");
             }
         }
@@ -310,7 +310,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 PatientID
         {
@@ -321,12 +321,12 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("PatientID");
-                _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PatientID");
             }
         }
         private global::System.Int64 _PatientID;
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Chapter
         {
@@ -337,7 +337,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("Chapter");
-                _Chapter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Chapter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Chapter");
             }
         }
@@ -345,7 +345,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Treatment
         {
@@ -356,7 +356,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("Treatment");
-                _Treatment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Treatment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Treatment");
             }
         }
@@ -364,7 +364,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -375,7 +375,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
@@ -383,7 +383,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EmployeeID
         {
@@ -394,7 +394,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID");
             }
         }
@@ -402,7 +402,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> MoneyReimbursed
         {
@@ -413,7 +413,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("MoneyReimbursed");
-                _MoneyReimbursed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MoneyReimbursed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MoneyReimbursed");
             }
         }
@@ -421,7 +421,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> ReimbursedDate
         {
@@ -432,7 +432,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("ReimbursedDate");
-                _ReimbursedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReimbursedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReimbursedDate");
             }
         }
@@ -440,7 +440,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ReimbursedReason
         {
@@ -451,7 +451,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("ReimbursedReason");
-                _ReimbursedReason = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ReimbursedReason = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ReimbursedReason");
             }
         }
@@ -459,7 +459,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean CallRemember
         {
@@ -470,7 +470,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("CallRemember");
-                _CallRemember = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CallRemember = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CallRemember");
             }
         }
@@ -478,7 +478,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PTTToan_ID
         {
@@ -489,7 +489,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("PTTToan_ID");
-                _PTTToan_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PTTToan_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PTTToan_ID");
             }
         }
@@ -497,7 +497,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SoNgayThuoc
         {
@@ -508,7 +508,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("SoNgayThuoc");
-                _SoNgayThuoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SoNgayThuoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SoNgayThuoc");
             }
         }
@@ -516,7 +516,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> TienThuoc
         {
@@ -527,7 +527,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("TienThuoc");
-                _TienThuoc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TienThuoc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TienThuoc");
             }
         }
@@ -535,7 +535,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TrangThaiSu
         {
@@ -546,7 +546,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("TrangThaiSu");
-                _TrangThaiSu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TrangThaiSu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TrangThaiSu");
             }
         }
@@ -554,7 +554,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SLGanKT
         {
@@ -565,7 +565,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("SLGanKT");
-                _SLGanKT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SLGanKT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SLGanKT");
             }
         }
@@ -573,7 +573,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoaiSu
         {
@@ -584,7 +584,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("LoaiSu");
-                _LoaiSu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LoaiSu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LoaiSu");
             }
         }
@@ -592,7 +592,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> BranchID
         {
@@ -603,7 +603,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("BranchID");
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BranchID");
             }
         }
@@ -611,7 +611,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> BHChiTra
         {
@@ -622,7 +622,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("BHChiTra");
-                _BHChiTra = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BHChiTra = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BHChiTra");
             }
         }
@@ -630,7 +630,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BHNoiDung
         {
@@ -641,7 +641,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("BHNoiDung");
-                _BHNoiDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BHNoiDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BHNoiDung");
             }
         }
@@ -649,7 +649,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EmployeeID_TiepNhan
         {
@@ -660,7 +660,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("EmployeeID_TiepNhan");
-                _EmployeeID_TiepNhan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_TiepNhan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID_TiepNhan");
             }
         }
@@ -668,7 +668,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NDCG
         {
@@ -679,7 +679,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("NDCG");
-                _NDCG = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NDCG = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NDCG");
             }
         }
@@ -687,7 +687,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int64> Called_ID
         {
@@ -698,7 +698,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("Called_ID");
-                _Called_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Called_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Called_ID");
             }
         }
@@ -706,7 +706,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EmployeeID_Sale
         {
@@ -717,7 +717,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("EmployeeID_Sale");
-                _EmployeeID_Sale = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_Sale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID_Sale");
             }
         }
@@ -725,7 +725,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KetQuaDT
         {
@@ -736,7 +736,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("KetQuaDT");
-                _KetQuaDT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _KetQuaDT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("KetQuaDT");
             }
         }
@@ -744,7 +744,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoiDanBS
         {
@@ -755,7 +755,7 @@ namespace ZALVOVEX.Dentistry.Main
             set
             {
                 ReportPropertyChanging("LoiDanBS");
-                _LoiDanBS = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LoiDanBS = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LoiDanBS");
             }
         }
@@ -768,7 +768,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_2", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_2", "t_patient")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -776,11 +776,11 @@ namespace ZALVOVEX.Dentistry.Main
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_examination_ibfk_2", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_examination_ibfk_2", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_examination_ibfk_2", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_examination_ibfk_2", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -790,17 +790,17 @@ namespace ZALVOVEX.Dentistry.Main
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_examination_ibfk_2", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_examination_ibfk_2", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_examination_ibfk_2", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_patient>("dentistryModel.t_examination_ibfk_2", "t_patient", value);
                 }
             }
         }
@@ -808,7 +808,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_5", "t_branch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_5", "t_branch")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -816,11 +816,11 @@ namespace ZALVOVEX.Dentistry.Main
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_branch>("dentistryModel.t_examination_ibfk_5", "t_branch").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_branch>("dentistryModel.t_examination_ibfk_5", "t_branch").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_branch>("dentistryModel.t_examination_ibfk_5", "t_branch").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_branch>("dentistryModel.t_examination_ibfk_5", "t_branch").Value = value;
             }
         }
         /// <summary>
@@ -830,17 +830,17 @@ namespace ZALVOVEX.Dentistry.Main
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_branch> t_branchReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_branch> t_branchReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_branch>("dentistryModel.t_examination_ibfk_5", "t_branch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_branch>("dentistryModel.t_examination_ibfk_5", "t_branch");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_branch>("dentistryModel.t_examination_ibfk_5", "t_branch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_branch>("dentistryModel.t_examination_ibfk_5", "t_branch", value);
                 }
             }
         }
@@ -848,7 +848,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_3", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_3", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -856,11 +856,11 @@ namespace ZALVOVEX.Dentistry.Main
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_3", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_3", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_3", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_3", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -870,17 +870,17 @@ namespace ZALVOVEX.Dentistry.Main
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_3", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_3", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_3", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_3", "t_employee", value);
                 }
             }
         }
@@ -888,7 +888,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_6", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_6", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -896,11 +896,11 @@ namespace ZALVOVEX.Dentistry.Main
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_6", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_6", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_6", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_6", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -910,17 +910,17 @@ namespace ZALVOVEX.Dentistry.Main
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employee1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employee1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_6", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_6", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_6", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_6", "t_employee", value);
                 }
             }
         }
@@ -928,7 +928,7 @@ namespace ZALVOVEX.Dentistry.Main
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_8", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_8", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -936,11 +936,11 @@ namespace ZALVOVEX.Dentistry.Main
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_8", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_8", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_8", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_8", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -950,17 +950,17 @@ namespace ZALVOVEX.Dentistry.Main
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employee2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.Main.t_employee> t_employee2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_8", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_8", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_8", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.Main.t_employee>("dentistryModel.t_examination_ibfk_8", "t_employee", value);
                 }
             }
         }

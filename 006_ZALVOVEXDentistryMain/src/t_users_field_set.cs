@@ -6,10 +6,10 @@ namespace ZALVOVEX.Dentistry.Main
     /// Entity Framework maps this class to the t_users_field_set entity in dentistryModel; UserID
     /// and FieldID together form its key, so each user can hold a given field only once.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_users_field_set")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_users_field_set")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_users_field_set : global::System.Data.Objects.DataClasses.EntityObject
+    public class t_users_field_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_users_field_set object.
@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private int _UserID;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int UserID
         {
             get
@@ -41,14 +41,14 @@ namespace ZALVOVEX.Dentistry.Main
                     // Changing and changed notifications must wrap the assignment so the context's
                     // change tracker records the original and new value of a key property.
                     this.ReportPropertyChanging("UserID");
-                    _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserID");
                 }
             }
         }
         private int _FieldID;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int FieldID
         {
             get
@@ -60,12 +60,12 @@ namespace ZALVOVEX.Dentistry.Main
                 if (_FieldID != value)
                 {
                     this.ReportPropertyChanging("FieldID");
-                    _FieldID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FieldID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("FieldID");
                 }
             }
         }
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_users_field_set_ibfk_1", "t_users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_users_field_set_ibfk_1", "t_users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -75,11 +75,11 @@ namespace ZALVOVEX.Dentistry.Main
             {
                 // The related user comes from the t_users_field_set_ibfk_1 relationship; Value is
                 // null when the user has not been loaded or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users").Value = value;
             }
         }
         /// <summary>
@@ -88,11 +88,11 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_users> t_usersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_users> t_usersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users");
             }
             set
             {
@@ -100,7 +100,7 @@ namespace ZALVOVEX.Dentistry.Main
                 // cleared.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_users>("dentistryModel.t_users_field_set_ibfk_1", "t_users", value);
                 }
             }
         }

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -568,6 +568,58 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
         private global::System.String _PatientCode;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> ID_NVCSKH
+        {
+            get
+            {
+                return _ID_NVCSKH;
+            }
+            set
+            {
+                ReportPropertyChanging("ID_NVCSKH");
+                _ID_NVCSKH = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID_NVCSKH");
+            }
+        }
+        private Nullable<global::System.Int32> _ID_NVCSKH;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> ID_NVSale
+        {
+            get
+            {
+                return _ID_NVSale;
+            }
+            set
+            {
+                ReportPropertyChanging("ID_NVSale");
+                _ID_NVSale = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID_NVSale");
+            }
+        }
+        private Nullable<global::System.Int32> _ID_NVSale;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> ID_NVTuVan
+        {
+            get
+            {
+                return _ID_NVTuVan;
+            }
+            set
+            {
+                ReportPropertyChanging("ID_NVTuVan");
+                _ID_NVTuVan = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ID_NVTuVan");
+            }
+        }
+        private Nullable<global::System.Int32> _ID_NVTuVan;
+
 
         #endregion
 

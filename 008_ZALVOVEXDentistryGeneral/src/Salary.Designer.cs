@@ -2,10 +2,10 @@
 
 #region EDM Relationship Metadata
 
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_salary_add_sub_ibfk_1", "t_salary", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.General.t_salary), "t_salary_add_sub", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.General.t_salary_add_sub), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_salary_ibfk_1", "t_employee", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.General.t_employee), "t_salary", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.General.t_salary), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_salary_ibfk_2", "t_employee", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.General.t_employee), "t_salary", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.General.t_salary), true)]
-[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_salary_ibfk_3", "t_employee", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.General.t_employee), "t_salary", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.General.t_salary), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_salary_add_sub_ibfk_1", "t_salary", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::ZALVOVEX.Dentistry.General.t_salary), "t_salary_add_sub", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.General.t_salary_add_sub), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_salary_ibfk_1", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.General.t_employee), "t_salary", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.General.t_salary), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_salary_ibfk_2", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.General.t_employee), "t_salary", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.General.t_salary), true)]
+[assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("dentistryModel", "t_salary_ibfk_3", "t_employee", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ZALVOVEX.Dentistry.General.t_employee), "t_salary", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ZALVOVEX.Dentistry.General.t_salary), true)]
 
 #endregion
 
@@ -18,8 +18,8 @@ namespace ZALVOVEX.Dentistry.General
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_salary")]
-    public class t_salary : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_salary")]
+    public class t_salary : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -47,7 +47,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SalaryID
         {
@@ -60,7 +60,7 @@ namespace ZALVOVEX.Dentistry.General
                 if (_SalaryID != value)
                 {
                     ReportPropertyChanging("SalaryID");
-                    _SalaryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SalaryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SalaryID");
                 }
             }
@@ -70,7 +70,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EmployeeID
         {
@@ -81,7 +81,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID");
             }
         }
@@ -90,7 +90,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime MonthYear
         {
@@ -101,7 +101,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("MonthYear");
-                _MonthYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MonthYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MonthYear");
             }
         }
@@ -110,7 +110,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DatePay
         {
@@ -121,7 +121,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("DatePay");
-                _DatePay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DatePay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DatePay");
             }
         }
@@ -130,7 +130,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal HasPay
         {
@@ -141,7 +141,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("HasPay");
-                _HasPay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasPay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasPay");
             }
         }
@@ -150,7 +150,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -161,7 +161,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }
@@ -170,7 +170,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String STKNhanLuong
         {
@@ -181,7 +181,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("STKNhanLuong");
-                _STKNhanLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _STKNhanLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("STKNhanLuong");
             }
         }
@@ -190,7 +190,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String STKThuocNganHang
         {
@@ -201,7 +201,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("STKThuocNganHang");
-                _STKThuocNganHang = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _STKThuocNganHang = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("STKThuocNganHang");
             }
         }
@@ -210,7 +210,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> NgayTinhLuong
         {
@@ -221,7 +221,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("NgayTinhLuong");
-                _NgayTinhLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgayTinhLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NgayTinhLuong");
             }
         }
@@ -230,7 +230,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PrimaryWage
         {
@@ -241,7 +241,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("PrimaryWage");
-                _PrimaryWage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PrimaryWage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PrimaryWage");
             }
         }
@@ -250,7 +250,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> TienTruMoiNgayNghi
         {
@@ -261,7 +261,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("TienTruMoiNgayNghi");
-                _TienTruMoiNgayNghi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TienTruMoiNgayNghi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TienTruMoiNgayNghi");
             }
         }
@@ -270,7 +270,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> TienCongMoiNgayTangCa
         {
@@ -281,7 +281,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("TienCongMoiNgayTangCa");
-                _TienCongMoiNgayTangCa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TienCongMoiNgayTangCa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TienCongMoiNgayTangCa");
             }
         }
@@ -290,7 +290,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> NgayCongChuanLuong
         {
@@ -301,7 +301,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("NgayCongChuanLuong");
-                _NgayCongChuanLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NgayCongChuanLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NgayCongChuanLuong");
             }
         }
@@ -310,7 +310,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Single> SoNgayCongDiLam
         {
@@ -321,7 +321,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("SoNgayCongDiLam");
-                _SoNgayCongDiLam = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SoNgayCongDiLam = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SoNgayCongDiLam");
             }
         }
@@ -330,7 +330,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Single> SoNgayNghiTruLuong
         {
@@ -341,7 +341,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("SoNgayNghiTruLuong");
-                _SoNgayNghiTruLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SoNgayNghiTruLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SoNgayNghiTruLuong");
             }
         }
@@ -350,7 +350,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> SoTienTruLuong
         {
@@ -361,7 +361,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("SoTienTruLuong");
-                _SoTienTruLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SoTienTruLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SoTienTruLuong");
             }
         }
@@ -370,7 +370,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Single> SoNgayDuocCongLuong
         {
@@ -381,7 +381,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("SoNgayDuocCongLuong");
-                _SoNgayDuocCongLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SoNgayDuocCongLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SoNgayDuocCongLuong");
             }
         }
@@ -390,7 +390,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> SoTienCongLuong
         {
@@ -401,7 +401,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("SoTienCongLuong");
-                _SoTienCongLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SoTienCongLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SoTienCongLuong");
             }
         }
@@ -410,7 +410,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> DongBHXH
         {
@@ -421,7 +421,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("DongBHXH");
-                _DongBHXH = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DongBHXH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DongBHXH");
             }
         }
@@ -430,7 +430,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> DongBHYT
         {
@@ -441,7 +441,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("DongBHYT");
-                _DongBHYT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DongBHYT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DongBHYT");
             }
         }
@@ -450,7 +450,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> TienDalneroCap
         {
@@ -461,7 +461,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("TienDalneroCap");
-                _TienDalneroCap = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TienDalneroCap = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TienDalneroCap");
             }
         }
@@ -470,7 +470,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> TienChietKhauTheoBoPhan
         {
@@ -481,7 +481,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("TienChietKhauTheoBoPhan");
-                _TienChietKhauTheoBoPhan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TienChietKhauTheoBoPhan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TienChietKhauTheoBoPhan");
             }
         }
@@ -490,7 +490,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> TienThucLanh
         {
@@ -501,7 +501,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("TienThucLanh");
-                _TienThucLanh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TienThucLanh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TienThucLanh");
             }
         }
@@ -510,7 +510,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EmployeeID_TinhLuong
         {
@@ -521,7 +521,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("EmployeeID_TinhLuong");
-                _EmployeeID_TinhLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_TinhLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID_TinhLuong");
             }
         }
@@ -530,7 +530,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EmployeeID_ChiLuong
         {
@@ -541,7 +541,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("EmployeeID_ChiLuong");
-                _EmployeeID_ChiLuong = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_ChiLuong = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID_ChiLuong");
             }
         }
@@ -556,18 +556,18 @@ namespace ZALVOVEX.Dentistry.General
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_add_sub_ibfk_1", "t_salary_add_sub")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.General.t_salary_add_sub> t_salary_add_sub
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_add_sub_ibfk_1", "t_salary_add_sub")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.General.t_salary_add_sub> t_salary_add_sub
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.General.t_salary_add_sub>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary_add_sub");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.General.t_salary_add_sub>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary_add_sub");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.General.t_salary_add_sub>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary_add_sub", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.General.t_salary_add_sub>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary_add_sub", value);
                 }
             }
         }
@@ -578,16 +578,16 @@ namespace ZALVOVEX.Dentistry.General
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_ibfk_1", "t_employee")]
         public global::ZALVOVEX.Dentistry.General.t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -595,17 +595,17 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_1", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_1", "t_employee", value);
                 }
             }
         }
@@ -616,16 +616,16 @@ namespace ZALVOVEX.Dentistry.General
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_ibfk_2", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_ibfk_2", "t_employee")]
         public global::ZALVOVEX.Dentistry.General.t_employee t_employee1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_2", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_2", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_2", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_2", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -633,17 +633,17 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_employee> t_employee1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_employee> t_employee1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_2", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_2", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_2", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_2", "t_employee", value);
                 }
             }
         }
@@ -654,16 +654,16 @@ namespace ZALVOVEX.Dentistry.General
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_ibfk_3", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_ibfk_3", "t_employee")]
         public global::ZALVOVEX.Dentistry.General.t_employee t_employee2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_3", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_3", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_3", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_3", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -671,17 +671,17 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_employee> t_employee2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_employee> t_employee2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_3", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_3", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_3", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_salary_ibfk_3", "t_employee", value);
                 }
             }
         }
@@ -693,8 +693,8 @@ namespace ZALVOVEX.Dentistry.General
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_salary_add_sub")]
-    public class t_salary_add_sub : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_salary_add_sub")]
+    public class t_salary_add_sub : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -722,7 +722,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SalaryAddSubID
         {
@@ -735,7 +735,7 @@ namespace ZALVOVEX.Dentistry.General
                 if (_SalaryAddSubID != value)
                 {
                     ReportPropertyChanging("SalaryAddSubID");
-                    _SalaryAddSubID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SalaryAddSubID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("SalaryAddSubID");
                 }
             }
@@ -745,7 +745,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comment
         {
@@ -756,7 +756,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("Comment");
-                _Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Comment");
             }
         }
@@ -765,7 +765,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PlusCash
         {
@@ -776,7 +776,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("PlusCash");
-                _PlusCash = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlusCash = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlusCash");
             }
         }
@@ -785,7 +785,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.SByte Type
         {
@@ -796,7 +796,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("Type");
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Type");
             }
         }
@@ -805,7 +805,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 SalaryID
         {
@@ -816,7 +816,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("SalaryID");
-                _SalaryID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SalaryID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SalaryID");
             }
         }
@@ -830,16 +830,16 @@ namespace ZALVOVEX.Dentistry.General
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_add_sub_ibfk_1", "t_salary")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_salary_add_sub_ibfk_1", "t_salary")]
         public global::ZALVOVEX.Dentistry.General.t_salary t_salary
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_salary>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_salary>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_salary>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_salary>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary").Value = value;
             }
         }
         /// <summary>
@@ -847,17 +847,17 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_salary> t_salaryReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_salary> t_salaryReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_salary>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_salary>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_salary>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_salary>("dentistryModel.t_salary_add_sub_ibfk_1", "t_salary", value);
                 }
             }
         }
@@ -869,8 +869,8 @@ namespace ZALVOVEX.Dentistry.General
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_salary_phucap")]
-    public class t_salary_phucap : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_salary_phucap")]
+    public class t_salary_phucap : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -894,7 +894,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -907,7 +907,7 @@ namespace ZALVOVEX.Dentistry.General
                 if (_ID != value)
                 {
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                 }
             }
@@ -917,7 +917,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TypeName
         {
@@ -928,7 +928,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("TypeName");
-                _TypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _TypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("TypeName");
             }
         }
@@ -937,7 +937,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Money
         {
@@ -948,7 +948,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("Money");
-                _Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Money");
             }
         }
@@ -957,7 +957,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -968,7 +968,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
             }
         }

@@ -7,8 +7,8 @@ namespace ZALVOVEX.Dentistry.General {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy")]
-    public partial class t_pharmacy : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy")]
+    public partial class t_pharmacy : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new t_pharmacy object.
         /// </summary>
@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PharmacyID {
             get {
@@ -38,7 +38,7 @@ namespace ZALVOVEX.Dentistry.General {
                 if (_PharmacyID != value) {
                     OnPharmacyIDChanging(value);
                     ReportPropertyChanging("PharmacyID");
-                    _PharmacyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PharmacyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PharmacyID");
                     OnPharmacyIDChanged();
                 }
@@ -51,7 +51,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PharmacyCode {
             get {
@@ -60,7 +60,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnPharmacyCodeChanging(value);
                 ReportPropertyChanging("PharmacyCode");
-                _PharmacyCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PharmacyCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PharmacyCode");
                 OnPharmacyCodeChanged();
             }
@@ -72,7 +72,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PharmacyName {
             get {
@@ -81,7 +81,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnPharmacyNameChanging(value);
                 ReportPropertyChanging("PharmacyName");
-                _PharmacyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PharmacyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PharmacyName");
                 OnPharmacyNameChanged();
             }
@@ -93,7 +93,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UnitID {
             get {
@@ -102,7 +102,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnUnitIDChanging(value);
                 ReportPropertyChanging("UnitID");
-                _UnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UnitID");
                 OnUnitIDChanged();
             }
@@ -114,7 +114,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SoDangKy {
             get {
@@ -123,7 +123,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnSoDangKyChanging(value);
                 ReportPropertyChanging("SoDangKy");
-                _SoDangKy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SoDangKy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SoDangKy");
                 OnSoDangKyChanged();
             }
@@ -135,7 +135,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HoatChat {
             get {
@@ -144,7 +144,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnHoatChatChanging(value);
                 ReportPropertyChanging("HoatChat");
-                _HoatChat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HoatChat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HoatChat");
                 OnHoatChatChanged();
             }
@@ -156,7 +156,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes {
             get {
@@ -165,7 +165,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -177,7 +177,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PharmacyGroupID {
             get {
@@ -186,7 +186,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnPharmacyGroupIDChanging(value);
                 ReportPropertyChanging("PharmacyGroupID");
-                _PharmacyGroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PharmacyGroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PharmacyGroupID");
                 OnPharmacyGroupIDChanged();
             }
@@ -204,13 +204,13 @@ namespace ZALVOVEX.Dentistry.General {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_material_unit")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_pharmacy_ibfk_1", "t_material_unit")]
         public t_material_unit t_material_unit {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit").Value = value;
             }
         }
         /// <summary>
@@ -218,13 +218,13 @@ namespace ZALVOVEX.Dentistry.General {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_pharmacy_ibfk_1", "t_material_unit", value);
                 }
             }
         }
@@ -237,8 +237,8 @@ namespace ZALVOVEX.Dentistry.General {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_cachdung")]
-    public partial class t_pharmacy_cachdung : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_pharmacy_cachdung")]
+    public partial class t_pharmacy_cachdung : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new t_pharmacy_cachdung object.
         /// </summary>
@@ -252,7 +252,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID {
             get {
@@ -262,7 +262,7 @@ namespace ZALVOVEX.Dentistry.General {
                 if (_ID != value) {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -275,7 +275,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CachDung {
             get {
@@ -284,7 +284,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnCachDungChanging(value);
                 ReportPropertyChanging("CachDung");
-                _CachDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachDung");
                 OnCachDungChanged();
             }
@@ -302,8 +302,8 @@ namespace ZALVOVEX.Dentistry.General {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_phuongthucthanhtoan")]
-    public partial class t_phuongthucthanhtoan : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_phuongthucthanhtoan")]
+    public partial class t_phuongthucthanhtoan : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new t_phuongthucthanhtoan object.
         /// </summary>
@@ -319,7 +319,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// Id bảng phương thưc thanh toán
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID {
             get {
@@ -329,7 +329,7 @@ namespace ZALVOVEX.Dentistry.General {
                 if (_ID != value) {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -342,7 +342,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// Tên phương thức thanh toán
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name {
             get {
@@ -351,7 +351,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -363,7 +363,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// STT của PTTT
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Index {
             get {
@@ -372,7 +372,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnIndexChanging(value);
                 ReportPropertyChanging("Index");
-                _Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Index");
                 OnIndexChanged();
             }
@@ -384,7 +384,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// Ghi chú của PTTT
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes {
             get {
@@ -393,7 +393,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -411,14 +411,14 @@ namespace ZALVOVEX.Dentistry.General {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4", "t_examination")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_examination> t_examination {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4", "t_examination")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination> t_examination {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination", value);
                 }
             }
         }
@@ -431,8 +431,8 @@ namespace ZALVOVEX.Dentistry.General {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template")]
-    public partial class t_prescriptions_template : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template")]
+    public partial class t_prescriptions_template : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new t_prescriptions_template object.
         /// </summary>
@@ -448,7 +448,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PrescriptionsTemplateID {
             get {
@@ -458,7 +458,7 @@ namespace ZALVOVEX.Dentistry.General {
                 if (_PrescriptionsTemplateID != value) {
                     OnPrescriptionsTemplateIDChanging(value);
                     ReportPropertyChanging("PrescriptionsTemplateID");
-                    _PrescriptionsTemplateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PrescriptionsTemplateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PrescriptionsTemplateID");
                     OnPrescriptionsTemplateIDChanged();
                 }
@@ -471,7 +471,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PrescriptionsTemplateName {
             get {
@@ -480,7 +480,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnPrescriptionsTemplateNameChanging(value);
                 ReportPropertyChanging("PrescriptionsTemplateName");
-                _PrescriptionsTemplateName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PrescriptionsTemplateName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PrescriptionsTemplateName");
                 OnPrescriptionsTemplateNameChanged();
             }
@@ -492,7 +492,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HelpAdvice {
             get {
@@ -501,7 +501,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnHelpAdviceChanging(value);
                 ReportPropertyChanging("HelpAdvice");
-                _HelpAdvice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HelpAdvice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HelpAdvice");
                 OnHelpAdviceChanged();
             }
@@ -513,7 +513,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ChanDoan {
             get {
@@ -522,7 +522,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnChanDoanChanging(value);
                 ReportPropertyChanging("ChanDoan");
-                _ChanDoan = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ChanDoan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ChanDoan");
                 OnChanDoanChanged();
             }
@@ -534,7 +534,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DieuTri {
             get {
@@ -543,7 +543,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnDieuTriChanging(value);
                 ReportPropertyChanging("DieuTri");
-                _DieuTri = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DieuTri = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DieuTri");
                 OnDieuTriChanged();
             }
@@ -555,7 +555,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> SoNgayDung {
             get {
@@ -564,7 +564,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnSoNgayDungChanging(value);
                 ReportPropertyChanging("SoNgayDung");
-                _SoNgayDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SoNgayDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SoNgayDung");
                 OnSoNgayDungChanged();
             }
@@ -576,7 +576,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> HinhThucDieuTri {
             get {
@@ -585,7 +585,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnHinhThucDieuTriChanging(value);
                 ReportPropertyChanging("HinhThucDieuTri");
-                _HinhThucDieuTri = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HinhThucDieuTri = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HinhThucDieuTri");
                 OnHinhThucDieuTriChanged();
             }
@@ -603,14 +603,14 @@ namespace ZALVOVEX.Dentistry.General {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_prescriptions_template_set> t_prescriptions_template_set {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_prescriptions_template_set>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template_set", value);
                 }
             }
         }
@@ -623,8 +623,8 @@ namespace ZALVOVEX.Dentistry.General {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template_set")]
-    public partial class t_prescriptions_template_set : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template_set")]
+    public partial class t_prescriptions_template_set : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new t_prescriptions_template_set object.
         /// </summary>
@@ -646,7 +646,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TempPharmacyID {
             get {
@@ -656,7 +656,7 @@ namespace ZALVOVEX.Dentistry.General {
                 if (_TempPharmacyID != value) {
                     OnTempPharmacyIDChanging(value);
                     ReportPropertyChanging("TempPharmacyID");
-                    _TempPharmacyID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TempPharmacyID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TempPharmacyID");
                     OnTempPharmacyIDChanged();
                 }
@@ -669,7 +669,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PrescriptionsTemplateID {
             get {
@@ -679,7 +679,7 @@ namespace ZALVOVEX.Dentistry.General {
                 if (_PrescriptionsTemplateID != value) {
                     OnPrescriptionsTemplateIDChanging(value);
                     ReportPropertyChanging("PrescriptionsTemplateID");
-                    _PrescriptionsTemplateID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PrescriptionsTemplateID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PrescriptionsTemplateID");
                     OnPrescriptionsTemplateIDChanged();
                 }
@@ -692,7 +692,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> STT {
             get {
@@ -701,7 +701,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnSTTChanging(value);
                 ReportPropertyChanging("STT");
-                _STT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _STT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("STT");
                 OnSTTChanged();
             }
@@ -713,7 +713,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PharmacyCode {
             get {
@@ -722,7 +722,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnPharmacyCodeChanging(value);
                 ReportPropertyChanging("PharmacyCode");
-                _PharmacyCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PharmacyCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PharmacyCode");
                 OnPharmacyCodeChanged();
             }
@@ -734,7 +734,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PharmacyName {
             get {
@@ -743,7 +743,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnPharmacyNameChanging(value);
                 ReportPropertyChanging("PharmacyName");
-                _PharmacyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PharmacyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PharmacyName");
                 OnPharmacyNameChanged();
             }
@@ -755,7 +755,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PharmacyUnitID {
             get {
@@ -764,7 +764,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnPharmacyUnitIDChanging(value);
                 ReportPropertyChanging("PharmacyUnitID");
-                _PharmacyUnitID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PharmacyUnitID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PharmacyUnitID");
                 OnPharmacyUnitIDChanged();
             }
@@ -776,7 +776,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Single SumNumber {
             get {
@@ -785,7 +785,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnSumNumberChanging(value);
                 ReportPropertyChanging("SumNumber");
-                _SumNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumNumber");
                 OnSumNumberChanged();
             }
@@ -797,7 +797,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CachDung {
             get {
@@ -806,7 +806,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnCachDungChanging(value);
                 ReportPropertyChanging("CachDung");
-                _CachDung = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CachDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CachDung");
                 OnCachDungChanged();
             }
@@ -818,7 +818,7 @@ namespace ZALVOVEX.Dentistry.General {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HoatChat {
             get {
@@ -827,7 +827,7 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 OnHoatChatChanging(value);
                 ReportPropertyChanging("HoatChat");
-                _HoatChat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HoatChat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HoatChat");
                 OnHoatChatChanged();
             }
@@ -845,13 +845,13 @@ namespace ZALVOVEX.Dentistry.General {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_7", "t_material_unit")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_7", "t_material_unit")]
         public t_material_unit t_material_unit {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit").Value = value;
             }
         }
         /// <summary>
@@ -859,13 +859,13 @@ namespace ZALVOVEX.Dentistry.General {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_unit> t_material_unitReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_unit>("dentistryModel.t_prescriptions_template_set_ibfk_7", "t_material_unit", value);
                 }
             }
         }
@@ -875,13 +875,13 @@ namespace ZALVOVEX.Dentistry.General {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_prescriptions_template_set_ibfk_6", "t_prescriptions_template")]
         public t_prescriptions_template t_prescriptions_template {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template").Value = value;
             }
         }
         /// <summary>
@@ -889,13 +889,13 @@ namespace ZALVOVEX.Dentistry.General {
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_prescriptions_template> t_prescriptions_templateReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_prescriptions_template> t_prescriptions_templateReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_prescriptions_template>("dentistryModel.t_prescriptions_template_set_ibfk_6", "t_prescriptions_template", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace ZALVOVEX.Dentistry.General
     /// <summary>
     /// Nghề nghiệp
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_career")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_career")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_career : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_career : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -29,7 +29,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Mã nghề nghiệp
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CareerID
         {
@@ -43,7 +43,7 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     OnCareerIDChanging(value);
                     ReportPropertyChanging("CareerID");
-                    _CareerID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CareerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CareerID");
                     OnCareerIDChanged();
                 }
@@ -56,7 +56,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Tên nghề nghiệp
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CareerName
         {
@@ -68,7 +68,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnCareerNameChanging(value);
                 ReportPropertyChanging("CareerName");
-                _CareerName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CareerName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CareerName");
                 OnCareerNameChanged();
             }
@@ -80,7 +80,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Ghi chú
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -92,7 +92,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -104,20 +104,20 @@ namespace ZALVOVEX.Dentistry.General
         #endregion
         #region Navigation Properties
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_1", "t_patient")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_patient> t_patient
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient> t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_1", "t_patient", value);
                 }
             }
         }
@@ -128,10 +128,10 @@ namespace ZALVOVEX.Dentistry.General
     /// <summary>
     /// Cấu hình cách sinh mã định danh
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_config_patientid")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_config_patientid")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_config_patientid : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_config_patientid : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -154,7 +154,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Mã cấu hình
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ConfigID
         {
@@ -168,7 +168,7 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     OnConfigIDChanging(value);
                     ReportPropertyChanging("ConfigID");
-                    _ConfigID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ConfigID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ConfigID");
                     OnConfigIDChanged();
                 }
@@ -181,7 +181,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Tên kịch bản
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ScriptName
         {
@@ -193,7 +193,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnScriptNameChanging(value);
                 ReportPropertyChanging("ScriptName");
-                _ScriptName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ScriptName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ScriptName");
                 OnScriptNameChanged();
             }
@@ -205,7 +205,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Vị trí của kịch bản trong mẫu tin
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Index
         {
@@ -217,7 +217,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnIndexChanging(value);
                 ReportPropertyChanging("Index");
-                _Index = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Index = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Index");
                 OnIndexChanged();
             }
@@ -229,7 +229,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Giá trị của tên kịch bản
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Value
         {
@@ -241,7 +241,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnValueChanging(value);
                 ReportPropertyChanging("Value");
-                _Value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Value = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Value");
                 OnValueChanged();
             }
@@ -257,10 +257,10 @@ namespace ZALVOVEX.Dentistry.General
     /// <summary>
     /// Lưu thông tin nha khoa
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_dental_info")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_dental_info")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_dental_info : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_dental_info : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -282,7 +282,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// ID
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -296,7 +296,7 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -309,7 +309,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Tên nha sĩ
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DentalName
         {
@@ -321,7 +321,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnDentalNameChanging(value);
                 ReportPropertyChanging("DentalName");
-                _DentalName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DentalName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DentalName");
                 OnDentalNameChanged();
             }
@@ -333,7 +333,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Trang web
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Website
         {
@@ -345,7 +345,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnWebsiteChanging(value);
                 ReportPropertyChanging("Website");
-                _Website = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Website = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Website");
                 OnWebsiteChanged();
             }
@@ -357,19 +357,19 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Logo
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] Logo
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Logo);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Logo);
             }
             set
             {
                 OnLogoChanging(value);
                 ReportPropertyChanging("Logo");
-                _Logo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Logo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Logo");
                 OnLogoChanged();
             }
@@ -385,10 +385,10 @@ namespace ZALVOVEX.Dentistry.General
     /// <summary>
     /// Hình thức trả tiền
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_insure")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_insure")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_insure : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_insure : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -409,7 +409,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Mã hình thức trả tiền
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 InsureTypeID
         {
@@ -423,7 +423,7 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     OnInsureTypeIDChanging(value);
                     ReportPropertyChanging("InsureTypeID");
-                    _InsureTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _InsureTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("InsureTypeID");
                     OnInsureTypeIDChanged();
                 }
@@ -436,7 +436,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Tên hình thức trả tiền
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String InsureTypeName
         {
@@ -448,7 +448,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnInsureTypeNameChanging(value);
                 ReportPropertyChanging("InsureTypeName");
-                _InsureTypeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _InsureTypeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("InsureTypeName");
                 OnInsureTypeNameChanged();
             }
@@ -460,7 +460,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Ghi chú
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -472,7 +472,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -484,20 +484,20 @@ namespace ZALVOVEX.Dentistry.General
         #endregion
         #region Navigation Properties
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_5", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_5", "t_patient")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_patient> t_patient
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient> t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_5", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_5", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_5", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient>("dentistryModel.t_patient_ibfk_5", "t_patient", value);
                 }
             }
         }
@@ -507,10 +507,10 @@ namespace ZALVOVEX.Dentistry.General
     /// <summary>
     /// Lưu thông tin chi phí
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_cost")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_cost")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_patient_cost : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_cost : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -546,7 +546,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// ID
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ID
         {
@@ -560,7 +560,7 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -573,7 +573,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Mã bệnh nhân
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 PatientID
         {
@@ -585,7 +585,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnPatientIDChanging(value);
                 ReportPropertyChanging("PatientID");
-                _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PatientID");
                 OnPatientIDChanged();
             }
@@ -597,7 +597,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Số biên lai
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NumberCost
         {
@@ -609,7 +609,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnNumberCostChanging(value);
                 ReportPropertyChanging("NumberCost");
-                _NumberCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NumberCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NumberCost");
                 OnNumberCostChanged();
             }
@@ -621,7 +621,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Ngày thanh toán
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateCost
         {
@@ -633,7 +633,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnDateCostChanging(value);
                 ReportPropertyChanging("DateCost");
-                _DateCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateCost");
                 OnDateCostChanged();
             }
@@ -645,7 +645,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Số tiền
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Money
         {
@@ -657,7 +657,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnMoneyChanging(value);
                 ReportPropertyChanging("Money");
-                _Money = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Money");
                 OnMoneyChanged();
             }
@@ -669,7 +669,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Số tiền thiếu
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Debt
         {
@@ -681,7 +681,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnDebtChanging(value);
                 ReportPropertyChanging("Debt");
-                _Debt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Debt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Debt");
                 OnDebtChanged();
             }
@@ -693,7 +693,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Cờ nếu thiếu tiền
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean CheckDebt
         {
@@ -705,7 +705,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnCheckDebtChanging(value);
                 ReportPropertyChanging("CheckDebt");
-                _CheckDebt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CheckDebt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CheckDebt");
                 OnCheckDebtChanged();
             }
@@ -717,7 +717,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Mã nhóm dịch vụ
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 GroupID
         {
@@ -729,7 +729,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnGroupIDChanging(value);
                 ReportPropertyChanging("GroupID");
-                _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GroupID");
                 OnGroupIDChanged();
             }
@@ -741,7 +741,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Mã ngân hàng
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> BankID
         {
@@ -753,7 +753,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnBankIDChanging(value);
                 ReportPropertyChanging("BankID");
-                _BankID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BankID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BankID");
                 OnBankIDChanged();
             }
@@ -765,7 +765,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Phí cà thẻ
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> PhiCaoThe
         {
@@ -777,7 +777,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnPhiCaoTheChanging(value);
                 ReportPropertyChanging("PhiCaoThe");
-                _PhiCaoThe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PhiCaoThe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PhiCaoThe");
                 OnPhiCaoTheChanged();
             }
@@ -789,7 +789,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Nội dung chi tiết
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DichVu
         {
@@ -801,7 +801,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnDichVuChanging(value);
                 ReportPropertyChanging("DichVu");
-                _DichVu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DichVu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DichVu");
                 OnDichVuChanged();
             }
@@ -813,7 +813,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Ghi chú
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -825,7 +825,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -837,7 +837,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Mã người thu
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EmployeeID_NguoiThu
         {
@@ -849,7 +849,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnEmployeeID_NguoiThuChanging(value);
                 ReportPropertyChanging("EmployeeID_NguoiThu");
-                _EmployeeID_NguoiThu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeID_NguoiThu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmployeeID_NguoiThu");
                 OnEmployeeID_NguoiThuChanged();
             }
@@ -861,7 +861,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Số hóa đơn cho hàng bán lẻ
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MaHoaDon
         {
@@ -873,7 +873,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnMaHoaDonChanging(value);
                 ReportPropertyChanging("MaHoaDon");
-                _MaHoaDon = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MaHoaDon = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MaHoaDon");
                 OnMaHoaDonChanged();
             }
@@ -885,18 +885,18 @@ namespace ZALVOVEX.Dentistry.General
         #endregion
         #region Navigation Properties
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_cost_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_cost_ibfk_1", "t_patient")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::ZALVOVEX.Dentistry.General.t_patient t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_cost_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_cost_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_cost_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_cost_ibfk_1", "t_patient").Value = value;
             }
         }
         /// <summary>
@@ -904,33 +904,33 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_cost_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_cost_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_cost_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_cost_ibfk_1", "t_patient", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_cost_ibfk_2", "t_patient_plan_group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_cost_ibfk_2", "t_patient_plan_group")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::ZALVOVEX.Dentistry.General.t_patient_plan_group t_patient_plan_group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_plan_group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_plan_group").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_plan_group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_plan_group").Value = value;
             }
         }
         /// <summary>
@@ -938,48 +938,48 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group> t_patient_plan_groupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group> t_patient_plan_groupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_plan_group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_plan_group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_plan_group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient_plan_group>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_plan_group", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_cost_ibfk_4", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_cost_ibfk_4", "t_employee")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::ZALVOVEX.Dentistry.General.t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_patient_cost_ibfk_4", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_patient_cost_ibfk_4", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_patient_cost_ibfk_4", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_patient_cost_ibfk_4", "t_employee").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_patient_cost_ibfk_4", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_patient_cost_ibfk_4", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_patient_cost_ibfk_4", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_employee>("dentistryModel.t_patient_cost_ibfk_4", "t_employee", value);
                 }
             }
         }
@@ -990,10 +990,10 @@ namespace ZALVOVEX.Dentistry.General
     /// <summary>
     /// Nhóm loại dịch vụ
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_plan_group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_patient_plan_group")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_patient_plan_group : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_patient_plan_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -1025,7 +1025,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// ID
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 GroupID
         {
@@ -1039,7 +1039,7 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     OnGroupIDChanging(value);
                     ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GroupID");
                     OnGroupIDChanged();
                 }
@@ -1052,7 +1052,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Tên nhóm
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String GroupName
         {
@@ -1064,7 +1064,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnGroupNameChanging(value);
                 ReportPropertyChanging("GroupName");
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GroupName");
                 OnGroupNameChanged();
             }
@@ -1076,7 +1076,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Tổng chi phí cho các mục
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SumCosts
         {
@@ -1088,7 +1088,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnSumCostsChanging(value);
                 ReportPropertyChanging("SumCosts");
-                _SumCosts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumCosts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumCosts");
                 OnSumCostsChanged();
             }
@@ -1100,7 +1100,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Chi phí được giảm
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SumDiscount
         {
@@ -1112,7 +1112,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnSumDiscountChanging(value);
                 ReportPropertyChanging("SumDiscount");
-                _SumDiscount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumDiscount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumDiscount");
                 OnSumDiscountChanged();
             }
@@ -1124,7 +1124,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Tổng chi phí phải trả
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal SumMoney
         {
@@ -1136,7 +1136,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnSumMoneyChanging(value);
                 ReportPropertyChanging("SumMoney");
-                _SumMoney = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SumMoney = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SumMoney");
                 OnSumMoneyChanged();
             }
@@ -1148,7 +1148,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Mã bệnh nhân
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 PatientID
         {
@@ -1160,7 +1160,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnPatientIDChanging(value);
                 ReportPropertyChanging("PatientID");
-                _PatientID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PatientID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PatientID");
                 OnPatientIDChanged();
             }
@@ -1172,7 +1172,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Còn nợ
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal HasCost
         {
@@ -1184,7 +1184,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnHasCostChanging(value);
                 ReportPropertyChanging("HasCost");
-                _HasCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasCost");
                 OnHasCostChanged();
             }
@@ -1196,69 +1196,69 @@ namespace ZALVOVEX.Dentistry.General
         #endregion
         #region Navigation Properties
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_group_ibfk_1", "t_patient")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_group_ibfk_1", "t_patient")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         public global::ZALVOVEX.Dentistry.General.t_patient t_patient
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_patient> t_patientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::ZALVOVEX.Dentistry.General.t_patient> t_patientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::ZALVOVEX.Dentistry.General.t_patient>("dentistryModel.t_patient_plan_group_ibfk_1", "t_patient", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_cost_ibfk_2", "t_patient_cost")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_cost_ibfk_2", "t_patient_cost")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.General.t_patient_cost> t_patient_cost
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.General.t_patient_cost> t_patient_cost
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.General.t_patient_cost>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_cost");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.General.t_patient_cost>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_cost");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.General.t_patient_cost>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_cost", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.General.t_patient_cost>("dentistryModel.t_patient_cost_ibfk_2", "t_patient_cost", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_ibfk_3", "t_patient_plan")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_plan_ibfk_3", "t_patient_plan")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.General.t_patient_plan> t_patient_plan
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::ZALVOVEX.Dentistry.General.t_patient_plan> t_patient_plan
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.General.t_patient_plan>("dentistryModel.t_patient_plan_ibfk_3", "t_patient_plan");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::ZALVOVEX.Dentistry.General.t_patient_plan>("dentistryModel.t_patient_plan_ibfk_3", "t_patient_plan");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.General.t_patient_plan>("dentistryModel.t_patient_plan_ibfk_3", "t_patient_plan", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::ZALVOVEX.Dentistry.General.t_patient_plan>("dentistryModel.t_patient_plan_ibfk_3", "t_patient_plan", value);
                 }
             }
         }

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -911,6 +911,24 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
 
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 MaterialID
+        {
+            get
+            {
+                return _MaterialID;
+            }
+            set
+            {
+                ReportPropertyChanging("MaterialID");
+                _MaterialID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("MaterialID");
+            }
+        }
+        private global::System.Int32 _MaterialID;
+
+
         #endregion
 
         #region Navigation Properties
@@ -1001,6 +1019,39 @@ namespace ZALVOVEX.Dentistry.General
         }
 
         #endregion
+
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_7", "t_material")]
+        public t_material t_material
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<t_material> t_materialReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material", value);
+                }
+            }
+        }
+
     }
     
     #endregion

@@ -15,7 +15,7 @@ using ZALVOVEX.Utilities;
 using ZALVOVEX.SQLDatabases;
 
 using ZALVOVEX.Separate;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Dentistry.Report;
 
 

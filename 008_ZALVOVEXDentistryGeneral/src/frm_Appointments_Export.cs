@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using System.Text;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;

@@ -4,7 +4,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using ZALVOVEX.Utilities;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace ZALVOVEX.Dentistry.General
 {

@@ -13,7 +13,7 @@ using DevExpress.XtraTreeList.Nodes;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using System.Net;
 using System.IO;
 using System.Xml.Serialization;

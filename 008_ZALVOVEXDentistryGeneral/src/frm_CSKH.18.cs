@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
 using System.Drawing.Text;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 
 namespace ZALVOVEX.Dentistry.General

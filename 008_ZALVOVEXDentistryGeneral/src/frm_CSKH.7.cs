@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraTab;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Data;
 using System.Linq;
 

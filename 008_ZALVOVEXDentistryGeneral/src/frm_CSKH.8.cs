@@ -8,7 +8,7 @@ using System.Drawing;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
 using System.Data.OleDb;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 

@@ -91,7 +91,7 @@ namespace ZALVOVEX.Dentistry.General
 
                 // Reloads the SMS config from the database so that gateway settings edited
                 // elsewhere are used, not the cached copies.
-                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_sms);
+                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_sms);
 
                 Utils.Show_WaitDialogForm("Đang gửi tin nhắn...", "Vui lòng chờ", new System.Drawing.Size(180, 50));
 

@@ -77,7 +77,7 @@ namespace ZALVOVEX.Dentistry.General
 
                 // The SMS settings are reloaded before sending so changes made since they were
                 // last loaded are picked up.
-                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_sms);
+                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_sms);
                 Utils.Show_WaitDialogForm("Đang gửi tin nhắn...", "Vui lòng chờ", new Size(180, 50));
 
                 t_cskh_sendsms objInsert;

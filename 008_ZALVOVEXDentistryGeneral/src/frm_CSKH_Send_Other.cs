@@ -61,7 +61,7 @@ namespace ZALVOVEX.Dentistry.General
                 }
 
                 // Client changes win over store values when t_config_sms is refreshed.
-                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_sms);
+                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_sms);
                 Utils.Show_WaitDialogForm("Đang gửi tin nhắn...", "Vui lòng chờ", new System.Drawing.Size(180, 50));
 
                 t_cskh_sendsms sendsms;

@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 using System.Linq;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.Utils;
 
 namespace ZALVOVEX.Dentistry.General

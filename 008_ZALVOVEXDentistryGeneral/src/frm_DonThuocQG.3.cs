@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Separate;

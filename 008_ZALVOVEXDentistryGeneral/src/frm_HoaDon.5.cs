@@ -45,7 +45,7 @@ namespace ZALVOVEX.Dentistry.General
                 this.branchID = infoViettel.BranchID.Value;
                 // With ClientWins, local unsaved changes to the config rows are kept while their
                 // original values are reloaded from the store.
-                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_invoice);
+                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_invoice);
                 t_config_invoice config = DataLinq.entities.t_config_invoice.Where(a => a.Script == "Viettel_Token_EndTime" && a.BranchID == this.branchID).FirstOrDefault();
                 // The token is treated as expired 2 minutes before its stored end time. For
                 // example, an end time of 10:00 triggers a new token from 9:58 on. A missing or

@@ -74,7 +74,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 // Reloads the config rows so values saved since this context first loaded them are
                 // seen. ClientWins keeps any unsaved local edits.
-                DataLinq.entities.Refresh(System.Data.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_invoice);
+                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_invoice);
 
                 var url = DataLinq.entities.t_config_invoice.Where(a => a.Script == "Viettel_LinkAPI_Login" && a.BranchID == branchID_CauHinh).FirstOrDefault();
                 // Each required setting is checked before any request is sent, so a missing value

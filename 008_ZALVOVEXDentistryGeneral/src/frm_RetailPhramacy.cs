@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraEditors.Controls;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using ZALVOVEX.Separate;
 using System.Data;
 using DevExpress.XtraEditors.Repository;

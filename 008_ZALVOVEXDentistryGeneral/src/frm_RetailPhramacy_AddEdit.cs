@@ -7,7 +7,7 @@ using ZALVOVEX.Utilities;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
 using ZALVOVEX.Separate;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;

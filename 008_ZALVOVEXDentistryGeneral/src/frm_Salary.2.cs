@@ -8,7 +8,7 @@ using ZALVOVEX.SQLDatabases;
 using System.Data;
 using System.Drawing;
 using DevExpress.XtraGrid;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.Report;
 

@@ -3,8 +3,8 @@ namespace ZALVOVEX.Dentistry.General
     #region Entities
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_bank")]
-    public partial class t_bank : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_bank")]
+    public partial class t_bank : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -24,7 +24,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BankID
         {
@@ -38,7 +38,7 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     OnBankIDChanging(value);
                     ReportPropertyChanging("BankID");
-                    _BankID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BankID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BankID");
                     OnBankIDChanged();
                 }
@@ -51,7 +51,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BankName
         {
@@ -63,7 +63,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnBankNameChanging(value);
                 ReportPropertyChanging("BankName");
-                _BankName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _BankName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("BankName");
                 OnBankNameChanged();
             }
@@ -75,7 +75,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Notes
         {
@@ -87,7 +87,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -95,32 +95,6 @@ namespace ZALVOVEX.Dentistry.General
         private global::System.String _Notes;
         partial void OnNotesChanging(global::System.String value);
         partial void OnNotesChanged();
-
-        #endregion
-    
-        #region Navigation Properties
-    
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_8", "t_examination")]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_examination> t_examination
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_8", "t_examination");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_8", "t_examination", value);
-                }
-            }
-        }
 
         #endregion
     }

@@ -4,10 +4,10 @@ namespace ZALVOVEX.Dentistry.General
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_calendar_shifts")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_calendar_shifts")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_calendar_shifts : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_calendar_shifts : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_calendar_shifts object.
@@ -32,7 +32,7 @@ namespace ZALVOVEX.Dentistry.General
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 ShiftsID
         {
             get
@@ -50,7 +50,7 @@ namespace ZALVOVEX.Dentistry.General
                     ReportPropertyChanging("ShiftsID");
                     // SetValidValue on a value type returns the value unchanged; the call keeps
                     // the key setter in the same shape as the others.
-                    _ShiftsID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ShiftsID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ShiftsID");
                     OnShiftsIDChanged();
                 }
@@ -61,7 +61,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ShiftsName
         {
@@ -77,7 +77,7 @@ namespace ZALVOVEX.Dentistry.General
                 ReportPropertyChanging("ShiftsName");
                 // Passing false marks the column as required, so assigning null here throws
                 // instead of reaching the database.
-                _ShiftsName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ShiftsName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ShiftsName");
                 OnShiftsNameChanged();
             }
@@ -87,7 +87,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.TimeSpan BeginTime
         {
@@ -101,7 +101,7 @@ namespace ZALVOVEX.Dentistry.General
                 ReportPropertyChanging("BeginTime");
                 // A TimeSpan carries only a time of day, with no date, so nothing in this class
                 // stops EndTime from being earlier than BeginTime.
-                _BeginTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BeginTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BeginTime");
                 OnBeginTimeChanged();
             }
@@ -111,7 +111,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.TimeSpan EndTime
         {
@@ -123,7 +123,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnEndTimeChanging(value);
                 ReportPropertyChanging("EndTime");
-                _EndTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EndTime");
                 OnEndTimeChanged();
             }

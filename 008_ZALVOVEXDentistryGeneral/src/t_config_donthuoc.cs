@@ -4,10 +4,10 @@ namespace ZALVOVEX.Dentistry.General
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_config_donthuoc")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_config_donthuoc")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_config_donthuoc : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_config_donthuoc : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new t_config_donthuoc object.
@@ -29,7 +29,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -45,7 +45,7 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -56,7 +56,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Script
         {
@@ -70,7 +70,7 @@ namespace ZALVOVEX.Dentistry.General
                 ReportPropertyChanging("Script");
                 // False makes Script required; null throws on assignment, while an empty string is
                 // accepted.
-                _Script = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Script = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Script");
                 OnScriptChanged();
             }
@@ -80,7 +80,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Value
         {
@@ -94,7 +94,7 @@ namespace ZALVOVEX.Dentistry.General
                 ReportPropertyChanging("Value");
                 // True lets Value be null, so code that reads a setting must handle a missing
                 // value as well as an empty one.
-                _Value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Value = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Value");
                 OnValueChanged();
             }
@@ -105,7 +105,7 @@ namespace ZALVOVEX.Dentistry.General
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Description
         {
             get
@@ -117,7 +117,7 @@ namespace ZALVOVEX.Dentistry.General
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
                 // Description allows null as well.
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -127,7 +127,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 BranchID
         {
@@ -141,7 +141,7 @@ namespace ZALVOVEX.Dentistry.General
                 // object form of the same link, and the two are kept in step only by the context.
                 OnBranchIDChanging(value);
                 ReportPropertyChanging("BranchID");
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BranchID");
                 OnBranchIDChanged();
             }
@@ -174,18 +174,18 @@ namespace ZALVOVEX.Dentistry.General
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_config_donthuoc_ibfk_1", "t_branch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_config_donthuoc_ibfk_1", "t_branch")]
         public ZALVOVEX.Dentistry.General.t_branch t_branch
         {
             get
             {
                 // Reading t_branch does not trigger a database load; it is null unless the branch
                 // is already tracked or t_branchReference.Load has been called.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.General.t_branch>("dentistryModel.t_config_donthuoc_ibfk_1", "t_branch").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.General.t_branch>("dentistryModel.t_config_donthuoc_ibfk_1", "t_branch").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.General.t_branch>("dentistryModel.t_config_donthuoc_ibfk_1", "t_branch").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.General.t_branch>("dentistryModel.t_config_donthuoc_ibfk_1", "t_branch").Value = value;
             }
         }
         /// <summary>
@@ -193,13 +193,13 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.General.t_branch> t_branchReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZALVOVEX.Dentistry.General.t_branch> t_branchReference
         {
             get
             {
                 // The EntityReference gives Load and IsLoaded for the branch link, which the
                 // t_branch property does not expose.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.General.t_branch>("dentistryModel.t_config_donthuoc_ibfk_1", "t_branch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZALVOVEX.Dentistry.General.t_branch>("dentistryModel.t_config_donthuoc_ibfk_1", "t_branch");
             }
             set
             {
@@ -207,7 +207,7 @@ namespace ZALVOVEX.Dentistry.General
                 // InitializeRelatedReference is meant for entities not yet attached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.General.t_branch>("dentistryModel.t_config_donthuoc_ibfk_1", "t_branch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZALVOVEX.Dentistry.General.t_branch>("dentistryModel.t_config_donthuoc_ibfk_1", "t_branch", value);
                 }
             }
         }

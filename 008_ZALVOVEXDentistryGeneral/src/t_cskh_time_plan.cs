@@ -11,7 +11,7 @@ namespace ZALVOVEX.Dentistry.General
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -195,5 +195,25 @@ namespace ZALVOVEX.Dentistry.General
     
         #endregion
     
+
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_11", "t_examination")]
+        public EntityCollection<t_examination> t_examination
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_11", "t_examination");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_11", "t_examination", value);
+                }
+            }
+        }
+
     }
 }

@@ -2,9 +2,9 @@ namespace ZALVOVEX.Dentistry.General
 {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -757,6 +757,24 @@ namespace ZALVOVEX.Dentistry.General
                 this.ReportPropertyChanged("HienThiChinhNha");
             }
         }
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String BranchCode
+        {
+            get
+            {
+                return _BranchCode;
+            }
+            set
+            {
+                ReportPropertyChanging("BranchCode");
+                _BranchCode = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("BranchCode");
+            }
+        }
+        private global::System.String _BranchCode;
+
         /// <summary>
         /// Every navigation collection follows the same pattern. The getter never returns null,
         /// because the relationship manager creates an empty collection on first access. An empty

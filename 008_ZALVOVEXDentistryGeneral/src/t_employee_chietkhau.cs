@@ -3,7 +3,7 @@ namespace ZALVOVEX.Dentistry.General
     #region
 
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -382,35 +382,6 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
         private decimal _ThuongVuotKhoan;
-
-        #endregion
-
-        #region Navigation Properties
-
-        /// <summary>
-        /// No Metadata Documentation available.
-        /// </summary>
-        [DataMemberAttribute()]
-        [SoapIgnore()]
-        [XmlIgnore()]
-        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_employee_ibfk_4", "t_employee")]
-        public EntityCollection<t_employee> t_employee
-        {
-            get
-            {
-                // Two collections of the same employee type come through different associations,
-                // ibfk_4 and ibfk_5; an employee in one is not implied to be in the other.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_4", "t_employee");
-            }
-            set
-            {
-                // Assigning null is ignored, so the existing collection stays in place.
-                if ((value != null))
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_employee>("dentistryModel.t_employee_ibfk_4", "t_employee", value);
-                }
-            }
-        }
 
         /// <summary>
         /// No Metadata Documentation available.

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -103,7 +103,7 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMember()]
-        public System.Data.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
         {
             get
             {

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -119,7 +119,7 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMember()]
-        public System.Data.Objects.DataClasses.EntityReference<t_examination_operation_set> t_examination_operation_setReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination_operation_set> t_examination_operation_setReference
         {
             get
             {

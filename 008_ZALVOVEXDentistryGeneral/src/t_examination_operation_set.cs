@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -287,7 +287,7 @@ namespace ZALVOVEX.Dentistry.General
         }
         [BrowsableAttribute(false)]
         [DataMember()]
-        public System.Data.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination> t_examinationReference
         {
             get
             {
@@ -325,7 +325,7 @@ namespace ZALVOVEX.Dentistry.General
         }
         [BrowsableAttribute(false)]
         [DataMember()]
-        public System.Data.Objects.DataClasses.EntityReference<t_examination_operation_consult> t_examination_operation_consultReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_examination_operation_consult> t_examination_operation_consultReference
         {
             get
             {
@@ -389,7 +389,7 @@ namespace ZALVOVEX.Dentistry.General
         }
         [BrowsableAttribute(false)]
         [DataMember()]
-        public System.Data.Objects.DataClasses.EntityReference<t_operation> t_operationReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_operation> t_operationReference
         {
             get
             {
@@ -424,7 +424,7 @@ namespace ZALVOVEX.Dentistry.General
         }
         [BrowsableAttribute(false)]
         [DataMember()]
-        public System.Data.Objects.DataClasses.EntityReference<t_operation_group> t_operation_groupReference
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_operation_group> t_operation_groupReference
         {
             get
             {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ZALVOVEX.Utilities;
-using System.Data.Objects.DataClasses; 
+using System.Data.Entity.Core.Objects.DataClasses; 
 
 namespace ZALVOVEX.Dentistry.General
 {

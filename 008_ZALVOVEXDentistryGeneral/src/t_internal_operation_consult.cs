@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel; 
 using System.Linq.Expressions; 
 using System.Xml.Serialization; 
-using System.Data.Objects.DataClasses; 
+using System.Data.Entity.Core.Objects.DataClasses; 
 using ZALVOVEX.Utilities;
 using System.Runtime.Serialization;
 

@@ -3,8 +3,8 @@ namespace ZALVOVEX.Dentistry.General {
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using System.Data.Objects.DataClasses;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
     
     
     /// <summary>

@@ -1,8 +1,8 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -165,6 +165,75 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
         private String _Notes;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Boolean InsureOnly
+        {
+            get
+            {
+                return _InsureOnly;
+            }
+            set
+            {
+                ReportPropertyChanging("InsureOnly");
+                _InsureOnly = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsureOnly");
+            }
+        }
+        private global::System.Boolean _InsureOnly;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Boolean InsureUse
+        {
+            get
+            {
+                return _InsureUse;
+            }
+            set
+            {
+                ReportPropertyChanging("InsureUse");
+                _InsureUse = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsureUse");
+            }
+        }
+        private global::System.Boolean _InsureUse;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Decimal Price
+        {
+            get
+            {
+                return _Price;
+            }
+            set
+            {
+                ReportPropertyChanging("Price");
+                _Price = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Price");
+            }
+        }
+        private global::System.Decimal _Price;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Decimal PriceInsure
+        {
+            get
+            {
+                return _PriceInsure;
+            }
+            set
+            {
+                ReportPropertyChanging("PriceInsure");
+                _PriceInsure = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("PriceInsure");
+            }
+        }
+        private global::System.Decimal _PriceInsure;
+
 
         #endregion
 

@@ -1,10 +1,10 @@
 namespace ZALVOVEX.Dentistry.General {
     #region Entities
     
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_send_detail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_send_detail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class t_material_send_detail : global::System.Data.Objects.DataClasses.EntityObject {
+    public class t_material_send_detail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         private int _SendID;
         private int _MaterialID;
         private decimal _NumberSend;
@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.General {
             return t_material_send_detail;
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 SendID {
             get {
                 return this._SendID;
@@ -36,13 +36,13 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 if (this._SendID != value) {
                     this.ReportPropertyChanging("SendID");
-                    this._SendID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._SendID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SendID");
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 MaterialID {
             get {
                 return this._MaterialID;
@@ -50,44 +50,44 @@ namespace ZALVOVEX.Dentistry.General {
             set {
                 if (this._MaterialID != value) {
                     this.ReportPropertyChanging("MaterialID");
-                    this._MaterialID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("MaterialID");
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal NumberSend {
             get {
                 return this._NumberSend;
             }
             set {
                 this.ReportPropertyChanging("NumberSend");
-                this._NumberSend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._NumberSend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("NumberSend");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal BeforeSend {
             get {
                 return this._BeforeSend;
             }
             set {
                 this.ReportPropertyChanging("BeforeSend");
-                this._BeforeSend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._BeforeSend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("BeforeSend");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Decimal AfterSend {
             get {
                 return this._AfterSend;
             }
             set {
                 this.ReportPropertyChanging("AfterSend");
-                this._AfterSend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._AfterSend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("AfterSend");
             }
         }
@@ -97,48 +97,48 @@ namespace ZALVOVEX.Dentistry.General {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_send_detail_ibfk_2", "t_material")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_send_detail_ibfk_2", "t_material")]
         public t_material t_material {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_send_detail_ibfk_2", "t_material").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_send_detail_ibfk_2", "t_material").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_send_detail_ibfk_2", "t_material").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_send_detail_ibfk_2", "t_material").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material> t_materialReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_send_detail_ibfk_2", "t_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_material_send_detail_ibfk_2", "t_material");
             }
             set {
         		if ((value != null)) {
-        			((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_material_send_detail_ibfk_2", "t_material", value);
+        			((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_material_send_detail_ibfk_2", "t_material", value);
                 }
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_send_detail_ibfk_3", "t_material_send")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_send_detail_ibfk_3", "t_material_send")]
         public t_material_send t_material_send {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_send>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_send>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_send>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_send>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send").Value = value;
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_material_send> t_material_sendReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material_send> t_material_sendReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_send>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material_send>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send");
             }
             set {
         		if ((value != null)) {
-        			((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_send>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send", value);
+        			((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material_send>("dentistryModel.t_material_send_detail_ibfk_3", "t_material_send", value);
                 }
             }
         }

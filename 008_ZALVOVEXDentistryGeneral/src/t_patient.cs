@@ -2,7 +2,7 @@ namespace ZALVOVEX.Dentistry.General
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -724,6 +724,58 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
 
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> ChienDichID
+        {
+            get
+            {
+                return _ChienDichID;
+            }
+            set
+            {
+                ReportPropertyChanging("ChienDichID");
+                _ChienDichID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ChienDichID");
+            }
+        }
+        private Nullable<global::System.Int32> _ChienDichID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> InsurePercent
+        {
+            get
+            {
+                return _InsurePercent;
+            }
+            set
+            {
+                ReportPropertyChanging("InsurePercent");
+                _InsurePercent = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsurePercent");
+            }
+        }
+        private Nullable<global::System.Int32> _InsurePercent;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.DateTime> InsureToDate
+        {
+            get
+            {
+                return _InsureToDate;
+            }
+            set
+            {
+                ReportPropertyChanging("InsureToDate");
+                _InsureToDate = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsureToDate");
+            }
+        }
+        private Nullable<global::System.DateTime> _InsureToDate;
+
+
         /// <summary>
         /// XmlIgnore and SoapIgnore keep XML and SOAP serializers off the navigation properties.
         /// Those serializers have no reference tracking and would loop on patient → appointment →
@@ -984,5 +1036,70 @@ namespace ZALVOVEX.Dentistry.General
                 }
             }
         }
+
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_7", "t_chiendich_quangcao")]
+        public t_chiendich_quangcao t_chiendich_quangcao
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<t_chiendich_quangcao> t_chiendich_quangcaoReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao", value);
+                }
+            }
+        }
+
+        [XmlIgnoreAttribute()]
+        [SoapIgnoreAttribute()]
+        [DataMemberAttribute()]
+        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_5", "t_insure")]
+        public t_insure t_insure
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure").Value;
+            }
+            set
+            {
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure").Value = value;
+            }
+        }
+        [BrowsableAttribute(false)]
+        [DataMemberAttribute()]
+        public EntityReference<t_insure> t_insureReference
+        {
+            get
+            {
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure", value);
+                }
+            }
+        }
+
     }
 }

@@ -2,9 +2,9 @@ namespace ZALVOVEX.Dentistry.General
 {
     using System;
     using System.ComponentModel;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -260,28 +260,6 @@ namespace ZALVOVEX.Dentistry.General
                 if (value != null)
                 {
                     ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_patient_servicecard_ibfk_2", "t_employee", value);
-                }
-            }
-        }
-
-        /// <summary>
-        /// Examinations point to a card through t_examination_ibfk_4. This collection is the many
-        /// side of that link, so one card can be used by several examinations.
-        /// </summary>
-        [SoapIgnore, XmlIgnore, DataMember, EdmRelationshipNavigationProperty("dentistryModel", "t_examination_ibfk_4", "t_examination")]
-        public EntityCollection<t_examination> t_examination
-        {
-            get
-            {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination");
-            }
-            set
-            {
-                // A null collection assignment is ignored, and a non-null one is attached through
-                // InitializeRelatedCollection instead of replacing the tracked collection.
-                if (value != null)
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination", value);
                 }
             }
         }

@@ -1,9 +1,9 @@
 namespace ZALVOVEX.Dentistry.General
 {
     using System;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     [EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_room_option")]

@@ -7,10 +7,10 @@ namespace ZALVOVEX.Dentistry.General
     /// <KeyProperties>
     /// GroupID
     /// </KeyProperties>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_sale_group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_sale_group")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class t_sale_group : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class t_sale_group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -42,7 +42,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// There are no comments for GroupID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int GroupID
         {
@@ -56,7 +56,7 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     OnGroupIDChanging(value);
                     ReportPropertyChanging("GroupID");
-                    _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("GroupID");
                     OnGroupIDChanged();
                 }
@@ -69,7 +69,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// There are no comments for GroupCode in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string GroupCode
         {
@@ -81,7 +81,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnGroupCodeChanging(value);
                 ReportPropertyChanging("GroupCode");
-                _GroupCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GroupCode");
                 OnGroupCodeChanged();
             }
@@ -93,7 +93,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// There are no comments for GroupName in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string GroupName
         {
@@ -105,7 +105,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnGroupNameChanging(value);
                 ReportPropertyChanging("GroupName");
-                _GroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _GroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("GroupName");
                 OnGroupNameChanged();
             }
@@ -117,7 +117,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// There are no comments for BeginDate in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> BeginDate
         {
@@ -129,7 +129,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnBeginDateChanging(value);
                 ReportPropertyChanging("BeginDate");
-                _BeginDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BeginDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BeginDate");
                 OnBeginDateChanged();
             }
@@ -141,7 +141,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// There are no comments for EndDate in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> EndDate
         {
@@ -153,7 +153,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnEndDateChanging(value);
                 ReportPropertyChanging("EndDate");
-                _EndDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EndDate");
                 OnEndDateChanged();
             }
@@ -165,7 +165,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// There are no comments for EmloyeeID_Create in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int EmloyeeID_Create
         {
@@ -177,7 +177,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnEmloyeeID_CreateChanging(value);
                 ReportPropertyChanging("EmloyeeID_Create");
-                _EmloyeeID_Create = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmloyeeID_Create = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EmloyeeID_Create");
                 OnEmloyeeID_CreateChanged();
             }
@@ -189,7 +189,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// There are no comments for CreateDate in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreateDate
         {
@@ -201,7 +201,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnCreateDateChanging(value);
                 ReportPropertyChanging("CreateDate");
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreateDate");
                 OnCreateDateChanged();
             }
@@ -213,7 +213,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// There are no comments for Notes in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Notes
         {
@@ -225,7 +225,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnNotesChanging(value);
                 ReportPropertyChanging("Notes");
-                _Notes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Notes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Notes");
                 OnNotesChanged();
             }
@@ -237,7 +237,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// There are no comments for BranchID in the schema.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int BranchID
         {
@@ -249,7 +249,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 OnBranchIDChanging(value);
                 ReportPropertyChanging("BranchID");
-                _BranchID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BranchID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BranchID");
                 OnBranchIDChanged();
             }
@@ -266,18 +266,18 @@ namespace ZALVOVEX.Dentistry.General
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_2", "t_branch")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_2", "t_branch")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public t_branch t_branch
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch").Value = value;
             }
         }
         /// <summary>
@@ -285,17 +285,17 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_branch> t_branchReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_branch> t_branchReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_branch>("dentistryModel.t_sale_group_ibfk_2", "t_branch", value);
                 }
             }
         }
@@ -305,18 +305,18 @@ namespace ZALVOVEX.Dentistry.General
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_9", "t_sale_detail")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_detail_ibfk_9", "t_sale_detail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_sale_detail> t_sale_detail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_9", "t_sale_detail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_9", "t_sale_detail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_9", "t_sale_detail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_sale_detail>("dentistryModel.t_sale_detail_ibfk_9", "t_sale_detail", value);
                 }
             }
         }
@@ -327,16 +327,16 @@ namespace ZALVOVEX.Dentistry.General
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_1", "t_employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_sale_group_ibfk_1", "t_employee")]
         public t_employee t_employee
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee").Value = value;
             }
         }
         /// <summary>
@@ -344,17 +344,17 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_employee> t_employeeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_employee>("dentistryModel.t_sale_group_ibfk_1", "t_employee", value);
                 }
             }
         }

@@ -10,7 +10,7 @@ using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
 using DevExpress.XtraEditors.Controls;
 using System.IO;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 

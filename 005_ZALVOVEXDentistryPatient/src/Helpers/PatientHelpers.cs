@@ -6,7 +6,7 @@ using DevExpress.Utils;
 
 using ZALVOVEX;
 using ZALVOVEX.Utilities;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 

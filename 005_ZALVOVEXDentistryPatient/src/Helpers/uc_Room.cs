@@ -7,7 +7,7 @@ using System.Drawing;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace ZALVOVEX.Dentistry.Patient.Helpers
 {

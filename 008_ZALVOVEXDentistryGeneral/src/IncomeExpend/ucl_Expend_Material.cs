@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 using System.Windows.Forms;
 using ZALVOVEX.Utilities;

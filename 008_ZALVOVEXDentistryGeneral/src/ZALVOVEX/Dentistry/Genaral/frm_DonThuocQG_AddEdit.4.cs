@@ -7,8 +7,8 @@ using ZALVOVEX.Utilities;
 using System.Data;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Separate.LogCustomer;
-using System.Data.Objects.SqlClient;
-using System.Data.Objects;
+using System.Data.Entity.SqlServer;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Separate.RrRaTeam;
 
 namespace ZALVOVEX.Dentistry.Genaral

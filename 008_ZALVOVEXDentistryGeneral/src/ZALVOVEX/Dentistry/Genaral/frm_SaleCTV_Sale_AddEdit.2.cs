@@ -14,7 +14,7 @@ using System.Security.Cryptography;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Dentistry.Report;
 using DevExpress.XtraScheduler;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Separate;
 
 namespace ZALVOVEX.Dentistry.Genaral

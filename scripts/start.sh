@@ -1,0 +1,33 @@
+#!/usr/bin/env bash
+# Starts the program (006 ZALVOVEX.Dentistry.Main) with mono on the local MariaDB database
+# `dentistry` (created and loaded from database/ when it does not exist), on the current DISPLAY
+# (Xvfb :99 where there is none), and prints the access code to paste into the login.
+set -euo pipefail
+source "$(dirname "$0")/common.sh"
+cd "$REPO_ROOT"
+
+DENTISTRY_DB_NAME="${DENTISTRY_DB_NAME:-dentistry}"
+
+start_mariadb
+ensure_db_user "$DENTISTRY_DB_NAME"
+if database_exists "$DENTISTRY_DB_NAME"; then
+    log "Database $DENTISTRY_DB_NAME exists; it is used as it is."
+else
+    create_database "$DENTISTRY_DB_NAME"
+fi
+start_display
+
+MAIN_PROJECT=006_ZALVOVEXDentistryMain/ZALVOVEX.Dentistry.Main.csproj
+dotnet build "$MAIN_PROJECT"
+MAIN_EXE="$(dotnet msbuild "$MAIN_PROJECT" -getProperty:TargetPath)"
+
+echo
+echo "Access code (Mã truy cập) of the local database $DENTISTRY_DB_NAME:"
+echo
+echo "    $(access_code "$DENTISTRY_DB_NAME")"
+echo
+echo "User name and password: see README.md (Logging in)."
+echo
+
+cd "$(dirname "$MAIN_EXE")"
+exec mono "$MAIN_EXE"

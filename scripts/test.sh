@@ -1,0 +1,39 @@
+#!/usr/bin/env bash
+# Builds the solution and runs the tests (xunit, net48, under Mono) against a fresh MariaDB test
+# database loaded from database/, on an X display (Xvfb :99 where none is set).
+#
+# `dotnet test` runs a net48 test assembly under Mono by itself on Linux: the test platform starts
+# its .NET Framework test host with `mono`, so no runner setting is needed (seen with
+# Microsoft.NET.Test.Sdk 18.0.1, xunit 2.9.3, xunit.runner.visualstudio 3.1.5 and Mono 6.8).
+set -euo pipefail
+source "$(dirname "$0")/common.sh"
+cd "$REPO_ROOT"
+
+# A database of its own for this run, dropped at the end (DENTISTRY_KEEP_TEST_DB=1 keeps it), so
+# that runs side by side on one machine do not meet.
+DENTISTRY_DB_NAME="${DENTISTRY_TEST_DB:-dentistry_test_$$}"
+clean_up() {
+    if [ "${DENTISTRY_KEEP_TEST_DB:-0}" != 1 ]; then
+        db_admin -e "DROP DATABASE IF EXISTS \`${DENTISTRY_DB_NAME}\`;" || true
+    fi
+    if [ -n "$XVFB_PID" ]; then
+        kill "$XVFB_PID" 2>/dev/null || true
+    fi
+}
+trap clean_up EXIT
+
+start_mariadb
+start_display
+
+db_admin -e "DROP DATABASE IF EXISTS \`${DENTISTRY_DB_NAME}\`;"
+case "$DENTISTRY_DB_NAME" in
+    dentistry_test_*) ensure_db_user 'dentistry\_test\_%' ;;
+    *) ensure_db_user "$DENTISTRY_DB_NAME" ;;
+esac
+create_database "$DENTISTRY_DB_NAME"
+DENTISTRY_ACCESS_CODE="$(access_code "$DENTISTRY_DB_NAME")"
+export DENTISTRY_DB_NAME DENTISTRY_ACCESS_CODE
+log "Test database $DENTISTRY_DB_NAME on $DENTISTRY_DB_HOST:$DENTISTRY_DB_PORT, DISPLAY=$DISPLAY."
+
+dotnet build Dentistry.sln
+dotnet test tests/Dentistry.Tests.csproj --no-build

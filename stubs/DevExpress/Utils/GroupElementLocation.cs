@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.Utils.GroupElementLocation: where a group element sits.
+namespace DevExpress.Utils
+{
+    public enum GroupElementLocation
+    {
+        Default,
+        BeforeText,
+        AfterText
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.Utils.HorzAlignment: horizontal text alignment.
+namespace DevExpress.Utils
+{
+    public enum HorzAlignment
+    {
+        Default,
+        Near,
+        Center,
+        Far
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.XtraBars.BarButtonItem: a clickable bar item, shown as a tool-strip button in a toolbar and as a menu item in menus.
+namespace DevExpress.XtraBars
+{
+    public class BarButtonItem : BarItem
+    {
+    }
+}

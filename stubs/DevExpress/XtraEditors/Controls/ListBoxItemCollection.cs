@@ -1,0 +1,42 @@
+// Stand-in for DevExpress.XtraEditors.Controls.ListBoxItemCollection: the items of a list box control; changes tell the owner to refill its list.
+using System;
+using System.Collections;
+using System.Collections.ObjectModel;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public class ListBoxItemCollection : Collection<object>
+    {
+        int updateCount;
+
+        internal event EventHandler Changed;
+
+        public void AddRange(ICollection items)
+        {
+            if (items == null) return;
+            BeginUpdate();
+            try { foreach (object item in items) Add(item); }
+            finally { EndUpdate(); }
+        }
+
+        public void BeginUpdate()
+        {
+            updateCount++;
+        }
+
+        public void EndUpdate()
+        {
+            if (updateCount > 0 && --updateCount == 0) OnChanged();
+        }
+
+        protected override void InsertItem(int index, object item) { base.InsertItem(index, item); OnChanged(); }
+        protected override void SetItem(int index, object item) { base.SetItem(index, item); OnChanged(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
+        protected override void ClearItems() { base.ClearItems(); OnChanged(); }
+
+        void OnChanged()
+        {
+            if (updateCount == 0 && Changed != null) Changed(this, EventArgs.Empty);
+        }
+    }
+}

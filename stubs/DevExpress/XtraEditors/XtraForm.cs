@@ -1,0 +1,16 @@
+// Stand-in for DevExpress.XtraEditors.XtraForm: a WinForms Form with an appearance and look-and-feel kept as plain values.
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraForm : Form
+    {
+        readonly AppearanceObject appearance = new AppearanceObject();
+        readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
+
+        public AppearanceObject Appearance { get { return appearance; } }
+        public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+    }
+}

@@ -1,0 +1,237 @@
+// Stand-in for DevExpress.XtraGrid.GridControl: hosts a DataGridView that shows its main view over DataSource (DataTable/DataView/DataSet member, IList, BindingSource or any sequence, materialised); exports the shown data as an HTML table or CSV.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Container;
+using DevExpress.XtraGrid.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : EditorContainer, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        readonly DataGridView grid;
+        readonly Label captionLabel;
+        readonly Label footerLabel;
+        readonly ViewRepositoryCollection viewCollection;
+        readonly GridLevelNode levelTree = new GridLevelNode();
+        readonly GridEmbeddedNavigator embeddedNavigator = new GridEmbeddedNavigator();
+        object dataSource;
+        string dataMember = "";
+        BaseView mainView;
+        int initCount;
+
+        public GridControl()
+        {
+            viewCollection = new ViewRepositoryCollection(this);
+            grid = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                VirtualMode = true,
+                ReadOnly = true,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = false,
+                AllowUserToResizeRows = false,
+                AutoGenerateColumns = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                EditMode = DataGridViewEditMode.EditProgrammatically,
+                BackgroundColor = SystemColors.Window,
+                BorderStyle = BorderStyle.None,
+                RowHeadersWidth = 24,
+                StandardTab = true
+            };
+            grid.DataError += (s, e) => e.ThrowException = false;
+            captionLabel = new Label { Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft, Visible = false };
+            footerLabel = new Label { Dock = DockStyle.Bottom, Height = 22, TextAlign = ContentAlignment.MiddleRight, Visible = false };
+            Controls.Add(grid);
+            Controls.Add(captionLabel);
+            Controls.Add(footerLabel);
+            grid.BringToFront();
+            Size = new Size(400, 200);
+        }
+
+        /// <summary>The rows to show: a DataTable, DataView, DataSet (with DataMember), IList, BindingSource, or any sequence (a LINQ query is materialised).</summary>
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; Bind(); }
+        }
+
+        public string DataMember
+        {
+            get { return dataMember; }
+            set { dataMember = value ?? ""; Bind(); }
+        }
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set
+            {
+                if (mainView == value) return;
+                var old = mainView as ColumnView;
+                if (old != null) old.DetachGrid();
+                mainView = value;
+                if (mainView != null)
+                {
+                    if (!viewCollection.Contains(mainView)) viewCollection.Add(mainView);
+                    if (mainView.GridControl != this) mainView.GridControl = this;
+                }
+                AttachMainView();
+            }
+        }
+
+        public BaseView FocusedView { get { return mainView; } set { MainView = value; } }
+        public BaseView DefaultView { get { return mainView; } }
+        public ViewRepositoryCollection ViewCollection { get { return viewCollection; } }
+        public ViewRepositoryCollection Views { get { return viewCollection; } }
+        public GridLevelNode LevelTree { get { return levelTree; } }
+        public GridEmbeddedNavigator EmbeddedNavigator { get { return embeddedNavigator; } }
+        public bool UseEmbeddedNavigator { get; set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+
+        /// <summary>Raised for keys pressed in the grid that the view did not handle.</summary>
+        public event KeyEventHandler ProcessGridKey;
+
+        public void BeginInit()
+        {
+            initCount++;
+        }
+
+        public void EndInit()
+        {
+            if (initCount > 0 && --initCount == 0) Bind();
+        }
+
+        public void BeginUpdate()
+        {
+            if (mainView != null) mainView.BeginUpdate();
+        }
+
+        public void EndUpdate()
+        {
+            if (mainView != null) mainView.EndUpdate();
+        }
+
+        public void ForceInitialize()
+        {
+            Bind();
+        }
+
+        /// <summary>Re-reads the data source (after changes the source does not announce).</summary>
+        public void RefreshDataSource()
+        {
+            if (mainView != null) mainView.RefreshData();
+        }
+
+        /// <summary>Writes the shown rows (visible columns, captions, display texts) as an HTML table, which spreadsheet programs open.</summary>
+        public void ExportToXls(string filePath) { WriteHtml(filePath); }
+        public void ExportToXlsx(string filePath) { WriteHtml(filePath); }
+        public void ExportToHtml(string filePath) { WriteHtml(filePath); }
+
+        public void ExportToCsv(string filePath)
+        {
+            var view = mainView as ColumnView;
+            var text = new StringBuilder();
+            if (view != null)
+            {
+                var columns = view.GetVisibleColumns();
+                text.AppendLine(string.Join(",", columns.ConvertAll(c => Csv(c.GetCaption()))));
+                for (int i = 0; i < view.RowCount; i++)
+                    text.AppendLine(string.Join(",", columns.ConvertAll(c => Csv(view.GetRowCellDisplayText(i, c)))));
+            }
+            File.WriteAllText(filePath, text.ToString(), Encoding.UTF8);
+        }
+
+        public void Print()
+        {
+        }
+
+        public void ShowPrintPreview()
+        {
+        }
+
+        static string Csv(string value)
+        {
+            value = value ?? "";
+            return value.IndexOfAny(new[] { ',', '"', '\n', '\r' }) >= 0 ? "\"" + value.Replace("\"", "\"\"") + "\"" : value;
+        }
+
+        static string Html(string value)
+        {
+            return (value ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;");
+        }
+
+        void WriteHtml(string filePath)
+        {
+            var view = mainView as ColumnView;
+            var html = new StringBuilder("<html><head><meta charset=\"utf-8\"></head><body><table border=\"1\">\n");
+            if (view != null)
+            {
+                var columns = view.GetVisibleColumns();
+                html.Append("<tr>");
+                foreach (var column in columns) html.Append("<th>").Append(Html(column.GetCaption())).Append("</th>");
+                html.Append("</tr>\n");
+                for (int i = 0; i < view.RowCount; i++)
+                {
+                    html.Append("<tr>");
+                    foreach (var column in columns) html.Append("<td>").Append(Html(view.GetRowCellDisplayText(i, column))).Append("</td>");
+                    html.Append("</tr>\n");
+                }
+            }
+            html.Append("</table></body></html>\n");
+            File.WriteAllText(filePath, html.ToString(), Encoding.UTF8);
+        }
+
+        internal void AttachMainView()
+        {
+            var view = mainView as ColumnView;
+            if (view == null) return;
+            view.AttachGrid(grid);
+            Bind();
+        }
+
+        void Bind()
+        {
+            if (initCount > 0) return;
+            var view = mainView as ColumnView;
+            if (view != null) view.SetDataSource(dataSource, dataMember);
+        }
+
+        internal void FocusGrid()
+        {
+            if (grid.CanFocus) grid.Focus();
+        }
+
+        internal void RaiseProcessGridKey(KeyEventArgs e)
+        {
+            if (ProcessGridKey != null) ProcessGridKey(this, e);
+            if (!e.Handled) OnKeyDown(e);
+        }
+
+        internal void SetCaptionAndFooter(string caption, string footer, bool showFooter)
+        {
+            captionLabel.Text = caption ?? "";
+            captionLabel.Visible = !string.IsNullOrEmpty(caption);
+            footerLabel.Text = footer ?? "";
+            footerLabel.Visible = showFooter;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                var view = mainView as ColumnView;
+                if (view != null) view.DetachGrid();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

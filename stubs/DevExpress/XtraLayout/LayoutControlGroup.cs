@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.XtraLayout.LayoutControlGroup: a layout group of a LayoutControl (its Root or a nested group).
+namespace DevExpress.XtraLayout
+{
+    public class LayoutControlGroup : LayoutGroup
+    {
+    }
+}
