@@ -39,5 +39,10 @@ namespace DevExpress.Utils
         {
             Assign(new AppearanceObject());
         }
+        public DevExpress.Utils.AppearanceObject GroupHeader { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject GroupHeaderActive { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject Item { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject ItemActive { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public DevExpress.Utils.AppearanceObject NavigationPaneHeader { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }

@@ -73,5 +73,12 @@ namespace DevExpress.XtraBars
             Strip = strip;
             return strip;
         }
+        public DevExpress.XtraBars.BarBarAppearance BarAppearance { get; set; } = new DevExpress.XtraBars.BarBarAppearance();
+        public int BarItemHorzIndent { get; set; }
+        public int BarItemVertIndent { get; set; }
+        public System.Drawing.Point FloatLocation { get; set; }
+        public System.Drawing.Size FloatSize { get; set; }
+        public DevExpress.XtraBars.BarOptionsBar OptionsBar { get; set; } = new DevExpress.XtraBars.BarOptionsBar();
+        public DevExpress.XtraBars.BarCanDockStyle CanDockStyle { get; set; }
     }
 }

@@ -3,5 +3,6 @@ namespace DevExpress.XtraBars
 {
     public class BarButtonItem : BarItem
     {
+        public DevExpress.XtraBars.BarButtonItemItemAppearance ItemAppearance { get; set; } = new DevExpress.XtraBars.BarButtonItemItemAppearance();
     }
 }

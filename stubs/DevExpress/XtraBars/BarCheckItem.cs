@@ -51,5 +51,8 @@ namespace DevExpress.XtraBars
             var button = view as ToolStripButton;
             if (button != null) button.Checked = Checked;
         }
+        public DevExpress.XtraBars.BarCheckItemItemAppearance ItemAppearance { get; set; } = new DevExpress.XtraBars.BarCheckItemItemAppearance();
+        public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
+        public DevExpress.XtraBars.BarItemEventFireMode ItemClickFireMode { get; set; }
     }
 }

@@ -34,5 +34,6 @@ namespace DevExpress.XtraBars
             view.Image = image ?? Glyph;
             view.Text = image != null ? "" : (EditValue != null ? EditValue.ToString() : Caption);
         }
+        public DevExpress.XtraBars.BarEditItemItemAppearance ItemAppearance { get; set; } = new DevExpress.XtraBars.BarEditItemItemAppearance();
     }
 }

@@ -25,5 +25,6 @@ namespace DevExpress.XtraBars
                 view.TextImageRelation = TextImageRelation.ImageAboveText;
             }
         }
+        public DevExpress.XtraBars.BarLargeButtonItemItemAppearance ItemAppearance { get; set; } = new DevExpress.XtraBars.BarLargeButtonItemItemAppearance();
     }
 }

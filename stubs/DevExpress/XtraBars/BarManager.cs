@@ -172,5 +172,9 @@ namespace DevExpress.XtraBars
             if (disposing) Form = null;
             base.Dispose(disposing);
         }
+        public bool AllowCustomization { get; set; }
+        public bool AllowQuickCustomization { get; set; }
+        public bool AllowShowToolbarsPopup { get; set; }
+        public System.Drawing.Font DockWindowTabFont { get; set; }
     }
 }

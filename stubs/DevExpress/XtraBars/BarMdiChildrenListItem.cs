@@ -59,5 +59,6 @@ namespace DevExpress.XtraBars
             }
             return entries;
         }
+        public DevExpress.XtraBars.BarMdiChildrenListItemItemAppearance ItemAppearance { get; set; } = new DevExpress.XtraBars.BarMdiChildrenListItemItemAppearance();
     }
 }

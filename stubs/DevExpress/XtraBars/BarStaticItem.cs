@@ -20,5 +20,7 @@ namespace DevExpress.XtraBars
             base.UpdateView(view);
             view.Text = Caption;
         }
+        public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
+        public DevExpress.XtraBars.BarStaticItemItemAppearance ItemAppearance { get; set; } = new DevExpress.XtraBars.BarStaticItemItemAppearance();
     }
 }

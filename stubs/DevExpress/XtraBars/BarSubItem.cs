@@ -21,5 +21,6 @@ namespace DevExpress.XtraBars
             view.DropDownOpening += (s, e) => BarMdiChildrenListItem.FillLists(view.DropDownItems);
             return view;
         }
+        public DevExpress.XtraBars.BarSubItemItemAppearance ItemAppearance { get; set; } = new DevExpress.XtraBars.BarSubItemItemAppearance();
     }
 }

@@ -4,7 +4,7 @@ using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseControl : Control
+    public class BaseControl : Control, System.ComponentModel.ISupportInitialize
     {
         readonly UserLookAndFeel lookAndFeel = new UserLookAndFeel();
 
@@ -12,5 +12,7 @@ namespace DevExpress.XtraEditors
         public virtual string ToolTipTitle { get; set; }
         public object StyleController { get; set; }
         public virtual UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -112,5 +112,6 @@ namespace DevExpress.XtraEditors
             if (disposing && popupWindow != null) popupWindow.Dispose();
             base.Dispose(disposing);
         }
+        public int Value { get; set; }
     }
 }

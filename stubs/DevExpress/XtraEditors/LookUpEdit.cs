@@ -11,5 +11,6 @@ namespace DevExpress.XtraEditors
         {
             return new RepositoryItemLookUpEdit();
         }
+        public void FillLookUpEdit_SelectedIndex(string arg0, string arg1, string arg2, object arg3, int arg4, string arg5) { }
     }
 }

@@ -5,7 +5,7 @@ using WinBorderStyle = System.Windows.Forms.BorderStyle;
 
 namespace DevExpress.XtraEditors
 {
-    public class PanelControl : System.Windows.Forms.Panel
+    public class PanelControl : System.Windows.Forms.Panel, System.ComponentModel.ISupportInitialize
     {
         readonly AppearanceObject appearance = new AppearanceObject();
         BorderStyles borderStyle;
@@ -22,5 +22,7 @@ namespace DevExpress.XtraEditors
             get { return borderStyle; }
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? WinBorderStyle.None : WinBorderStyle.FixedSingle; }
         }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

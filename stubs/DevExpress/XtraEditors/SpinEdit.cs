@@ -110,5 +110,6 @@ namespace DevExpress.XtraEditors
             spinner.DecimalPlaces = Math.Min(decimals, 10);
             spinner.Value = value;
         }
+        public void MaskEditFor_Control(DevExpress.XtraEditors.Mask.MaskType arg0, string arg1, bool arg2, int arg3, int arg4, int arg5) { }
     }
 }

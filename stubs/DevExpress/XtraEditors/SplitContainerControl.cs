@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public class SplitContainerControl : Panel
+    public class SplitContainerControl : Panel, System.ComponentModel.ISupportInitialize
     {
         readonly SplitGroupPanel panel1;
         readonly SplitGroupPanel panel2;
@@ -75,5 +75,7 @@ namespace DevExpress.XtraEditors
             splitter.MinSize = panel1.MinSize;
             splitter.MinExtra = panel2.MinSize;
         }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

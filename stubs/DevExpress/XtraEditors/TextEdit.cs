@@ -94,5 +94,6 @@ namespace DevExpress.XtraEditors
             var box = InnerControl as TextBoxBase;
             if (box != null && box.Focused) box.SelectionStart = text.Length;
         }
+        public void Select(int arg0, int arg1) { }
     }
 }

@@ -183,5 +183,6 @@ namespace DevExpress.XtraLayout
                     TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             }
         }
+        public DevExpress.XtraLayout.LayoutControlOptionsCustomizationForm OptionsCustomizationForm { get; set; } = new DevExpress.XtraLayout.LayoutControlOptionsCustomizationForm();
     }
 }

@@ -3,5 +3,6 @@ namespace DevExpress.XtraLayout
 {
     public class LayoutControlGroup : LayoutGroup
     {
+        public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
     }
 }

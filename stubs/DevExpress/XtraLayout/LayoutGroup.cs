@@ -18,5 +18,6 @@ namespace DevExpress.XtraLayout
         {
             get { return RootOwner ?? base.Owner; }
         }
+        public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
     }
 }

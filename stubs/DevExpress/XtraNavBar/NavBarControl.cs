@@ -180,5 +180,9 @@ namespace DevExpress.XtraNavBar
             base.OnFontChanged(e);
             RequestRebuild();
         }
+        public DevExpress.Utils.AppearanceObject Appearance { get; set; } = new DevExpress.Utils.AppearanceObject();
+        public bool ShowGroupHint { get; set; }
+        public bool ShowLinkHint { get; set; }
+        public bool StoreDefaultPaintStyleName { get; set; }
     }
 }

@@ -148,5 +148,6 @@ namespace DevExpress.XtraTab
             currentPage = page;
             SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, page));
         }
+        public DevExpress.Utils.DefaultBoolean HeaderAutoFill { get; set; }
     }
 }

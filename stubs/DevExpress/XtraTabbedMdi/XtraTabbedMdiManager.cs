@@ -205,5 +205,8 @@ namespace DevExpress.XtraTabbedMdi
             if (disposing) MdiParent = null;
             base.Dispose(disposing);
         }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
+        public DevExpress.Utils.DefaultBoolean ShowToolTips { get; set; }
     }
 }

@@ -107,5 +107,8 @@ namespace DevExpress.XtraTreeList
                 RefreshTexts(node.Nodes);
             }
         }
+        public DevExpress.XtraTreeList.TreeListOptionsBehavior OptionsBehavior { get; set; } = new DevExpress.XtraTreeList.TreeListOptionsBehavior();
+        public DevExpress.XtraTreeList.TreeListOptionsSelection OptionsSelection { get; set; } = new DevExpress.XtraTreeList.TreeListOptionsSelection();
+        public DevExpress.XtraTreeList.TreeListOptionsView OptionsView { get; set; } = new DevExpress.XtraTreeList.TreeListOptionsView();
     }
 }

@@ -42,5 +42,6 @@ namespace DevExpress.XtraTreeList.Columns
         {
             if (TreeList != null) TreeList.RefreshTexts(TreeList.Nodes);
         }
+        public DevExpress.Utils.AppearanceObject AppearanceCell { get; set; } = new DevExpress.Utils.AppearanceObject();
     }
 }
