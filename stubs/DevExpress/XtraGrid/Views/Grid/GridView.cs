@@ -221,6 +221,5 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (ShowFilterPopupCheckedListBox != null) ShowFilterPopupCheckedListBox(this, e);
         }
-        public void CustomColumnDisplayText(string[] arg0, string arg1) { }
     }
 }
