@@ -39,10 +39,15 @@ namespace DevExpress.Utils
         {
             Assign(new AppearanceObject());
         }
-        public DevExpress.Utils.AppearanceObject GroupHeader { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject GroupHeaderActive { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject Item { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject ItemActive { get; set; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject NavigationPaneHeader { get; set; } = new DevExpress.Utils.AppearanceObject();
+        AppearanceObject groupHeader;
+        public AppearanceObject GroupHeader { get { return groupHeader ?? (groupHeader = new AppearanceObject()); } set { groupHeader = value; } }
+        AppearanceObject groupHeaderActive;
+        public AppearanceObject GroupHeaderActive { get { return groupHeaderActive ?? (groupHeaderActive = new AppearanceObject()); } set { groupHeaderActive = value; } }
+        AppearanceObject item;
+        public AppearanceObject Item { get { return item ?? (item = new AppearanceObject()); } set { item = value; } }
+        AppearanceObject itemActive;
+        public AppearanceObject ItemActive { get { return itemActive ?? (itemActive = new AppearanceObject()); } set { itemActive = value; } }
+        AppearanceObject navigationPaneHeader;
+        public AppearanceObject NavigationPaneHeader { get { return navigationPaneHeader ?? (navigationPaneHeader = new AppearanceObject()); } set { navigationPaneHeader = value; } }
     }
 }
