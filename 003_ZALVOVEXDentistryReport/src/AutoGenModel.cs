@@ -617,6 +617,24 @@ namespace ZALVOVEX.Dentistry.Report
                 this.ReportPropertyChanged("TrangThaiLienThong");
             }
         }
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Decimal> Money
+        {
+            get
+            {
+                return _Money;
+            }
+            set
+            {
+                ReportPropertyChanging("Money");
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Money");
+            }
+        }
+        private global::System.Nullable<global::System.Decimal> _Money;
+
     }
 
     /// <summary>

@@ -713,6 +713,41 @@ namespace ZALVOVEX.Dentistry.Report
             }
         }
         private Nullable<global::System.Int32> _OperationGroupID;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String ChanDoan
+        {
+            get
+            {
+                return _ChanDoan;
+            }
+            set
+            {
+                ReportPropertyChanging("ChanDoan");
+                _ChanDoan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("ChanDoan");
+            }
+        }
+        private global::System.String _ChanDoan;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String PlanDetail
+        {
+            get
+            {
+                return _PlanDetail;
+            }
+            set
+            {
+                ReportPropertyChanging("PlanDetail");
+                _PlanDetail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("PlanDetail");
+            }
+        }
+        private global::System.String _PlanDetail;
+
         #region 导航属性
 
         /// <summary>

@@ -530,6 +530,24 @@ namespace ZALVOVEX.Dentistry.Report {
         }
         private global::System.String _ViTriRang;
 
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> VAT
+        {
+            get
+            {
+                return _VAT;
+            }
+            set
+            {
+                ReportPropertyChanging("VAT");
+                _VAT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("VAT");
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _VAT;
+
+
         #endregion
 
         #region Navigation Properties

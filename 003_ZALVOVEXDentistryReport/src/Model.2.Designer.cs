@@ -487,6 +487,92 @@ namespace ZALVOVEX.Dentistry.Report
             }
         }
         private Nullable<global::System.Decimal> _ThueVAT;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 FieldID
+        {
+            get
+            {
+                return _FieldID;
+            }
+            set
+            {
+                ReportPropertyChanging("FieldID");
+                _FieldID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("FieldID");
+            }
+        }
+        private global::System.Int32 _FieldID;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Boolean InsureOnly
+        {
+            get
+            {
+                return _InsureOnly;
+            }
+            set
+            {
+                ReportPropertyChanging("InsureOnly");
+                _InsureOnly = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsureOnly");
+            }
+        }
+        private global::System.Boolean _InsureOnly;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Boolean InsureUse
+        {
+            get
+            {
+                return _InsureUse;
+            }
+            set
+            {
+                ReportPropertyChanging("InsureUse");
+                _InsureUse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("InsureUse");
+            }
+        }
+        private global::System.Boolean _InsureUse;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Decimal PriceInsure
+        {
+            get
+            {
+                return _PriceInsure;
+            }
+            set
+            {
+                ReportPropertyChanging("PriceInsure");
+                _PriceInsure = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("PriceInsure");
+            }
+        }
+        private global::System.Decimal _PriceInsure;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Decimal PriceMain
+        {
+            get
+            {
+                return _PriceMain;
+            }
+            set
+            {
+                ReportPropertyChanging("PriceMain");
+                _PriceMain = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("PriceMain");
+            }
+        }
+        private global::System.Decimal _PriceMain;
+
         partial void ThueVATChanging(global::System.Nullable<global::System.Decimal> value);
         partial void ThueVATChanged();
 
@@ -578,6 +664,39 @@ namespace ZALVOVEX.Dentistry.Report
         }
 
         #endregion
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_operation_ibfk_2", "t_field")]
+        public t_field t_field
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_field>("dentistryModel.t_operation_ibfk_2", "t_field").Value;
+            }
+            set
+            {
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_field>("dentistryModel.t_operation_ibfk_2", "t_field").Value = value;
+            }
+        }
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_field> t_fieldReference
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_field>("dentistryModel.t_operation_ibfk_2", "t_field");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_field>("dentistryModel.t_operation_ibfk_2", "t_field", value);
+                }
+            }
+        }
+
     }
 
     #endregion

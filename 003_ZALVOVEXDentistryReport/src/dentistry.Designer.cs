@@ -219,6 +219,24 @@ namespace ZALVOVEX.Dentistry.Report {
             }
         }
         private int _BranchID;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> PartnerID
+        {
+            get
+            {
+                return _PartnerID;
+            }
+            set
+            {
+                ReportPropertyChanging("PartnerID");
+                _PartnerID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("PartnerID");
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _PartnerID;
+
         partial void BranchIDChanging(int value);
         partial void BranchIDChanged();
 
@@ -307,6 +325,71 @@ namespace ZALVOVEX.Dentistry.Report {
         }
 
         #endregion
+
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_ibfk_2", "t_branch")]
+        public t_branch t_branch
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_material_added_ibfk_2", "t_branch").Value;
+            }
+            set
+            {
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_material_added_ibfk_2", "t_branch").Value = value;
+            }
+        }
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_branch> t_branchReference
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_branch>("dentistryModel.t_material_added_ibfk_2", "t_branch");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_branch>("dentistryModel.t_material_added_ibfk_2", "t_branch", value);
+                }
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_material_added_ibfk_5", "t_labo_partner")]
+        public t_labo_partner t_labo_partner
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_labo_partner>("dentistryModel.t_material_added_ibfk_5", "t_labo_partner").Value;
+            }
+            set
+            {
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_labo_partner>("dentistryModel.t_material_added_ibfk_5", "t_labo_partner").Value = value;
+            }
+        }
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_labo_partner> t_labo_partnerReference
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_labo_partner>("dentistryModel.t_material_added_ibfk_5", "t_labo_partner");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_labo_partner>("dentistryModel.t_material_added_ibfk_5", "t_labo_partner", value);
+                }
+            }
+        }
 
     }
 
@@ -657,6 +740,58 @@ namespace ZALVOVEX.Dentistry.Report {
             }
         }
         private Nullable<decimal> _GiaBan_QD;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Decimal Discount
+        {
+            get
+            {
+                return _Discount;
+            }
+            set
+            {
+                ReportPropertyChanging("Discount");
+                _Discount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Discount");
+            }
+        }
+        private global::System.Decimal _Discount;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Single NumberAdded
+        {
+            get
+            {
+                return _NumberAdded;
+            }
+            set
+            {
+                ReportPropertyChanging("NumberAdded");
+                _NumberAdded = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("NumberAdded");
+            }
+        }
+        private global::System.Single _NumberAdded;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Decimal UnitPrice
+        {
+            get
+            {
+                return _UnitPrice;
+            }
+            set
+            {
+                ReportPropertyChanging("UnitPrice");
+                _UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("UnitPrice");
+            }
+        }
+        private global::System.Decimal _UnitPrice;
+
         partial void GiaBan_QDChanging(Nullable<decimal> value);
         partial void GiaBan_QDChanged();
 

@@ -663,6 +663,156 @@ namespace ZALVOVEX.Dentistry.Report
         }
         private ObjectSet<t_material_export_parent> _t_material_export_parent;
 
+        public ObjectSet<t_calendar_work> t_calendar_work
+        {
+            get { return _t_calendar_work  ?? (_t_calendar_work = CreateObjectSet<t_calendar_work>("t_calendar_work")); }
+        }
+        private ObjectSet<t_calendar_work> _t_calendar_work;
+    
+        public ObjectSet<t_examination_operation_employee> t_examination_operation_employee
+        {
+            get { return _t_examination_operation_employee  ?? (_t_examination_operation_employee = CreateObjectSet<t_examination_operation_employee>("t_examination_operation_employee")); }
+        }
+        private ObjectSet<t_examination_operation_employee> _t_examination_operation_employee;
+    
+        public ObjectSet<t_examination_operation_set> t_examination_operation_set
+        {
+            get { return _t_examination_operation_set  ?? (_t_examination_operation_set = CreateObjectSet<t_examination_operation_set>("t_examination_operation_set")); }
+        }
+        private ObjectSet<t_examination_operation_set> _t_examination_operation_set;
+    
+        public ObjectSet<t_examination_servicelog> t_examination_servicelog
+        {
+            get { return _t_examination_servicelog  ?? (_t_examination_servicelog = CreateObjectSet<t_examination_servicelog>("t_examination_servicelog")); }
+        }
+        private ObjectSet<t_examination_servicelog> _t_examination_servicelog;
+    
+        public ObjectSet<t_field> t_field
+        {
+            get { return _t_field  ?? (_t_field = CreateObjectSet<t_field>("t_field")); }
+        }
+        private ObjectSet<t_field> _t_field;
+    
+        public ObjectSet<t_implant> t_implant
+        {
+            get { return _t_implant  ?? (_t_implant = CreateObjectSet<t_implant>("t_implant")); }
+        }
+        private ObjectSet<t_implant> _t_implant;
+    
+        public ObjectSet<t_internal> t_internal
+        {
+            get { return _t_internal  ?? (_t_internal = CreateObjectSet<t_internal>("t_internal")); }
+        }
+        private ObjectSet<t_internal> _t_internal;
+    
+        public ObjectSet<t_internal_bed> t_internal_bed
+        {
+            get { return _t_internal_bed  ?? (_t_internal_bed = CreateObjectSet<t_internal_bed>("t_internal_bed")); }
+        }
+        private ObjectSet<t_internal_bed> _t_internal_bed;
+    
+        public ObjectSet<t_internal_canlamsang> t_internal_canlamsang
+        {
+            get { return _t_internal_canlamsang  ?? (_t_internal_canlamsang = CreateObjectSet<t_internal_canlamsang>("t_internal_canlamsang")); }
+        }
+        private ObjectSet<t_internal_canlamsang> _t_internal_canlamsang;
+    
+        public ObjectSet<t_internal_material> t_internal_material
+        {
+            get { return _t_internal_material  ?? (_t_internal_material = CreateObjectSet<t_internal_material>("t_internal_material")); }
+        }
+        private ObjectSet<t_internal_material> _t_internal_material;
+    
+        public ObjectSet<t_internal_operation> t_internal_operation
+        {
+            get { return _t_internal_operation  ?? (_t_internal_operation = CreateObjectSet<t_internal_operation>("t_internal_operation")); }
+        }
+        private ObjectSet<t_internal_operation> _t_internal_operation;
+    
+        public ObjectSet<t_internal_operation_employee> t_internal_operation_employee
+        {
+            get { return _t_internal_operation_employee  ?? (_t_internal_operation_employee = CreateObjectSet<t_internal_operation_employee>("t_internal_operation_employee")); }
+        }
+        private ObjectSet<t_internal_operation_employee> _t_internal_operation_employee;
+    
+        public ObjectSet<t_internal_prepayment> t_internal_prepayment
+        {
+            get { return _t_internal_prepayment  ?? (_t_internal_prepayment = CreateObjectSet<t_internal_prepayment>("t_internal_prepayment")); }
+        }
+        private ObjectSet<t_internal_prepayment> _t_internal_prepayment;
+    
+        public ObjectSet<t_material_added_expend> t_material_added_expend
+        {
+            get { return _t_material_added_expend  ?? (_t_material_added_expend = CreateObjectSet<t_material_added_expend>("t_material_added_expend")); }
+        }
+        private ObjectSet<t_material_added_expend> _t_material_added_expend;
+    
+        public ObjectSet<t_material_send> t_material_send
+        {
+            get { return _t_material_send  ?? (_t_material_send = CreateObjectSet<t_material_send>("t_material_send")); }
+        }
+        private ObjectSet<t_material_send> _t_material_send;
+    
+        public ObjectSet<t_material_send_detail> t_material_send_detail
+        {
+            get { return _t_material_send_detail  ?? (_t_material_send_detail = CreateObjectSet<t_material_send_detail>("t_material_send_detail")); }
+        }
+        private ObjectSet<t_material_send_detail> _t_material_send_detail;
+    
+        public ObjectSet<t_patient_costs> t_patient_costs
+        {
+            get { return _t_patient_costs  ?? (_t_patient_costs = CreateObjectSet<t_patient_costs>("t_patient_costs")); }
+        }
+        private ObjectSet<t_patient_costs> _t_patient_costs;
+    
+        public ObjectSet<t_patient_makhuyenmai> t_patient_makhuyenmai
+        {
+            get { return _t_patient_makhuyenmai  ?? (_t_patient_makhuyenmai = CreateObjectSet<t_patient_makhuyenmai>("t_patient_makhuyenmai")); }
+        }
+        private ObjectSet<t_patient_makhuyenmai> _t_patient_makhuyenmai;
+    
+        public ObjectSet<t_patient_repaid> t_patient_repaid
+        {
+            get { return _t_patient_repaid  ?? (_t_patient_repaid = CreateObjectSet<t_patient_repaid>("t_patient_repaid")); }
+        }
+        private ObjectSet<t_patient_repaid> _t_patient_repaid;
+    
+        public ObjectSet<t_patient_servicecard> t_patient_servicecard
+        {
+            get { return _t_patient_servicecard  ?? (_t_patient_servicecard = CreateObjectSet<t_patient_servicecard>("t_patient_servicecard")); }
+        }
+        private ObjectSet<t_patient_servicecard> _t_patient_servicecard;
+    
+        public ObjectSet<t_patient_servicecard_addlog> t_patient_servicecard_addlog
+        {
+            get { return _t_patient_servicecard_addlog  ?? (_t_patient_servicecard_addlog = CreateObjectSet<t_patient_servicecard_addlog>("t_patient_servicecard_addlog")); }
+        }
+        private ObjectSet<t_patient_servicecard_addlog> _t_patient_servicecard_addlog;
+    
+        public ObjectSet<t_retail> t_retail
+        {
+            get { return _t_retail  ?? (_t_retail = CreateObjectSet<t_retail>("t_retail")); }
+        }
+        private ObjectSet<t_retail> _t_retail;
+    
+        public ObjectSet<t_retail_material> t_retail_material
+        {
+            get { return _t_retail_material  ?? (_t_retail_material = CreateObjectSet<t_retail_material>("t_retail_material")); }
+        }
+        private ObjectSet<t_retail_material> _t_retail_material;
+    
+        public ObjectSet<t_room_bed> t_room_bed
+        {
+            get { return _t_room_bed  ?? (_t_room_bed = CreateObjectSet<t_room_bed>("t_room_bed")); }
+        }
+        private ObjectSet<t_room_bed> _t_room_bed;
+    
+        public ObjectSet<t_users_field_set> t_users_field_set
+        {
+            get { return _t_users_field_set  ?? (_t_users_field_set = CreateObjectSet<t_users_field_set>("t_users_field_set")); }
+        }
+        private ObjectSet<t_users_field_set> _t_users_field_set;
+    
         #endregion
         #region AddTo Methods
     
@@ -1175,6 +1325,131 @@ namespace ZALVOVEX.Dentistry.Report
         public void AddTot_material_export_parent(t_material_export_parent t_material_export_parent)
         {
             base.AddObject("t_material_export_parent", t_material_export_parent);
+        }
+    
+        public void AddTot_calendar_work(t_calendar_work t_calendar_work)
+        {
+            base.AddObject("t_calendar_work", t_calendar_work);
+        }
+    
+        public void AddTot_examination_operation_employee(t_examination_operation_employee t_examination_operation_employee)
+        {
+            base.AddObject("t_examination_operation_employee", t_examination_operation_employee);
+        }
+    
+        public void AddTot_examination_operation_set(t_examination_operation_set t_examination_operation_set)
+        {
+            base.AddObject("t_examination_operation_set", t_examination_operation_set);
+        }
+    
+        public void AddTot_examination_servicelog(t_examination_servicelog t_examination_servicelog)
+        {
+            base.AddObject("t_examination_servicelog", t_examination_servicelog);
+        }
+    
+        public void AddTot_field(t_field t_field)
+        {
+            base.AddObject("t_field", t_field);
+        }
+    
+        public void AddTot_implant(t_implant t_implant)
+        {
+            base.AddObject("t_implant", t_implant);
+        }
+    
+        public void AddTot_internal(t_internal t_internal)
+        {
+            base.AddObject("t_internal", t_internal);
+        }
+    
+        public void AddTot_internal_bed(t_internal_bed t_internal_bed)
+        {
+            base.AddObject("t_internal_bed", t_internal_bed);
+        }
+    
+        public void AddTot_internal_canlamsang(t_internal_canlamsang t_internal_canlamsang)
+        {
+            base.AddObject("t_internal_canlamsang", t_internal_canlamsang);
+        }
+    
+        public void AddTot_internal_material(t_internal_material t_internal_material)
+        {
+            base.AddObject("t_internal_material", t_internal_material);
+        }
+    
+        public void AddTot_internal_operation(t_internal_operation t_internal_operation)
+        {
+            base.AddObject("t_internal_operation", t_internal_operation);
+        }
+    
+        public void AddTot_internal_operation_employee(t_internal_operation_employee t_internal_operation_employee)
+        {
+            base.AddObject("t_internal_operation_employee", t_internal_operation_employee);
+        }
+    
+        public void AddTot_internal_prepayment(t_internal_prepayment t_internal_prepayment)
+        {
+            base.AddObject("t_internal_prepayment", t_internal_prepayment);
+        }
+    
+        public void AddTot_material_added_expend(t_material_added_expend t_material_added_expend)
+        {
+            base.AddObject("t_material_added_expend", t_material_added_expend);
+        }
+    
+        public void AddTot_material_send(t_material_send t_material_send)
+        {
+            base.AddObject("t_material_send", t_material_send);
+        }
+    
+        public void AddTot_material_send_detail(t_material_send_detail t_material_send_detail)
+        {
+            base.AddObject("t_material_send_detail", t_material_send_detail);
+        }
+    
+        public void AddTot_patient_costs(t_patient_costs t_patient_costs)
+        {
+            base.AddObject("t_patient_costs", t_patient_costs);
+        }
+    
+        public void AddTot_patient_makhuyenmai(t_patient_makhuyenmai t_patient_makhuyenmai)
+        {
+            base.AddObject("t_patient_makhuyenmai", t_patient_makhuyenmai);
+        }
+    
+        public void AddTot_patient_repaid(t_patient_repaid t_patient_repaid)
+        {
+            base.AddObject("t_patient_repaid", t_patient_repaid);
+        }
+    
+        public void AddTot_patient_servicecard(t_patient_servicecard t_patient_servicecard)
+        {
+            base.AddObject("t_patient_servicecard", t_patient_servicecard);
+        }
+    
+        public void AddTot_patient_servicecard_addlog(t_patient_servicecard_addlog t_patient_servicecard_addlog)
+        {
+            base.AddObject("t_patient_servicecard_addlog", t_patient_servicecard_addlog);
+        }
+    
+        public void AddTot_retail(t_retail t_retail)
+        {
+            base.AddObject("t_retail", t_retail);
+        }
+    
+        public void AddTot_retail_material(t_retail_material t_retail_material)
+        {
+            base.AddObject("t_retail_material", t_retail_material);
+        }
+    
+        public void AddTot_room_bed(t_room_bed t_room_bed)
+        {
+            base.AddObject("t_room_bed", t_room_bed);
+        }
+    
+        public void AddTot_users_field_set(t_users_field_set t_users_field_set)
+        {
+            base.AddObject("t_users_field_set", t_users_field_set);
         }
 
         #endregion

@@ -942,6 +942,143 @@ namespace ZALVOVEX.Dentistry.Report
             }
         }
         private global::System.Nullable<global::System.Int32> _Status_LT;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime DateCost
+        {
+            get
+            {
+                return _DateCost;
+            }
+            set
+            {
+                ReportPropertyChanging("DateCost");
+                _DateCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("DateCost");
+            }
+        }
+        private global::System.DateTime _DateCost;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> EmployeeID_DalneroTa
+        {
+            get
+            {
+                return _EmployeeID_DalneroTa;
+            }
+            set
+            {
+                ReportPropertyChanging("EmployeeID_DalneroTa");
+                _EmployeeID_DalneroTa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("EmployeeID_DalneroTa");
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _EmployeeID_DalneroTa;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> EmployeeID_DieuTri
+        {
+            get
+            {
+                return _EmployeeID_DieuTri;
+            }
+            set
+            {
+                ReportPropertyChanging("EmployeeID_DieuTri");
+                _EmployeeID_DieuTri = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("EmployeeID_DieuTri");
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _EmployeeID_DieuTri;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> FieldID
+        {
+            get
+            {
+                return _FieldID;
+            }
+            set
+            {
+                ReportPropertyChanging("FieldID");
+                _FieldID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("FieldID");
+            }
+        }
+        private global::System.Nullable<global::System.Int32> _FieldID;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> GioBN_RaDT
+        {
+            get
+            {
+                return _GioBN_RaDT;
+            }
+            set
+            {
+                ReportPropertyChanging("GioBN_RaDT");
+                _GioBN_RaDT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("GioBN_RaDT");
+            }
+        }
+        private global::System.Nullable<global::System.DateTime> _GioBN_RaDT;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> GioBN_VaoDT
+        {
+            get
+            {
+                return _GioBN_VaoDT;
+            }
+            set
+            {
+                ReportPropertyChanging("GioBN_VaoDT");
+                _GioBN_VaoDT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("GioBN_VaoDT");
+            }
+        }
+        private global::System.Nullable<global::System.DateTime> _GioBN_VaoDT;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String LoaiHinhThu
+        {
+            get
+            {
+                return _LoaiHinhThu;
+            }
+            set
+            {
+                ReportPropertyChanging("LoaiHinhThu");
+                _LoaiHinhThu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("LoaiHinhThu");
+            }
+        }
+        private global::System.String _LoaiHinhThu;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Decimal> Money
+        {
+            get
+            {
+                return _Money;
+            }
+            set
+            {
+                ReportPropertyChanging("Money");
+                _Money = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Money");
+            }
+        }
+        private global::System.Nullable<global::System.Decimal> _Money;
+
         partial void OnStatus_LTChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnStatus_LTChanged();
 
@@ -1307,5 +1444,25 @@ namespace ZALVOVEX.Dentistry.Report
         }
 
         #endregion
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_operation_set_ibfk_1", "t_examination_operation_set")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_examination_operation_set> t_examination_operation_set
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination_operation_set>("dentistryModel.t_examination_operation_set_ibfk_1", "t_examination_operation_set");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination_operation_set>("dentistryModel.t_examination_operation_set_ibfk_1", "t_examination_operation_set", value);
+                }
+            }
+        }
+
     }
 }

@@ -973,6 +973,194 @@ namespace ZALVOVEX.Dentistry.Report{
 			}
 		}
 		private global::System.String _MaSoThue;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String AddressCompany
+        {
+            get
+            {
+                return _AddressCompany;
+            }
+            set
+            {
+                ReportPropertyChanging("AddressCompany");
+                _AddressCompany = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("AddressCompany");
+            }
+        }
+        private global::System.String _AddressCompany;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String Buyer
+        {
+            get
+            {
+                return _Buyer;
+            }
+            set
+            {
+                ReportPropertyChanging("Buyer");
+                _Buyer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Buyer");
+            }
+        }
+        private global::System.String _Buyer;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String CompanyName
+        {
+            get
+            {
+                return _CompanyName;
+            }
+            set
+            {
+                ReportPropertyChanging("CompanyName");
+                _CompanyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("CompanyName");
+            }
+        }
+        private global::System.String _CompanyName;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String DDCN
+        {
+            get
+            {
+                return _DDCN;
+            }
+            set
+            {
+                ReportPropertyChanging("DDCN");
+                _DDCN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("DDCN");
+            }
+        }
+        private global::System.String _DDCN;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String DienGiaiBaoGia
+        {
+            get
+            {
+                return _DienGiaiBaoGia;
+            }
+            set
+            {
+                ReportPropertyChanging("DienGiaiBaoGia");
+                _DienGiaiBaoGia = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("DienGiaiBaoGia");
+            }
+        }
+        private global::System.String _DienGiaiBaoGia;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String FieldIDsList
+        {
+            get
+            {
+                return _FieldIDsList;
+            }
+            set
+            {
+                ReportPropertyChanging("FieldIDsList");
+                _FieldIDsList = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("FieldIDsList");
+            }
+        }
+        private global::System.String _FieldIDsList;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String LyDoDenKham
+        {
+            get
+            {
+                return _LyDoDenKham;
+            }
+            set
+            {
+                ReportPropertyChanging("LyDoDenKham");
+                _LyDoDenKham = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("LyDoDenKham");
+            }
+        }
+        private global::System.String _LyDoDenKham;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String PatientCode_NguoiGT
+        {
+            get
+            {
+                return _PatientCode_NguoiGT;
+            }
+            set
+            {
+                ReportPropertyChanging("PatientCode_NguoiGT");
+                _PatientCode_NguoiGT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("PatientCode_NguoiGT");
+            }
+        }
+        private global::System.String _PatientCode_NguoiGT;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String TaxCode
+        {
+            get
+            {
+                return _TaxCode;
+            }
+            set
+            {
+                ReportPropertyChanging("TaxCode");
+                _TaxCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("TaxCode");
+            }
+        }
+        private global::System.String _TaxCode;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Decimal> TongTienChi
+        {
+            get
+            {
+                return _TongTienChi;
+            }
+            set
+            {
+                ReportPropertyChanging("TongTienChi");
+                _TongTienChi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("TongTienChi");
+            }
+        }
+        private global::System.Nullable<global::System.Decimal> _TongTienChi;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String Treatment
+        {
+            get
+            {
+                return _Treatment;
+            }
+            set
+            {
+                ReportPropertyChanging("Treatment");
+                _Treatment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Treatment");
+            }
+        }
+        private global::System.String _Treatment;
+
 		partial void OnMaSoThueChanging(global::System.String value);
 		partial void OnMaSoThueChanged();
 

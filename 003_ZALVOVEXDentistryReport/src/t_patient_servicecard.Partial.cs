@@ -294,31 +294,6 @@ namespace ZALVOVEX.Dentistry.Report
             }
         }
     
-        /// <summary>
-        /// One card can be linked to many examinations through t_examination_ibfk_4; the collection
-        /// is empty, not null, until loaded or added to.
-        /// </summary>
-        [XmlIgnore]
-        [SoapIgnore]
-        [DataMember]
-        [EdmRelationshipNavigationProperty("dentistryModel", "t_examination_ibfk_4", "t_examination")]
-        public EntityCollection<t_examination> t_examination
-        {
-            get
-            {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination");
-            }
-            set
-            {
-                // A null assignment is ignored, so the collection cannot be removed, only replaced
-                // with another instance.
-                if ((value != null))
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination", value);
-                }
-            }
-        }
-    
         [XmlIgnore]
         [SoapIgnore]
         [DataMember]

@@ -112,6 +112,10 @@ namespace ZALVOVEX.Dentistry.Patient
 
         #endregion
 
+        #region Navigation Properties
+
+        #endregion
+
     }
 
     /// <summary>

@@ -588,9 +588,9 @@ namespace ZALVOVEX.Dentistry.Patient
         }
         private global::System.String _GhiChu;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.DateTime> DateExport
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> DateExport
         {
             get
             {
@@ -599,14 +599,65 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("DateExport");
-                _DateExport = StructuralObject.SetValidValue(value);
+                _DateExport = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateExport");
             }
         }
-        private Nullable<global::System.DateTime> _DateExport;
+        private global::System.Nullable<global::System.DateTime> _DateExport;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int64 ExaminationID
+        {
+            get
+            {
+                return _ExaminationID;
+            }
+            set
+            {
+                ReportPropertyChanging("ExaminationID");
+                _ExaminationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ExaminationID");
+            }
+        }
+        private global::System.Int64 _ExaminationID;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 MaterialID
+        {
+            get
+            {
+                return _MaterialID;
+            }
+            set
+            {
+                ReportPropertyChanging("MaterialID");
+                _MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("MaterialID");
+            }
+        }
+        private global::System.Int32 _MaterialID;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Single Number
+        {
+            get
+            {
+                return _Number;
+            }
+            set
+            {
+                ReportPropertyChanging("Number");
+                _Number = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Number");
+            }
+        }
+        private global::System.Single _Number;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Price
         {
             get
@@ -616,14 +667,14 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("Price");
-                _Price = StructuralObject.SetValidValue(value);
+                _Price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Price");
             }
         }
         private global::System.Decimal _Price;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean UseInsure
         {
             get
@@ -633,7 +684,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("UseInsure");
-                _UseInsure = StructuralObject.SetValidValue(value);
+                _UseInsure = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UseInsure");
             }
         }
@@ -837,6 +888,39 @@ namespace ZALVOVEX.Dentistry.Patient
         }
 
         #endregion
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_material_ibfk_6", "t_material")]
+        public t_material t_material
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_material_ibfk_6", "t_material").Value;
+            }
+            set
+            {
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_material_ibfk_6", "t_material").Value = value;
+            }
+        }
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_material_ibfk_6", "t_material");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_examination_material_ibfk_6", "t_material", value);
+                }
+            }
+        }
+
     }
     
 }

@@ -319,8 +319,8 @@ namespace ZALVOVEX.Dentistry.Patient
         }
         private global::System.String _ViTriRang;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 OperationID
         {
             get
@@ -330,7 +330,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("OperationID");
-                _OperationID = StructuralObject.SetValidValue(value);
+                _OperationID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OperationID");
             }
         }

@@ -203,6 +203,24 @@ namespace ZALVOVEX.Dentistry.Patient
             }
         }
         private Nullable<global::System.DateTime> _cloud_synced_at;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Byte[] Image
+        {
+            get
+            {
+                return _Image;
+            }
+            set
+            {
+                ReportPropertyChanging("Image");
+                _Image = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Image");
+            }
+        }
+        private global::System.Byte[] _Image;
+
         #endregion
     
 

@@ -300,8 +300,8 @@ namespace ZALVOVEX.Dentistry.Patient
             }
         }
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal HasCost
         {
             get
@@ -311,7 +311,7 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("HasCost");
-                _HasCost = StructuralObject.SetValidValue(value);
+                _HasCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasCost");
             }
         }

@@ -936,9 +936,9 @@ namespace ZALVOVEX.Dentistry.Patient
         }
         private global::System.String _MaSoThue;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.Int32> InsurePercent
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> InsurePercent
         {
             get
             {
@@ -947,15 +947,15 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("InsurePercent");
-                _InsurePercent = StructuralObject.SetValidValue(value);
+                _InsurePercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InsurePercent");
             }
         }
-        private Nullable<global::System.Int32> _InsurePercent;
+        private global::System.Nullable<global::System.Int32> _InsurePercent;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.DateTime> InsureToDate
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> InsureToDate
         {
             get
             {
@@ -964,15 +964,15 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("InsureToDate");
-                _InsureToDate = StructuralObject.SetValidValue(value);
+                _InsureToDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InsureToDate");
             }
         }
-        private Nullable<global::System.DateTime> _InsureToDate;
+        private global::System.Nullable<global::System.DateTime> _InsureToDate;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.Boolean> TaiKham
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Boolean> TaiKham
         {
             get
             {
@@ -981,11 +981,11 @@ namespace ZALVOVEX.Dentistry.Patient
             set
             {
                 ReportPropertyChanging("TaiKham");
-                _TaiKham = StructuralObject.SetValidValue(value);
+                _TaiKham = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TaiKham");
             }
         }
-        private Nullable<global::System.Boolean> _TaiKham;
+        private global::System.Nullable<global::System.Boolean> _TaiKham;
 
         partial void MaSoThueChanging(global::System.String value);
         partial void MaSoThueChanged();
@@ -1625,5 +1625,82 @@ namespace ZALVOVEX.Dentistry.Patient
         }
 
         #endregion
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_internal_ibfk_1", "t_internal")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_internal> t_internal
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_internal>("dentistryModel.t_internal_ibfk_1", "t_internal");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_internal>("dentistryModel.t_internal_ibfk_1", "t_internal", value);
+                }
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_examination_costs_ibfk_1", "t_patient_examination_costs")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient_examination_costs> t_patient_examination_costs
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_examination_costs>("dentistryModel.t_patient_examination_costs_ibfk_1", "t_patient_examination_costs");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_examination_costs>("dentistryModel.t_patient_examination_costs_ibfk_1", "t_patient_examination_costs", value);
+                }
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_servicecard_ibfk_1", "t_patient_servicecard")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_patient_servicecard> t_patient_servicecard
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_patient_servicecard>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient_servicecard");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_patient_servicecard>("dentistryModel.t_patient_servicecard_ibfk_1", "t_patient_servicecard", value);
+                }
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_retail_ibfk_1", "t_retail")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<t_retail> t_retail
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_retail>("dentistryModel.t_retail_ibfk_1", "t_retail");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_retail>("dentistryModel.t_retail_ibfk_1", "t_retail", value);
+                }
+            }
+        }
+
     }
 }

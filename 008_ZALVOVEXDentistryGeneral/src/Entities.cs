@@ -569,9 +569,9 @@ namespace ZALVOVEX.Dentistry.General
         }
         private global::System.String _PatientCode;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.Int32> ID_NVCSKH
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> ID_NVCSKH
         {
             get
             {
@@ -580,15 +580,15 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("ID_NVCSKH");
-                _ID_NVCSKH = StructuralObject.SetValidValue(value);
+                _ID_NVCSKH = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID_NVCSKH");
             }
         }
-        private Nullable<global::System.Int32> _ID_NVCSKH;
+        private global::System.Nullable<global::System.Int32> _ID_NVCSKH;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.Int32> ID_NVSale
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> ID_NVSale
         {
             get
             {
@@ -597,15 +597,15 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("ID_NVSale");
-                _ID_NVSale = StructuralObject.SetValidValue(value);
+                _ID_NVSale = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID_NVSale");
             }
         }
-        private Nullable<global::System.Int32> _ID_NVSale;
+        private global::System.Nullable<global::System.Int32> _ID_NVSale;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.Int32> ID_NVTuVan
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> ID_NVTuVan
         {
             get
             {
@@ -614,11 +614,11 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("ID_NVTuVan");
-                _ID_NVTuVan = StructuralObject.SetValidValue(value);
+                _ID_NVTuVan = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ID_NVTuVan");
             }
         }
-        private Nullable<global::System.Int32> _ID_NVTuVan;
+        private global::System.Nullable<global::System.Int32> _ID_NVTuVan;
 
 
         #endregion

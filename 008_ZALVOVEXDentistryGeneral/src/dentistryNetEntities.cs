@@ -911,8 +911,8 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MaterialID
         {
             get
@@ -922,11 +922,79 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("MaterialID");
-                _MaterialID = StructuralObject.SetValidValue(value);
+                _MaterialID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MaterialID");
             }
         }
         private global::System.Int32 _MaterialID;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String HuongDanDung
+        {
+            get
+            {
+                return _HuongDanDung;
+            }
+            set
+            {
+                ReportPropertyChanging("HuongDanDung");
+                _HuongDanDung = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("HuongDanDung");
+            }
+        }
+        private global::System.String _HuongDanDung;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String NumberAny
+        {
+            get
+            {
+                return _NumberAny;
+            }
+            set
+            {
+                ReportPropertyChanging("NumberAny");
+                _NumberAny = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("NumberAny");
+            }
+        }
+        private global::System.String _NumberAny;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String NumberInDay
+        {
+            get
+            {
+                return _NumberInDay;
+            }
+            set
+            {
+                ReportPropertyChanging("NumberInDay");
+                _NumberInDay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("NumberInDay");
+            }
+        }
+        private global::System.String _NumberInDay;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.String TextAny
+        {
+            get
+            {
+                return _TextAny;
+            }
+            set
+            {
+                ReportPropertyChanging("TextAny");
+                _TextAny = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("TextAny");
+            }
+        }
+        private global::System.String _TextAny;
 
 
         #endregion
@@ -1020,34 +1088,98 @@ namespace ZALVOVEX.Dentistry.General
 
         #endregion
 
-        [XmlIgnoreAttribute()]
-        [SoapIgnoreAttribute()]
-        [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_7", "t_material")]
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_7", "t_material")]
         public t_material t_material
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material").Value = value;
             }
         }
-        [BrowsableAttribute(false)]
-        [DataMemberAttribute()]
-        public EntityReference<t_material> t_materialReference
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_material> t_materialReference
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_material>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_7", "t_material", value);
+                }
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_3", "t_pharmacy_dayuse")]
+        public t_pharmacy_dayuse t_pharmacy_dayuse
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_dayuse>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_3", "t_pharmacy_dayuse").Value;
+            }
+            set
+            {
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_dayuse>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_3", "t_pharmacy_dayuse").Value = value;
+            }
+        }
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_pharmacy_dayuse> t_pharmacy_dayuseReference
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_dayuse>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_3", "t_pharmacy_dayuse");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_pharmacy_dayuse>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_3", "t_pharmacy_dayuse", value);
+                }
+            }
+        }
+
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_prescriptions_pharmacy_ibfk_4", "t_pharmacy_timeuse")]
+        public t_pharmacy_timeuse t_pharmacy_timeuse
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_timeuse>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_4", "t_pharmacy_timeuse").Value;
+            }
+            set
+            {
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_timeuse>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_4", "t_pharmacy_timeuse").Value = value;
+            }
+        }
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_pharmacy_timeuse> t_pharmacy_timeuseReference
+        {
+            get
+            {
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_pharmacy_timeuse>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_4", "t_pharmacy_timeuse");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_pharmacy_timeuse>("dentistryModel.t_examination_prescriptions_pharmacy_ibfk_4", "t_pharmacy_timeuse", value);
                 }
             }
         }

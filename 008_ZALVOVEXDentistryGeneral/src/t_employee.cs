@@ -758,8 +758,8 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String BranchCode
         {
             get
@@ -769,7 +769,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("BranchCode");
-                _BranchCode = StructuralObject.SetValidValue(value, true);
+                _BranchCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BranchCode");
             }
         }

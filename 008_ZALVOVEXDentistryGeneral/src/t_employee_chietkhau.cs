@@ -383,6 +383,10 @@ namespace ZALVOVEX.Dentistry.General
         }
         private decimal _ThuongVuotKhoan;
 
+        #endregion
+
+        #region Navigation Properties
+
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>

@@ -96,6 +96,9 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
         private global::System.String _Desc;
+        #endregion
+
+        #region Navigation Properties
     
         /// <summary>
         /// No Metadata Documentation available.

@@ -166,8 +166,8 @@ namespace ZALVOVEX.Dentistry.General
         }
         private String _Notes;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean InsureOnly
         {
             get
@@ -177,14 +177,14 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("InsureOnly");
-                _InsureOnly = StructuralObject.SetValidValue(value);
+                _InsureOnly = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InsureOnly");
             }
         }
         private global::System.Boolean _InsureOnly;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean InsureUse
         {
             get
@@ -194,14 +194,14 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("InsureUse");
-                _InsureUse = StructuralObject.SetValidValue(value);
+                _InsureUse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InsureUse");
             }
         }
         private global::System.Boolean _InsureUse;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal Price
         {
             get
@@ -211,14 +211,14 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("Price");
-                _Price = StructuralObject.SetValidValue(value);
+                _Price = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Price");
             }
         }
         private global::System.Decimal _Price;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal PriceInsure
         {
             get
@@ -228,7 +228,7 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("PriceInsure");
-                _PriceInsure = StructuralObject.SetValidValue(value);
+                _PriceInsure = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PriceInsure");
             }
         }

@@ -724,9 +724,9 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.Int32> ChienDichID
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> ChienDichID
         {
             get
             {
@@ -735,15 +735,15 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("ChienDichID");
-                _ChienDichID = StructuralObject.SetValidValue(value);
+                _ChienDichID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ChienDichID");
             }
         }
-        private Nullable<global::System.Int32> _ChienDichID;
+        private global::System.Nullable<global::System.Int32> _ChienDichID;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.Int32> InsurePercent
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int32> InsurePercent
         {
             get
             {
@@ -752,15 +752,15 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("InsurePercent");
-                _InsurePercent = StructuralObject.SetValidValue(value);
+                _InsurePercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InsurePercent");
             }
         }
-        private Nullable<global::System.Int32> _InsurePercent;
+        private global::System.Nullable<global::System.Int32> _InsurePercent;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [DataMemberAttribute()]
-        public Nullable<global::System.DateTime> InsureToDate
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> InsureToDate
         {
             get
             {
@@ -769,11 +769,28 @@ namespace ZALVOVEX.Dentistry.General
             set
             {
                 ReportPropertyChanging("InsureToDate");
-                _InsureToDate = StructuralObject.SetValidValue(value);
+                _InsureToDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InsureToDate");
             }
         }
-        private Nullable<global::System.DateTime> _InsureToDate;
+        private global::System.Nullable<global::System.DateTime> _InsureToDate;
+
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Boolean KhachCuMoi
+        {
+            get
+            {
+                return _KhachCuMoi;
+            }
+            set
+            {
+                ReportPropertyChanging("KhachCuMoi");
+                _KhachCuMoi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("KhachCuMoi");
+            }
+        }
+        private global::System.Boolean _KhachCuMoi;
 
 
         /// <summary>
@@ -1037,66 +1054,66 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
 
-        [XmlIgnoreAttribute()]
-        [SoapIgnoreAttribute()]
-        [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_7", "t_chiendich_quangcao")]
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_7", "t_chiendich_quangcao")]
         public t_chiendich_quangcao t_chiendich_quangcao
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao").Value = value;
             }
         }
-        [BrowsableAttribute(false)]
-        [DataMemberAttribute()]
-        public EntityReference<t_chiendich_quangcao> t_chiendich_quangcaoReference
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_chiendich_quangcao> t_chiendich_quangcaoReference
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_chiendich_quangcao>("dentistryModel.t_patient_ibfk_7", "t_chiendich_quangcao", value);
                 }
             }
         }
 
-        [XmlIgnoreAttribute()]
-        [SoapIgnoreAttribute()]
-        [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_5", "t_insure")]
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_patient_ibfk_5", "t_insure")]
         public t_insure t_insure
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure").Value = value;
             }
         }
-        [BrowsableAttribute(false)]
-        [DataMemberAttribute()]
-        public EntityReference<t_insure> t_insureReference
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<t_insure> t_insureReference
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_insure>("dentistryModel.t_patient_ibfk_5", "t_insure", value);
                 }
             }
         }

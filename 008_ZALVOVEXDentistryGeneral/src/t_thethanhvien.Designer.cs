@@ -97,6 +97,10 @@ namespace ZALVOVEX.Dentistry.General
         partial void OnNotesChanged();
 
         #endregion
+    
+        #region Navigation Properties
+
+        #endregion
     }
 
     #endregion

@@ -1,0 +1,94 @@
+using System;
+using System.ComponentModel;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+namespace ZALVOVEX.Dentistry.Patient
+{
+    /// <summary>
+    /// Entity mapped to the t_ba_danhmuc_chon type of dentistryModel. Copied into this part from
+    /// 008_ZALVOVEXDentistryGeneral/src/t_ba_danhmuc_chon.cs (the fullest version in the repository), since this
+    /// part's context or code names it.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_ba_danhmuc_chon")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class t_ba_danhmuc_chon : EntityObject
+    {
+        #region Factory Method
+
+        /// <summary>
+        /// Create a new t_ba_danhmuc_chon object.
+        /// </summary>
+        /// <param name="iD">Initial value of the ID property.</param>
+        /// <param name="desc">Initial value of the Desc property.</param>
+        public static t_ba_danhmuc_chon Createt_ba_danhmuc_chon(global::System.Int32 iD, global::System.String desc)
+        {
+            t_ba_danhmuc_chon t_ba_danhmuc_chon = new t_ba_danhmuc_chon();
+            t_ba_danhmuc_chon.ID = iD;
+            t_ba_danhmuc_chon.Desc = desc;
+            return t_ba_danhmuc_chon;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 ID
+        {
+            get
+            {
+                return _ID;
+            }
+            set
+            {
+                if (_ID != value)
+                {
+                    ReportPropertyChanging("ID");
+                    _ID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ID");
+                }
+            }
+        }
+        private global::System.Int32 _ID;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Desc
+        {
+            get
+            {
+                return _Desc;
+            }
+            set
+            {
+                ReportPropertyChanging("Desc");
+                _Desc = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("Desc");
+            }
+        }
+        private global::System.String _Desc;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String Type
+        {
+            get
+            {
+                return _Type;
+            }
+            set
+            {
+                ReportPropertyChanging("Type");
+                _Type = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("Type");
+            }
+        }
+        private global::System.String _Type;
+
+        #endregion
+    }
+}
