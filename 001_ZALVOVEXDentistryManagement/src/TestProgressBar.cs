@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using ZALVOVEX.Separate.Function;
+using static ZALVOVEX.Separate.Function;
 
 namespace ZALVOVEX.Dentistry.Management
 {

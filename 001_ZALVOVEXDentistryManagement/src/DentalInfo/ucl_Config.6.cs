@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using ZALVOVEX.SQLDatabases;
-using ZALVOVEX.SQLDatabases.Clinic;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.Management.Properties;
 

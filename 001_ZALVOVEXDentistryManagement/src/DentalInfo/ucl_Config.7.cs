@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
-using ZALVOVEX.UI.Forms;
-using ZALVOVEX.Dentistry.Management.Dental_BL;
-using ZALVOVEX.Dentistry.Management.Dental_DAL;
 
 namespace ZALVOVEX.Dentistry.Management.DentalInfo
 {

@@ -4,8 +4,6 @@ using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
-using ZALVOVEX.SQLDatabases.Dental;
-using ZALVOVEX.SQLDatabases.Dental.Management;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

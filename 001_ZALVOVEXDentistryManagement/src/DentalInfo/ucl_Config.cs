@@ -1,9 +1,7 @@
 namespace ZALVOVEX.Dentistry.Management.DentalInfo
 {
     using DevExpress.XtraEditors;
-    using ZALVOVEX.DataManagement;
     using ZALVOVEX.Dentistry.Report;
-    using ZALVOVEX.SQLDataAccess;
     using ZALVOVEX.Utilities;
     using System.ComponentModel;
     using System.Data.SqlClient;

@@ -12,5 +12,8 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get { return appearance; } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+
+        /// <summary>Whether the form is drawn with its skin (forms override it); skins are plain values here.</summary>
+        protected virtual bool GetAllowSkin() { return true; }
     }
 }
