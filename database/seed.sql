@@ -25,3 +25,41 @@ INSERT INTO t_config_server (Script, Value, Description) VALUES
   ('AllowDeleteLog_SoNgay', '0', 'Age in days of the user log rows deleted at start'),
 -- Read on open by the issue dialog (frm_Material_Export), which fails without it.
   ('DefaultGroupExport', '0', 'Material group chosen first when issuing materials; 0 = all groups');
+
+-- The outside services of branch 1 point at their stand-ins on this machine (README.md
+-- "Stand-ins"), on the ports scripts/start.sh gives them: stubs/services on 8750 and the FTP image
+-- store on 2121 (scripts/test.sh moves these rows to its own ports), account dentistry/dentistry.
+-- A result rule reads: separator, piece, text marking success (, token piece for ZNS).
+INSERT INTO t_config_sms (Script, Value, Description, BranchID) VALUES
+  ('SMS_LinkCompleted', 'http://127.0.0.1:8750/sms/send?apikey=dentistry&secretkey=dentistry&brandname=NHAKHOA&phone=84[SDT]&message=[NOIDUNG]', 'SMS gateway link; [SDT] and [NOIDUNG] are filled at each send', 1),
+  ('SMS_SendResult', '",3,100', 'Answer split on ", piece 3 is the result code, 100 = sent', 1);
+
+INSERT INTO t_config_zalozns (Script, Value, Description, BranchID) VALUES
+  ('LinkLogin', 'http://127.0.0.1:8750/zns/login', 'ZNS gateway login', 1),
+  ('LinkSendMessage', 'http://127.0.0.1:8750/zns/send', 'ZNS gateway send', 1),
+  ('Username', 'dentistry', 'ZNS gateway user', 1),
+  ('Password', 'dentistry', 'ZNS gateway password', 1),
+  ('Media_code', 'NHAKHOA', 'ZNS sender (official account) code', 1),
+  ('LoginResult', '",5,access_token,5', 'Login answer split on ", token at piece 5', 1),
+  ('SendResult', '",0,Success', 'Send answer holds Success when sent', 1);
+
+INSERT INTO t_config_donthuoc (Script, Value, Description, BranchID) VALUES
+  ('LinkAPI_CSKCB', 'http://127.0.0.1:8750/donthuoc/login-clinic', 'National prescriptions: clinic login', 1),
+  ('LinkAPI_DangNhap_BS', 'http://127.0.0.1:8750/donthuoc/login-doctor', 'National prescriptions: doctor login', 1),
+  ('LinkAPI_GuiDonThuoc', 'http://127.0.0.1:8750/donthuoc/send', 'National prescriptions: send', 1),
+  ('MaLienThong_CSKCB', 'dentistry', 'Clinic link code', 1),
+  ('Password_CSKCB', 'dentistry', 'Clinic password', 1),
+  ('MaLienThong_BS', 'BS00001', 'Doctor link code', 1),
+  ('Password_BS', 'dentistry', 'Doctor password', 1),
+  ('PostResult_CSKCB', '",3,token', 'Login answer split on ", token at piece 3', 1),
+  ('PostResult_DangNhap_BS', '",3,token', 'Login answer split on ", token at piece 3', 1),
+  ('PostResult_GuiDonThuoc', '",3,ma_don_thuoc_quoc_gia', 'Send answer holds the national code when received', 1);
+
+INSERT INTO t_config_server (Script, Value, Description) VALUES
+  ('UpdateApp', 'http://127.0.0.1:8750/update/', 'Update server (check_update.txt)'),
+  ('CloudSync_ServerUrl', 'http://127.0.0.1:8750/cloud/', 'Cloud image store'),
+  ('CloudSync_ClinicCode', 'dentistry', 'The clinic on the cloud image store'),
+  ('SaveImageType', 'hosting', 'Images kept on the FTP image store (local: in ImageFolder)'),
+  ('ImageFolder_Hosting', 'ftp://127.0.0.1:2121/', 'FTP image store'),
+  ('ImageFolder_Hosting_User', 'dentistry', 'FTP image store user'),
+  ('ImageFolder_Hosting_Pass', 'dentistry', 'FTP image store password');

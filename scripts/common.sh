@@ -157,3 +157,85 @@ access_code() {
     done
     echo "$code"
 }
+
+# The local stand-ins of the outside services (README.md "Stand-ins"): the HTTP service of
+# stubs/services and a pure-ftpd image store, both on 127.0.0.1, both with the account below.
+# database/seed.sql points the config rows at the default addresses; point_services_at moves a
+# database's rows to the addresses a run took.
+SERVICES_USER=dentistry
+SERVICES_PASSWORD=dentistry
+SEED_SERVICES_URL=http://127.0.0.1:8750/   # keep in step with database/seed.sql
+SEED_FTP_URL=ftp://127.0.0.1:2121/         # keep in step with database/seed.sql
+
+free_port() { python3 -c 'import socket; s = socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])'; }
+
+port_answers() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+
+# Starts the HTTP service on the port (0: a free one) with its data in the folder, publishing the
+# program build given as the third argument to the update check; one already answering on the
+# port is used as it is. Sets DENTISTRY_SERVICES_URL, and SERVICES_PID when started here.
+SERVICES_PID=""
+start_services() {
+    local port="$1" data="$2" release="${3:-}"
+    if [ "$port" != 0 ] && port_answers "$port"; then
+        log "The services' stand-in answers on port $port."
+    else
+        mkdir -p "$data"
+        rm -f "$data/port"
+        nohup python3 "$REPO_ROOT/stubs/services/server.py" --port "$port" --port-file "$data/port" --data "$data" \
+            --user "$SERVICES_USER" --password "$SERVICES_PASSWORD" ${release:+--release "$release"} \
+            >>"$data/server.log" 2>&1 &
+        SERVICES_PID=$!
+        local i
+        for i in $(seq 1 50); do
+            [ -s "$data/port" ] && break
+            sleep 0.2
+        done
+        if [ ! -s "$data/port" ]; then
+            log "The services' stand-in did not start; see $data/server.log"
+            return 1
+        fi
+        port="$(cat "$data/port")"
+        log "The services' stand-in runs on port $port (data in $data)."
+    fi
+    export DENTISTRY_SERVICES_URL="http://127.0.0.1:$port/"
+}
+
+# Starts pure-ftpd on the port with one user (the services' account) whose home is the folder,
+# its password database and pid file in the run folder; one already answering on the port is used
+# as it is. Sets DENTISTRY_FTP_URL, and FTP_PID_FILE when started here.
+FTP_PID_FILE=""
+start_ftp() {
+    local port="$1" home="$2" run="$3"
+    if port_answers "$port"; then
+        log "An FTP server answers on port $port."
+    else
+        mkdir -p "$home" "$run"
+        chown nobody:nogroup "$home"
+        rm -f "$run/passwd" "$run/passwd.pdb"
+        printf '%s\n%s\n' "$SERVICES_PASSWORD" "$SERVICES_PASSWORD" |
+            pure-pw useradd "$SERVICES_USER" -u nobody -g nogroup -d "$home" -f "$run/passwd" -m -F "$run/passwd.pdb" >/dev/null
+        pure-ftpd -S "127.0.0.1,$port" -4 -B -E -A -H -l "puredb:$run/passwd.pdb" -P 127.0.0.1 -p 30000:30099 -g "$run/pure-ftpd.pid"
+        FTP_PID_FILE="$run/pure-ftpd.pid"
+        local i
+        for i in $(seq 1 50); do
+            port_answers "$port" && break
+            sleep 0.2
+        done
+        if ! port_answers "$port"; then
+            log "pure-ftpd did not start on port $port."
+            return 1
+        fi
+        log "pure-ftpd runs on port $port (images in $home)."
+    fi
+    export DENTISTRY_FTP_URL="ftp://127.0.0.1:$port/"
+}
+
+# Points the database's config rows from the seed's addresses at this run's stand-ins.
+point_services_at() {
+    db_admin "$1" -e "SET @seed = '$SEED_SERVICES_URL', @run = '$DENTISTRY_SERVICES_URL';
+        UPDATE t_config_sms SET Value = REPLACE(Value, @seed, @run);
+        UPDATE t_config_zalozns SET Value = REPLACE(Value, @seed, @run);
+        UPDATE t_config_donthuoc SET Value = REPLACE(Value, @seed, @run);
+        UPDATE t_config_server SET Value = REPLACE(REPLACE(Value, @seed, @run), '$SEED_FTP_URL', '$DENTISTRY_FTP_URL');"
+}

@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds the solution and runs the tests (xunit, net48, under Mono) against a fresh MariaDB test
-# database loaded from database/, on an X display (Xvfb :99 where none is set).
+# database loaded from database/, on an X display (Xvfb :99 where none is set), with the outside
+# services' stand-ins of this run (stubs/services and pure-ftpd, on free ports).
 #
 # `dotnet test` runs a net48 test assembly under Mono by itself on Linux: the test platform starts
 # its .NET Framework test host with `mono`, so no runner setting is needed (seen with
@@ -19,11 +20,22 @@ clean_up() {
     if [ -n "$XVFB_PID" ]; then
         kill "$XVFB_PID" 2>/dev/null || true
     fi
+    if [ -n "$SERVICES_PID" ]; then
+        kill "$SERVICES_PID" 2>/dev/null || true
+    fi
+    if [ -n "$FTP_PID_FILE" ] && [ -s "$FTP_PID_FILE" ]; then
+        kill "$(cat "$FTP_PID_FILE")" 2>/dev/null || true
+    fi
+    rm -rf "$SERVICES_RUN"
 }
+SERVICES_RUN="$(mktemp -d /tmp/dentistry-test-services.XXXXXX)"
+chmod 755 "$SERVICES_RUN"   # the FTP user (nobody) reaches its folder inside
 trap clean_up EXIT
 
 start_mariadb
 start_display
+start_services 0 "$SERVICES_RUN/services"
+start_ftp "$(free_port)" "$SERVICES_RUN/ftp-images" "$SERVICES_RUN/ftp"
 
 db_admin -e "DROP DATABASE IF EXISTS \`${DENTISTRY_DB_NAME}\`;"
 case "$DENTISTRY_DB_NAME" in
@@ -31,8 +43,10 @@ case "$DENTISTRY_DB_NAME" in
     *) ensure_db_user "$DENTISTRY_DB_NAME" ;;
 esac
 create_database "$DENTISTRY_DB_NAME"
+point_services_at "$DENTISTRY_DB_NAME"
 DENTISTRY_ACCESS_CODE="$(access_code "$DENTISTRY_DB_NAME")"
 export DENTISTRY_DB_NAME DENTISTRY_ACCESS_CODE
+export DENTISTRY_SERVICES_USER="$SERVICES_USER" DENTISTRY_SERVICES_PASSWORD="$SERVICES_PASSWORD"
 log "Test database $DENTISTRY_DB_NAME on $DENTISTRY_DB_HOST:$DENTISTRY_DB_PORT, DISPLAY=$DISPLAY."
 
 dotnet build Dentistry.sln

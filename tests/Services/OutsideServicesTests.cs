@@ -1,0 +1,173 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+using ZALVOVEX.Utilities;
+using static Dentistry.Tests.Services.StandIns;
+
+namespace Dentistry.Tests.Services
+{
+    /// <summary>
+    /// The program's senders (007 Utils) reach the outside services' stand-ins with the data given,
+    /// and the answers read as the screens read them (customer care, invoices, national
+    /// prescriptions, patient images).
+    /// </summary>
+    public class OutsideServicesTests
+    {
+        public OutsideServicesTests()
+        {
+            Ui.Answer(DialogResult.OK);
+        }
+
+        [Fact]
+        public void AppointmentReminderSms_ReachesTheGateway()
+        {
+            // As the reminder timer (006 frm_MdiMain.11) sends it: the unsigned text.
+            string text = Utils.ConvertToUnsign("Chị Lan có lịch hẹn ngày 20/12/2024 lúc 09:00");
+            string answer = Utils.SendSMS(Config("t_config_sms", "SMS_LinkCompleted"), "0912345678", text, "");
+
+            string[] rule = Config("t_config_sms", "SMS_SendResult").Split(',');
+            Assert.Equal(rule[2], Piece(answer, rule[0], Convert.ToInt32(rule[1])));
+            var sms = LastRecord("sms");
+            Assert.Equal("84912345678", sms["phone"]);
+            Assert.Equal("Chi Lan co lich hen ngay 20/12/2024 luc 09:00", sms["message"]);
+        }
+
+        [Fact]
+        public void ZaloZnsMessage_ReachesTheGatewayWithTheLoginsToken()
+        {
+            string rule = Config("t_config_zalozns", "LoginResult");
+            string login = Login(Config("t_config_zalozns", "LinkLogin"), "{\"username\":\"" + Config("t_config_zalozns", "Username") +
+                "\",\"password\":\"" + Config("t_config_zalozns", "Password") + "\",\"media_code\":\"" + Config("t_config_zalozns", "Media_code") + "\"}");
+            string token = Piece(login, rule, Convert.ToInt32(rule.Split(',')[3]));
+            Assert.True(DateTime.Parse(login.Split('"')[9]) > DateTime.Now);
+
+            string answer = Utils.SendZaloZNS(token, Config("t_config_zalozns", "LinkSendMessage"), "0912345678", "ZNS", "TEMPLATE_LICHHEN", "NHAKHOA",
+                "\"name\":\"Nguyễn Thị Lan\",\"date\":\"20/12/2024\"");
+
+            Assert.Contains(Config("t_config_zalozns", "SendResult").Split(',')[2], answer);
+            var zns = LastRecord("zns");
+            Assert.Equal("0912345678", zns["phone"]);
+            Assert.Equal("TEMPLATE_LICHHEN", ((IList)zns["template_codes"])[0]);
+            Assert.Equal("Nguyễn Thị Lan", ((IDictionary)zns["params"])["name"]);
+        }
+
+        [Fact]
+        public void ZaloZnsRefusal_EndsWithTheErrorCodeTheScreensKeep()
+        {
+            string answer = Utils.SendZaloZNS("expired", Config("t_config_zalozns", "LinkSendMessage"), "0912345678", "ZNS", "T", "S", "");
+
+            Assert.DoesNotContain(Config("t_config_zalozns", "SendResult").Split(',')[2], answer);
+            string[] pieces = answer.Split(':');
+            Assert.Equal("401", pieces[pieces.Length - 1].Substring(0, 3));
+        }
+
+        // t_config_invoice comes with 008's model (not in the schema yet): until then the invoice
+        // links are the run's stand-in's, with the service's account.
+        static readonly string InvoiceLink = Environment.GetEnvironmentVariable("DENTISTRY_SERVICES_URL") + "invoice/";
+
+        static string InvoiceToken()
+        {
+            string login = Login(InvoiceLink + "auth/login", "{\"username\":\"" + Environment.GetEnvironmentVariable("DENTISTRY_SERVICES_USER") +
+                "\",\"password\":\"" + Environment.GetEnvironmentVariable("DENTISTRY_SERVICES_PASSWORD") + "\"}");
+            Assert.Contains("access_token", login);
+            return login.Split('"')[3];
+        }
+
+        static string Issue(string token, string items)
+        {
+            // The pieces as frm_HoaDon.4 btn_KetNoiXuat_Click writes them.
+            return Utils.SendInvoiceViettel(token, InvoiceLink + "InvoiceAPI/InvoiceWS/createInvoice/0312345678",
+                "\"transactionUuid\": \"" + Guid.NewGuid() + "\",\"invoiceType\": \"1\",\"templateCode\": \"1/001\",\"invoiceSeries\": \"K24TAA\",\"invoiceIssuedDate\": " +
+                Utils.ToUnixMilliseconds(DateTime.Now) + ",\"currencyCode\": \"VND\",\"exchangeRate\": 1,\"adjustmentType\": \"1\",\"paymentStatus\": true,\"cusGetInvoiceRight\": true",
+                "\"buyerName\": \"Trần Văn Bình\",\"buyerAddressLine\": \"12 Lê Lợi\"",
+                "\"sellerLegalName\": \"Nha khoa Ánh Dương\",\"sellerTaxCode\": \"0312345678\"",
+                "{\"paymentMethod\": \"1\",\"paymentMethodName\": \"TM\"}", items,
+                "\"totalAmountWithoutTax\": 300000,\"totalTaxAmount\": 0,\"totalAmountWithTax\": 300000,\"totalAmountWithTaxInWords\": \"Ba trăm nghìn đồng\"",
+                "{\"taxPercentage\": -2,\"taxableAmount\": 300000,\"taxAmount\": 0}");
+        }
+
+        [Fact]
+        public void EInvoice_IsIssuedWithTheServicesNumberAndItsPdfFetched()
+        {
+            string token = InvoiceToken();
+            string answer = Issue(token, "{\"lineNumber\": 1,\"itemCode\": \"\",\"itemName\": \"Cạo vôi răng\",\"unitName\": \"Lần\",\"unitPrice\": 300000,\"quantity\": 1,\"itemTotalAmountWithoutTax\": 300000,\"itemTotalAmountWithTax\": 300000,\"taxPercentage\": -2,\"taxAmount\": 0}");
+
+            Assert.Contains("invoiceNo", answer);
+            string[] pieces = answer.Split('"');
+            string invoiceNo = pieces[13];
+            Assert.StartsWith("K24TAA", invoiceNo);
+            Assert.True(int.Parse(invoiceNo.Substring("K24TAA".Length)) > 0);
+            Assert.Contains("null", pieces[24]);
+            Assert.Equal(invoiceNo, LastRecord("invoices")["invoiceNo"]);
+
+            // As frm_HoaDon.5 btn_Print_Click fetches and reads it.
+            string file = Utils.SendInvoiceViettel_GetFile(token, InvoiceLink + "InvoiceAPI/InvoiceUtilsWS/getInvoiceRepresentationFile",
+                "0312345678", invoiceNo, "1/001", "PDF");
+            Assert.Contains("errorCode\":200,", file);
+            string pdf = Encoding.ASCII.GetString(Convert.FromBase64String(file.Split('"')[7]));
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("So: " + invoiceNo, pdf);
+            Assert.Contains("Tran Van Binh", pdf);
+            Assert.Equal(invoiceNo + ".pdf", Path.GetFileName(file.Split('"')[13]));
+        }
+
+        [Fact]
+        public void EInvoiceRefusal_IsGivenBackForTheScreensErrorText()
+        {
+            string answer = Issue(InvoiceToken(), "");
+
+            Assert.DoesNotContain("invoiceNo", answer);
+            Assert.Contains("Hoá đơn không có dòng hàng hoá, dịch vụ", answer);
+        }
+
+        [Fact]
+        public void Prescription_IsSentWithTheDoctorsTokenAndGetsANationalCode()
+        {
+            string rule = Config("t_config_donthuoc", "PostResult_DangNhap_BS");
+            string login = Login(Config("t_config_donthuoc", "LinkAPI_DangNhap_BS"), "{\"ma_lien_thong_bac_si\":\"" + Config("t_config_donthuoc", "MaLienThong_BS") +
+                "\",\"ma_lien_thong_co_so_kham_chua_benh\":\"" + Config("t_config_donthuoc", "MaLienThong_CSKCB") + "\",\"password\":\"" + Config("t_config_donthuoc", "Password_BS") + "\"}");
+            Assert.Contains(rule.Split(',')[2], login);
+            string code = "DT" + DateTime.Now.Ticks;
+
+            // The body as frm_DonThuocQG.3 btn_GuiDonLienThong_Click writes it (shortened).
+            string answer = Utils.SendDonThuocQG(Piece(login, rule, 3), Config("t_config_donthuoc", "LinkAPI_GuiDonThuoc"),
+                "{\"loai_don_thuoc\":\"c\",\"ma_don_thuoc\":\"" + code + "\",\"ho_ten_benh_nhan\":\"Lê Thị Hoa\",\"ngay_sinh_benh_nhan\":\"01/01/1990\",\"gioi_tinh\":3," +
+                "\"dia_chi\":\"5 Hai Bà Trưng\",\"chan_doan\":[{\"ma_chan_doan\":\"K02\",\"ten_chan_doan\":\"Sâu răng\",\"ket_luan\":\".\"}],\"hinh_thuc_dieu_tri\":1," +
+                "\"thong_tin_don_thuoc\":[{\"ma_thuoc\":\"T01\",\"biet_duoc\":\"Amoxicillin\",\"ten_thuoc\":\"Amoxicillin 500mg\",\"don_vi_tinh\":\"Viên\",\"so_luong\":10,\"cach_dung\":\"Uống\"}]," +
+                "\"ngay_gio_ke_don\":\"" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\",\"signature\":\"\"}");
+
+            Assert.Contains(Config("t_config_donthuoc", "PostResult_GuiDonThuoc").Split(',')[2], answer);
+            var received = LastRecord("prescriptions");
+            Assert.Equal(code, received["ma_don_thuoc"]);
+            Assert.Contains((string)received["ma_don_thuoc_quoc_gia"], answer);
+            Assert.Equal("Lê Thị Hoa", ((IDictionary)received["prescription"])["ho_ten_benh_nhan"]);
+        }
+
+        [Fact]
+        public void PatientImage_IsUploadedToTheFtpStoreAndReadBack()
+        {
+            // As frm_Patient.15 keeps a file on the store and frm_Patient.7 reads and deletes it.
+            string folder = Config("t_config_server", "ImageFolder_Hosting");
+            string file = DateTime.Now.Ticks + ".jpg";
+            string local = Path.Combine(Path.GetTempPath(), file);
+            byte[] image = Encoding.ASCII.GetBytes("image bytes " + file);
+            File.WriteAllBytes(local, image);
+            using (WebClient wc = new WebClient())
+            {
+                wc.Credentials = new NetworkCredential(Config("t_config_server", "ImageFolder_Hosting_User"), Config("t_config_server", "ImageFolder_Hosting_Pass"));
+                wc.UploadFile(folder + file, "STOR", local);
+                Assert.Equal(image, wc.DownloadData(folder + file));
+                FtpWebRequest delete = (FtpWebRequest)WebRequest.Create(folder + file);
+                delete.Credentials = wc.Credentials;
+                delete.Method = WebRequestMethods.Ftp.DeleteFile;
+                delete.GetResponse().Close();
+                Assert.Throws<WebException>(() => wc.DownloadData(folder + file));
+            }
+            File.Delete(local);
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Web.Script.Serialization;
+using MySql.Data.MySqlClient;
+
+namespace Dentistry.Tests.Services
+{
+    /// <summary>
+    /// The outside services' stand-ins that scripts/test.sh starts for the run, as the program
+    /// reaches them: through branch 1's config rows (database/seed.sql, moved to this run's ports).
+    /// </summary>
+    public static class StandIns
+    {
+        /// <summary>A config row's Value, as the screens read it (Script and BranchID).</summary>
+        public static string Config(string table, string script)
+        {
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            {
+                conn.Open();
+                string sql = "select Value from " + table + " where Script = @script" + (table == "t_config_server" ? "" : " and BranchID = 1");
+                MySqlCommand cmd = new MySqlCommand(sql, conn);
+                cmd.Parameters.AddWithValue("@script", script);
+                return (string)cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>The last message, invoice ... the stand-in recorded (GET /_records/kind).</summary>
+        public static Dictionary<string, object> LastRecord(string kind)
+        {
+            string url = Environment.GetEnvironmentVariable("DENTISTRY_SERVICES_URL") + "_records/" + kind;
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                return new JavaScriptSerializer().Deserialize<List<Dictionary<string, object>>>(client.DownloadString(url)).Last();
+            }
+        }
+
+        /// <summary>
+        /// A login as the screens post it (frm_CSKH.13, frm_HoaDon.9, frm_DonThuocQG.7): JSON in,
+        /// the answer's text out.
+        /// </summary>
+        public static string Login(string url, string json)
+        {
+            using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                client.Headers[HttpRequestHeader.ContentType] = "application/json";
+                return client.UploadString(url, json);
+            }
+        }
+
+        /// <summary>
+        /// A piece of an answer by a result rule ("separator,piece,success text[,token piece]"), as
+        /// the screens cut it.
+        /// </summary>
+        public static string Piece(string answer, string rule, int piece)
+        {
+            return answer.Split(rule[0])[piece];
+        }
+    }
+}
