@@ -77,10 +77,10 @@ namespace Dentistry.Tests.Services
             return login.Split('"')[3];
         }
 
-        static string Issue(string token, string items)
+        static string Issue(string token, string items, string command = "createInvoice")
         {
             // The pieces as frm_HoaDon.4 btn_KetNoiXuat_Click writes them.
-            return Utils.SendInvoiceViettel(token, InvoiceLink + "InvoiceAPI/InvoiceWS/createInvoice/0312345678",
+            return Utils.SendInvoiceViettel(token, InvoiceLink + "InvoiceAPI/InvoiceWS/" + command + "/0312345678",
                 "\"transactionUuid\": \"" + Guid.NewGuid() + "\",\"invoiceType\": \"1\",\"templateCode\": \"1/001\",\"invoiceSeries\": \"K24TAA\",\"invoiceIssuedDate\": " +
                 Utils.ToUnixMilliseconds(DateTime.Now) + ",\"currencyCode\": \"VND\",\"exchangeRate\": 1,\"adjustmentType\": \"1\",\"paymentStatus\": true,\"cusGetInvoiceRight\": true",
                 "\"buyerName\": \"Trần Văn Bình\",\"buyerAddressLine\": \"12 Lê Lợi\"",
@@ -113,6 +113,15 @@ namespace Dentistry.Tests.Services
             Assert.Contains("So: " + invoiceNo, pdf);
             Assert.Contains("Tran Van Binh", pdf);
             Assert.Equal(invoiceNo + ".pdf", Path.GetFileName(file.Split('"')[13]));
+        }
+
+        [Fact]
+        public void EInvoiceDraft_IsAnsweredAsTheScreensExpect()
+        {
+            string answer = Issue(InvoiceToken(), "{\"lineNumber\": 1,\"itemName\": \"Nhổ răng\",\"unitPrice\": 300000,\"quantity\": 1}", "createOrUpdateInvoiceDraft");
+
+            Assert.Equal("{\"errorCode\":\"\",\"description\":\"\",\"result\":{}}", answer);
+            Assert.Equal("draft", LastRecord("invoices")["status"]);
         }
 
         [Fact]
