@@ -779,6 +779,7 @@ CREATE TABLE `t_material_group` (
   `MaterialGroupID` int NOT NULL AUTO_INCREMENT,
   `MaterialGroupName` longtext NOT NULL DEFAULT '',
   `Notes` longtext NULL,
+  `IsDelete` tinyint(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`MaterialGroupID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1387,6 +1388,24 @@ CREATE TABLE `t_tooth_desc_symbol` (
   `Color` longtext NOT NULL DEFAULT '',
   `Symbol` longtext NOT NULL DEFAULT '',
   PRIMARY KEY (`SymbolID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- models: Entities_Definition
+CREATE TABLE `t_trinhtu_phau_thu_thuat` (
+  `TrinhTuID` int NOT NULL AUTO_INCREMENT,
+  `TrinhTuName` longtext NOT NULL DEFAULT '',
+  `Notes` longtext NULL,
+  PRIMARY KEY (`TrinhTuID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- models: Entities_Definition
+CREATE TABLE `t_trinhtu_phau_thu_thuat_detail` (
+  `ThuThuatID` int NOT NULL,
+  `TrinhTuID` int NOT NULL,
+  `PhauThuThuat` longtext NOT NULL DEFAULT '',
+  `Notes` longtext NULL,
+  `STT` int NOT NULL DEFAULT 0,
+  PRIMARY KEY (`ThuThuatID`, `TrinhTuID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- models: Entities_Definition

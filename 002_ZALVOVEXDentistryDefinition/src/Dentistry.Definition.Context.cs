@@ -1391,6 +1391,38 @@ namespace ZALVOVEX.Dentistry.Definition
             }
         }
         private ObjectSet<t_users_field_set> _t_users_field_set;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_trinhtu_phau_thu_thuat> t_trinhtu_phau_thu_thuat
+        {
+            get
+            {
+                if ((_t_trinhtu_phau_thu_thuat == null))
+                {
+                    _t_trinhtu_phau_thu_thuat = base.CreateObjectSet<t_trinhtu_phau_thu_thuat>("t_trinhtu_phau_thu_thuat");
+                }
+                return _t_trinhtu_phau_thu_thuat;
+            }
+        }
+        private ObjectSet<t_trinhtu_phau_thu_thuat> _t_trinhtu_phau_thu_thuat;
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public ObjectSet<t_trinhtu_phau_thu_thuat_detail> t_trinhtu_phau_thu_thuat_detail
+        {
+            get
+            {
+                if ((_t_trinhtu_phau_thu_thuat_detail == null))
+                {
+                    _t_trinhtu_phau_thu_thuat_detail = base.CreateObjectSet<t_trinhtu_phau_thu_thuat_detail>("t_trinhtu_phau_thu_thuat_detail");
+                }
+                return _t_trinhtu_phau_thu_thuat_detail;
+            }
+        }
+        private ObjectSet<t_trinhtu_phau_thu_thuat_detail> _t_trinhtu_phau_thu_thuat_detail;
 
         #endregion
         #region AddTo Methods

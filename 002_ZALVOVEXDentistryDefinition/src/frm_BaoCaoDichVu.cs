@@ -11,9 +11,7 @@ using DevExpress.XtraGrid.Views.Base;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.Dentistry.Definition;
-using ZALVOVEX.Dentistry.Report.Reception;
 
 namespace ZALVOVEX.Dentistry.Definition
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.Report;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;

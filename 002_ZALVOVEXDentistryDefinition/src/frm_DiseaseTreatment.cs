@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ZALVOVEX.Dentistry.Definition;
-using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
 using System.Linq;

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
@@ -112,9 +112,9 @@ namespace ZALVOVEX.Dentistry.Definition
                 // are not caught by this try block.
                 BeginInvoke(new Action(delegate()
                 {
-                    tableSource = (from f in DataLinq.entities.t_function
+                    tableSource = Utils.LINQToDataTable(from f in DataLinq.entities.t_function
                                    orderby f.FunctionName
-                                   select f).LINQToDataTable();
+                                   select f);
                     // If the query yields no table, an empty table with the same three columns is
                     // built. tableSource stays non-null, so Add and Delete can still add and
                     // remove rows.

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Dentistry.Report;
 using DevExpress.XtraEditors.Repository;
 
 namespace ZALVOVEX.Dentistry.Definition

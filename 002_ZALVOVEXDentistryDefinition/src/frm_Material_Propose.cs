@@ -9,7 +9,6 @@ using DevExpress.XtraSplashScreen;
 
 using ZALVOVEX.Utilities;
 using System.Collections.Generic;
-using ZALVOVEX.Dentistry.Report;
 using Variable = ZALVOVEX.Separate.Variable;
 
 namespace ZALVOVEX.Dentistry.Definition

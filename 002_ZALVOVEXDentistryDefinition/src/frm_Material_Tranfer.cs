@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using ZALVOVEX.Dentistry.Definition.Properties;
 using System.Collections.Generic;
-using ZALVOVEX.Dentistry.Report;
 
 namespace ZALVOVEX.Dentistry.Definition
 {

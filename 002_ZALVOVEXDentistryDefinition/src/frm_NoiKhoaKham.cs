@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ZALVOVEX.Dentistry.Report;
 using System.Data.Entity.SqlServer;
 using System.Data.OleDb;
 using ZALVOVEX.Separate;

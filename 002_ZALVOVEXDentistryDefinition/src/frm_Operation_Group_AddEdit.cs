@@ -9,7 +9,6 @@ using System.Data.OleDb;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
-using ZALVOVEX.Dentistry.Report;
 
 
 namespace ZALVOVEX.Dentistry.Definition

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data.Filtering;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Dentistry.Report;
 using DevExpress.XtraGrid.Columns;
 
 namespace ZALVOVEX.Dentistry.Definition

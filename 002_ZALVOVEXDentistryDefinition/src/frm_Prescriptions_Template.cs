@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Repository;
 
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Dentistry.Report;
 
 namespace ZALVOVEX.Dentistry.Definition
 {

@@ -11,7 +11,6 @@ using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Utilities.ComboAndSearch;
 
 namespace ZALVOVEX.Dentistry.Definition
 {

@@ -87,6 +87,23 @@ namespace ZALVOVEX.Dentistry.Definition
             }
         }
         private global::System.String _Notes;
+    
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        public global::System.Boolean IsDelete
+        {
+            get
+            {
+                return _IsDelete;
+            }
+            set
+            {
+                this.ReportPropertyChanging("IsDelete");
+                _IsDelete = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("IsDelete");
+            }
+        }
+        private global::System.Boolean _IsDelete;
 
         #endregion
     

@@ -12,5 +12,8 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get { return appearance; } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+
+        /// <summary>Whether the form paints its own skin; forms override it to turn skins on.</summary>
+        protected virtual bool GetAllowSkin() { return false; }
     }
 }
