@@ -16,7 +16,6 @@ namespace ZALVOVEX.Dentistry.Definition
 {
     public partial class frm_Material : XtraForm
     {
-        private GridColumn MaterialID;
         private GridColumn MaterialName;
         private GridColumn MaterialCode;
         private GridView gridView_Hoan;

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.Utilities;
 
 namespace ZALVOVEX.Dentistry.Definition

@@ -11,7 +11,6 @@ using ZALVOVEX.Utilities;
 using DevExpress.XtraGrid.Views.Base;
 using ZALVOVEX.Separate;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using ZALVOVEX.Dentistry.Report;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Layout;

@@ -6,19 +6,12 @@ using System.Linq;
 using System.Windows.Forms;
 
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.SQLDatabases;
-using ZALVOVEX.Dentistry.Utilities;
-using ZALVOVEX.Dentistry.SQLControl;
-using ZALVOVEX.Dentistry.Common;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using ZALVOVEX.Dentistry.Report;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraReports.UI;
-using ZALVOVEX.Share.Report;
 
 namespace ZALVOVEX.Dentistry.Definition
 {

@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.Report;
 using System.Data.Entity.Core.Objects;
 
 namespace ZALVOVEX.Dentistry.Definition

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using ZALVOVEX.Utilities;
 using ZALVOVEX.SQLDatabases;
-using ZALVOVEX.SQLDatabases.Dentistry;
-using ZALVOVEX.Dentistry.Report;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
@@ -15,7 +13,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraEditors.SearchLookUpEdit.ViewInfo;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;

@@ -3,7 +3,6 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.DataProcessing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using ZALVOVEX.Dentistry.Report.Form;

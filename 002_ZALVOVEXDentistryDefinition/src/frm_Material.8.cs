@@ -56,7 +56,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
                 f_export = new frm_Material_Export();
                 long id = long.Parse(rowView["ID"].ToString());
-                f_export.recordMaterialExport = (from a in ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_export_parent where a.ID == id select a).FirstOrDefault();
+                f_export.recordMaterialExport = (from a in DataLinq.entities.t_material_export_parent where a.ID == id select a).FirstOrDefault();
                 f_export.Text = "Chỉnh Sửa Xuất Vật tư [" + f_export.recordMaterialExport.Code + "]";
                 f_export._khoTong = this.khoTong;
                 f_export.tableSourceChild_All = tableSourceChild_All;
@@ -68,7 +68,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 //Gioi han thoi gian sua nhap
                 if (Variable._userLogin.RightKind != "Administrator" && Variable._userLogin.RightKind != "Admin")
                 {
-                    var sn = (from a in ZALVOVEX.SQLDatabases.DataLinq.entities.t_config_server where a.Script == "SoNgaySuaNhapVatLieu" select a).FirstOrDefault();
+                    var sn = (from a in DataLinq.entities.t_config_server where a.Script == "SoNgaySuaNhapVatLieu" select a).FirstOrDefault();
                     if (sn != null && Convert.ToInt32(sn.Value) > 0 && (DateTime.Now - f_export.recordMaterialExport.DateExport).TotalDays > Convert.ToInt32(sn.Value))
                     {
                         Utils.ShowMessageBox_Warning("Đã quá thời gian chỉnh sửa Xuất vật tư. Bạn chỉ\nđược phép chỉnh sửa lần xuất trong vòng " + sn.Value + " ngày.", CatchObject._messageBoxTitle);
@@ -80,12 +80,12 @@ namespace ZALVOVEX.Dentistry.Definition
                     // The connection is opened by hand so that every SaveChanges below runs inside
                     // one transaction; Entity Framework reuses an already open connection instead
                     // of opening its own.
-                    ZALVOVEX.SQLDatabases.DataLinq.entities.Connection.Open();
-                    tran = ZALVOVEX.SQLDatabases.DataLinq.entities.Connection.BeginTransaction();
+                    DataLinq.entities.Connection.Open();
+                    tran = DataLinq.entities.Connection.BeginTransaction();
                     // This first SaveChanges writes the edits made in the dialog (the new detail
                     // lines and header fields) before the old detail lines are reversed, so a
                     // failure in either half rolls back both.
-                    ZALVOVEX.SQLDatabases.DataLinq.entities.SaveChanges();
+                    DataLinq.entities.SaveChanges();
 
                     DataRow rowView_Parent = rowView;
                     rowView_Parent["DateExport"] = f_export.recordMaterialExport.DateExport;
@@ -98,7 +98,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     // collection being walked.
                     foreach (var export in f_export.recordMaterialExport.t_material_export.ToList())
                     {
-                        var id_added_detail = (from a in ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_added_detail where a.ID == export.IDAddedDetail select a).FirstOrDefault();
+                        var id_added_detail = (from a in DataLinq.entities.t_material_added_detail where a.ID == export.IDAddedDetail select a).FirstOrDefault();
                         if (id_added_detail != null)
                         {
                             // Returning the issued quantity to its batch. Example: a batch with
@@ -111,15 +111,15 @@ namespace ZALVOVEX.Dentistry.Definition
                             if (id_added_detail.SL_Xuat < id_added_detail.SL_Nhap)
                                 id_added_detail.Empty = false;
 
-                            ZALVOVEX.SQLDatabases.DataLinq.entities.SaveChanges();
+                            DataLinq.entities.SaveChanges();
                         }
 
-                        ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_export.DeleteObject(export);
-                        ZALVOVEX.SQLDatabases.DataLinq.entities.SaveChanges();
+                        DataLinq.entities.t_material_export.DeleteObject(export);
+                        DataLinq.entities.SaveChanges();
 
-                        var re = (from a in ZALVOVEX.SQLDatabases.DataLinq.entities.t_material where a.MaterialID == export.MaterialID select a).FirstOrDefault();
+                        var re = (from a in DataLinq.entities.t_material where a.MaterialID == export.MaterialID select a).FirstOrDefault();
                         bool state = false;
-                        float sl_canhbao = re.SL_CanhBao.HasValue ? re.SL_CanhBao.Value : 0;
+                        float sl_canhbao = re.SL_CanhBao.HasValue ? (float)re.SL_CanhBao.Value : 0;
                         // Rows.Find needs MaterialID to be the primary key of the table.
                         // tableSourceChild_All holds every material and tableSourceChild the
                         // filtered view, so both are updated to keep the two grids in step.
@@ -171,9 +171,9 @@ namespace ZALVOVEX.Dentistry.Definition
                         if (Variable._app_Active == "home" ||  Variable._app_Active == "local" || Variable._count_branch == 1 || branchID == f_export.recordMaterialExport.BranchID)
                         {
                             int marID = Convert.ToInt32(row["MaterialID"]);
-                            var re = (from a in ZALVOVEX.SQLDatabases.DataLinq.entities.t_material where a.MaterialID == marID select a).FirstOrDefault();
+                            var re = (from a in DataLinq.entities.t_material where a.MaterialID == marID select a).FirstOrDefault();
                             bool state = false;
-                            float sl_canhbao = re.SL_CanhBao.HasValue ? re.SL_CanhBao.Value : 0;
+                            float sl_canhbao = re.SL_CanhBao.HasValue ? (float)re.SL_CanhBao.Value : 0;
                             DataRow find = tableSourceChild_All.Rows.Find(re.MaterialID);
                             if (find != null)
                             {
@@ -239,7 +239,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (tran != null) tran.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_Export_Edit_Click", ex);
             }
-            finally { ZALVOVEX.SQLDatabases.DataLinq.entities.Connection.Close(); }
+            finally { DataLinq.entities.Connection.Close(); }
         }
 
         private void btn_Del_Export_Click(object sender, EventArgs e)
@@ -260,8 +260,8 @@ namespace ZALVOVEX.Dentistry.Definition
 
                 _lannhapEdits.Clear();
                 Utils.Show_WaitDialogForm(gridView_CacLanXuat.SelectedRowsCount, "Vui lòng chờ...", "Đang xoá dữ liệu", new Size(160, 50));
-                ZALVOVEX.SQLDatabases.DataLinq.entities.Connection.Open();
-                tran = ZALVOVEX.SQLDatabases.DataLinq.entities.Connection.BeginTransaction();
+                DataLinq.entities.Connection.Open();
+                tran = DataLinq.entities.Connection.BeginTransaction();
 
                 /////* Xu ly xoa*/////
                 float sl = 0;
@@ -279,7 +279,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     // Column 0 of the grid row is taken to be the export header ID.
                     int id = int.Parse(rowView[0].ToString());
-                    var parent = (from a in ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_export_parent where a.ID == id select a).FirstOrDefault();
+                    var parent = (from a in DataLinq.entities.t_material_export_parent where a.ID == id select a).FirstOrDefault();
                     if (parent != null)
                     {
                         // Issues tied to a patient are handled elsewhere. Meeting one stops the
@@ -298,9 +298,9 @@ namespace ZALVOVEX.Dentistry.Definition
                             // The quantity is kept before DeleteObject, because after the delete
                             // the detached item may no longer be usable.
                             sl = item.SL;
-                            ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_export.DeleteObject(item);
-                            ZALVOVEX.SQLDatabases.DataLinq.entities.SaveChanges();
-                            var id_added_detail = (from a in ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_added_detail where a.ID == item.IDAddedDetail select a).FirstOrDefault();
+                            DataLinq.entities.t_material_export.DeleteObject(item);
+                            DataLinq.entities.SaveChanges();
+                            var id_added_detail = (from a in DataLinq.entities.t_material_added_detail where a.ID == item.IDAddedDetail select a).FirstOrDefault();
                             if (id_added_detail != null)
                             {
                                 id_added_detail.SL_Xuat = id_added_detail.SL_Xuat - sl;
@@ -308,15 +308,15 @@ namespace ZALVOVEX.Dentistry.Definition
                                 if (id_added_detail.SL_Xuat < id_added_detail.SL_Nhap)
                                     id_added_detail.Empty = false;
 
-                                ZALVOVEX.SQLDatabases.DataLinq.entities.SaveChanges();
+                                DataLinq.entities.SaveChanges();
                                 _lannhapEdits.Add(id_added_detail);
                             }
 
                             if (Variable._app_Active == "home" ||  Variable._app_Active == "local" || Variable._count_branch == 1 || branchID == parent.BranchID)
                             {
-                                var re = (from a in ZALVOVEX.SQLDatabases.DataLinq.entities.t_material where a.MaterialID == item.MaterialID select a).FirstOrDefault();
+                                var re = (from a in DataLinq.entities.t_material where a.MaterialID == item.MaterialID select a).FirstOrDefault();
                                 bool state = false;
-                                float sl_canhbao = re.SL_CanhBao.HasValue ? re.SL_CanhBao.Value : 0;
+                                float sl_canhbao = re.SL_CanhBao.HasValue ? (float)re.SL_CanhBao.Value : 0;
                                 DataRow find = tableSourceChild_All.Rows.Find(item.MaterialID);
                                 if (find != null)
                                 {
@@ -351,8 +351,8 @@ namespace ZALVOVEX.Dentistry.Definition
 
                         // The header is deleted only after all of its detail lines, so the
                         // database never holds detail lines whose header is gone.
-                        ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_export_parent.DeleteObject(parent);
-                        ZALVOVEX.SQLDatabases.DataLinq.entities.SaveChanges();
+                        DataLinq.entities.t_material_export_parent.DeleteObject(parent);
+                        DataLinq.entities.SaveChanges();
 
                         tableSourceExport_Parent.Rows.Remove(rowView);
 
@@ -380,7 +380,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (tran != null) tran.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_Del_Export_Click", ex);
             }
-            finally { ZALVOVEX.SQLDatabases.DataLinq.entities.Connection.Close(); }
+            finally { DataLinq.entities.Connection.Close(); }
         }
 
         /// <summary>
@@ -397,8 +397,8 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // The Count check is needed because Max over an empty table throws: the query
                 // returns a null that cannot be cast to a non-null int.
-                if (ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_export_parent.Count() > 0)
-                    maxID = ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_export_parent.Max(a => a.ID);
+                if (DataLinq.entities.t_material_export_parent.Count() > 0)
+                    maxID = DataLinq.entities.t_material_export_parent.Max(a => a.ID);
 
                 if (maxID == 0)
                 {
@@ -406,7 +406,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 }
                 else
                 {
-                    var rowFind = ZALVOVEX.SQLDatabases.DataLinq.entities.t_material_export_parent.Where(a => a.ID == maxID).FirstOrDefault();
+                    var rowFind = DataLinq.entities.t_material_export_parent.Where(a => a.ID == maxID).FirstOrDefault();
                     if (rowFind != null)
                     {
                         // This relies on every existing code being one letter followed by digits;
