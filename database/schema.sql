@@ -1619,6 +1619,7 @@ CREATE TABLE `t_material_group` (
   `MaterialGroupID` int NOT NULL AUTO_INCREMENT,
   `MaterialGroupName` longtext NOT NULL DEFAULT '',
   `Notes` longtext NULL,
+  `IsDelete` tinyint(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`MaterialGroupID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -2518,6 +2519,7 @@ CREATE TABLE `t_tooth_desc_symbol` (
   PRIMARY KEY (`SymbolID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- models: Entities_Definition
 -- models: Entities_Patient
 CREATE TABLE `t_trinhtu_phau_thu_thuat` (
   `TrinhTuID` int NOT NULL AUTO_INCREMENT,
@@ -2526,6 +2528,7 @@ CREATE TABLE `t_trinhtu_phau_thu_thuat` (
   PRIMARY KEY (`TrinhTuID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- models: Entities_Definition
 -- models: Entities_Patient
 CREATE TABLE `t_trinhtu_phau_thu_thuat_detail` (
   `ThuThuatID` int NOT NULL,
@@ -2536,6 +2539,7 @@ CREATE TABLE `t_trinhtu_phau_thu_thuat_detail` (
   PRIMARY KEY (`ThuThuatID`, `TrinhTuID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- models: Entities_Definition
 -- models: Entities_General
 CREATE TABLE `t_tuvankhachhang` (
   `KHID` bigint NOT NULL AUTO_INCREMENT,
