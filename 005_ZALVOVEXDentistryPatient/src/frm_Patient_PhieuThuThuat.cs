@@ -13,7 +13,6 @@ namespace ZALVOVEX.Dentistry.Patient
 
     using ZALVOVEX.Separate;
     using ZALVOVEX.SQLDatabases;
-    using ZALVOVEX.Dentistry.Patient.LocalImplants;
     using ZALVOVEX.Utilities;
 
     using ZALVOVEX.Dentistry.Report;
