@@ -13,8 +13,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get { return appearance; } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
 
-        /// <summary>Whether the form paints its own skin; forms override it to turn skins on.</summary>
-        protected virtual bool GetAllowSkin() { return false; }
         /// <summary>Whether the form is drawn with its skin (forms override it); skins are plain values here.</summary>
         protected virtual bool GetAllowSkin() { return true; }
     }
