@@ -15,7 +15,5 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Whether the form paints its own skin; forms override it to turn skins on.</summary>
         protected virtual bool GetAllowSkin() { return false; }
-        /// <summary>Whether the form is drawn with its skin (forms override it); skins are plain values here.</summary>
-        protected virtual bool GetAllowSkin() { return true; }
     }
 }
