@@ -45,6 +45,8 @@ namespace ZALVOVEX.Separate
                 if (startFolder != null)
                 {
                     // Open the file to read from.
+                    // None yet on the first start: the caller falls back to its defaults.
+                    if (!System.IO.File.Exists(startFolder + "\\dbConfig.cfg")) return null;
                     text = System.IO.File.ReadAllText(startFolder + "\\dbConfig.cfg");
                     if (text == "") return null;
                     texts = text.Split(new string[] { "?????" }, StringSplitOptions.None);
@@ -118,6 +120,8 @@ namespace ZALVOVEX.Separate
                 if (startFolder != null)
                 {
                     // Open the file to read from.
+                    // None yet on the first start: the caller falls back to its defaults.
+                    if (!System.IO.File.Exists(startFolder + "\\dbConfig.cfg")) return null;
                     text = System.IO.File.ReadAllText(startFolder + "\\dbConfig.cfg");
                     if (text == "") return null;
                     texts = text.Split(new string[] { "?????" }, StringSplitOptions.None);
@@ -256,6 +260,8 @@ namespace ZALVOVEX.Separate
                 if (startFolder != null)
                 {
                     // Open the file to read from.
+                    // None yet on the first start: the caller falls back to its defaults.
+                    if (!System.IO.File.Exists(startFolder + "\\defaultSettings.cfg")) return null;
                     text = System.IO.File.ReadAllText(startFolder + "\\defaultSettings.cfg");
                     if (text == "") return null;
                     texts = text.Split(new string[] { "?????" }, StringSplitOptions.None);

@@ -5,12 +5,10 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using ZALVOVEX.SQLDatabases.Exec;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.Definition;
 using ZALVOVEX.Dentistry.General;
-using ZALVOVEX.Dentistry.General.Properties;
 using ZALVOVEX.Dentistry.Main.Properties;
 
 namespace ZALVOVEX.Dentistry.Main

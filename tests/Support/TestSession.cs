@@ -1,24 +1,47 @@
-using System.Configuration;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ZALVOVEX.Dentistry.Main;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
 
 namespace Dentistry.Tests
 {
     /// <summary>
-    /// What the login (006 frm_Login_Client) leaves behind for every screen, on the test database:
-    /// the connection strings in CatchObject and the seed's administrator in Variable._userLogin.
+    /// Logs in as the program does (006 frm_Login_Client, with the access code of the test
+    /// database and the seed's administrator admin / 123), then takes the branch the main window
+    /// gives an administrator (ChooseBranchUser: the primary branch). Every screen then finds the
+    /// connection strings in CatchObject and the user in Variable._userLogin.
     /// </summary>
     public static class TestSession
     {
         public static void LogIn()
         {
-            string store = "SERVER=" + TestDatabase.Host + ";Port=" + TestDatabase.Port + ";DATABASE=" + TestDatabase.Name + ";User Id=" + TestDatabase.User + ";PASSWORD=" + TestDatabase.Password + ";Connect Timeout=60";
-            CatchObject._connectionString_Linq = ConfigurationManager.ConnectionStrings["dentistryEntities"].ToString().Replace("ServerConfig", store);
-            CatchObject._connectionString_Store = store + ";charset=utf8;";
-            Variable._userLogin = new UserLogin { UserID = 1, UserName = "admin", Password = "123", RightKind = "Administrator", EmployeeID = 1, EmployeeName = "Quản trị" };
-            Variable._userBranchIDs = null;
-            Variable._branchID_User = 1;
-            Variable._branchName_User = "Chi nhánh chính";
+            string error = LogIn("admin", "123");
+            if (error != null)
+                throw new InvalidOperationException("The login refused the seed's administrator: " + error);
+            t_branch primary = DataLinq_Main.entities.t_branch.Where(a => a.Primary == true).FirstOrDefault();
+            Variable._branchID_User = primary.BranchID;
+            Variable._branchName_User = primary.BranchName;
+            Variable._branchAdress_User = primary.Address;
+        }
+
+        /// <summary>
+        /// Fills the login form (the access code, user name, password) and clicks Đăng nhập:
+        /// null when it logs in, else the message it showed.
+        /// </summary>
+        public static string LogIn(string userName, string password, string accessCode = null)
+        {
+            Ui.Answer(DialogResult.OK);
+            using (frm_Login_Client login = Ui.Show(new frm_Login_Client()))
+            {
+                Ui.Get<MemoEdit>(login, "memo_Code").Text = accessCode ?? TestDatabase.AccessCode;
+                Ui.Get<TextEdit>(login, "txt_UserName").Text = userName;
+                Ui.Get<TextEdit>(login, "txt_Password").Text = password;
+                Ui.Click(login, "btn_Login_Click");
+                return login.DialogResult == DialogResult.OK ? null : string.Join(" | ", Ui.Messages);
+            }
         }
     }
 }

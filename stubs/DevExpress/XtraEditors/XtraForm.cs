@@ -13,6 +13,10 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get { return appearance; } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
 
+        /// <summary>The background image and its layout as the designer stores them: the form's own.</summary>
+        public System.Drawing.Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
+
         /// <summary>Whether the form is drawn with its skin (forms override it); skins are plain values here.</summary>
         protected virtual bool GetAllowSkin() { return true; }
     }

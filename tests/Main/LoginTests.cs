@@ -1,0 +1,75 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using MySql.Data.MySqlClient;
+using Xunit;
+using ZALVOVEX.Dentistry.Main;
+using ZALVOVEX.Separate;
+using ZALVOVEX.Utilities;
+
+namespace Dentistry.Tests.Main
+{
+    /// <summary>Tests that change who is logged in run alone, after the others.</summary>
+    [CollectionDefinition("Session", DisableParallelization = true)]
+    public class SessionCollection { }
+
+    /// <summary>The login (frm_Login_Client) with the access code the scripts print, and the change of password.</summary>
+    [Collection("Session")]
+    public class LoginTests
+    {
+        [Fact]
+        public void AccessCodeAndSeedAdministrator_LogIn()
+        {
+            Assert.Null(TestSession.LogIn("admin", "123"));
+
+            Assert.Equal("admin", Variable._userLogin.UserName);
+            Assert.Equal("Administrator", Variable._userLogin.RightKind);
+            Assert.Equal("Quản trị viên", Variable._userLogin.EmployeeName);
+            Assert.Contains("DATABASE=" + TestDatabase.Name, CatchObject._connectionString_Store);
+        }
+
+        [Fact]
+        public void WrongPassword_IsRefused()
+        {
+            Assert.Equal("Tên đăng nhập hoặc mật khẩu không đúng.", TestSession.LogIn("admin", "124"));
+        }
+
+        [Fact]
+        public void EmptyUserName_IsAskedFor()
+        {
+            Assert.Equal("Vui lòng nhập vào tên đăng nhập.", TestSession.LogIn("", "123"));
+        }
+
+        [Fact]
+        public void ChangePassword_TheNewOneLogsIn()
+        {
+            // A user of its own (password 123), so that the administrator keeps his.
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand("insert into t_users (UserName, Password, EmployeeID, RightKind, LoginBranchID) values (@user, @pw, 1, 'Recipients', 1)", conn);
+                cmd.Parameters.AddWithValue("@user", "letan_doimatkhau");
+                cmd.Parameters.AddWithValue("@pw", "1?2#3@");
+                cmd.ExecuteNonQuery();
+            }
+            try
+            {
+                Assert.Null(TestSession.LogIn("letan_doimatkhau", "123"));
+                using (frm_ChangePassword form = Ui.Show(new frm_ChangePassword()))
+                {
+                    Ui.Get<TextEdit>(form, "txt_PassCurrent").Text = "123";
+                    Ui.Get<TextEdit>(form, "txt_PassNew").Text = "4567";
+                    Ui.Get<TextEdit>(form, "txt_RetypePassNew").Text = "4567";
+                    Ui.Click(form, "btn_Save_Click");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+
+                Assert.Equal("Tên đăng nhập hoặc mật khẩu không đúng.", TestSession.LogIn("letan_doimatkhau", "123"));
+                Assert.Null(TestSession.LogIn("letan_doimatkhau", "4567"));
+            }
+            finally
+            {
+                TestSession.LogIn();
+            }
+        }
+    }
+}
