@@ -158,6 +158,99 @@ namespace ZALVOVEX.Dentistry.Main
                 Utils.ShowMessageBox_ErrorCode("timer_DVHoanTat_Tick", ex);
             }
         }
+        /// <summary>
+        /// Birthday greetings (SMS_SNHN_*), as timer_DV_Tick sends the service messages: at most
+        /// once per branch per day, inside the sending window, to the branch's patients whose
+        /// birthday ("dd/MM/yyyy") is today.
+        /// </summary>
+        private void timer_CMSN_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                DataLinq_Main.entities.Refresh(RefreshMode.ClientWins, DataLinq_Main.entities.t_config_sms);
+                foreach (var branch in DataLinq_Main.entities.t_branch.ToList())
+                {
+                    t_config_sms mdAuto = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SNHN_AutoSend" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+                    if (mdAuto != null && Convert.ToBoolean(mdAuto.Value))
+                    {
+                        t_config_sms mdSendTime = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SNHN_NewSend" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+                        if (mdSendTime != null && DateTime.Now.ToString("dd-MM-yyyy") != mdSendTime.Value.Split(' ')[0])
+                        {
+                            DateTime servert = DateTime.Now;
+
+                            t_config_sms mdBeginTime = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SNHN_BeginTime" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+                            DateTime timebegin = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, Convert.ToInt32(mdBeginTime.Value.Split(':')[0]), Convert.ToInt32(mdBeginTime.Value.Split(':')[1]), 0);
+
+                            t_config_sms mdEndTime = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SNHN_EndTime" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+                            DateTime timeend = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, Convert.ToInt32(mdEndTime.Value.Split(':')[0]), Convert.ToInt32(mdEndTime.Value.Split(':')[1]), 0);
+
+                            if (servert >= timebegin && servert <= timeend)
+                            {
+                                t_config_sms mdCSKH = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_LinkCompleted" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+                                t_config_sms mdContent = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SNHN_Content" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+
+                                //Tìm khách hàng có sinh nhật hôm nay
+                                var result = (from a in DataLinq_Main.entities.t_patient
+                                              where a.Mobile != null && a.Mobile != "" && a.BranchID == branch.BranchID && a.BirthDay.Contains("/")
+                                              select a).ToList().Where(a => a.BirthDay.Split('/').Length == 3 && Convert.ToInt32(a.BirthDay.Split('/')[0]) == servert.Day && Convert.ToInt32(a.BirthDay.Split('/')[1]) == servert.Month);
+
+                                foreach (var item in result.ToList())
+                                {
+                                    t_cskh_sendsms mdSendSMS = (from a in DataLinq_Main.entities.t_cskh_sendsms where a.PatientID == item.PatientID && a.Status == "DAGUI" && a.FromSend == "4" && a.Type == "TUDONG" && a.TimeSend >= servert.Date select a).FirstOrDefault();
+                                    if (mdSendSMS == null)
+                                    {
+                                        t_cskh_sendsms senSms = new t_cskh_sendsms();
+                                        senSms.PatientID = item.PatientID;
+                                        senSms.MobileSend = item.Mobile;
+                                        senSms.ContentSMS = mdContent.Value;
+                                        if (senSms.ContentSMS.Contains("[NAME]")) senSms.ContentSMS = senSms.ContentSMS.Replace("[NAME]", item.PatientName);
+                                        if (senSms.ContentSMS.Contains("[GT]")) senSms.ContentSMS = senSms.ContentSMS.Replace("[GT]", item.Sex == true ? "Anh" : "Chị");
+                                        senSms.Type = "TUDONG";
+                                        senSms.ContentSMS = Utils.ConvertToUnsign(senSms.ContentSMS);
+
+                                        string textsend = Utils.SendSMS(mdCSKH.Value, item.Mobile, senSms.ContentSMS, "");
+                                        senSms.NumberMessage = (senSms.ContentSMS.Length + 159) / (160);
+                                        senSms.TimeSend = DateTime.Now;
+
+                                        t_config_sms mdresult = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SendResult" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+                                        if (mdresult == null)
+                                        {
+                                            Utils.ShowMessageBox_Warning("Phân tích kết quả tin nhắn chưa được cấu hình.", CatchObject._messageBoxTitle);
+                                            return;
+                                        }
+                                        else
+                                        {
+                                            string[] arrycheck = mdresult.Value.Split(',');
+                                            char resultchar = arrycheck[0].ToCharArray()[0];
+                                            string[] arrysend = textsend.Split(resultchar);
+                                            string status = arrysend[Convert.ToInt32(arrycheck[1])];
+                                            if (status == arrycheck[2]) senSms.Status = "DAGUI";
+                                            else
+                                            {
+                                                senSms.Status = "CHUAGUI";
+                                                senSms.SendError = status;
+                                            }
+                                        }
+
+                                        // "4": Chúc mừng sinh nhật (tự động).
+                                        senSms.FromSend = "4";
+                                        senSms.BranchID = branch.BranchID;
+                                        DataLinq_Main.entities.t_cskh_sendsms.AddObject(senSms);
+                                        DataLinq_Main.entities.SaveChanges();
+                                    }
+                                }
+                                mdSendTime.Value = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
+                                DataLinq_Main.entities.SaveChanges();
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("timer_CMSN_Tick", ex);
+            }
+        }
         #endregion
     }
 }

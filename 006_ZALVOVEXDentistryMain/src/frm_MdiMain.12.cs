@@ -273,7 +273,135 @@ namespace ZALVOVEX.Dentistry.Main
 
         #endregion
 
+        #region ZNS_SinhNhat
+        /// <summary>
+        /// Birthday greetings by Zalo ZNS (ZNS_SNHN_*), as timer_DV_ZNS_Tick sends the service
+        /// messages: at most once per branch per day, inside the sending window, with the
+        /// template ZNS_SNHN_TempID, to the branch's patients whose birthday ("dd/MM/yyyy") is today.
+        /// </summary>
+        private void timer_CMSN_ZNS_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                DataLinq_Main.entities.Refresh(RefreshMode.ClientWins, DataLinq_Main.entities.t_config_zalozns);
+                foreach (var branch in DataLinq_Main.entities.t_branch.ToList())
+                {
+                    var config = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "ZNS_SNHN_AutoSend" && a.BranchID == branch.BranchID).FirstOrDefault();
+                    if (config != null && Convert.ToBoolean(config.Value))
+                    {
+                        var timePlanSend_Date = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "ZNS_SNHN_NewSend" && a.BranchID == branch.BranchID).FirstOrDefault();
+                        if (timePlanSend_Date != null && DateTime.Now.ToString("dd-MM-yyyy") != timePlanSend_Date.Value.Split(' ')[0])
+                        {
+                            DateTime TKNow = DateTime.Now;
+                            var configBeginTime = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "ZNS_SNHN_BeginTime" && a.BranchID == branch.BranchID).FirstOrDefault();
+                            DateTime TKBegin = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, Convert.ToInt32(configBeginTime.Value.Split(':')[0]), Convert.ToInt32(configBeginTime.Value.Split(':')[1]), 0);
+                            var configEndTime = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "ZNS_SNHN_EndTime" && a.BranchID == branch.BranchID).FirstOrDefault();
+                            DateTime TKEnd = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, Convert.ToInt32(configEndTime.Value.Split(':')[0]), Convert.ToInt32(configEndTime.Value.Split(':')[1]), 0);
+                            if (TKNow >= TKBegin && TKNow <= TKEnd)
+                            {
+                                if (string.IsNullOrEmpty(Variable._zalo_TokenAccess) || Variable._zalo_BranchID != branch.BranchID)
+                                {
+                                    Variable._zalo_BranchID = branch.BranchID;
+                                    var configAccessToken = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "AccessToken" && a.BranchID == branch.BranchID).FirstOrDefault();
+                                    var configLinkSendMess = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "LinkSendMessage" && a.BranchID == branch.BranchID).FirstOrDefault();
+                                    if (configAccessToken == null || configLinkSendMess == null)
+                                    {
+                                        Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
+                                        return;
+                                    }
+                                    Variable._zalo_TokenAccess = configAccessToken.Value;
+                                    Variable._zalo_LinkSendMess = configLinkSendMess.Value;
 
+                                    var configResultMess = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "SendResult" && a.BranchID == branch.BranchID).FirstOrDefault();
+                                    if (configResultMess == null)
+                                    {
+                                        Utils.ShowMessageBox_Warning("Vui lòng Cấu hình Phân tích kết quả Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
+                                        return;
+                                    }
+                                    Variable._zalo_ResultMess = configResultMess.Value;
+                                }
+
+                                //Load template
+                                var configTemp = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "ZNS_SNHN_TempID" && a.BranchID == branch.BranchID).FirstOrDefault();
+                                int tempID = configTemp != null ? Convert.ToInt32(configTemp.Value) : 0;
+                                var temp = DataLinq_Main.entities.t_cskh_zalozns_mautin.Where(a => a.TempID == tempID).FirstOrDefault();
+                                if (temp == null)
+                                    continue;
+                                Variable._zalo_Temp_SendModes = temp.Send_Modes;
+                                Variable._zalo_Temp_TemplateCodes = temp.Template_Codes;
+                                Variable._zalo_Temp_SenderCodes = temp.Sender_Codes;
+                                Variable._zalo_Temp_Params = temp.Params;
+
+                                //Tìm khách hàng có sinh nhật hôm nay
+                                var patientList = (from a in DataLinq_Main.entities.t_patient
+                                                   where a.Mobile != null && a.Mobile != "" && a.BranchID == branch.BranchID && a.BirthDay.Contains("/")
+                                                   select a).ToList().Where(a => a.BirthDay.Split('/').Length == 3 && Convert.ToInt32(a.BirthDay.Split('/')[0]) == TKNow.Day && Convert.ToInt32(a.BirthDay.Split('/')[1]) == TKNow.Month);
+
+                                foreach (var pa in patientList.ToList())
+                                {
+                                    var patient = DataLinq_Main.entities.t_cskh_sendsms.Where(a => a.PatientID == pa.PatientID && a.Status == "DAGUI" && a.FromSend == "4" && a.Type == "TUDONG" && a.TimeSend >= TKNow.Date).FirstOrDefault();
+                                    if (patient == null)
+                                    {
+                                        string messageSend = Variable._zalo_Temp_Params;
+                                        if (Variable._zalo_Temp_Params.Contains("[NAME]"))
+                                            messageSend = messageSend.Replace("[NAME]", pa.PatientName);
+                                        if (Variable._zalo_Temp_Params.Contains("[GT]"))
+                                            messageSend = messageSend.Replace("[GT]", pa.Sex == true ? "Anh" : "Chị");
+                                        if (Variable._zalo_Temp_Params.Contains("[CODE]"))
+                                            messageSend = messageSend.Replace("[CODE]", pa.PatientCode);
+                                        if (Variable._zalo_Temp_Params.Contains("[DATE]"))
+                                            messageSend = messageSend.Replace("[DATE]", TKNow.ToString("dd/MM/yyyy"));
+                                        if (Variable._zalo_Temp_Params.Contains("[BRANCH_ADDRESS]"))
+                                            messageSend = messageSend.Replace("[BRANCH_ADDRESS]", branch.Address);
+                                        if (Variable._zalo_Temp_Params.Contains("[BRANCH_PHONE]"))
+                                            messageSend = messageSend.Replace("[BRANCH_PHONE]", branch.Phone);
+
+                                        string results = Utils.SendZaloZNS(Variable._zalo_TokenAccess, Variable._zalo_LinkSendMess, pa.Mobile, Variable._zalo_Temp_SendModes, Variable._zalo_Temp_TemplateCodes, Variable._zalo_Temp_SenderCodes, messageSend);
+
+                                        t_cskh_sendsms newSMS = new t_cskh_sendsms();
+                                        newSMS.PatientID = pa.PatientID;
+                                        newSMS.NguoiNhan = pa.PatientName;
+                                        newSMS.MobileSend = pa.Mobile;
+                                        newSMS.ContentSMS = "";
+                                        newSMS.Type = "TUDONG";
+                                        newSMS.LoaiTin = "ZNS";
+                                        newSMS.TempID = tempID;
+                                        newSMS.NumberMessage = 1;
+                                        newSMS.TimeSend = DateTime.Now;
+
+                                        var ZNS_SendResult = (Variable._zalo_ResultMess).Split(',');
+                                        if (results.Contains(ZNS_SendResult[2]))
+                                        {
+                                            newSMS.Status = "DAGUI";
+                                        }
+                                        else
+                                        {
+                                            newSMS.Status = "CHUAGUI";
+                                            string[] errorsSplit = results.Split(':');
+                                            newSMS.SendError = "errors: " + errorsSplit[errorsSplit.Length - 1].Substring(0, 3);
+                                        }
+
+                                        // "4": Chúc mừng sinh nhật (tự động).
+                                        newSMS.FromSend = "4";
+                                        newSMS.BranchID = branch.BranchID;
+                                        DataLinq_Main.entities.t_cskh_sendsms.AddObject(newSMS);
+                                        DataLinq_Main.entities.SaveChanges();
+                                    }
+                                }
+
+                                timePlanSend_Date.Value = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
+                                DataLinq_Main.entities.SaveChanges();
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("timer_CMSN_ZNS_Tick", ex);
+            }
+        }
+        #endregion
 
     }
 

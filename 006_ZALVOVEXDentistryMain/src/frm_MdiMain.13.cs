@@ -13,7 +13,6 @@ using ZALVOVEX.Dentistry.Management;
 using ZALVOVEX.Dentistry.Patient;
 using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.Separate;
-using ZALVOVEX.SQLExecute;
 using ZALVOVEX.Utilities;
 using System;
 using System.Collections.Generic;

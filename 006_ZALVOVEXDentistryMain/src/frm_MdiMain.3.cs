@@ -182,7 +182,7 @@ namespace ZALVOVEX.Dentistry.Main
                 #region NGƯỜI QUẢN TRỊ HỆ THỐNG HOẶC SỬ DỤNG
                 else
                 {
-                    SQLDatabases.Entities _entities = ZALVOVEX.Utilities.DataLinq_Main.entities;
+                    Entities _entities = ZALVOVEX.Utilities.DataLinq_Main.entities;
                     // The "AnModule_Admin" row lists module tokens to hide from administrators, as
                     // a comma separated value such as "LichHen,ThuChi". A missing row or an empty
                     // value hides nothing.

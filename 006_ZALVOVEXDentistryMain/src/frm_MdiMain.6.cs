@@ -231,5 +231,77 @@ namespace ZALVOVEX.Dentistry.Main
                 Utils.ShowMessageBox_ErrorCode("GetAccessToken_ForBranchs", ex);
             }
         }
+
+        /// <summary>
+        /// Runs once per branch, as GetAccessToken_ForBranchs does for Zalo ZNS: renews the national
+        /// e-prescription doctor token (t_config_donthuoc AccessToken_BS, Token_Type_BS,
+        /// Token_EndTime_BS) the way frm_DonThuocQG's doctor login gets it, once Token_EndTime_BS
+        /// is within five days.
+        /// </summary>
+        private void GetAccessToken_ForBranchs_DonThuoc()
+        {
+            try
+            {
+                foreach (var brand in DataLinq_Main.entities.t_branch.ToList())
+                {
+                    var expiredAt = DataLinq_Main.entities.t_config_donthuoc.Where(a => a.Script == "Token_EndTime_BS" && a.BranchID == brand.BranchID).FirstOrDefault();
+                    if (expiredAt != null && !string.IsNullOrEmpty(expiredAt.Value) && Convert.ToDateTime(expiredAt.Value).AddDays(-5) <= DateTime.Now)
+                    {
+                        var LinkLogin = DataLinq_Main.entities.t_config_donthuoc.Where(a => a.Script == "LinkAPI_DangNhap_BS" && a.BranchID == brand.BranchID).FirstOrDefault();
+                        var MaLienThong_BS = DataLinq_Main.entities.t_config_donthuoc.Where(a => a.Script == "MaLienThong_BS" && a.BranchID == brand.BranchID).FirstOrDefault();
+                        var MaLienThong_CSKCB = DataLinq_Main.entities.t_config_donthuoc.Where(a => a.Script == "MaLienThong_CSKCB" && a.BranchID == brand.BranchID).FirstOrDefault();
+                        var Password = DataLinq_Main.entities.t_config_donthuoc.Where(a => a.Script == "Password_BS" && a.BranchID == brand.BranchID).FirstOrDefault();
+                        var LoginResult = DataLinq_Main.entities.t_config_donthuoc.Where(a => a.Script == "PostResult_DangNhap_BS" && a.BranchID == brand.BranchID).FirstOrDefault();
+
+                        if (LinkLogin == null || MaLienThong_BS == null || MaLienThong_CSKCB == null || Password == null || LoginResult == null
+                            || string.IsNullOrEmpty(LinkLogin.Value) || string.IsNullOrEmpty(MaLienThong_BS.Value) || string.IsNullOrEmpty(Password.Value))
+                            continue;
+
+                        System.Net.ServicePointManager.Expect100Continue = true;
+                        System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+                        var httpWebRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(LinkLogin.Value);
+                        httpWebRequest.ContentType = "application/json";
+                        httpWebRequest.Method = "POST";
+                        using (var streamWriter = new System.IO.StreamWriter(httpWebRequest.GetRequestStream()))
+                        {
+                            string json = "{\"ma_lien_thong_bac_si\":\"" + MaLienThong_BS.Value + "\",\"ma_lien_thong_co_so_kham_chua_benh\":\"" + MaLienThong_CSKCB.Value + "\",\"password\":\"" + Password.Value + "\"}";
+                            streamWriter.Write(json);
+                        }
+
+                        var httpResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
+                        using (var streamReader = new System.IO.StreamReader(httpResponse.GetResponseStream()))
+                        {
+                            var result = streamReader.ReadToEnd();
+
+                            // The same rule as the doctor login of frm_DonThuocQG: item 0 gives the
+                            // separator, item 2 the success text; the token is piece 3, its type piece 7.
+                            string[] idxLoginResult = LoginResult.Value.Split(new char[] { ',' });
+                            string[] arrLoginResult = result.Split(new char[] { idxLoginResult[0].ToCharArray()[0] });
+                            if (result.Contains(idxLoginResult[2]))
+                            {
+                                foreach (var item in new string[][] { new string[] { "AccessToken_BS", arrLoginResult[3] }, new string[] { "Token_Type_BS", arrLoginResult[7] },
+                                                                      new string[] { "Token_EndTime_BS", DateTime.Now.AddDays(7).ToString("yyyy-MM-dd HH:mm:ss") } })
+                                {
+                                    var config = DataLinq_Main.entities.t_config_donthuoc.Where(a => a.Script == item[0] && a.BranchID == brand.BranchID).FirstOrDefault();
+                                    if (config == null)
+                                    {
+                                        config = new t_config_donthuoc();
+                                        config.Script = item[0];
+                                        config.BranchID = brand.BranchID;
+                                        DataLinq_Main.entities.t_config_donthuoc.AddObject(config);
+                                    }
+                                    config.Value = item[1];
+                                    DataLinq_Main.entities.SaveChanges();
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("GetAccessToken_ForBranchs_DonThuoc", ex);
+            }
+        }
     }
 }

@@ -125,7 +125,7 @@ namespace ZALVOVEX.Dentistry.Main
             try
             {
                 frm_CSKH_AddCalled frmAddCalled = new frm_CSKH_AddCalled();
-                frmAddCalled.calledRecord = new t_cskh_called();
+                frmAddCalled.calledRecord = new General.t_cskh_called();
                 frmAddCalled.typeCalled = type;
                 frmAddCalled.content = content;
                 frmAddCalled.patientID = patientID;

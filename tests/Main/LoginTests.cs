@@ -40,6 +40,44 @@ namespace Dentistry.Tests.Main
         }
 
         [Fact]
+        public void ServerLogin_WithTheDatabaseTypedIn_LogsIn()
+        {
+            // frm_Login: the login of the packages that are not clients.
+            Ui.Answer(DialogResult.OK);
+            using (frm_Login login = Ui.Show(new frm_Login()))
+            {
+                Ui.Get<TextEdit>(login, "txt_HostName").Text = TestDatabase.Host;
+                Ui.Get<TextEdit>(login, "txt_Port").Text = TestDatabase.Port;
+                Ui.Get<TextEdit>(login, "txt_DatabaseName").Text = TestDatabase.Name;
+                Ui.Get<TextEdit>(login, "txt_LoginNameDB").Text = TestDatabase.User;
+                Ui.Get<TextEdit>(login, "txt_PasswordDB").Text = TestDatabase.Password;
+                Ui.Get<TextEdit>(login, "txt_UserName").Text = "admin";
+                Ui.Get<TextEdit>(login, "txt_Password").Text = "123";
+                Ui.Click(login, "btn_Login_Click");
+
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.Equal("admin", Variable._userLogin.UserName);
+            }
+        }
+
+        [Fact]
+        public void Licence_AWrongActivationCodeIsRefused()
+        {
+            Ui.Answer(DialogResult.OK);
+            using (ActiveLicense dlg = Ui.Show(new ActiveLicense()))
+            {
+                Ui.Get<TextEdit>(dlg, "txt_CompanyName").Text = "Nha khoa";
+                Ui.Get<TextEdit>(dlg, "txt_Code").Text = "0123456789ABCDEF01234567";
+                Ui.Click(dlg, "btn_Active_Click");
+
+                Assert.NotEqual(DialogResult.OK, dlg.DialogResult);
+                Assert.Equal(new[] { "Mã kích hoạt không đúng, vui lòng kiểm tra lại." }, Ui.Messages);
+                Assert.False(Function.TestActiveLicense());
+            }
+            System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "quarolio.cfg"));
+        }
+
+        [Fact]
         public void ChangePassword_TheNewOneLogsIn()
         {
             // A user of its own (password 123), so that the administrator keeps his.
