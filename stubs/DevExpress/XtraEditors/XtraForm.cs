@@ -19,7 +19,5 @@ namespace DevExpress.XtraEditors
         public System.Drawing.Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
         public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
 
-        /// <summary>Whether the form is drawn with its skin (forms override it); skins are plain values here.</summary>
-        protected virtual bool GetAllowSkin() { return true; }
     }
 }
