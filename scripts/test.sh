@@ -50,4 +50,4 @@ export DENTISTRY_SERVICES_USER="$SERVICES_USER" DENTISTRY_SERVICES_PASSWORD="$SE
 log "Test database $DENTISTRY_DB_NAME on $DENTISTRY_DB_HOST:$DENTISTRY_DB_PORT, DISPLAY=$DISPLAY."
 
 dotnet build Dentistry.sln
-dotnet test tests/Dentistry.Tests.csproj --no-build
+dotnet test tests/Dentistry.Tests.csproj --no-build "$@"
