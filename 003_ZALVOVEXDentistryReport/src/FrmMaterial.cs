@@ -223,6 +223,27 @@ namespace ZALVOVEX.Dentistry.Report
             }
         }
 
+        /// <summary>
+        /// Stock of a material in a warehouse (branch ID as text) before a moment: the quantity
+        /// received less the quantity issued, and its value (receipts at their price, issues at
+        /// their amount).
+        /// </summary>
+        private void TinhKho(int materID, ref float tonkho, ref decimal thanhtien, string add, DateTime date)
+        {
+            int khoID = Convert.ToInt32(add);
+            var nhap = (from a in DataLinq.entities.t_material_added
+                        join b in DataLinq.entities.t_material_added_detail on a.AddedID equals b.AddedID
+                        where b.MaterialID == materID && a.DateAdded < date && a.BranchID == khoID
+                        select new { b.SL_Nhap, b.Gia }).ToList();
+            var xuat = (from a in DataLinq.entities.t_material_added
+                        join b in DataLinq.entities.t_material_added_detail on a.AddedID equals b.AddedID
+                        join c in DataLinq.entities.t_material_export on b.ID equals c.IDAddedDetail
+                        where b.MaterialID == materID && c.ExportDate < date && a.BranchID == khoID
+                        select new { c.SL, c.ThanhTien }).ToList();
+            tonkho = nhap.Sum(x => x.SL_Nhap) - xuat.Sum(x => x.SL);
+            thanhtien = nhap.Sum(x => (decimal)x.SL_Nhap * x.Gia) - xuat.Sum(x => x.ThanhTien);
+        }
+
         #endregion
     }
 }

@@ -760,7 +760,7 @@ namespace ZALVOVEX.Dentistry.Report {
 
         [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Single NumberAdded
+        public global::System.Decimal NumberAdded
         {
             get
             {
@@ -773,7 +773,7 @@ namespace ZALVOVEX.Dentistry.Report {
                 ReportPropertyChanged("NumberAdded");
             }
         }
-        private global::System.Single _NumberAdded;
+        private global::System.Decimal _NumberAdded;
 
         [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

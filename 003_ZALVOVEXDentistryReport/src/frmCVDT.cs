@@ -23,7 +23,7 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 // Reassigns the shared DataLinq.entities context, so every later query through it
                 // uses the report connection.
-                DataLinq.entities = new entities.dentistryEntities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
+                DataLinq.entities = new dentistryEntities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
 
                 Utils.FillLookUpEdit_SelectedIndex(lookUp_Khoa, "t_field", "FieldID", "FieldName", "- - - Tất cả - - -", -1);
 

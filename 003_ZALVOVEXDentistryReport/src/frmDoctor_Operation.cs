@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using ZALVOVEX.Dentistry.Report.BO;
-using ZALVOVEX.Dentistry.Report.Export;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Dentistry.Report.DataSet;
-using ZALVOVEX.Dentistry.Report.Popup;
 
 namespace ZALVOVEX.Dentistry.Report
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Dentistry.Report.DataSet;
 using DevExpress.XtraReports.UI;
-using ZALVOVEX.SQLDatabases.Dentistry.TableClass;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
 

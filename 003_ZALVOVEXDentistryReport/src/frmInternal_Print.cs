@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.Report.DataSet.dsInternalMainTableAdapters;
 using ZALVOVEX.Dentistry.Report.DataSet;
 using ZALVOVEX.Separate;
 using DevExpress.XtraReports;

@@ -62,7 +62,7 @@ namespace ZALVOVEX.Dentistry.Report
 
                 object input = "STT";
                 Utils.FillLookUpEdit_SelectedIndex(lookUp_PhanCap_DaDat, "t_phancapkhachhang", "PhanCapID"
-               , "Name", "- Tất cả phân cấp -", -1, input);
+               , "Name", "- Tất cả phân cấp -", -1, "1=1", (string)input);
                 this.KeyDown += new KeyEventHandler(frm_KeyDown);
             }
             catch (Exception Ex)

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.Report.CoreDentistry;
 using DevExpress.XtraBars;
-using ZALVOVEX.Dentistry.Entities;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.Report.DataSet;
 

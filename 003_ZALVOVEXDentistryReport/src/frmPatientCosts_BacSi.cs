@@ -42,7 +42,7 @@ namespace ZALVOVEX.Dentistry.Report
             try
             {
                 //Khởi tạo biến kết nối dữ liệu ---> Tùy ứng dụng
-                DataLinq.entities = new Entities.dentistryEntities(ZALVOVEX.Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
+                DataLinq.entities = new dentistryEntities(ZALVOVEX.Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
 
                 DateTime dtNow = DateTime.Now;
                 dateEdit_Begin.DateTime = new DateTime(dtNow.Year, dtNow.Month, dtNow.Day, 00, 00, 00);
@@ -178,7 +178,7 @@ namespace ZALVOVEX.Dentistry.Report
 
                 #region ===================== Lấy dữ liệu lọc =====================
 
-                IQueryable<Entities.t_examination> itemsOrder;
+                IQueryable<t_examination> itemsOrder;
                 
                 // The cost range replaces the date range entirely and also skips the doctor and
                 // payment-method filters; search, branch, status and type filters still apply.
@@ -495,7 +495,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// Bác sĩ đứng tên
         /// </summary>
-        private Entities.t_employee Employee(long examID)
+        private t_employee Employee(long examID)
         {
             try
             {

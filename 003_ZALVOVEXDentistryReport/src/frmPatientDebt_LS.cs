@@ -7,10 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using ZALVOVEX.Dentistry.Report.DataSet;
-using ZALVOVEX.Dentistry.Report.Models;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Separate.Forms;
 
 namespace ZALVOVEX.Dentistry.Report
 {

@@ -23,7 +23,7 @@ namespace ZALVOVEX.Dentistry.Report
         private const string _cCreateDate = "CreateDate";
         private const string _cUserIDCreate = "UserIDCreate";
 
-        ZALVOVEX.Dentistry.Report.DataSet.dsMain _dsMain = new Report.DataSet.dsMain();
+        ZALVOVEX.Dentistry.Report.DataSet.dsMain _dsMain = new ZALVOVEX.Dentistry.Report.DataSet.dsMain();
         private int branchID = -1;
 
         public frmPatient_Implant_List()

@@ -8,14 +8,11 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ZALVOVEX.Dentistry.Report.DAL;
 using ZALVOVEX.Dentistry.Report.DataSet;
 using DevExpress.XtraEditors.Repository;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Dentistry.Report.BUS;
 using System.Data.Entity.Core.Objects;
-using ZALVOVEX.SQLDatabases.Dentistry;
 
 namespace ZALVOVEX.Dentistry.Report
 {

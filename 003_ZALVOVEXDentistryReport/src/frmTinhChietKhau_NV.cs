@@ -11,7 +11,7 @@ namespace ZALVOVEX.Dentistry.Report
 {
     public partial class frmTinhChietKhau_NV : DevExpress.XtraEditors.XtraForm
     {
-        Dentistry.Report.DataSet.dsPatient _dsParent = new Report.DataSet.dsPatient();
+        Dentistry.Report.DataSet.dsPatient _dsParent = new ZALVOVEX.Dentistry.Report.DataSet.dsPatient();
         /// <summary>
         /// Stays -1 until the employee lookup first changes.
         /// </summary>

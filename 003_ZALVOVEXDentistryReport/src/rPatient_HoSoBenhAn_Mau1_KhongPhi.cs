@@ -6,11 +6,7 @@ using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ZALVOVEX.Patients.ManagerDB;
-using ZALVOVEX.Patients.ManagerBO;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.ManagerDB.LogicB;
-using ZALVOVEX.Dentistry.ManagerBO;
 
 namespace ZALVOVEX.Dentistry.Report
 {

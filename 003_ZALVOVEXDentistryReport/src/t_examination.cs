@@ -1062,9 +1062,9 @@ namespace ZALVOVEX.Dentistry.Report
         }
         private global::System.String _LoaiHinhThu;
 
-        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Nullable<global::System.Decimal> Money
+        public global::System.Decimal Money
         {
             get
             {
@@ -1077,7 +1077,7 @@ namespace ZALVOVEX.Dentistry.Report
                 ReportPropertyChanged("Money");
             }
         }
-        private global::System.Nullable<global::System.Decimal> _Money;
+        private global::System.Decimal _Money;
 
         partial void OnStatus_LTChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnStatus_LTChanged();

@@ -17,9 +17,10 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class BranchDataTable : ReportDataTable<BranchRow>
         {
-            public BranchDataTable() : base("Branch", "Address", "BranchName", "DateOpen", "DentalName", "Email", "EmployeeName", "Logo", "Phone", "Website")
+            public BranchDataTable() : base("Branch", "Address", "BranchName", "DateOpen", "DentalName", "Email", "EmployeeName", "Phone", "Website")
             {
                 Columns.Add("Image", typeof(byte[]));
+                Columns.Add("Logo", typeof(byte[]));
             }
             public BranchRow NewBranchRow() { return (BranchRow)NewRow(); }
             public void AddBranchRow(BranchRow row) { Rows.Add(row); }
@@ -36,7 +37,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public string Email { get { return Get<string>("Email"); } set { this["Email"] = value; } }
             public string EmployeeName { get { return Get<string>("EmployeeName"); } set { this["EmployeeName"] = value; } }
             public byte[] Image { get { return Get<byte[]>("Image"); } set { this["Image"] = value; } }
-            public string Logo { get { return Get<string>("Logo"); } set { this["Logo"] = value; } }
+            public byte[] Logo { get { return Get<byte[]>("Logo"); } set { this["Logo"] = value; } }
             public string Phone { get { return Get<string>("Phone"); } set { this["Phone"] = value; } }
             public string Website { get { return Get<string>("Website"); } set { this["Website"] = value; } }
         }

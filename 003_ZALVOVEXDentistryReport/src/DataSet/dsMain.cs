@@ -127,7 +127,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class MaterialDataTable : ReportDataTable<MaterialRow>
         {
-            public MaterialDataTable() : base("Material", "DVT", "MaVT", "TenVT")
+            public MaterialDataTable() : base("Material", "DVT", "MaVT", "TenVT", "MaterialName")
             {
                 Columns.Add("SL_CuoiKy", typeof(double));
                 Columns.Add("SL_DauKy", typeof(double));
@@ -138,6 +138,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
                 Columns.Add("Tien_DauKy", typeof(decimal));
                 Columns.Add("Tien_NhapKho", typeof(decimal));
                 Columns.Add("Tien_XuatKho", typeof(decimal));
+                Columns.Add("MaterialID", typeof(int));
             }
             public MaterialRow NewMaterialRow() { return (MaterialRow)NewRow(); }
             public void AddMaterialRow(MaterialRow row) { Rows.Add(row); }
@@ -159,6 +160,8 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public decimal Tien_DauKy { get { return Get<decimal>("Tien_DauKy"); } set { this["Tien_DauKy"] = value; } }
             public decimal Tien_NhapKho { get { return Get<decimal>("Tien_NhapKho"); } set { this["Tien_NhapKho"] = value; } }
             public decimal Tien_XuatKho { get { return Get<decimal>("Tien_XuatKho"); } set { this["Tien_XuatKho"] = value; } }
+            public int MaterialID { get { return Get<int>("MaterialID"); } set { this["MaterialID"] = value; } }
+            public string MaterialName { get { return Get<string>("MaterialName"); } set { this["MaterialName"] = value; } }
         }
 
         public class MaterialAddedDataTable : ReportDataTable<MaterialAddedRow>
@@ -209,7 +212,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             {
                 Columns.Add("AddedID", typeof(int));
                 Columns.Add("MaterialID", typeof(int));
-                Columns.Add("NumberAdded", typeof(float));
+                Columns.Add("NumberAdded", typeof(decimal));
             }
             public MaterialAddedDetailRow NewMaterialAddedDetailRow() { return (MaterialAddedDetailRow)NewRow(); }
             public void AddMaterialAddedDetailRow(MaterialAddedDetailRow row) { Rows.Add(row); }
@@ -227,7 +230,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public string EmployeeID { get { return Get<string>("EmployeeID"); } set { this["EmployeeID"] = value; } }
             public string HasPayment { get { return Get<string>("HasPayment"); } set { this["HasPayment"] = value; } }
             public int MaterialID { get { return Get<int>("MaterialID"); } set { this["MaterialID"] = value; } }
-            public float NumberAdded { get { return Get<float>("NumberAdded"); } set { this["NumberAdded"] = value; } }
+            public decimal NumberAdded { get { return Get<decimal>("NumberAdded"); } set { this["NumberAdded"] = value; } }
             public string PartnerName { get { return Get<string>("PartnerName"); } set { this["PartnerName"] = value; } }
             public string Total { get { return Get<string>("Total"); } set { this["Total"] = value; } }
             public string UnitPrice { get { return Get<string>("UnitPrice"); } set { this["UnitPrice"] = value; } }

@@ -928,12 +928,16 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class PatientCosts_DayAdmin_Sum_BacSiDataTable : ReportDataTable<PatientCosts_DayAdmin_Sum_BacSiRow>
         {
-            public PatientCosts_DayAdmin_Sum_BacSiDataTable() : base("PatientCosts_DayAdmin_Sum_BacSi", "SumTotal", "SumDiscount", "SumSauGiamGia", "SumDebt", "EmpName")
+            public PatientCosts_DayAdmin_Sum_BacSiDataTable() : base("PatientCosts_DayAdmin_Sum_BacSi", "EmpName")
             {
                 Columns.Add("EmpID", typeof(int));
                 Columns.Add("OldCount", typeof(int));
                 Columns.Add("NewCount", typeof(int));
+                Columns.Add("SumTotal", typeof(decimal));
+                Columns.Add("SumDiscount", typeof(decimal));
+                Columns.Add("SumSauGiamGia", typeof(decimal));
                 Columns.Add("SumHas", typeof(decimal));
+                Columns.Add("SumDebt", typeof(decimal));
                 Columns.Add("SumHoanTra", typeof(decimal));
                 Columns.Add("SumThuThuc", typeof(decimal));
             }
@@ -949,11 +953,11 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public int EmpID { get { return Get<int>("EmpID"); } set { this["EmpID"] = value; } }
             public int OldCount { get { return Get<int>("OldCount"); } set { this["OldCount"] = value; } }
             public int NewCount { get { return Get<int>("NewCount"); } set { this["NewCount"] = value; } }
-            public string SumTotal { get { return Get<string>("SumTotal"); } set { this["SumTotal"] = value; } }
-            public string SumDiscount { get { return Get<string>("SumDiscount"); } set { this["SumDiscount"] = value; } }
-            public string SumSauGiamGia { get { return Get<string>("SumSauGiamGia"); } set { this["SumSauGiamGia"] = value; } }
+            public decimal SumTotal { get { return Get<decimal>("SumTotal"); } set { this["SumTotal"] = value; } }
+            public decimal SumDiscount { get { return Get<decimal>("SumDiscount"); } set { this["SumDiscount"] = value; } }
+            public decimal SumSauGiamGia { get { return Get<decimal>("SumSauGiamGia"); } set { this["SumSauGiamGia"] = value; } }
             public decimal SumHas { get { return Get<decimal>("SumHas"); } set { this["SumHas"] = value; } }
-            public string SumDebt { get { return Get<string>("SumDebt"); } set { this["SumDebt"] = value; } }
+            public decimal SumDebt { get { return Get<decimal>("SumDebt"); } set { this["SumDebt"] = value; } }
             public decimal SumHoanTra { get { return Get<decimal>("SumHoanTra"); } set { this["SumHoanTra"] = value; } }
             public decimal SumThuThuc { get { return Get<decimal>("SumThuThuc"); } set { this["SumThuThuc"] = value; } }
             public string EmpName { get { return Get<string>("EmpName"); } set { this["EmpName"] = value; } }
@@ -961,12 +965,17 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class PatientCosts_DayAdmin_BSDataTable : ReportDataTable<PatientCosts_DayAdmin_BSRow>
         {
-            public PatientCosts_DayAdmin_BSDataTable() : base("PatientCosts_DayAdmin_BS", "BranchName", "CVDT", "DebtCost", "DiaChi", "DiscountCost", "ExaminationDate", "Moi", "OperationDesc", "PatientCode", "PatientNameCode", "SauGiamGia", "SDT", "TotalCost", "Tuoi")
+            public PatientCosts_DayAdmin_BSDataTable() : base("PatientCosts_DayAdmin_BS", "BranchName", "CVDT", "DiaChi", "Moi", "OperationDesc", "PatientCode", "PatientNameCode", "SDT", "Tuoi")
             {
+                Columns.Add("DebtCost", typeof(decimal));
+                Columns.Add("DiscountCost", typeof(decimal));
                 Columns.Add("EmpID", typeof(int));
+                Columns.Add("ExaminationDate", typeof(global::System.DateTime));
                 Columns.Add("HasCost", typeof(decimal));
                 Columns.Add("HoanTra", typeof(decimal));
                 Columns.Add("No", typeof(int));
+                Columns.Add("SauGiamGia", typeof(decimal));
+                Columns.Add("TotalCost", typeof(decimal));
             }
             public DataColumn EmpIDColumn { get { return Columns["EmpID"]; } }
             public PatientCosts_DayAdmin_BSRow NewPatientCosts_DayAdmin_BSRow() { return (PatientCosts_DayAdmin_BSRow)NewRow(); }
@@ -979,11 +988,11 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             internal PatientCosts_DayAdmin_BSRow(DataRowBuilder builder) : base(builder) { }
             public string BranchName { get { return Get<string>("BranchName"); } set { this["BranchName"] = value; } }
             public string CVDT { get { return Get<string>("CVDT"); } set { this["CVDT"] = value; } }
-            public string DebtCost { get { return Get<string>("DebtCost"); } set { this["DebtCost"] = value; } }
+            public decimal DebtCost { get { return Get<decimal>("DebtCost"); } set { this["DebtCost"] = value; } }
             public string DiaChi { get { return Get<string>("DiaChi"); } set { this["DiaChi"] = value; } }
-            public string DiscountCost { get { return Get<string>("DiscountCost"); } set { this["DiscountCost"] = value; } }
+            public decimal DiscountCost { get { return Get<decimal>("DiscountCost"); } set { this["DiscountCost"] = value; } }
             public int EmpID { get { return Get<int>("EmpID"); } set { this["EmpID"] = value; } }
-            public string ExaminationDate { get { return Get<string>("ExaminationDate"); } set { this["ExaminationDate"] = value; } }
+            public global::System.DateTime ExaminationDate { get { return Get<global::System.DateTime>("ExaminationDate"); } set { this["ExaminationDate"] = value; } }
             public decimal HasCost { get { return Get<decimal>("HasCost"); } set { this["HasCost"] = value; } }
             public decimal HoanTra { get { return Get<decimal>("HoanTra"); } set { this["HoanTra"] = value; } }
             public string Moi { get { return Get<string>("Moi"); } set { this["Moi"] = value; } }
@@ -991,9 +1000,9 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public string OperationDesc { get { return Get<string>("OperationDesc"); } set { this["OperationDesc"] = value; } }
             public string PatientCode { get { return Get<string>("PatientCode"); } set { this["PatientCode"] = value; } }
             public string PatientNameCode { get { return Get<string>("PatientNameCode"); } set { this["PatientNameCode"] = value; } }
-            public string SauGiamGia { get { return Get<string>("SauGiamGia"); } set { this["SauGiamGia"] = value; } }
+            public decimal SauGiamGia { get { return Get<decimal>("SauGiamGia"); } set { this["SauGiamGia"] = value; } }
             public string SDT { get { return Get<string>("SDT"); } set { this["SDT"] = value; } }
-            public string TotalCost { get { return Get<string>("TotalCost"); } set { this["TotalCost"] = value; } }
+            public decimal TotalCost { get { return Get<decimal>("TotalCost"); } set { this["TotalCost"] = value; } }
             public string Tuoi { get { return Get<string>("Tuoi"); } set { this["Tuoi"] = value; } }
         }
 

@@ -8,9 +8,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
     using DevExpress.XtraEditors.Popup;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Grid;
-    using Dentistry.Data;
     using ZALVOVEX.Dentistry.Report.DataSet;
-    using ZALVOVEX.Dentistry.Report.Data;
     using ZALVOVEX.Separate;
     using ZALVOVEX.Utilities;
     using System;

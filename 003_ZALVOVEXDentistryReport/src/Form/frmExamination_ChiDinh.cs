@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Dentistry.Report.Properties;
 using ZALVOVEX.Dentistry.Report.DataSet;
-using ZALVOVEX.Dentistry.Report.MainForms;
 
 using ZALVOVEX.Separate;
 

@@ -1,5 +1,6 @@
 #region using .NET Framework
 using System;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -20,7 +21,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
         /// once.
         /// </summary>
         long jb;//id tb_ThamKham
-        private Report.DataSet.dsPatient _dsParent = new Report.DataSet.dsPatient();
+        private ZALVOVEX.Dentistry.Report.DataSet.dsPatient _dsParent = new ZALVOVEX.Dentistry.Report.DataSet.dsPatient();
         #endregion
 
         private void frmExaminationCosts_Load(object sender, EventArgs e)
@@ -29,7 +30,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             {
                 // The shared context is rebuilt on every load, using the connection string with
                 // its "EntitiesName" placeholder replaced by "Entities_Report".
-                Business.DataLinq.entities = new dentistryEntities(Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
+                DataLinq.entities = new dentistryEntities(Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
 
                 string _paper = Utilities.Utils.GetXMLElement("frmExamination_ReturnMoney", "configDefault.xml");
                 // A missing or unrecognised setting leaves the designer default in place, which is
@@ -97,8 +98,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
 
                 //1.tạo bill mới
                 //2.Add thông tin serviceBill vào data
-                Report.DataSet.dsPatient.ExaminationCostsPatientRow _examCost;
-                var examResult = Business.Examination.GetByID(examID);
+                ZALVOVEX.Dentistry.Report.DataSet.dsPatient.ExaminationCostsPatientRow _examCost;
+                var examResult = DataLinq.entities.t_examination.FirstOrDefault(a => a.ExaminationID == examID);
                 if (examResult != null)
                 {
                     _examCost = _dsParent.ExaminationCostsPatient.NewExaminationCostsPatientRow();
@@ -195,7 +196,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     return;
                 // Print adds a row to _dsParent each time. Without a fresh dataset, each paper
                 // switch would add another copy of the receipt.
-                _dsParent = new Report.DataSet.dsPatient(); Print();
+                _dsParent = new ZALVOVEX.Dentistry.Report.DataSet.dsPatient(); Print();
                 // The saved value is the control's Name, which is what the switch in the Load
                 // handler matches against.
                 Utilities.Utils.UpdateXMLElement("frmExamination_ReturnMoney", ((DevExpress.XtraEditors.CheckEdit)sender).Name, "configDefault.xml");

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
 
-using ZALVOVEX.Dentistry.Data.LinQ;
 using ZALVOVEX.Dentistry.Report.Report;
 
 namespace ZALVOVEX.Dentistry.Report.Form
@@ -44,7 +43,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 // Replaces the shared DataLinq.entities with a context on the report connection,
                 // made by swapping the "EntitiesName" token for "Entities_Report". Every query in
                 // Print then goes through this context.
-                DataLinq.entities = new ZALVOVEX.Dentistry.Data.LinQ.dentistryEntities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
+                DataLinq.entities = new dentistryEntities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
                 this.Print();
             }
             catch (Exception ex)

@@ -81,10 +81,10 @@ namespace ZALVOVEX.Dentistry.Report.Form
             {
                 // A new context is created on every call, so switching paper size reloads the
                 // voucher.
-                ZALVOVEX.Dentistry.Data.LinQ.DataLinq.entities = new ZALVOVEX.Dentistry.Data.LinQ.dentistryEntities(ZALVOVEX.Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
+                DataLinq.entities = new dentistryEntities(ZALVOVEX.Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
                 ZALVOVEX.Dentistry.Report.DataSet.dsGeneral.PhieuChiRow r = null;
 
-                var item = (from a in ZALVOVEX.Dentistry.Data.LinQ.DataLinq.entities.t_income_expend_detail
+                var item = (from a in DataLinq.entities.t_income_expend_detail
                             where a.IncomeExpendDetailID == this._id
                             select a).FirstOrDefault();
                 if (item != null)

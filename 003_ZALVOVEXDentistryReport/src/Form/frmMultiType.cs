@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.Report.Printing;
 using DevExpress.XtraReports.UI;
 using ZALVOVEX.Separate;
 using System.Data;

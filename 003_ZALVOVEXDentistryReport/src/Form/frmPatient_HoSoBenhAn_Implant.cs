@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Utilities.Data;
 using System;
 using System.ComponentModel;
 using System.Drawing;

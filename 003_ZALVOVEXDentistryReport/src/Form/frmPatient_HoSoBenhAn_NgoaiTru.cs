@@ -42,7 +42,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             {
                 // The shared context is rebuilt against the report entity set on every load,
                 // replacing the placeholder name in the connection string.
-                DataSet.DataLinq.entities = new dentistryEntities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
+                DataLinq.entities = new dentistryEntities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
                 Print();
             }
             catch (Exception ex)

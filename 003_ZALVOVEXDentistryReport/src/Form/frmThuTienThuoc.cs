@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Dentistry.Report.Function;
 using DevExpress.XtraReports.UI;
 
 namespace ZALVOVEX.Dentistry.Report.Form

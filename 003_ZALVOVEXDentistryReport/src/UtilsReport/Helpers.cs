@@ -57,6 +57,33 @@ namespace ZALVOVEX.Dentistry.Report.UtilsReport
             }
         }
 
+        public static void LoadMaterial(ref dsMain ds)
+        {
+            try
+            {
+                // Cleared first so that calling this again replaces the materials and does not add
+                // duplicates.
+                ds.Material.Rows.Clear();
+
+                var qMaterial = from m in DataLinq.entities.t_material
+                                select m;
+
+                dsMain.MaterialRow mRow;
+                foreach (t_material item in qMaterial)
+                {
+                    mRow = ds.Material.NewMaterialRow();
+                    mRow.MaterialID = item.MaterialID;
+                    mRow.MaterialName = item.MaterialName;
+                    ds.Material.AddMaterialRow(mRow);
+                }
+
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("LoadMaterial", ex);
+            }
+        }
+
         public static void LoadMaterialUnit(ref dsMain ds)
         {
             try
