@@ -2015,6 +2015,18 @@ CREATE TABLE `t_patient_makhuyenmai` (
   PRIMARY KEY (`MaKMID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- models: Entities_Report
+CREATE TABLE `t_patient_makhuyenmai_cmsn` (
+  `KMSNID` int NOT NULL AUTO_INCREMENT,
+  `PatientID` bigint NOT NULL DEFAULT 0,
+  `NgayTao` datetime NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  `KMCode` varchar(255) NOT NULL DEFAULT '',
+  `PercentDiscount` int NOT NULL DEFAULT 0,
+  `Content` longtext NULL,
+  `ApDungDenNgay` datetime NULL,
+  PRIMARY KEY (`KMSNID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- models: Entities_Report, Entities_Patient
 CREATE TABLE `t_patient_makhuyenmai_dung` (
   `LogKMID` int NOT NULL AUTO_INCREMENT,

@@ -771,6 +771,18 @@ namespace ZALVOVEX.Dentistry.Report
         }
         private ObjectSet<t_patient_makhuyenmai> _t_patient_makhuyenmai;
     
+        public ObjectSet<t_patient_makhuyenmai_cmsn> t_patient_makhuyenmai_cmsn
+        {
+            get { return _t_patient_makhuyenmai_cmsn  ?? (_t_patient_makhuyenmai_cmsn = CreateObjectSet<t_patient_makhuyenmai_cmsn>("t_patient_makhuyenmai_cmsn")); }
+        }
+        private ObjectSet<t_patient_makhuyenmai_cmsn> _t_patient_makhuyenmai_cmsn;
+    
+        public ObjectSet<t_patient_makhuyenmai_dung> t_patient_makhuyenmai_dung
+        {
+            get { return _t_patient_makhuyenmai_dung  ?? (_t_patient_makhuyenmai_dung = CreateObjectSet<t_patient_makhuyenmai_dung>("t_patient_makhuyenmai_dung")); }
+        }
+        private ObjectSet<t_patient_makhuyenmai_dung> _t_patient_makhuyenmai_dung;
+    
         public ObjectSet<t_patient_repaid> t_patient_repaid
         {
             get { return _t_patient_repaid  ?? (_t_patient_repaid = CreateObjectSet<t_patient_repaid>("t_patient_repaid")); }

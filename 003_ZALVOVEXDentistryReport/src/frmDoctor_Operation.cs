@@ -164,6 +164,85 @@ namespace ZALVOVEX.Dentistry.Report
         #endregion
 
         #region Button
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The doctor list starts with the "choose a doctor" entry, which is no doctor.
+                if (lookUp_BacSi.ItemIndex <= 0)
+                {
+                    Utilities.Utils.ShowMessageBox_Warning("Vui lòng chọn bác sĩ.", Utilities.CatchObject._messageBoxTitle);
+                    lookUp_BacSi.Focus();
+                    return;
+                }
+                DateTime beginDate, endDate;
+                if (!UtilsReport.Helpers.GetDay(check_Today, dateEdit_Begin, dateEdit_End, out beginDate, out endDate))
+                    return;
+                int empID = Convert.ToInt32(lookUp_BacSi.EditValue);
+                _dsParent.Clear();
+                int stt = 0;
+
+                // Procedures of the visits in the range that the doctor took part in.
+                var opers = from a in DataLinq.entities.t_examination_operation_set
+                            where a.t_examination.ExaminationDate >= beginDate && a.t_examination.ExaminationDate <= endDate
+                               && a.t_examination_operation_employee.Any(b => b.EmployeeID == empID)
+                            orderby a.t_examination.ExaminationDate
+                            select new { a.ExaminationOperationID, a.t_examination.ExaminationDate, a.t_examination.t_patient.PatientCode, a.t_examination.t_patient.PatientName, a.t_operation.OperationName, a.Number };
+                foreach (var item in opers.ToList())
+                {
+                    dsPatient.Doctor_OperationRow row = _dsParent.Doctor_Operation.NewDoctor_OperationRow();
+                    row.STT = (++stt).ToString();
+                    row.ExaminationDate = item.ExaminationDate.ToString("dd/MM/yyyy HH:mm");
+                    row.PatientCode = item.PatientCode;
+                    row.PatientName = item.PatientName;
+                    row.OperationDesc = item.OperationName;
+                    row.Number = item.Number.ToString();
+                    row.EmployeeName = EmployeeOpers_One(item.ExaminationOperationID, empID);
+                    _dsParent.Doctor_Operation.AddDoctor_OperationRow(row);
+                }
+
+                // Inpatient stays in the range with a procedure the doctor took part in: one line
+                // a stay, listing all its procedures.
+                var internals = from a in DataLinq.entities.t_internal_operation
+                                where a.ExaminationDate >= beginDate && a.ExaminationDate <= endDate
+                                   && a.t_internal_operation_employee.Any(b => b.EmployeeID == empID)
+                                orderby a.ExaminationDate
+                                select new { a.InternalID, a.InternalOperationID, a.ExaminationDate, a.Number, a.t_internal.t_patient.PatientCode, a.t_internal.t_patient.PatientName };
+                foreach (var item in internals.ToList().GroupBy(a => a.InternalID).Select(g => g.First()))
+                {
+                    dsPatient.Doctor_OperationRow row = _dsParent.Doctor_Operation.NewDoctor_OperationRow();
+                    row.STT = (++stt).ToString();
+                    row.ExaminationDate = item.ExaminationDate.ToString("dd/MM/yyyy HH:mm");
+                    row.PatientCode = item.PatientCode;
+                    row.PatientName = item.PatientName;
+                    row.OperationDesc = GetOperationDescInternal(item.InternalID) + " (Nội trú)";
+                    row.Number = item.Number.ToString();
+                    row.EmployeeName = EmployeeOperInternals_One(item.InternalOperationID, empID);
+                    _dsParent.Doctor_Operation.AddDoctor_OperationRow(row);
+                }
+
+                rDanhSach rReport = new rDanhSach("BÁO CÁO BÁC SĨ THỦ THUẬT", "Bác sĩ: " + lookUp_BacSi.Text + " - Từ " + beginDate.ToString("dd/MM/yyyy HH:mm") + " đến " + endDate.ToString("dd/MM/yyyy HH:mm"));
+                rReport.DataMember = "Doctor_Operation";
+                rReport.AddColumn("STT", "STT", 35);
+                rReport.AddColumn("ExaminationDate", "Ngày", 100);
+                rReport.AddColumn("PatientCode", "Mã KH", 80);
+                rReport.AddColumn("PatientName", "Khách hàng", 150);
+                rReport.AddColumn("OperationDesc", "Thủ thuật", 200);
+                rReport.AddColumn("Number", "SL", 40);
+                rReport.AddColumn("EmployeeName", "Bác sĩ", 140);
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsParent;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                Utilities.ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utilities.Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
+
         private void button_CLose_Click(object sender, EventArgs e)
         {
             try

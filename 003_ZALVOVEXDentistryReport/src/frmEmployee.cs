@@ -137,6 +137,62 @@ namespace ZALVOVEX.Dentistry.Report
         #endregion
 
         #region - Actions -
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                _dsMain.Clear();
+                int functionID = Convert.ToInt32(lookUpEdit_Function.EditValue);
+                string rightKind = Convert.ToString(lookUpEdit_Rights.EditValue);
+
+                var query = from a in DataLinq.entities.t_employee
+                            where a.EmployeeCode != Variable._administratorCode
+                            orderby a.EmployeeName
+                            select a;
+                // -1 and the "all" text are the first rows of the two filters.
+                if (functionID != -1)
+                    query = query.Where(a => a.FunctionID == functionID).OrderBy(a => a.EmployeeName);
+                if (rightKind != UtilsReport.Helpers.WaterMaskAll)
+                    query = query.Where(a => DataLinq.entities.t_users.Any(u => u.EmployeeID == a.EmployeeID && u.RightKind == rightKind)).OrderBy(a => a.EmployeeName);
+
+                int stt = 0;
+                foreach (t_employee item in query.ToList())
+                {
+                    dsMain.EmployeeRow row = _dsMain.Employee.NewEmployeeRow();
+                    row.STT = (++stt).ToString();
+                    row.EmployeeID = item.EmployeeID;
+                    row.EmployeeCode = item.EmployeeCode;
+                    row.EmployeeName = item.EmployeeName;
+                    row.Sex = item.Sex ? "Nam" : "Nữ";
+                    row.BirthDay = item.BirthDay;
+                    row.Mobile = item.Mobile;
+                    row.Address = item.Address;
+                    row.FuctionName = item.t_function != null ? item.t_function.FunctionName : "";
+                    t_users user = DataLinq.entities.t_users.FirstOrDefault(u => u.EmployeeID == item.EmployeeID);
+                    row.RightKind = user != null ? Function.GetDisplayRightType(user.RightKind) : "";
+                    _dsMain.Employee.AddEmployeeRow(row);
+                }
+
+                rDanhSach rReport = new rDanhSach("DANH SÁCH NHÂN VIÊN", "Chức vụ: " + lookUpEdit_Function.Text + " - Loại quyền: " + lookUpEdit_Rights.Text);
+                rReport.DataMember = "Employee";
+                rReport.AddColumn("STT", "STT", 35);
+                rReport.AddColumn("EmployeeCode", "Mã NV", 70);
+                rReport.AddColumn("EmployeeName", "Họ tên", 150);
+                rReport.AddColumn("Sex", "Giới tính", 55);
+                rReport.AddColumn("Mobile", "Điện thoại", 90);
+                rReport.AddColumn("Address", "Địa chỉ", 170);
+                rReport.AddColumn("FuctionName", "Chức vụ", 90);
+                rReport.AddColumn("RightKind", "Loại quyền", 90);
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsMain;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex); }
+        }
+
         private void button_CLose_Click(object sender, EventArgs e)
         {
             try

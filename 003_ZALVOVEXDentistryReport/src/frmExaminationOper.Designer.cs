@@ -133,6 +133,87 @@ namespace ZALVOVEX.Dentistry.Report
 
         #region Buttons -----------------------------------------------------------------
 
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DateTime beginDate, endDate;
+                if (!UtilsReport.Helpers.GetDay(check_Today, dateEdit_Begin, dateEdit_End, out beginDate, out endDate))
+                    return;
+                _dsParent.Clear();
+
+                // The services of the visits in the range.
+                var query = DataLinq.entities.t_examination_oper.Where(a => a.t_examination.ExaminationDate >= beginDate && a.t_examination.ExaminationDate <= endDate);
+                if (branchID > 0) query = query.Where(a => a.t_examination.BranchID == branchID);
+                // Index 0 of the group and doctor lookups is their "all" row.
+                if (lookUp_Group.ItemIndex > 0)
+                {
+                    int groupID = Convert.ToInt32(lookUp_Group.EditValue);
+                    query = query.Where(a => a.OperationGroupID == groupID);
+                }
+                if (lookUp_BS.ItemIndex > 0)
+                {
+                    int empID = Convert.ToInt32(lookUp_BS.EditValue);
+                    query = query.Where(a => a.t_examination.t_examination_employee.Any(b => b.EmployeeID == empID));
+                }
+                if (txt_Oper.Text.Trim() != "")
+                {
+                    string oper = txt_Oper.Text.Trim();
+                    query = query.Where(a => a.OperationDesc.Contains(oper));
+                }
+
+                int no = 0;
+                decimal sumTotal = 0;
+                foreach (var item in query.OrderBy(a => a.t_examination.ExaminationDate).ToList())
+                {
+                    DataSet.dsPatient.PatientCosts_DayAdminRow row = _dsParent.PatientCosts_DayAdmin.NewPatientCosts_DayAdminRow();
+                    row.No = ++no;
+                    row.ExaminationDate = item.t_examination.ExaminationDate;
+                    row.PatientCode = item.t_examination.t_patient.PatientCode;
+                    row.PatientNameCode = item.t_examination.t_patient.PatientName;
+                    row.OperationDesc = item.OperationDesc;
+                    row.Rang = item.ViTriRang;
+                    row.SoLuong = item.Number.ToString();
+                    row.DonGia = item.UnitPrice.ToString(Separate.Variable._report_format_money_costs);
+                    row.GiamGia = item.DiscountCost.ToString(Separate.Variable._report_format_money_costs);
+                    decimal total = item.UnitPrice * item.Number - item.DiscountCost;
+                    row.ThanhTien = total.ToString(Separate.Variable._report_format_money_costs);
+                    sumTotal += total;
+                    row.LisDoctors = EmployeeOpers(item.ExaminationID);
+                    row.BranchName = item.t_examination.t_branch != null ? item.t_examination.t_branch.BranchName : "";
+                    _dsParent.PatientCosts_DayAdmin.AddPatientCosts_DayAdminRow(row);
+                }
+                DataSet.dsPatient.PatientCosts_DayAdmin_SumRow sumRow = _dsParent.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
+                sumRow.SumTotal = sumTotal.ToString(Separate.Variable._report_format_money_costs);
+                _dsParent.PatientCosts_DayAdmin_Sum.AddPatientCosts_DayAdmin_SumRow(sumRow);
+
+                CatchObject._branchID_HeaderReport = branchID;
+                rDanhSach rReport = new rDanhSach("BÁO CÁO DỊCH VỤ KHÁM BỆNH", "Từ " + beginDate.ToString("dd/MM/yyyy HH:mm") + " đến " + endDate.ToString("dd/MM/yyyy HH:mm"));
+                rReport.DataMember = "PatientCosts_DayAdmin";
+                rReport.SumMember = "PatientCosts_DayAdmin_Sum";
+                rReport.AddColumn("No", "STT", 35);
+                rReport.AddColumn("PatientCode", "Mã KH", 70);
+                rReport.AddColumn("PatientNameCode", "Khách hàng", 130);
+                rReport.AddColumn("OperationDesc", "Dịch vụ", 160);
+                rReport.AddColumn("Rang", "Răng", 50);
+                rReport.AddColumn("SoLuong", "SL", 35);
+                rReport.AddColumn("DonGia", "Đơn giá", 80);
+                rReport.AddColumn("GiamGia", "Giảm giá", 70);
+                rReport.AddColumn("ThanhTien", "Thành tiền", 85, "SumTotal");
+                rReport.AddColumn("LisDoctors", "Bác sĩ", 110);
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsParent;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
+
         private void button_CLose_Click(object sender, EventArgs e)
         {
             try

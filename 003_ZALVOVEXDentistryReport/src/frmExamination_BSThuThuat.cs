@@ -131,6 +131,72 @@ namespace ZALVOVEX.Dentistry.Report
         }
 
         // ReSharper disable once InconsistentNaming
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Index 0 of the doctor list is its "choose" row.
+                if (lookUp_BS.ItemIndex <= 0)
+                {
+                    Utils.ShowMessageBox_Warning("Vui lòng chọn bác sĩ.", CatchObject._messageBoxTitle);
+                    lookUp_BS.Focus();
+                    return;
+                }
+                DateTime beginDate, endDate;
+                if (!UtilsReport.Helpers.GetDay(check_Today, dateEdit_Begin, dateEdit_End, out beginDate, out endDate))
+                    return;
+                int empID = Convert.ToInt32(lookUp_BS.EditValue);
+                _dsParent.Clear();
+
+
+                int no = 0;
+                decimal sumTotal = 0;
+                foreach (var item in UtilsReport.Helpers.GetExaminationOpers(beginDate, endDate, branchID, empID))
+                {
+                    DataSet.dsPatient.PatientCosts_DayAdminRow row = _dsParent.PatientCosts_DayAdmin.NewPatientCosts_DayAdminRow();
+                    row.No = ++no;
+                    row.ExaminationDate = item.t_examination.ExaminationDate;
+                    row.PatientCode = item.t_examination.t_patient.PatientCode;
+                    row.PatientNameCode = item.t_examination.t_patient.PatientName;
+                    row.OperationDesc = item.OperationDesc;
+                    row.Rang = item.ViTriRang;
+                    row.SoLuong = item.Number.ToString();
+                    decimal total = item.UnitPrice * item.Number - item.DiscountCost;
+                    row.ThanhTien = total.ToString(Variable._report_format_money_costs);
+                    sumTotal += total;
+                    row.LisDoctors = EmployeeOpers(item.ExaminationID);
+                    _dsParent.PatientCosts_DayAdmin.AddPatientCosts_DayAdminRow(row);
+                }
+                DataSet.dsPatient.PatientCosts_DayAdmin_SumRow sumRow = _dsParent.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
+                sumRow.SumTotal = sumTotal.ToString(Variable._report_format_money_costs);
+                _dsParent.PatientCosts_DayAdmin_Sum.AddPatientCosts_DayAdmin_SumRow(sumRow);
+
+                CatchObject._branchID_HeaderReport = branchID;
+                rDanhSach rReport = new rDanhSach("THỦ THUẬT THEO NHÂN VIÊN ĐIỀU TRỊ", "Bác sĩ: " + lookUp_BS.Text + " - Từ " + beginDate.ToString("dd/MM/yyyy HH:mm") + " đến " + endDate.ToString("dd/MM/yyyy HH:mm"));
+                rReport.DataMember = "PatientCosts_DayAdmin";
+                rReport.SumMember = "PatientCosts_DayAdmin_Sum";
+                rReport.AddColumn("No", "STT", 35);
+                rReport.AddColumn("ExaminationDate", "Ngày khám", 90);
+                rReport.AddColumn("PatientCode", "Mã KH", 70);
+                rReport.AddColumn("PatientNameCode", "Khách hàng", 130);
+                rReport.AddColumn("OperationDesc", "Thủ thuật", 170);
+                rReport.AddColumn("Rang", "Răng", 50);
+                rReport.AddColumn("SoLuong", "SL", 35);
+                rReport.AddColumn("ThanhTien", "Thành tiền", 90, "SumTotal");
+                rReport.AddColumn("LisDoctors", "Nhân viên điều trị", 130);
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsParent;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
+
         private void button_CLose_Click(object sender, EventArgs e)
         {
             try

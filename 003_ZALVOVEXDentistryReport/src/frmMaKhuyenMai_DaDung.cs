@@ -152,6 +152,85 @@ namespace ZALVOVEX.Dentistry.Report
 
         #region - Menu -
                 
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DateTime beginDate, endDate;
+                string typeTime;
+                if (!UtilsReport.Helpers.GetPeriod(checkName, date_Thang, date_Nam, cbb_Quy, date_Begin, date_End, out beginDate, out endDate, out typeTime))
+                    return;
+                _dsParent.Clear();
+                // The checked services: a code counts when its visit has one of them.
+                List<string> services = Convert.ToString(checkCombo_LoaiDV_HenTaiKham.EditValue).Split(',').Select(a => a.Trim()).ToList();
+                int stt = 0;
+
+                if (cbb_LoaiKM.SelectedIndex <= 0)
+                {
+                    // Tier codes: each use in the period.
+                    var query = DataLinq.entities.t_patient_makhuyenmai_dung.Where(a => a.DateUse >= beginDate && a.DateUse <= endDate);
+                    if (branchID > 0) query = query.Where(a => a.t_examination.BranchID == branchID);
+                    foreach (var item in query.OrderBy(a => a.DateUse).ToList())
+                    {
+                        List<string> opers = item.t_examination.t_examination_oper.Select(a => a.OperationDesc).ToList();
+                        if (!opers.Any(a => services.Contains(a))) continue;
+                        DataSet.dsPatient.MaKhuyenMaiRow row = _dsParent.MaKhuyenMai.NewMaKhuyenMaiRow();
+                        row.STT = (++stt).ToString();
+                        row.NgayDung = item.DateUse.ToString("dd/MM/yyyy HH:mm");
+                        row.PatientCode = item.t_patient_makhuyenmai.t_patient.PatientCode;
+                        row.PatientName = item.t_patient_makhuyenmai.t_patient.PatientName;
+                        row.MaKhuyenMai = item.t_patient_makhuyenmai.MaKhuyenMai;
+                        row.NoiDung = item.t_patient_makhuyenmai.t_phancapkhachhang != null ? item.t_patient_makhuyenmai.t_phancapkhachhang.Name : "";
+                        row.GiamGia = item.t_patient_makhuyenmai.PhanTramGiamGia + " %";
+                        row.VoucherDaDung = item.VoucherUsed.ToString(Variable._report_format_money_costs);
+                        row.DichVu = string.Join(", ", opers);
+                        _dsParent.MaKhuyenMai.AddMaKhuyenMaiRow(row);
+                    }
+                }
+                else
+                {
+                    // Birthday codes: those given in the period.
+                    var query = DataLinq.entities.t_patient_makhuyenmai_cmsn.Where(a => a.NgayTao >= beginDate && a.NgayTao <= endDate);
+                    if (branchID > 0) query = query.Where(a => a.t_patient.BranchID == branchID);
+                    foreach (var item in query.OrderBy(a => a.NgayTao).ToList())
+                    {
+                        DataSet.dsPatient.MaKhuyenMaiRow row = _dsParent.MaKhuyenMai.NewMaKhuyenMaiRow();
+                        row.STT = (++stt).ToString();
+                        row.NgayDung = item.NgayTao.ToString("dd/MM/yyyy HH:mm");
+                        row.PatientCode = item.t_patient.PatientCode;
+                        row.PatientName = item.t_patient.PatientName;
+                        row.MaKhuyenMai = item.KMCode;
+                        row.NoiDung = item.Content;
+                        row.GiamGia = item.PercentDiscount + " %";
+                        _dsParent.MaKhuyenMai.AddMaKhuyenMaiRow(row);
+                    }
+                }
+
+                CatchObject._branchID_HeaderReport = branchID;
+                rDanhSach rReport = new rDanhSach("MÃ KHUYẾN MÃI ĐÃ DÙNG", cbb_LoaiKM.Text + " - " + typeTime);
+                rReport.DataMember = "MaKhuyenMai";
+                rReport.AddColumn("STT", "STT", 35);
+                rReport.AddColumn("NgayDung", "Ngày", 95);
+                rReport.AddColumn("PatientCode", "Mã KH", 70);
+                rReport.AddColumn("PatientName", "Khách hàng", 130);
+                rReport.AddColumn("MaKhuyenMai", "Mã khuyến mãi", 90);
+                rReport.AddColumn("NoiDung", "Nội dung", 110);
+                rReport.AddColumn("GiamGia", "Giảm", 50);
+                rReport.AddColumn("VoucherDaDung", "Voucher dùng", 80);
+                rReport.AddColumn("DichVu", "Dịch vụ", 140);
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsParent;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
+
         private void button_CLose_Click(object sender, EventArgs e)
         {
             try

@@ -110,6 +110,54 @@ namespace ZALVOVEX.Dentistry.Report
 
         #region Event
 
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Index 0 of the doctor list is its "choose" row.
+                if (lookUp_BS.ItemIndex <= 0)
+                {
+                    Utils.ShowMessageBox_Warning("Vui lòng chọn bác sĩ.", CatchObject._messageBoxTitle);
+                    lookUp_BS.Focus();
+                    return;
+                }
+                DateTime beginDate, endDate;
+                if (!UtilsReport.Helpers.GetDay(check_Today, dateEdit_Begin, dateEdit_End, out beginDate, out endDate))
+                    return;
+                _dsParent.Clear();
+                int empID = Convert.ToInt32(lookUp_BS.EditValue);
+
+                // One line a procedure group: the visits it was done on, its quantity and its amount.
+                foreach (var item in UtilsReport.Helpers.GetExaminationOpers(beginDate, endDate, branchID, empID).GroupBy(a => a.t_operation_group != null ? a.t_operation_group.OperationGroupName : ""))
+                {
+                    dsPatient.NhomThuThuatRow row = _dsParent.NhomThuThuat.NewNhomThuThuatRow();
+                    row.OperGroupName = item.Key;
+                    row.SoLan = item.Select(a => a.ExaminationID).Distinct().Count().ToString();
+                    row.SoLuong = item.Sum(a => a.Number).ToString();
+                    row.ThanhTien = item.Sum(a => a.UnitPrice * a.Number - a.DiscountCost).ToString(Variable._report_format_money_costs);
+                    _dsParent.NhomThuThuat.AddNhomThuThuatRow(row);
+                }
+
+                CatchObject._branchID_HeaderReport = branchID;
+                rDanhSach rReport = new rDanhSach("NHÓM THỦ THUẬT BÁC SĨ", (empID > 0 ? "Bác sĩ: " + lookUp_BS.Text + " - " : "") + "Từ " + beginDate.ToString("dd/MM/yyyy HH:mm") + " đến " + endDate.ToString("dd/MM/yyyy HH:mm"));
+                rReport.DataMember = "NhomThuThuat";
+                rReport.AddColumn("OperGroupName", "Nhóm thủ thuật", 300);
+                rReport.AddColumn("SoLan", "Số lượt khám", 100);
+                rReport.AddColumn("SoLuong", "Số lượng", 100);
+                rReport.AddColumn("ThanhTien", "Thành tiền", 130);
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsParent;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
+
         private void lookUp_ChiNhanh_EditValueChanged(object sender, EventArgs e)
         {
             try

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using ZALVOVEX.Utilities;
@@ -68,6 +69,81 @@ namespace ZALVOVEX.Dentistry.Report
             }
         }
         
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (check_Begin_Send.Checked && date_Begin_Send.DateTime >= date_End_Send.DateTime)
+                {
+                    Utils.ShowMessageBox_Warning("Thời gian bắt đầu phải ngắn hơn thời gian kết thúc.", CatchObject._messageBoxTitle);
+                    date_End_Send.Focus();
+                    return;
+                }
+                _dsMain.Clear();
+                // The branch picker stands only for administrators of several branches.
+                int branch = lookUp_ChiNhanh.Visible ? Convert.ToInt32(lookUp_ChiNhanh.EditValue) : branchID;
+
+                var query = DataLinq.entities.t_cskh_sendsms.AsQueryable();
+                // Either the messages sent in a period or those of the customers a text names.
+                if (check_Begin_Send.Checked)
+                    query = query.Where(a => a.TimeSend >= date_Begin_Send.DateTime && a.TimeSend <= date_End_Send.DateTime);
+                else
+                {
+                    string key = txt_BN_Send.Text.Trim();
+                    query = query.Where(a => a.t_patient.PatientCode.Contains(key) || a.t_patient.PatientName.Contains(key) || a.MobileSend.Contains(key));
+                }
+                if (branch > 0) query = query.Where(a => a.BranchID == branch);
+                if (cbb_Status_Send.SelectedIndex > 0)
+                {
+                    string status = cbb_Status_Send.SelectedIndex == 1 ? "DAGUI" : "CHUAGUI";
+                    query = query.Where(a => a.Status == status);
+                }
+                if (cbb_Type_Send.SelectedIndex > 0)
+                {
+                    string type = cbb_Type_Send.SelectedIndex == 1 ? "TUDONG" : "NHANCONG";
+                    query = query.Where(a => a.Type == type);
+                }
+
+                int stt = 0;
+                foreach (t_cskh_sendsms item in query.OrderBy(a => a.TimeSend).ToList())
+                {
+                    dsMain.SendSMSRow row = _dsMain.SendSMS.NewSendSMSRow();
+                    row.STT = (++stt).ToString();
+                    row.TimeSend = item.TimeSend.ToString("dd/MM/yyyy HH:mm");
+                    row.PatientCode = item.t_patient != null ? item.t_patient.PatientCode : "";
+                    row.PatientName = item.t_patient != null ? item.t_patient.PatientName : item.NguoiNhan;
+                    row.MobileSend = item.MobileSend;
+                    row.ContentSMS = item.ContentSMS;
+                    row.Type = item.Type == "TUDONG" ? "Tự động" : "Nhân công";
+                    row.Status = item.Status == "DAGUI" ? "Đã gửi" : "Chưa gửi";
+                    row.EmployeeName = item.t_employee != null ? item.t_employee.EmployeeName : "";
+                    _dsMain.SendSMS.AddSendSMSRow(row);
+                }
+
+                CatchObject._branchID_HeaderReport = branch;
+                rDanhSach rReport = new rDanhSach("TIN NHẮN ĐÃ GỬI", check_Begin_Send.Checked ? "Từ " + date_Begin_Send.DateTime.ToString("dd/MM/yyyy HH:mm") + " đến " + date_End_Send.DateTime.ToString("dd/MM/yyyy HH:mm") : "Khách hàng: " + txt_BN_Send.Text);
+                rReport.DataMember = "SendSMS";
+                rReport.AddColumn("STT", "STT", 35);
+                rReport.AddColumn("TimeSend", "Thời gian", 95);
+                rReport.AddColumn("PatientCode", "Mã KH", 70);
+                rReport.AddColumn("PatientName", "Khách hàng", 120);
+                rReport.AddColumn("MobileSend", "Điện thoại", 85);
+                rReport.AddColumn("ContentSMS", "Nội dung", 220);
+                rReport.AddColumn("Type", "Loại", 60);
+                rReport.AddColumn("Status", "Trạng thái", 60);
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsMain;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (System.Exception ex)
+            {
+                ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
+
         private void button_CLose_Click(object sender, EventArgs e)
         {
             try

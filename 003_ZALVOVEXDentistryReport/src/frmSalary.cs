@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
@@ -76,6 +77,69 @@ namespace ZALVOVEX.Dentistry.Report
         }
 
        
+
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                _dsGeneral.Clear();
+                DateTime month = date_Nam.DateTime;
+                string format = Variable._report_format_money_costs;
+
+                // The payroll of the month: one line an employee's salary of that month.
+                var salaries = DataLinq.entities.t_salary.Where(a => a.MonthYear.Month == month.Month && a.MonthYear.Year == month.Year)
+                    .OrderBy(a => a.t_employee.EmployeeName).ToList();
+                int stt = 0;
+                decimal sumThucLanh = 0, sumDaChi = 0;
+                foreach (t_salary item in salaries)
+                {
+                    DataSet.dsGeneral.SalaryRow row = _dsGeneral.Salary.NewSalaryRow();
+                    row.STT = (++stt).ToString();
+                    row.EmployeeCode = item.t_employee.EmployeeCode;
+                    row.EmployeeName = item.t_employee.EmployeeName;
+                    row.PrimaryWage = item.PrimaryWage.ToString(format);
+                    row.SoNgayCong = item.SoNgayCongDiLam.HasValue ? item.SoNgayCongDiLam.Value.ToString() : "";
+                    row.PhuCap = (item.TienDalneroCap ?? 0).ToString(format);
+                    row.CongThem = (item.SoTienCongLuong ?? 0).ToString(format);
+                    row.TruLuong = (item.SoTienTruLuong ?? 0).ToString(format);
+                    row.ThucLanh = (item.TienThucLanh ?? 0).ToString(format);
+                    row.DaChi = item.HasPay.ToString(format);
+                    row.Notes = item.Notes;
+                    _dsGeneral.Salary.AddSalaryRow(row);
+                    sumThucLanh += item.TienThucLanh ?? 0;
+                    sumDaChi += item.HasPay;
+                }
+                DataSet.dsGeneral.Salary_SumRow sumRow = _dsGeneral.Salary_Sum.NewSalary_SumRow();
+                sumRow.ThucLanh = sumThucLanh.ToString(format);
+                sumRow.DaChi = sumDaChi.ToString(format);
+                _dsGeneral.Salary_Sum.AddSalary_SumRow(sumRow);
+
+                CatchObject._branchID_HeaderReport = branchID;
+                rDanhSach rReport = new rDanhSach("BẢNG LƯƠNG NHÂN VIÊN", "Kỳ tính lương: " + month.ToString("MM/yyyy"));
+                rReport.DataMember = "Salary";
+                rReport.SumMember = "Salary_Sum";
+                rReport.AddColumn("STT", "STT", 35);
+                rReport.AddColumn("EmployeeCode", "Mã NV", 60);
+                rReport.AddColumn("EmployeeName", "Họ tên", 130);
+                rReport.AddColumn("SoNgayCong", "Ngày công", 55);
+                rReport.AddColumn("PrimaryWage", "Lương cơ bản", 85);
+                rReport.AddColumn("PhuCap", "Phụ cấp", 75);
+                rReport.AddColumn("CongThem", "Cộng lương", 75);
+                rReport.AddColumn("TruLuong", "Trừ lương", 75);
+                rReport.AddColumn("ThucLanh", "Thực lãnh", 85, "ThucLanh");
+                rReport.AddColumn("DaChi", "Đã chi", 85, "DaChi");
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsGeneral;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
 
         private void button_CLose_Click(object sender, EventArgs e)
         {

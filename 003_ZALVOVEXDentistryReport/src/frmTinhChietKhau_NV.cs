@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
+using System.Linq;
 
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
@@ -79,6 +80,72 @@ namespace ZALVOVEX.Dentistry.Report
             catch (Exception ex)
             {
                 Utils.ShowMessageBox_ErrorCode("frmPatientInfo_Load", ex);
+            }
+        }
+
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DateTime beginDate, endDate;
+                string typeTime;
+                if (!UtilsReport.Helpers.GetPeriod(checkName, date_Thang, date_Nam, cbb_Quy, date_Begin, date_End, out beginDate, out endDate, out typeTime))
+                    return;
+                // Index 0 of the employee list is its "please choose" row.
+                if (lookUp_NhanVien.ItemIndex <= 0)
+                {
+                    Utils.ShowMessageBox_Warning("Vui lòng chọn nhân viên.", CatchObject._messageBoxTitle);
+                    lookUp_NhanVien.Focus();
+                    return;
+                }
+                _dsParent.Clear();
+                int empID = Convert.ToInt32(lookUp_NhanVien.EditValue);
+
+                // The visits the employee brought: as telesale the visits they sold, as customer
+                // care the visits that followed their calls.
+                var query = DataLinq.entities.t_examination.Where(a => a.ExaminationDate >= beginDate && a.ExaminationDate <= endDate);
+                if (cbb_LoaiNV.SelectedIndex <= 0)
+                    query = query.Where(a => a.EmployeeID_Sale == empID);
+                else
+                    query = query.Where(a => a.t_cskh_called != null && a.t_cskh_called.EmployeeID == empID);
+
+                int no = 0;
+                decimal sumHas = 0;
+                foreach (t_examination item in query.OrderBy(a => a.ExaminationDate).ToList())
+                {
+                    Dentistry.Report.DataSet.dsPatient.PatientCosts_DayAdminRow row = _dsParent.PatientCosts_DayAdmin.NewPatientCosts_DayAdminRow();
+                    row.No = ++no;
+                    row.ExaminationDate = item.ExaminationDate;
+                    row.PatientCode = item.t_patient.PatientCode;
+                    row.PatientNameCode = item.t_patient.PatientName;
+                    row.OperationDesc = item.OperationDesc;
+                    row.ThanhTien = item.HasCost.ToString(Variable._report_format_money_costs);
+                    sumHas += item.HasCost;
+                    _dsParent.PatientCosts_DayAdmin.AddPatientCosts_DayAdminRow(row);
+                }
+                Dentistry.Report.DataSet.dsPatient.PatientCosts_DayAdmin_SumRow sumRow = _dsParent.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
+                sumRow.SumHas = sumHas.ToString(Variable._report_format_money_costs);
+                _dsParent.PatientCosts_DayAdmin_Sum.AddPatientCosts_DayAdmin_SumRow(sumRow);
+
+                rDanhSach rReport = new rDanhSach("TÍNH % CHIẾT KHẤU NHÂN VIÊN", cbb_LoaiNV.Text + ": " + lookUp_NhanVien.Text + " - " + typeTime);
+                rReport.DataMember = "PatientCosts_DayAdmin";
+                rReport.SumMember = "PatientCosts_DayAdmin_Sum";
+                rReport.AddColumn("No", "STT", 35);
+                rReport.AddColumn("ExaminationDate", "Ngày khám", 100);
+                rReport.AddColumn("PatientCode", "Mã KH", 80);
+                rReport.AddColumn("PatientNameCode", "Khách hàng", 150);
+                rReport.AddColumn("OperationDesc", "Dịch vụ", 230);
+                rReport.AddColumn("ThanhTien", "Đã thu", 110, "SumHas");
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsParent;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
             }
         }
 

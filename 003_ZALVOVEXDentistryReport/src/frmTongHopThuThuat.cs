@@ -1,8 +1,11 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
+using ZALVOVEX.Separate;
+using ZALVOVEX.Utilities;
 
 namespace ZALVOVEX.Dentistry.Report
 {
@@ -94,6 +97,47 @@ namespace ZALVOVEX.Dentistry.Report
             catch (Exception ex)
             {
                 ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode("button_CLose_Click", ex);
+            }
+        }
+
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DateTime beginDate, endDate;
+                if (!UtilsReport.Helpers.GetDay(check_Today, dateEdit_Begin, dateEdit_End, out beginDate, out endDate))
+                    return;
+                _dsParent.Clear();
+                int empID = Convert.ToInt32(lookUp_BS.EditValue);
+
+                // One line a procedure: the visits it was done on, its quantity and its amount.
+                foreach (var item in UtilsReport.Helpers.GetExaminationOpers(beginDate, endDate, branchID, empID).GroupBy(a => a.OperationDesc))
+                {
+                    ZALVOVEX.Dentistry.Report.DataSet.dsPatient.SumNumberExam_OperationRow row = _dsParent.SumNumberExam_Operation.NewSumNumberExam_OperationRow();
+                    row.TenThuThuat = item.Key;
+                    row.SoLan = item.Select(a => a.ExaminationID).Distinct().Count().ToString();
+                    row.SoLuong = item.Sum(a => a.Number).ToString();
+                    row.ThanhTien = item.Sum(a => a.UnitPrice * a.Number - a.DiscountCost).ToString(Variable._report_format_money_costs);
+                    _dsParent.SumNumberExam_Operation.AddSumNumberExam_OperationRow(row);
+                }
+
+                CatchObject._branchID_HeaderReport = branchID;
+                rDanhSach rReport = new rDanhSach("TỔNG HỢP THEO THỦ THUẬT", (empID > 0 ? "Bác sĩ: " + lookUp_BS.Text + " - " : "") + "Từ " + beginDate.ToString("dd/MM/yyyy HH:mm") + " đến " + endDate.ToString("dd/MM/yyyy HH:mm"));
+                rReport.DataMember = "SumNumberExam_Operation";
+                rReport.AddColumn("TenThuThuat", "Thủ thuật", 300);
+                rReport.AddColumn("SoLan", "Số lượt khám", 100);
+                rReport.AddColumn("SoLuong", "Số lượng", 100);
+                rReport.AddColumn("ThanhTien", "Thành tiền", 130);
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsParent;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
             }
         }
 

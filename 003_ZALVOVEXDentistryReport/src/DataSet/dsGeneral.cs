@@ -37,6 +37,11 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             Tables.Add(ServiceCard_Sum = new ServiceCard_SumDataTable());
             Tables.Add(TimeWork = new TimeWorkDataTable());
             Tables.Add(TongCong = new TongCongDataTable());
+            Tables.Add(Salary = new SalaryDataTable());
+            Tables.Add(Salary_Sum = new Salary_SumDataTable());
+            Tables.Add(ServiceList = new ServiceListDataTable());
+            Tables.Add(HoaDonViettel = new HoaDonViettelDataTable());
+            Tables.Add(HoaDonViettel_Sum = new HoaDonViettel_SumDataTable());
             Relations.Add("OperationTemplate_OperationTemplate_Material", OperationTemplate.Columns["OperTempID"], OperationTemplate_Material.Columns["OperTempID"], false);
             Relations.Add("PharmacyGroup_Pharmacy", PharmacyGroup.Columns["PharmacyGroupID"], Pharmacy.Columns["PharmacyGroupID"], false);
             Relations.Add("PrescriptionsTemplate_PrescriptionsTemplate_Pharmacy", PrescriptionsTemplate.Columns["PrescriptionsTemplateID"], PrescriptionsTemplate_Pharmacy.Columns["PrescriptionsTemplateID"], false);
@@ -71,6 +76,11 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
         public ServiceCard_SumDataTable ServiceCard_Sum { get; private set; }
         public TimeWorkDataTable TimeWork { get; private set; }
         public TongCongDataTable TongCong { get; private set; }
+        public SalaryDataTable Salary { get; private set; }
+        public Salary_SumDataTable Salary_Sum { get; private set; }
+        public ServiceListDataTable ServiceList { get; private set; }
+        public HoaDonViettelDataTable HoaDonViettel { get; private set; }
+        public HoaDonViettel_SumDataTable HoaDonViettel_Sum { get; private set; }
 
         public class AppointmentDataTable : ReportDataTable<AppointmentRow>
         {
@@ -180,7 +190,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class LaboDataTable : ReportDataTable<LaboRow>
         {
-            public LaboDataTable() : base("Labo", "branchName", "DateRevieve", "DateSend", "Debt", "Labo", "LoaiRang", "Money", "No", "Number", "PatientCode", "PatientName", "Payment", "UnitPrice") { }
+            public LaboDataTable() : base("Labo", "branchName", "DateRevieve", "DateSend", "Debt", "Labo", "LoaiRang", "Money", "No", "Number", "PatientCode", "PatientName", "Payment", "UnitPrice", "Specify", "Color", "Location", "Doctor", "Notes") { }
             public LaboRow NewLaboRow() { return (LaboRow)NewRow(); }
             public void AddLaboRow(LaboRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LaboRow(builder); }
@@ -202,6 +212,11 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public string PatientName { get { return Get<string>("PatientName"); } set { this["PatientName"] = value; } }
             public string Payment { get { return Get<string>("Payment"); } set { this["Payment"] = value; } }
             public string UnitPrice { get { return Get<string>("UnitPrice"); } set { this["UnitPrice"] = value; } }
+            public string Specify { get { return Get<string>("Specify"); } set { this["Specify"] = value; } }
+            public string Color { get { return Get<string>("Color"); } set { this["Color"] = value; } }
+            public string Location { get { return Get<string>("Location"); } set { this["Location"] = value; } }
+            public string Doctor { get { return Get<string>("Doctor"); } set { this["Doctor"] = value; } }
+            public string Notes { get { return Get<string>("Notes"); } set { this["Notes"] = value; } }
         }
 
         public class Labo_SumDataTable : ReportDataTable<Labo_SumRow>
@@ -663,6 +678,104 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
         {
             internal TongCongRow(DataRowBuilder builder) : base(builder) { }
             public string Sum { get { return Get<string>("Sum"); } set { this["Sum"] = value; } }
+        }
+
+        public class SalaryDataTable : ReportDataTable<SalaryRow>
+        {
+            public SalaryDataTable() : base("Salary", "STT", "EmployeeCode", "EmployeeName", "SoNgayCong", "PrimaryWage", "PhuCap", "CongThem", "TruLuong", "ThucLanh", "DaChi", "Notes") { }
+            public SalaryRow NewSalaryRow() { return (SalaryRow)NewRow(); }
+            public void AddSalaryRow(SalaryRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalaryRow(builder); }
+        }
+
+        public class SalaryRow : ReportDataRow
+        {
+            internal SalaryRow(DataRowBuilder builder) : base(builder) { }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string EmployeeCode { get { return Get<string>("EmployeeCode"); } set { this["EmployeeCode"] = value; } }
+            public string EmployeeName { get { return Get<string>("EmployeeName"); } set { this["EmployeeName"] = value; } }
+            public string SoNgayCong { get { return Get<string>("SoNgayCong"); } set { this["SoNgayCong"] = value; } }
+            public string PrimaryWage { get { return Get<string>("PrimaryWage"); } set { this["PrimaryWage"] = value; } }
+            public string PhuCap { get { return Get<string>("PhuCap"); } set { this["PhuCap"] = value; } }
+            public string CongThem { get { return Get<string>("CongThem"); } set { this["CongThem"] = value; } }
+            public string TruLuong { get { return Get<string>("TruLuong"); } set { this["TruLuong"] = value; } }
+            public string ThucLanh { get { return Get<string>("ThucLanh"); } set { this["ThucLanh"] = value; } }
+            public string DaChi { get { return Get<string>("DaChi"); } set { this["DaChi"] = value; } }
+            public string Notes { get { return Get<string>("Notes"); } set { this["Notes"] = value; } }
+        }
+
+        public class Salary_SumDataTable : ReportDataTable<Salary_SumRow>
+        {
+            public Salary_SumDataTable() : base("Salary_Sum", "ThucLanh", "DaChi") { }
+            public Salary_SumRow NewSalary_SumRow() { return (Salary_SumRow)NewRow(); }
+            public void AddSalary_SumRow(Salary_SumRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Salary_SumRow(builder); }
+        }
+
+        public class Salary_SumRow : ReportDataRow
+        {
+            internal Salary_SumRow(DataRowBuilder builder) : base(builder) { }
+            public string ThucLanh { get { return Get<string>("ThucLanh"); } set { this["ThucLanh"] = value; } }
+            public string DaChi { get { return Get<string>("DaChi"); } set { this["DaChi"] = value; } }
+        }
+
+        public class ServiceListDataTable : ReportDataTable<ServiceListRow>
+        {
+            public ServiceListDataTable() : base("ServiceList", "STT", "OperationCode", "OperationName", "UnitName", "TotalCost", "PriceInsure", "GroupName", "FieldName") { }
+            public ServiceListRow NewServiceListRow() { return (ServiceListRow)NewRow(); }
+            public void AddServiceListRow(ServiceListRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ServiceListRow(builder); }
+        }
+
+        public class ServiceListRow : ReportDataRow
+        {
+            internal ServiceListRow(DataRowBuilder builder) : base(builder) { }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string OperationCode { get { return Get<string>("OperationCode"); } set { this["OperationCode"] = value; } }
+            public string OperationName { get { return Get<string>("OperationName"); } set { this["OperationName"] = value; } }
+            public string UnitName { get { return Get<string>("UnitName"); } set { this["UnitName"] = value; } }
+            public string TotalCost { get { return Get<string>("TotalCost"); } set { this["TotalCost"] = value; } }
+            public string PriceInsure { get { return Get<string>("PriceInsure"); } set { this["PriceInsure"] = value; } }
+            public string GroupName { get { return Get<string>("GroupName"); } set { this["GroupName"] = value; } }
+            public string FieldName { get { return Get<string>("FieldName"); } set { this["FieldName"] = value; } }
+        }
+
+        public class HoaDonViettelDataTable : ReportDataTable<HoaDonViettelRow>
+        {
+            public HoaDonViettelDataTable() : base("HoaDonViettel", "STT", "NgayLap", "SoHoaDon", "KhachHang", "MaSoThue", "TienTruocThue", "TienThue", "TongTien", "TrangThai") { }
+            public HoaDonViettelRow NewHoaDonViettelRow() { return (HoaDonViettelRow)NewRow(); }
+            public void AddHoaDonViettelRow(HoaDonViettelRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HoaDonViettelRow(builder); }
+        }
+
+        public class HoaDonViettelRow : ReportDataRow
+        {
+            internal HoaDonViettelRow(DataRowBuilder builder) : base(builder) { }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string NgayLap { get { return Get<string>("NgayLap"); } set { this["NgayLap"] = value; } }
+            public string SoHoaDon { get { return Get<string>("SoHoaDon"); } set { this["SoHoaDon"] = value; } }
+            public string KhachHang { get { return Get<string>("KhachHang"); } set { this["KhachHang"] = value; } }
+            public string MaSoThue { get { return Get<string>("MaSoThue"); } set { this["MaSoThue"] = value; } }
+            public string TienTruocThue { get { return Get<string>("TienTruocThue"); } set { this["TienTruocThue"] = value; } }
+            public string TienThue { get { return Get<string>("TienThue"); } set { this["TienThue"] = value; } }
+            public string TongTien { get { return Get<string>("TongTien"); } set { this["TongTien"] = value; } }
+            public string TrangThai { get { return Get<string>("TrangThai"); } set { this["TrangThai"] = value; } }
+        }
+
+        public class HoaDonViettel_SumDataTable : ReportDataTable<HoaDonViettel_SumRow>
+        {
+            public HoaDonViettel_SumDataTable() : base("HoaDonViettel_Sum", "TienTruocThue", "TienThue", "TongTien") { }
+            public HoaDonViettel_SumRow NewHoaDonViettel_SumRow() { return (HoaDonViettel_SumRow)NewRow(); }
+            public void AddHoaDonViettel_SumRow(HoaDonViettel_SumRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new HoaDonViettel_SumRow(builder); }
+        }
+
+        public class HoaDonViettel_SumRow : ReportDataRow
+        {
+            internal HoaDonViettel_SumRow(DataRowBuilder builder) : base(builder) { }
+            public string TienTruocThue { get { return Get<string>("TienTruocThue"); } set { this["TienTruocThue"] = value; } }
+            public string TienThue { get { return Get<string>("TienThue"); } set { this["TienThue"] = value; } }
+            public string TongTien { get { return Get<string>("TongTien"); } set { this["TongTien"] = value; } }
         }
     }
 }

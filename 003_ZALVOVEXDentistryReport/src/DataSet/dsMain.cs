@@ -29,6 +29,8 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             Tables.Add(UserLog = new UserLogDataTable());
             Tables.Add(UserRights = new UserRightsDataTable());
             Tables.Add(PhieuDatVL = new PhieuDatVLDataTable());
+            Tables.Add(SendSMS = new SendSMSDataTable());
+            Tables.Add(Called = new CalledDataTable());
             Relations.Add("MaterialAdded_MaterialAddedDetail", MaterialAdded.Columns["AddedID"], MaterialAddedDetail.Columns["AddedID"], false);
             Relations.Add("MaterialSend_MaterialSendDetail", MaterialSend.Columns["SendID"], MaterialSendDetail.Columns["SendID"], false);
             Relations.Add("PaySalary_SalaryAddSub", PaySalary.Columns["SalaryID"], SalaryAddSub.Columns["SalaryID"], false);
@@ -55,6 +57,8 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
         public UserLogDataTable UserLog { get; private set; }
         public UserRightsDataTable UserRights { get; private set; }
         public PhieuDatVLDataTable PhieuDatVL { get; private set; }
+        public SendSMSDataTable SendSMS { get; private set; }
+        public CalledDataTable Called { get; private set; }
 
         public class BenhAnNgoaiTruDataTable : ReportDataTable<BenhAnNgoaiTruRow>
         {
@@ -91,7 +95,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class EmployeeDataTable : ReportDataTable<EmployeeRow>
         {
-            public EmployeeDataTable() : base("Employee", "Address", "DayWork", "Email", "EmployeeCode", "EmployeeName", "EthnicName", "FuctionName", "IdentityCard", "MarriageName", "Mobile", "Notes", "ProvinceName", "ReligionName", "Sex", "WhereToIdentityCard")
+            public EmployeeDataTable() : base("Employee", "Address", "DayWork", "Email", "EmployeeCode", "EmployeeName", "EthnicName", "FuctionName", "IdentityCard", "MarriageName", "Mobile", "Notes", "ProvinceName", "ReligionName", "Sex", "WhereToIdentityCard", "STT", "RightKind")
             {
                 Columns.Add("BirthDay", typeof(global::System.DateTime));
                 Columns.Add("EmployeeID", typeof(int));
@@ -123,6 +127,8 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public string ReligionName { get { return Get<string>("ReligionName"); } set { this["ReligionName"] = value; } }
             public string Sex { get { return Get<string>("Sex"); } set { this["Sex"] = value; } }
             public string WhereToIdentityCard { get { return Get<string>("WhereToIdentityCard"); } set { this["WhereToIdentityCard"] = value; } }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string RightKind { get { return Get<string>("RightKind"); } set { this["RightKind"] = value; } }
         }
 
         public class MaterialDataTable : ReportDataTable<MaterialRow>
@@ -574,6 +580,49 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public string SoLuong { get { return Get<string>("SoLuong"); } set { this["SoLuong"] = value; } }
             public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
             public string TenVL { get { return Get<string>("TenVL"); } set { this["TenVL"] = value; } }
+        }
+
+        public class SendSMSDataTable : ReportDataTable<SendSMSRow>
+        {
+            public SendSMSDataTable() : base("SendSMS", "STT", "TimeSend", "PatientCode", "PatientName", "MobileSend", "ContentSMS", "Type", "Status", "EmployeeName") { }
+            public SendSMSRow NewSendSMSRow() { return (SendSMSRow)NewRow(); }
+            public void AddSendSMSRow(SendSMSRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SendSMSRow(builder); }
+        }
+
+        public class SendSMSRow : ReportDataRow
+        {
+            internal SendSMSRow(DataRowBuilder builder) : base(builder) { }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string TimeSend { get { return Get<string>("TimeSend"); } set { this["TimeSend"] = value; } }
+            public string PatientCode { get { return Get<string>("PatientCode"); } set { this["PatientCode"] = value; } }
+            public string PatientName { get { return Get<string>("PatientName"); } set { this["PatientName"] = value; } }
+            public string MobileSend { get { return Get<string>("MobileSend"); } set { this["MobileSend"] = value; } }
+            public string ContentSMS { get { return Get<string>("ContentSMS"); } set { this["ContentSMS"] = value; } }
+            public string Type { get { return Get<string>("Type"); } set { this["Type"] = value; } }
+            public string Status { get { return Get<string>("Status"); } set { this["Status"] = value; } }
+            public string EmployeeName { get { return Get<string>("EmployeeName"); } set { this["EmployeeName"] = value; } }
+        }
+
+        public class CalledDataTable : ReportDataTable<CalledRow>
+        {
+            public CalledDataTable() : base("Called", "STT", "CallDate", "PatientCode", "PatientName", "Mobile", "Type", "Content", "EmployeeName") { }
+            public CalledRow NewCalledRow() { return (CalledRow)NewRow(); }
+            public void AddCalledRow(CalledRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CalledRow(builder); }
+        }
+
+        public class CalledRow : ReportDataRow
+        {
+            internal CalledRow(DataRowBuilder builder) : base(builder) { }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string CallDate { get { return Get<string>("CallDate"); } set { this["CallDate"] = value; } }
+            public string PatientCode { get { return Get<string>("PatientCode"); } set { this["PatientCode"] = value; } }
+            public string PatientName { get { return Get<string>("PatientName"); } set { this["PatientName"] = value; } }
+            public string Mobile { get { return Get<string>("Mobile"); } set { this["Mobile"] = value; } }
+            public string Type { get { return Get<string>("Type"); } set { this["Type"] = value; } }
+            public string Content { get { return Get<string>("Content"); } set { this["Content"] = value; } }
+            public string EmployeeName { get { return Get<string>("EmployeeName"); } set { this["EmployeeName"] = value; } }
         }
     }
 }

@@ -25,6 +25,9 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             Tables.Add(this.tableSumNumberExam_Operation = new SumNumberExam_OperationDataTable());
             Tables.Add(this.tableThoiGianLamViecBS = new ThoiGianLamViecBSDataTable());
             Tables.Add(this.tableEmployee_Exam_Oper = new Employee_Exam_OperDataTable());
+            Tables.Add(this.tableDoctor_Operation = new Doctor_OperationDataTable());
+            Tables.Add(this.tableMaKhuyenMai = new MaKhuyenMaiDataTable());
+            Tables.Add(this.tableTrangThaiSu = new TrangThaiSuDataTable());
         }
 
         private PatientDataTable tablePatient;
@@ -89,6 +92,9 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
         private SumNumberExam_OperationDataTable tableSumNumberExam_Operation;
         private ThoiGianLamViecBSDataTable tableThoiGianLamViecBS;
         private Employee_Exam_OperDataTable tableEmployee_Exam_Oper;
+        private Doctor_OperationDataTable tableDoctor_Operation;
+        private MaKhuyenMaiDataTable tableMaKhuyenMai;
+        private TrangThaiSuDataTable tableTrangThaiSu;
         private DataRelation relationPatient_Plan_Patient_Plan_Service;
         private DataRelation relationTongHopThuThuat_TongHopThuThuat_Detail;
         private DataRelation relationNhomThuThuat_NhomThuThuat_Detail;
@@ -157,6 +163,9 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
         public SumNumberExam_OperationDataTable SumNumberExam_Operation { get { return this.tableSumNumberExam_Operation; } }
         public ThoiGianLamViecBSDataTable ThoiGianLamViecBS { get { return this.tableThoiGianLamViecBS; } }
         public Employee_Exam_OperDataTable Employee_Exam_Oper { get { return this.tableEmployee_Exam_Oper; } }
+        public Doctor_OperationDataTable Doctor_Operation { get { return this.tableDoctor_Operation; } }
+        public MaKhuyenMaiDataTable MaKhuyenMai { get { return this.tableMaKhuyenMai; } }
+        public TrangThaiSuDataTable TrangThaiSu { get { return this.tableTrangThaiSu; } }
 
         public class PatientDataTable : ReportDataTable<PatientRow>
         {
@@ -316,7 +325,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class ExaminationPrescriptionDataTable : ReportDataTable<ExaminationPrescriptionRow>
         {
-            public ExaminationPrescriptionDataTable() : base("ExaminationPrescription", "ChanDoan", "HelpAdvice") { }
+            public ExaminationPrescriptionDataTable() : base("ExaminationPrescription", "ChanDoan", "HelpAdvice", "PatientCode", "PatientName", "Age", "Address", "Date", "TaiKham", "Doctor") { }
             public ExaminationPrescriptionRow NewExaminationPrescriptionRow() { return (ExaminationPrescriptionRow)NewRow(); }
             public void AddExaminationPrescriptionRow(ExaminationPrescriptionRow row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ExaminationPrescriptionRow(builder); }
@@ -327,6 +336,13 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             internal ExaminationPrescriptionRow(DataRowBuilder builder) : base(builder) { }
             public string ChanDoan { get { return Get<string>("ChanDoan"); } set { this["ChanDoan"] = value; } }
             public string HelpAdvice { get { return Get<string>("HelpAdvice"); } set { this["HelpAdvice"] = value; } }
+            public string PatientCode { get { return Get<string>("PatientCode"); } set { this["PatientCode"] = value; } }
+            public string PatientName { get { return Get<string>("PatientName"); } set { this["PatientName"] = value; } }
+            public string Age { get { return Get<string>("Age"); } set { this["Age"] = value; } }
+            public string Address { get { return Get<string>("Address"); } set { this["Address"] = value; } }
+            public string Date { get { return Get<string>("Date"); } set { this["Date"] = value; } }
+            public string TaiKham { get { return Get<string>("TaiKham"); } set { this["TaiKham"] = value; } }
+            public string Doctor { get { return Get<string>("Doctor"); } set { this["Doctor"] = value; } }
         }
 
         public class ExaminationPrescription_PharmacyDataTable : ReportDataTable<ExaminationPrescription_PharmacyRow>
@@ -472,7 +488,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class Patient_PlanDataTable : ReportDataTable<Patient_PlanRow>
         {
-            public Patient_PlanDataTable() : base("Patient_Plan", "BacSi", "Consultant", "DebtCost", "DiscountCost", "HasCost", "HoanTra", "LichHen", "Notes", "TotalCost", "TotalCost_SauGG", "ViTriRang")
+            public Patient_PlanDataTable() : base("Patient_Plan", "BacSi", "Consultant", "DebtCost", "DiscountCost", "HasCost", "HoanTra", "LichHen", "Notes", "TotalCost", "TotalCost_SauGG", "ViTriRang", "STT", "PatientCode", "PatientName", "OperationDesc", "TrangThai")
             {
                 Columns.Add("ExaminationDate", typeof(global::System.DateTime));
                 Columns.Add("PlanID", typeof(long));
@@ -499,6 +515,11 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public string TotalCost { get { return Get<string>("TotalCost"); } set { this["TotalCost"] = value; } }
             public string TotalCost_SauGG { get { return Get<string>("TotalCost_SauGG"); } set { this["TotalCost_SauGG"] = value; } }
             public string ViTriRang { get { return Get<string>("ViTriRang"); } set { this["ViTriRang"] = value; } }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string PatientCode { get { return Get<string>("PatientCode"); } set { this["PatientCode"] = value; } }
+            public string PatientName { get { return Get<string>("PatientName"); } set { this["PatientName"] = value; } }
+            public string OperationDesc { get { return Get<string>("OperationDesc"); } set { this["OperationDesc"] = value; } }
+            public string TrangThai { get { return Get<string>("TrangThai"); } set { this["TrangThai"] = value; } }
         }
 
         public class DoctorListDataTable : ReportDataTable<DoctorListRow>
@@ -609,7 +630,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class PatientCosts_DayAdmin_Sum1DataTable : ReportDataTable<PatientCosts_DayAdmin_Sum1Row>
         {
-            public PatientCosts_DayAdmin_Sum1DataTable() : base("PatientCosts_DayAdmin_Sum1") { }
+            public PatientCosts_DayAdmin_Sum1DataTable() : base("PatientCosts_DayAdmin_Sum1", "NgayThangNam", "OldCount", "SumTotal", "SumDiscount", "SumHas", "SumDebt", "SumHoanTra", "SumThuThuc") { }
             public PatientCosts_DayAdmin_Sum1Row NewPatientCosts_DayAdmin_Sum1Row() { return (PatientCosts_DayAdmin_Sum1Row)NewRow(); }
             public void AddPatientCosts_DayAdmin_Sum1Row(PatientCosts_DayAdmin_Sum1Row row) { Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PatientCosts_DayAdmin_Sum1Row(builder); }
@@ -618,6 +639,14 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
         public class PatientCosts_DayAdmin_Sum1Row : ReportDataRow
         {
             internal PatientCosts_DayAdmin_Sum1Row(DataRowBuilder builder) : base(builder) { }
+            public string NgayThangNam { get { return Get<string>("NgayThangNam"); } set { this["NgayThangNam"] = value; } }
+            public string OldCount { get { return Get<string>("OldCount"); } set { this["OldCount"] = value; } }
+            public string SumTotal { get { return Get<string>("SumTotal"); } set { this["SumTotal"] = value; } }
+            public string SumDiscount { get { return Get<string>("SumDiscount"); } set { this["SumDiscount"] = value; } }
+            public string SumHas { get { return Get<string>("SumHas"); } set { this["SumHas"] = value; } }
+            public string SumDebt { get { return Get<string>("SumDebt"); } set { this["SumDebt"] = value; } }
+            public string SumHoanTra { get { return Get<string>("SumHoanTra"); } set { this["SumHoanTra"] = value; } }
+            public string SumThuThuc { get { return Get<string>("SumThuThuc"); } set { this["SumThuThuc"] = value; } }
         }
 
         public class PatientSurveyDataTable : ReportDataTable<PatientSurveyRow>
@@ -868,7 +897,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class NhomThuThuatDataTable : ReportDataTable<NhomThuThuatRow>
         {
-            public NhomThuThuatDataTable() : base("NhomThuThuat", "OperGroupID") { }
+            public NhomThuThuatDataTable() : base("NhomThuThuat", "OperGroupID", "OperGroupName", "SoLan", "SoLuong", "ThanhTien") { }
             public DataColumn OperGroupIDColumn { get { return Columns["OperGroupID"]; } }
             public NhomThuThuatRow NewNhomThuThuatRow() { return (NhomThuThuatRow)NewRow(); }
             public void AddNhomThuThuatRow(NhomThuThuatRow row) { Rows.Add(row); }
@@ -879,6 +908,10 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
         {
             internal NhomThuThuatRow(DataRowBuilder builder) : base(builder) { }
             public string OperGroupID { get { return Get<string>("OperGroupID"); } set { this["OperGroupID"] = value; } }
+            public string OperGroupName { get { return Get<string>("OperGroupName"); } set { this["OperGroupName"] = value; } }
+            public string SoLan { get { return Get<string>("SoLan"); } set { this["SoLan"] = value; } }
+            public string SoLuong { get { return Get<string>("SoLuong"); } set { this["SoLuong"] = value; } }
+            public string ThanhTien { get { return Get<string>("ThanhTien"); } set { this["ThanhTien"] = value; } }
         }
 
         public class NhomThuThuat_DetailDataTable : ReportDataTable<NhomThuThuat_DetailRow>
@@ -1562,6 +1595,70 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
             public string No { get { return Get<string>("No"); } set { this["No"] = value; } }
             public string EmployeeName { get { return Get<string>("EmployeeName"); } set { this["EmployeeName"] = value; } }
             public string SumOper { get { return Get<string>("SumOper"); } set { this["SumOper"] = value; } }
+        }
+
+        public class Doctor_OperationDataTable : ReportDataTable<Doctor_OperationRow>
+        {
+            public Doctor_OperationDataTable() : base("Doctor_Operation", "STT", "ExaminationDate", "PatientCode", "PatientName", "OperationDesc", "Number", "EmployeeName") { }
+            public Doctor_OperationRow NewDoctor_OperationRow() { return (Doctor_OperationRow)NewRow(); }
+            public void AddDoctor_OperationRow(Doctor_OperationRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new Doctor_OperationRow(builder); }
+        }
+
+        public class Doctor_OperationRow : ReportDataRow
+        {
+            internal Doctor_OperationRow(DataRowBuilder builder) : base(builder) { }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string ExaminationDate { get { return Get<string>("ExaminationDate"); } set { this["ExaminationDate"] = value; } }
+            public string PatientCode { get { return Get<string>("PatientCode"); } set { this["PatientCode"] = value; } }
+            public string PatientName { get { return Get<string>("PatientName"); } set { this["PatientName"] = value; } }
+            public string OperationDesc { get { return Get<string>("OperationDesc"); } set { this["OperationDesc"] = value; } }
+            public string Number { get { return Get<string>("Number"); } set { this["Number"] = value; } }
+            public string EmployeeName { get { return Get<string>("EmployeeName"); } set { this["EmployeeName"] = value; } }
+        }
+
+        public class MaKhuyenMaiDataTable : ReportDataTable<MaKhuyenMaiRow>
+        {
+            public MaKhuyenMaiDataTable() : base("MaKhuyenMai", "STT", "NgayDung", "PatientCode", "PatientName", "MaKhuyenMai", "NoiDung", "GiamGia", "VoucherDaDung", "DichVu") { }
+            public MaKhuyenMaiRow NewMaKhuyenMaiRow() { return (MaKhuyenMaiRow)NewRow(); }
+            public void AddMaKhuyenMaiRow(MaKhuyenMaiRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new MaKhuyenMaiRow(builder); }
+        }
+
+        public class MaKhuyenMaiRow : ReportDataRow
+        {
+            internal MaKhuyenMaiRow(DataRowBuilder builder) : base(builder) { }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string NgayDung { get { return Get<string>("NgayDung"); } set { this["NgayDung"] = value; } }
+            public string PatientCode { get { return Get<string>("PatientCode"); } set { this["PatientCode"] = value; } }
+            public string PatientName { get { return Get<string>("PatientName"); } set { this["PatientName"] = value; } }
+            public string MaKhuyenMai { get { return Get<string>("MaKhuyenMai"); } set { this["MaKhuyenMai"] = value; } }
+            public string NoiDung { get { return Get<string>("NoiDung"); } set { this["NoiDung"] = value; } }
+            public string GiamGia { get { return Get<string>("GiamGia"); } set { this["GiamGia"] = value; } }
+            public string VoucherDaDung { get { return Get<string>("VoucherDaDung"); } set { this["VoucherDaDung"] = value; } }
+            public string DichVu { get { return Get<string>("DichVu"); } set { this["DichVu"] = value; } }
+        }
+
+        public class TrangThaiSuDataTable : ReportDataTable<TrangThaiSuRow>
+        {
+            public TrangThaiSuDataTable() : base("TrangThaiSu", "STT", "ExaminationDate", "PatientCode", "PatientName", "Phone", "LoaiSu", "SLGanKT", "TrangThaiSu", "Doctor") { }
+            public TrangThaiSuRow NewTrangThaiSuRow() { return (TrangThaiSuRow)NewRow(); }
+            public void AddTrangThaiSuRow(TrangThaiSuRow row) { Rows.Add(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new TrangThaiSuRow(builder); }
+        }
+
+        public class TrangThaiSuRow : ReportDataRow
+        {
+            internal TrangThaiSuRow(DataRowBuilder builder) : base(builder) { }
+            public string STT { get { return Get<string>("STT"); } set { this["STT"] = value; } }
+            public string ExaminationDate { get { return Get<string>("ExaminationDate"); } set { this["ExaminationDate"] = value; } }
+            public string PatientCode { get { return Get<string>("PatientCode"); } set { this["PatientCode"] = value; } }
+            public string PatientName { get { return Get<string>("PatientName"); } set { this["PatientName"] = value; } }
+            public string Phone { get { return Get<string>("Phone"); } set { this["Phone"] = value; } }
+            public string LoaiSu { get { return Get<string>("LoaiSu"); } set { this["LoaiSu"] = value; } }
+            public string SLGanKT { get { return Get<string>("SLGanKT"); } set { this["SLGanKT"] = value; } }
+            public string TrangThaiSu { get { return Get<string>("TrangThaiSu"); } set { this["TrangThaiSu"] = value; } }
+            public string Doctor { get { return Get<string>("Doctor"); } set { this["Doctor"] = value; } }
         }
 
         public partial class Patient_InfoDataTable

@@ -66,6 +66,104 @@ namespace ZALVOVEX.Dentistry.Report.Form
             }
         }
 
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DateTime beginDate, endDate;
+                string typeTime;
+                if (!UtilsReport.Helpers.GetPeriod(this.checkName, this.date_Thang, this.date_Nam, this.cbb_Quy, this.date_Begin, this.date_End, out beginDate, out endDate, out typeTime))
+                    return;
+                // Index 0 is the "please choose" row: the report is for one doctor.
+                if (this.lookUp_BacSi.ItemIndex <= 0)
+                {
+                    Utils.ShowMessageBox_Warning("Vui lòng chọn bác sĩ cần thống kê.", CatchObject._messageBoxTitle);
+                    this.lookUp_BacSi.Focus();
+                    return;
+                }
+                this._dsPatient.Clear();
+                int empID = Convert.ToInt32(this.lookUp_BacSi.EditValue);
+
+                // Payments in the period of the procedures of the visits the doctor worked on.
+                var query = from a in DataLinq.entities.t_examination_oper
+                            join b in DataLinq.entities.t_examination_oper_payment on a.ID equals b.ExaminationOperationID
+                            where b.DatePayment >= beginDate && b.DatePayment <= endDate && a.OperationGroupID > 0
+                               && a.t_examination.t_examination_employee.Any(c => c.EmployeeID == empID)
+                            orderby b.DatePayment
+                            select b;
+                if (this.lookUp_NhomThuThuat.ItemIndex > 0)
+                {
+                    int operGroupID = Convert.ToInt32(this.lookUp_NhomThuThuat.EditValue);
+                    query = query.Where(b => b.t_examination_oper.OperationGroupID == operGroupID).OrderBy(b => b.DatePayment);
+                }
+                List<t_examination_oper_payment> listExam = query.ToList();
+                if (this.branchID > 0) listExam = listExam.Where(b => b.t_examination_oper.t_examination.BranchID == this.branchID).ToList();
+                if (!string.IsNullOrEmpty(this.txt_Search.Text))
+                {
+                    string key = this.txt_Search.Text.ToLower().Trim();
+                    listExam = listExam.Where(b => b.t_examination_oper.t_examination.t_patient.PatientCode.ToLower().Contains(key) || b.t_examination_oper.t_examination.t_patient.PatientName.ToLower().Contains(key)).ToList();
+                }
+
+                decimal sumHas = 0, sumPercent = 0;
+                int i = 0;
+                foreach (t_examination_oper_payment item in listExam)
+                {
+                    t_examination exam = item.t_examination_oper.t_examination;
+                    t_operation_group group = item.t_examination_oper.t_operation_group;
+                    // The main doctor (Key) takes the group's doctor percent, the others its
+                    // assistant percent.
+                    bool main = exam.t_examination_employee.First(c => c.EmployeeID == empID).Key;
+                    float percent = main ? group.PrimaryDoctorPercent : group.AssistantPercent;
+                    decimal thanhToan = group.AssistantSubLabo ? item.HasPayment : item.HasPayment + item.SubLabo;
+                    decimal phanTram = thanhToan * (decimal)percent / 100;
+                    if (phanTram <= 0) continue;
+
+                    dsPatient.Employee_ExamRow row = this._dsPatient.Employee_Exam.NewEmployee_ExamRow();
+                    row.No = ++i;
+                    row.PatientCode = exam.t_patient.PatientCode;
+                    row.PatientName = exam.t_patient.PatientName;
+                    row.OperationDesc = item.t_examination_oper.OperationDesc;
+                    row.BranchName = exam.t_branch != null ? exam.t_branch.BranchName : "";
+                    row.HasCost = thanhToan.ToString(Variable._report_format_money_costs);
+                    row.Percent = phanTram.ToString(Variable._report_format_money_costs);
+                    row.OperType = group.Symbol + " (" + percent + "%)";
+                    row.ExaminationDate = exam.ExaminationDate;
+                    row.Doctor = this.EmployeeOpers(exam.ExaminationID, empID);
+                    this._dsPatient.Employee_Exam.AddEmployee_ExamRow(row);
+                    sumHas += thanhToan;
+                    sumPercent += phanTram;
+                }
+                dsPatient.Employee_Exam_SumRow sumRow = this._dsPatient.Employee_Exam_Sum.NewEmployee_Exam_SumRow();
+                sumRow.SumHas = sumHas > 0 ? sumHas.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
+                sumRow.SumPercent = sumPercent > 0 ? sumPercent.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
+                this._dsPatient.Employee_Exam_Sum.AddEmployee_Exam_SumRow(sumRow);
+
+                CatchObject._branchID_HeaderReport = this.branchID;
+                rDanhSach report = new rDanhSach("TÍNH % BÁC SĨ THỦ THUẬT", "Bác sĩ: " + this.lookUp_BacSi.Text + " - " + typeTime + " - " + this.branchName);
+                report.DataMember = "Employee_Exam";
+                report.SumMember = "Employee_Exam_Sum";
+                report.AddColumn("No", "STT", 35);
+                report.AddColumn("ExaminationDate", "Ngày khám", 80);
+                report.AddColumn("PatientCode", "Mã KH", 70);
+                report.AddColumn("PatientName", "Khách hàng", 130);
+                report.AddColumn("OperationDesc", "Thủ thuật", 150);
+                report.AddColumn("Doctor", "Bác sĩ", 110);
+                report.AddColumn("OperType", "Nhóm (%)", 70);
+                report.AddColumn("HasCost", "Thanh toán", 90, "SumHas");
+                report.AddColumn("Percent", "Hoa hồng", 90, "SumPercent");
+                report.RequestParameters = false;
+                report.DataSource = this._dsPatient;
+                report.CreateDocument();
+                this.ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                this.ucReport.P_PrintBarManager.PrintControl.PrintingSystem = report.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception exception)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", exception);
+            }
+        }
+
         private void check_CheckedChanged(object sender, EventArgs e)
         {
             try

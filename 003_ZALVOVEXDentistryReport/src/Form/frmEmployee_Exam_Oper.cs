@@ -205,6 +205,79 @@ namespace ZALVOVEX.Dentistry.Report.Form
 
         #region XtraEvent
 
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DateTime beginDate, endDate;
+                string typeTime;
+                if (!UtilsReport.Helpers.GetPeriod(checkName, date_Thang, date_Nam, cbb_Quy, date_Begin, date_End, out beginDate, out endDate, out typeTime))
+                    return;
+                _dsPatient.Clear();
+
+                // The checked procedure groups are the report's columns value0, value1 ...
+                List<int> groupIDs = new List<int>();
+                List<string> groupNames = new List<string>();
+                foreach (DevExpress.XtraEditors.Controls.CheckedListBoxItem item in checklist_NhomThuThuat.Items)
+                {
+                    if (item.CheckState != CheckState.Checked) continue;
+                    groupIDs.Add(Convert.ToInt32(item.Value));
+                    groupNames.Add(item.Description);
+                }
+                DataLinq.colsOperName = groupNames.ToArray();
+                for (int i = 0; i < groupIDs.Count; i++)
+                    if (!_dsPatient.Employee_Exam_Oper.Columns.Contains("value" + i))
+                        _dsPatient.Employee_Exam_Oper.Columns.Add("value" + i);
+
+                // Payments in the period, once for each employee who worked on the visit.
+                var payments = (from a in DataLinq.entities.t_examination_oper
+                                join b in DataLinq.entities.t_examination_oper_payment on a.ID equals b.ExaminationOperationID
+                                from c in a.t_examination.t_examination_employee
+                                where b.DatePayment >= beginDate && b.DatePayment <= endDate && a.OperationGroupID != null && groupIDs.Contains(a.OperationGroupID.Value)
+                                select new { c.EmployeeID, c.Key, GroupID = a.OperationGroupID.Value, a.t_examination.BranchID, b.HasPayment, b.SubLabo, a.t_operation_group.PrimaryDoctorPercent, a.t_operation_group.AssistantPercent, a.t_operation_group.AssistantSubLabo }).ToList();
+                if (branchID > 0) payments = payments.Where(p => p.BranchID == branchID).ToList();
+                if (lookUp_BacSi.ItemIndex > 0)
+                {
+                    int empID = Convert.ToInt32(lookUp_BacSi.EditValue);
+                    payments = payments.Where(p => p.EmployeeID == empID).ToList();
+                }
+
+                int no = 0;
+                foreach (var doctor in payments.GroupBy(p => p.EmployeeID))
+                {
+                    t_employee employee = DataLinq.entities.t_employee.FirstOrDefault(a => a.EmployeeID == doctor.Key);
+                    dsPatient.Employee_Exam_OperRow row = _dsPatient.Employee_Exam_Oper.NewEmployee_Exam_OperRow();
+                    row.No = (++no).ToString();
+                    row.EmployeeName = employee != null ? employee.EmployeeName : "";
+                    decimal sum = 0;
+                    for (int i = 0; i < groupIDs.Count; i++)
+                    {
+                        // The main doctor (Key) takes the group's doctor percent, the others its
+                        // assistant percent, of the payment (with the labo part unless the group
+                        // leaves it out).
+                        decimal value = doctor.Where(p => p.GroupID == groupIDs[i]).Sum(p => (p.AssistantSubLabo ? p.HasPayment : p.HasPayment + p.SubLabo) * (decimal)(p.Key ? p.PrimaryDoctorPercent : p.AssistantPercent) / 100);
+                        row["value" + i] = value > 0 ? value.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
+                        sum += value;
+                    }
+                    row.SumOper = sum > 0 ? sum.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
+                    _dsPatient.Employee_Exam_Oper.AddEmployee_Exam_OperRow(row);
+                }
+
+                CatchObject._branchID_HeaderReport = branchID;
+                rEmployee_Exam_Oper report = new rEmployee_Exam_Oper();
+                report.RequestParameters = false;
+                report.DataSource = _dsPatient;
+                report.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = report.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
+
         //CheckEdit kiểu báo cáo
         private void check_CheckedChanged(object sender, EventArgs e)
         {

@@ -4,6 +4,7 @@ using ZALVOVEX.Dentistry.Report.Report;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
 using System;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -45,6 +46,44 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 // Errors from building the context or printing are shown in a message box, so the
                 // window still opens with an empty preview.
                 Utils.ShowMessageBox_ErrorCode("frmExaminationCosts_Load", ex);
+            }
+        }
+
+        /// <summary>The refund slip of RepaidID, in the layout of the visit refund slips.</summary>
+        private void Print()
+        {
+            try
+            {
+                t_patient_repaid repaid = DataLinq.entities.t_patient_repaid.FirstOrDefault(a => a.RepaidID == RepaidID);
+                if (repaid == null) return;
+                t_patient patient = repaid.t_examination.t_patient;
+                string[] sex = "Nam,Nữ".Split(',');
+
+                dsPatient.ExaminationCostsPatientRow row = _dsParent.ExaminationCostsPatient.NewExaminationCostsPatientRow();
+                row.Address = patient.Address;
+                row.PatientCode = patient.PatientCode;
+                row.PatientName = patient.PatientName.ToUpper();
+                row.Sex = patient.Sex ? sex[0] : sex[1];
+                row.BirthDay = patient.BirthDay == null ? "" : Function.GetDisplayBirthDayToAge(patient.BirthDay);
+                row.ExaminationDate = repaid.CreateDate.ToString("dd/MM/yyyy HH:mm");
+                row.OperationList = repaid.Reason;
+                row.EmployeeName = repaid.t_employee != null ? repaid.t_employee.EmployeeName.ToUpper() : "";
+                row.Number = "Số: " + RepaidID;
+                row.SumPrice = repaid.Money > 0 ? repaid.Money.ToString(Variable._report_format_money) : Variable._report_zero_money;
+                _dsParent.ExaminationCostsPatient.AddExaminationCostsPatientRow(row);
+
+                CatchObject._branchID_HeaderReport = repaid.t_examination.BranchID ?? patient.BranchID;
+                rExamination_ReturnMoney report = new rExamination_ReturnMoney();
+                report.RequestParameters = false;
+                report.DataSource = _dsParent;
+                report.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = report.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("Print", ex);
             }
         }
 

@@ -248,6 +248,70 @@ namespace ZALVOVEX.Dentistry.Report.Form
         #endregion
 
         #region ============= Buttons Events ==================
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DateTime beginDate, endDate;
+                string typeTime;
+                if (!UtilsReport.Helpers.GetPeriod(checkName, date_Thang, date_Nam, cbb_Quy, date_Begin, date_End, out beginDate, out endDate, out typeTime))
+                    return;
+                _dsPatient.Clear();
+
+                var query = DataLinq.entities.t_examination.Where(a => a.ExaminationDate >= beginDate && a.ExaminationDate <= endDate);
+                if (branchID > 0) query = query.Where(a => a.BranchID == branchID);
+                var exams = query.Select(a => new { a.ExaminationDate, a.TotalCost, a.DiscountCost, a.HasCost, a.DebtCost, a.MoneyReimbursed }).ToList();
+
+                // One line a day: its visits and their money; the last line adds them up.
+                string format = ZALVOVEX.Separate.Variable._report_format_money_costs;
+                foreach (var day in exams.GroupBy(a => a.ExaminationDate.Date).OrderBy(a => a.Key))
+                {
+                    dsPatient.PatientCosts_DayAdmin_SumRow row = _dsPatient.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
+                    row.NgayThangNam = day.Key.ToString("dd/MM/yyyy");
+                    row.OldCount = day.Count().ToString();
+                    row.SumTotal = day.Sum(a => a.TotalCost).ToString(format);
+                    row.SumDiscount = day.Sum(a => a.DiscountCost).ToString(format);
+                    row.SumHas = day.Sum(a => a.HasCost).ToString(format);
+                    row.SumDebt = day.Sum(a => a.DebtCost).ToString(format);
+                    row.SumHoanTra = day.Sum(a => a.MoneyReimbursed ?? 0).ToString(format);
+                    row.SumThuThuc = (day.Sum(a => a.HasCost) - day.Sum(a => a.MoneyReimbursed ?? 0)).ToString(format);
+                    _dsPatient.PatientCosts_DayAdmin_Sum.AddPatientCosts_DayAdmin_SumRow(row);
+                }
+                dsPatient.PatientCosts_DayAdmin_Sum1Row sumRow = _dsPatient.PatientCosts_DayAdmin_Sum1.NewPatientCosts_DayAdmin_Sum1Row();
+                sumRow.OldCount = exams.Count.ToString();
+                sumRow.SumTotal = exams.Sum(a => a.TotalCost).ToString(format);
+                sumRow.SumDiscount = exams.Sum(a => a.DiscountCost).ToString(format);
+                sumRow.SumHas = exams.Sum(a => a.HasCost).ToString(format);
+                sumRow.SumDebt = exams.Sum(a => a.DebtCost).ToString(format);
+                sumRow.SumHoanTra = exams.Sum(a => a.MoneyReimbursed ?? 0).ToString(format);
+                sumRow.SumThuThuc = (exams.Sum(a => a.HasCost) - exams.Sum(a => a.MoneyReimbursed ?? 0)).ToString(format);
+                _dsPatient.PatientCosts_DayAdmin_Sum1.AddPatientCosts_DayAdmin_Sum1Row(sumRow);
+
+                CatchObject._branchID_HeaderReport = branchID;
+                rDanhSach rReport = new rDanhSach("TỔNG DOANH THU KHÁM BỆNH", typeTime + (branchName != "" ? " - " + branchName : ""));
+                rReport.DataMember = "PatientCosts_DayAdmin_Sum";
+                rReport.SumMember = "PatientCosts_DayAdmin_Sum1";
+                rReport.AddColumn("NgayThangNam", "Ngày", 80);
+                rReport.AddColumn("OldCount", "Lượt khám", 60, "OldCount");
+                rReport.AddColumn("SumTotal", "Tổng tiền", 100, "SumTotal");
+                rReport.AddColumn("SumDiscount", "Giảm giá", 90, "SumDiscount");
+                rReport.AddColumn("SumHas", "Đã thu", 100, "SumHas");
+                rReport.AddColumn("SumDebt", "Còn nợ", 100, "SumDebt");
+                rReport.AddColumn("SumHoanTra", "Hoàn trả", 90, "SumHoanTra");
+                rReport.AddColumn("SumThuThuc", "Thực thu", 100, "SumThuThuc");
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsPatient;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
+
         private void button_CLose_Click(object sender, EventArgs e)
         {
             try

@@ -30,6 +30,73 @@ namespace ZALVOVEX.Dentistry.Report.UtilsReport
 
         #region Methods
 
+        /// <summary>
+        /// The period of a report screen's "today" / date-range choice. A date range that does not
+        /// end after it begins is refused with a warning (false).
+        /// </summary>
+        public static bool GetDay(CheckEdit check_Today, DateEdit dateEdit_Begin, DateEdit dateEdit_End, out DateTime beginDate, out DateTime endDate)
+        {
+            beginDate = check_Today.Checked ? DateTime.Today : dateEdit_Begin.DateTime;
+            endDate = check_Today.Checked ? DateTime.Today.AddDays(1).AddSeconds(-1) : dateEdit_End.DateTime;
+            if (beginDate >= endDate)
+            {
+                Utils.ShowMessageBox_Warning("Thời gian bắt đầu phải ngắn hơn thời gian kết thúc.", CatchObject._messageBoxTitle);
+                dateEdit_End.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The procedures of the visits in a period (of a branch, when above 0) that an employee
+        /// worked on (any employee, when not above 0), in visit order.
+        /// </summary>
+        public static List<t_examination_oper> GetExaminationOpers(DateTime beginDate, DateTime endDate, int branchID, int empID)
+        {
+            var query = DataLinq.entities.t_examination_oper.Where(a => a.t_examination.ExaminationDate >= beginDate && a.t_examination.ExaminationDate <= endDate);
+            if (branchID > 0) query = query.Where(a => a.t_examination.BranchID == branchID);
+            if (empID > 0) query = query.Where(a => a.t_examination.t_examination_employee.Any(b => b.EmployeeID == empID));
+            return query.OrderBy(a => a.t_examination.ExaminationDate).ToList();
+        }
+
+        /// <summary>
+        /// The period that a report screen's month / quarter / date-range choice names (checkName
+        /// is the Name of the chosen CheckEdit) and its caption. A date range that does not end
+        /// after it begins is refused with a warning (false).
+        /// </summary>
+        public static bool GetPeriod(string checkName, DateEdit date_Thang, DateEdit date_Nam, ComboBoxEdit cbb_Quy, DateEdit date_Begin, DateEdit date_End, out DateTime beginDate, out DateTime endDate, out string typeTime)
+        {
+            beginDate = endDate = DateTime.Now;
+            typeTime = "";
+            switch (checkName)
+            {
+                case "check_TheoThang":
+                    beginDate = new DateTime(date_Thang.DateTime.Year, date_Thang.DateTime.Month, 1, 0, 0, 0);
+                    endDate = beginDate.AddMonths(1).AddSeconds(-1);
+                    typeTime = "Tháng " + date_Thang.DateTime.ToString("MM/yyyy");
+                    break;
+                case "check_TheoQuy":
+                    // Index 0 is the whole year, 1 to 4 the quarters.
+                    int quy = cbb_Quy.SelectedIndex;
+                    beginDate = new DateTime(date_Nam.DateTime.Year, quy > 0 ? quy * 3 - 2 : 1, 1, 0, 0, 0);
+                    endDate = beginDate.AddMonths(quy > 0 ? 3 : 12).AddSeconds(-1);
+                    typeTime = (quy > 0 ? cbb_Quy.Text + " - " : "Năm ") + date_Nam.DateTime.Year;
+                    break;
+                case "check_TheoTuNgay":
+                    if (date_Begin.DateTime >= date_End.DateTime)
+                    {
+                        Utils.ShowMessageBox_Warning("Thời gian bắt đầu phải ngắn hơn thời gian kết thúc.", CatchObject._messageBoxTitle);
+                        date_Begin.Focus();
+                        return false;
+                    }
+                    beginDate = date_Begin.DateTime;
+                    endDate = date_End.DateTime;
+                    typeTime = "Từ " + beginDate.ToString("dd/MM/yyyy HH:mm") + " - " + endDate.ToString("dd/MM/yyyy HH:mm");
+                    break;
+            }
+            return true;
+        }
+
         public static void LoadEmployee(ref dsMain ds)
         {
             try

@@ -1,0 +1,302 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ZALVOVEX.Separate;
+using ZALVOVEX.Utilities;
+
+namespace ZALVOVEX.Dentistry.Report
+{
+    /// <summary>
+    /// The e-invoices made for Viettel in a period (the "Xuất hoá đơn Viettel" button of frm_Main_Report):
+    /// one line an invoice with its number, buyer, amounts and sending status.
+    /// </summary>
+    public class frmHoaDon_Viettel : XtraForm
+    {
+        private DataSet.dsGeneral _dsGeneral = new DataSet.dsGeneral();
+        private int branchID = -1;
+
+        public frmHoaDon_Viettel()
+        {
+            InitializeComponent();
+        }
+
+        private void frmHoaDon_Viettel_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                DataLinq.entities = new dentistryEntities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
+                DateTime now = DateTime.Now;
+                date_Begin.DateTime = new DateTime(now.Year, now.Month, now.Day, 0, 0, 0);
+                date_End.DateTime = new DateTime(now.Year, now.Month, now.Day, 23, 59, 59);
+                // Users who cannot choose a branch are pinned to their own.
+                if (Variable._count_branch == 1 || Variable._app_Active == "local" || Variable._app_Active == "home" || (Variable._userLogin.RightKind != "Administrator" && Variable._userLogin.RightKind != "Admin"))
+                {
+                    branchID = Variable._branchID_User;
+                    lookUp_ChiNhanh.Visible = false;
+                }
+                else
+                    Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - - Tất cả chi nhánh - - - -", -1);
+                KeyDown += frm_KeyDown;
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("frmHoaDon_Viettel_Load", ex);
+            }
+        }
+
+        private void frm_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Escape) Close();
+        }
+
+        private void button_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (date_Begin.DateTime >= date_End.DateTime)
+                {
+                    Utils.ShowMessageBox_Warning("Thời gian bắt đầu phải ngắn hơn thời gian kết thúc.", CatchObject._messageBoxTitle);
+                    date_End.Focus();
+                    return;
+                }
+                DateTime beginDate = date_Begin.DateTime;
+                DateTime endDate = date_End.DateTime;
+                _dsGeneral.Clear();
+                var query = DataLinq.entities.t_invoice_viettel.Where(a => a.CreateDate >= beginDate && a.CreateDate <= endDate);
+                if (branchID > 0) query = query.Where(a => a.BranchID == branchID);
+
+                int stt = 0;
+                decimal sumTruocThue = 0, sumThue = 0, sumTong = 0;
+                string format = Variable._report_format_money_costs;
+                foreach (t_invoice_viettel item in query.OrderBy(a => a.CreateDate).ToList())
+                {
+                    DataSet.dsGeneral.HoaDonViettelRow row = _dsGeneral.HoaDonViettel.NewHoaDonViettelRow();
+                    row.STT = (++stt).ToString();
+                    row.NgayLap = item.CreateDate.ToString("dd/MM/yyyy HH:mm");
+                    row.SoHoaDon = item.GeneralInvoiceInfo_invoiceNo;
+                    row.KhachHang = item.BuyerInfo_buyerName;
+                    row.MaSoThue = item.BuyerInfo_buyerTaxCode;
+                    row.TienTruocThue = item.SummarizeInfo_totalAmountWithoutTax.ToString(format);
+                    row.TienThue = item.SummarizeInfo_totalTaxAmount.ToString(format);
+                    row.TongTien = item.SummarizeInfo_totalAmountWithTax.ToString(format);
+                    row.TrangThai = item.Status;
+                    _dsGeneral.HoaDonViettel.AddHoaDonViettelRow(row);
+                    sumTruocThue += item.SummarizeInfo_totalAmountWithoutTax;
+                    sumThue += item.SummarizeInfo_totalTaxAmount;
+                    sumTong += item.SummarizeInfo_totalAmountWithTax;
+                }
+                DataSet.dsGeneral.HoaDonViettel_SumRow sumRow = _dsGeneral.HoaDonViettel_Sum.NewHoaDonViettel_SumRow();
+                sumRow.TienTruocThue = sumTruocThue.ToString(format);
+                sumRow.TienThue = sumThue.ToString(format);
+                sumRow.TongTien = sumTong.ToString(format);
+                _dsGeneral.HoaDonViettel_Sum.AddHoaDonViettel_SumRow(sumRow);
+
+                CatchObject._branchID_HeaderReport = branchID;
+                rDanhSach rReport = new rDanhSach("XUẤT HOÁ ĐƠN VIETTEL", "Từ " + beginDate.ToString("dd/MM/yyyy HH:mm") + " đến " + endDate.ToString("dd/MM/yyyy HH:mm"));
+                rReport.DataMember = "HoaDonViettel";
+                rReport.SumMember = "HoaDonViettel_Sum";
+                rReport.AddColumn("STT", "STT", 35);
+                rReport.AddColumn("NgayLap", "Ngày lập", 90);
+                rReport.AddColumn("SoHoaDon", "Số HĐ", 70);
+                rReport.AddColumn("KhachHang", "Người mua", 140);
+                rReport.AddColumn("MaSoThue", "Mã số thuế", 80);
+                rReport.AddColumn("TienTruocThue", "Tiền hàng", 85, "TienTruocThue");
+                rReport.AddColumn("TienThue", "Tiền thuế", 75, "TienThue");
+                rReport.AddColumn("TongTien", "Tổng tiền", 85, "TongTien");
+                rReport.AddColumn("TrangThai", "Trạng thái", 80);
+                rReport.RequestParameters = false;
+                rReport.DataSource = _dsGeneral;
+                rReport.CreateDocument();
+                ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
+                ucReport.P_PrintBarManager.PrintControl.PrintingSystem = rReport.PrintingSystem;
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("button_Print_Click", ex);
+            }
+        }
+
+        private void button_CLose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void lookUp_ChiNhanh_EditValueChanged(object sender, EventArgs e)
+        {
+            branchID = Convert.ToInt32(lookUp_ChiNhanh.EditValue);
+        }
+
+        #region Windows Form Designer generated code
+
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Panel panel_Top;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel_TopRight;
+        private DevExpress.XtraEditors.SimpleButton button_Print;
+        private DevExpress.XtraEditors.SimpleButton button_CLose;
+        private ucReport ucReport;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.DateEdit date_Begin;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.DateEdit date_End;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LookUpEdit lookUp_ChiNhanh;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.panel_Top = new System.Windows.Forms.Panel();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.panel_TopRight = new System.Windows.Forms.Panel();
+            this.button_Print = new DevExpress.XtraEditors.SimpleButton();
+            this.button_CLose = new DevExpress.XtraEditors.SimpleButton();
+            this.ucReport = new ucReport();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.date_Begin = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.date_End = new DevExpress.XtraEditors.DateEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.lookUp_ChiNhanh = new DevExpress.XtraEditors.LookUpEdit();
+            this.panel_Top.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.panel_TopRight.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel_Top
+            // 
+            this.panel_Top.Controls.Add(this.panel1);
+            this.panel_Top.Controls.Add(this.panel_TopRight);
+            this.panel_Top.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_Top.Location = new System.Drawing.Point(0, 0);
+            this.panel_Top.Name = "panel_Top";
+            this.panel_Top.Size = new System.Drawing.Size(1100, 42);
+            this.panel_Top.TabIndex = 0;
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.labelControl1);
+            this.panel1.Controls.Add(this.date_Begin);
+            this.panel1.Controls.Add(this.labelControl2);
+            this.panel1.Controls.Add(this.date_End);
+            this.panel1.Controls.Add(this.labelControl3);
+            this.panel1.Controls.Add(this.lookUp_ChiNhanh);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(673, 42);
+            this.panel1.TabIndex = 0;
+            this.labelControl1.Location = new System.Drawing.Point(8, 13);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "Từ ngày";
+            this.date_Begin.Location = new System.Drawing.Point(63, 9);
+            this.date_Begin.Name = "date_Begin";
+            this.date_Begin.Size = new System.Drawing.Size(150, 22);
+            this.date_Begin.TabIndex = 0;
+            this.date_Begin.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.date_Begin.Properties.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm";
+            this.date_Begin.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_Begin.Properties.EditFormat.FormatString = "dd/MM/yyyy HH:mm";
+            this.date_Begin.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_Begin.Properties.Mask.EditMask = "dd/MM/yyyy HH:mm";
+            this.labelControl2.Location = new System.Drawing.Point(225, 13);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Text = "Đến";
+            this.date_End.Location = new System.Drawing.Point(252, 9);
+            this.date_End.Name = "date_End";
+            this.date_End.Size = new System.Drawing.Size(150, 22);
+            this.date_End.TabIndex = 1;
+            this.date_End.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.date_End.Properties.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm";
+            this.date_End.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_End.Properties.EditFormat.FormatString = "dd/MM/yyyy HH:mm";
+            this.date_End.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.date_End.Properties.Mask.EditMask = "dd/MM/yyyy HH:mm";
+            this.labelControl3.Location = new System.Drawing.Point(414, 13);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Text = "Chi nhánh";
+            this.lookUp_ChiNhanh.Location = new System.Drawing.Point(483, 9);
+            this.lookUp_ChiNhanh.Name = "lookUp_ChiNhanh";
+            this.lookUp_ChiNhanh.Size = new System.Drawing.Size(170, 22);
+            this.lookUp_ChiNhanh.TabIndex = 2;
+            this.lookUp_ChiNhanh.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lookUp_ChiNhanh.Properties.NullText = "";
+            this.lookUp_ChiNhanh.EditValueChanged += new System.EventHandler(this.lookUp_ChiNhanh_EditValueChanged);
+            // 
+            // panel_TopRight
+            // 
+            this.panel_TopRight.Controls.Add(this.button_CLose);
+            this.panel_TopRight.Controls.Add(this.button_Print);
+            this.panel_TopRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.panel_TopRight.Location = new System.Drawing.Point(894, 0);
+            this.panel_TopRight.Name = "panel_TopRight";
+            this.panel_TopRight.Size = new System.Drawing.Size(206, 42);
+            this.panel_TopRight.TabIndex = 1;
+            // 
+            // button_Print
+            // 
+            this.button_Print.Image = global::ZALVOVEX.Dentistry.Report.Properties.Resources.print;
+            this.button_Print.Location = new System.Drawing.Point(7, 6);
+            this.button_Print.Name = "button_Print";
+            this.button_Print.Size = new System.Drawing.Size(90, 32);
+            this.button_Print.TabIndex = 0;
+            this.button_Print.Text = "Báo cáo";
+            this.button_Print.Click += new System.EventHandler(this.button_Print_Click);
+            // 
+            // button_CLose
+            // 
+            this.button_CLose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.button_CLose.Image = global::ZALVOVEX.Dentistry.Report.Properties.Resources.Close;
+            this.button_CLose.Location = new System.Drawing.Point(107, 6);
+            this.button_CLose.Name = "button_CLose";
+            this.button_CLose.Size = new System.Drawing.Size(90, 32);
+            this.button_CLose.TabIndex = 1;
+            this.button_CLose.Text = "Đóng";
+            this.button_CLose.Click += new System.EventHandler(this.button_CLose_Click);
+            // 
+            // ucReport
+            // 
+            this.ucReport.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ucReport.Location = new System.Drawing.Point(0, 42);
+            this.ucReport.Name = "ucReport";
+            this.ucReport.Size = new System.Drawing.Size(1100, 510);
+            this.ucReport.TabIndex = 1;
+            // 
+            // frmHoaDon_Viettel
+            // 
+            this.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1100, 552);
+            this.Controls.Add(this.ucReport);
+            this.Controls.Add(this.panel_Top);
+            this.KeyPreview = true;
+            this.MinimumSize = new System.Drawing.Size(900, 300);
+            this.Name = "frmHoaDon_Viettel";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Báo Cáo - Xuất Hoá Đơn Viettel";
+            this.Load += new System.EventHandler(this.frmHoaDon_Viettel_Load);
+            this.panel_Top.ResumeLayout(false);
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.panel_TopRight.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
