@@ -2015,6 +2015,18 @@ CREATE TABLE `t_patient_makhuyenmai` (
   PRIMARY KEY (`MaKMID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- models: Entities_Report
+CREATE TABLE `t_patient_makhuyenmai_cmsn` (
+  `KMSNID` int NOT NULL AUTO_INCREMENT,
+  `PatientID` bigint NOT NULL DEFAULT 0,
+  `NgayTao` datetime NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  `KMCode` varchar(255) NOT NULL DEFAULT '',
+  `PercentDiscount` int NOT NULL DEFAULT 0,
+  `Content` longtext NULL,
+  `ApDungDenNgay` datetime NULL,
+  PRIMARY KEY (`KMSNID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- models: Entities_Report, Entities_Patient
 CREATE TABLE `t_patient_makhuyenmai_dung` (
   `LogKMID` int NOT NULL AUTO_INCREMENT,
@@ -2519,8 +2531,7 @@ CREATE TABLE `t_tooth_desc_symbol` (
   PRIMARY KEY (`SymbolID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- models: Entities_Definition
--- models: Entities_Patient
+-- models: Entities_Definition, Entities_Patient
 CREATE TABLE `t_trinhtu_phau_thu_thuat` (
   `TrinhTuID` int NOT NULL AUTO_INCREMENT,
   `TrinhTuName` longtext NOT NULL DEFAULT '',
@@ -2528,8 +2539,7 @@ CREATE TABLE `t_trinhtu_phau_thu_thuat` (
   PRIMARY KEY (`TrinhTuID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- models: Entities_Definition
--- models: Entities_Patient
+-- models: Entities_Definition, Entities_Patient
 CREATE TABLE `t_trinhtu_phau_thu_thuat_detail` (
   `ThuThuatID` int NOT NULL,
   `TrinhTuID` int NOT NULL,
@@ -2539,7 +2549,6 @@ CREATE TABLE `t_trinhtu_phau_thu_thuat_detail` (
   PRIMARY KEY (`ThuThuatID`, `TrinhTuID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- models: Entities_Definition
 -- models: Entities_General
 CREATE TABLE `t_tuvankhachhang` (
   `KHID` bigint NOT NULL AUTO_INCREMENT,
