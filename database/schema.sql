@@ -2238,7 +2238,7 @@ CREATE TABLE `t_prescriptions_template_set` (
   `TimeUseID` int NULL,
   `HuongDanDung` longtext NULL,
   `CachDung` longtext NULL,
-  `PharmacyName` longtext NOT NULL DEFAULT '',
+  `PharmacyName` longtext NULL,
   `STT` int NULL,
   `PharmacyCode` varchar(255) NULL,
   `HoatChat` longtext NULL,

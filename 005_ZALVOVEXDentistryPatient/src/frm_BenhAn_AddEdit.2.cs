@@ -14,9 +14,6 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     public partial class frm_BenhAn_AddEdit : XtraForm
     {
-        public t_benhan_ngoaitru recordBenhAn { get; set; }
-        public DataTable tableQTDT { get; set; }
-        public t_patient recordPatient { get; set; }
 
         private void CreateSourceQTDT()
         {

@@ -28,10 +28,6 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// Auto complete text
         /// </summary>
-        private DataTable tableSourceBenhAn, tableAllTypeBenhAns;
-        private DevExpress.XtraEditors.TextEdit textSearch = null;
-        private bool isShowPopup = false;
-
         private void btn_LuuMau_Click(object sender, EventArgs e)
         {
             try

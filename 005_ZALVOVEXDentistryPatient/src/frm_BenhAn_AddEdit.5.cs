@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
-using ZALVOVEXDentistry.DBAccess;
 using ZALVOVEX.Dentistry.General;
 
 namespace ZALVOVEX.Dentistry.Patient

@@ -21,9 +21,7 @@ using System.IO;
 using ZALVOVEX.Separate;
 using DevExpress.XtraGrid.Columns;
 using System.Data.Entity.SqlServer;
-using Spire.Pdf;
 using System.Runtime.Serialization.Json;
-using Spire.Pdf.Graphics;
 
 #endregion Using
 

@@ -19,15 +19,137 @@ using DevExpress.LookAndFeel;
 using ZALVOVEX.SQLDatabases;
 using DevExpress.XtraLayout;
 using ZALVOVEX.Dentistry.Report;
-using Spire.Pdf;
-using Spire.Pdf.Graphics;
 using System.Globalization;
 
 namespace ZALVOVEX.Dentistry.Patient
 {
     public partial class frm_Patient_AddEdit : DevExpress.XtraEditors.XtraForm
     {
+        #region Properties
+        // Null: thêm mới khách hàng; LoadData then makes a new t_patient. Otherwise the patient edited.
+        public t_patient recordPatient;
+        // Thông tin từ bộ phận Sale - CTV (tìm theo SĐT)
+        public t_sale_detail recordSale;
+        // IDs checked in the lists, read by the caller after OK
+        public List<object> listTypes;
+        public List<object> listPolls;
+        public List<object> listDiseases;
+        public string fileSource;
+        public int branchID;
+        public bool isPrint;
+        // Phí khám, khoa và bảo hiểm trùng của phiếu tiếp nhận (frm_Patient_Main)
+        public string phikham;
+        public int fieldID;
+        public bool Inphieukham_TrungBaoHiem;
+        private DefaultSettings defaultSettings;
+        private byte[] bytes;
+        private bool isShowPopupAddress;
+        private bool _allowEmptyMobbie;
+        #endregion
+
+        public frm_Patient_AddEdit()
+        {
+            InitializeComponent();
+        }
+
+        private void frm_Patient_AddEdit_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                LoadData();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("frm_Patient_AddEdit_Load", ex);
+            }
+        }
+
+        /// <summary>
+        /// Checks the required fields (marked *), copies the controls into recordPatient and the
+        /// checked lists into listTypes/listPolls/listDiseases, then closes with OK; the caller
+        /// saves. "Lưu và in" also sets isPrint.
+        /// </summary>
+        private void btn_Save_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(txt_MaBN.Text.Trim()))
+                {
+                    Utils.ShowMessageBox_Warning("Bạn chưa nhập mã khách hàng.", CatchObject._messageBoxTitle);
+                    txt_MaBN.Focus(); return;
+                }
+                if (string.IsNullOrEmpty(txt_FullName.Text.Trim()))
+                {
+                    Utils.ShowMessageBox_Warning("Bạn chưa nhập họ và tên khách hàng.", CatchObject._messageBoxTitle);
+                    txt_FullName.Focus(); return;
+                }
+                string mobile = txt_DiDong.Text.Replace("-", "").Trim();
+                if (!_allowEmptyMobbie && string.IsNullOrEmpty(mobile))
+                {
+                    Utils.ShowMessageBox_Warning("Bạn chưa nhập số điện thoại khách hàng.", CatchObject._messageBoxTitle);
+                    txt_DiDong.Focus(); return;
+                }
+                recordPatient.PatientCode = txt_MaBN.Text.Trim();
+                recordPatient.PatientName = txt_FullName.Text.Trim();
+                recordPatient.Sex = cbb_GioiTinh.SelectedIndex == 1;
+                if (spin_Tuoi.EditValue == null)
+                    recordPatient.BirthDay = "";
+                else
+                    recordPatient.BirthDay = check_NgaySinh.Checked ? date_NamSinh.DateTime.ToString("dd/MM/yyyy") : date_NamSinh.DateTime.ToString("yyyy");
+                recordPatient.Mobile = mobile;
+                recordPatient.Phone = txt_DiDong_2.Text.Replace("-", "").Trim();
+                recordPatient.Email = txt_Email.Text.Trim();
+                recordPatient.SoDDCN_CCCD = txt_CCCD.Text.Trim();
+                recordPatient.Address = txt_DiaChi.Text.Trim();
+                recordPatient.Notes = memo_GhiChu.Text;
+                recordPatient.CreateDate = date_Create.DateTime;
+                recordPatient.AlertDisease = check_Alert.Checked;
+                recordPatient.BranchID = Convert.ToInt32(lookUp_ChiNhanh.EditValue);
+                recordPatient.EmployeeIDCreate = Convert.ToInt32(lookUp_NguoiNhan.EditValue);
+                recordPatient.CareerID = Convert.ToInt32(lookUp_NgheNghiep.EditValue) > 0 ? (int?)Convert.ToInt32(lookUp_NgheNghiep.EditValue) : null;
+                recordPatient.InsureTypeID = Convert.ToInt32(lookUp_BaoHiem.EditValue) > 0 ? (int?)Convert.ToInt32(lookUp_BaoHiem.EditValue) : null;
+                recordPatient.InsureNumber = recordPatient.InsureTypeID == null ? "" : txt_BaoHiem.Text.Trim();
+                recordPatient.DistrictID = Convert.ToInt32(lookUp_District.EditValue) > 0 ? (int?)Convert.ToInt32(lookUp_District.EditValue) : null;
+                recordPatient.EthnicID = Convert.ToInt32(lookUp_DanToc.EditValue) > 0 ? (int?)Convert.ToInt32(lookUp_DanToc.EditValue) : null;
+                recordPatient.CountryID = Convert.ToInt32(lookUp_QuocTich.EditValue) > 0 ? (int?)Convert.ToInt32(lookUp_QuocTich.EditValue) : null;
+                recordPatient.DiseaseOther = check_VanDeKhac.Checked ? memo_VanDeKhac.Text : "";
+                recordPatient.TreEmCoNguoiGiamHo = check_TreEm.Checked;
+                recordPatient.QuanHeVoiBenhNhan = check_TreEm.Checked ? txt_QuanHeVoiTre.Text : "";
+                recordPatient.HoTenNguoiThan = check_TreEm.Checked ? txt_HoTenNGH.Text : "";
+                recordPatient.SDTNguoiThan = check_TreEm.Checked ? txt_SDTNGH.Text : "";
+                recordPatient.SoDDCN_CCCD_GiamHo = check_TreEm.Checked ? txt_CCCD_GiamHo.Text : "";
+
+                listTypes = checkLB_PhanLoai.Items.Cast<CheckedListBoxItem>().Where(a => a.CheckState == CheckState.Checked).Select(a => a.Value).ToList();
+                listPolls = checkLB_ThamDoYKien.Items.Cast<CheckedListBoxItem>().Where(a => a.CheckState == CheckState.Checked).Select(a => a.Value).ToList();
+                listDiseases = checkLB_TienSuBenh.Items.Cast<CheckedListBoxItem>().Where(a => a.CheckState == CheckState.Checked).Select(a => a.Value).ToList();
+
+                isPrint = sender == btn_Print;
+                this.DialogResult = DialogResult.OK;
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("btn_Save_Click", ex);
+            }
+        }
+
         #region Phương thức
+        void BindingDisease()
+        {
+            try
+            {
+                var list = DataLinq.entities.t_disease.OrderBy(a => a.DiseaseName);
+                foreach (var item in list.ToList())
+                {
+                    CheckedListBoxItem result = new CheckedListBoxItem(item.DiseaseID, item.DiseaseName);
+                    checkLB_TienSuBenh.Items.Add(result);
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("BindingDisease", ex);
+            }
+        }
         /// <summary>
         /// Fills the survey checklist in the table's Index order; each item's value is the PollID
         /// and its caption the PollName, so checked values can be read back as IDs.

@@ -17,13 +17,333 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
-using ObjectsReport;
-using DataDictionary = ZALVOVEX.Separate.DataDictionary;
 
 namespace ZALVOVEX.Dentistry.Patient
 {
     public partial class frm_Prescriptions_AddEdit : DevExpress.XtraEditors.XtraForm
     {
+        #region Properties
+        // PrescriptionsID 0: kê đơn mới (the caller adds and saves it after OK); otherwise the
+        // prescription edited.
+        public t_examination_prescriptions recordExamPrescriptions;
+        public t_patient recordPatient;
+        // Thuốc trong đơn: STT, TenHieuThuoc, TongSoLuong, DonVi, CachDung, PharmacyCode, HoatChat
+        public DataTable tableSourcePharmacy;
+        public string paName;
+        public string paNamSinh;
+        // In đơn sau khi lưu
+        public bool _inDon;
+        bool flagValidate = true;
+        bool flag_save = true;
+        bool isShowPopup;
+        #endregion
+
+        public frm_Prescriptions_AddEdit()
+        {
+            InitializeComponent();
+        }
+
+        private void frm_Prescriptions_AddEdit_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                set_ContextMenuStrip_Vatlieu_Thuoc();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("frm_Prescriptions_AddEdit_Load", ex);
+            }
+        }
+
+        /// <summary>
+        /// Builds the drug table behind the grid; a saved prescription loads its drugs in STT order.
+        /// </summary>
+        private void CreateSourcePharmacy()
+        {
+            try
+            {
+                tableSourcePharmacy = Utils.ContructorDataTableColumns(new[] { "STT", "TenHieuThuoc", "TongSoLuong", "DonVi", "CachDung", "PharmacyCode", "HoatChat" });
+
+                if (recordExamPrescriptions.PrescriptionsID > 0)
+                {
+                    int i = 0;
+                    foreach (var rVTT in recordExamPrescriptions.t_examination_prescriptions_pharmacy.OrderBy(a => a.STT).ToList())
+                    {
+                        i++;
+                        tableSourcePharmacy.Rows.Add(new object[]
+                        {
+                            rVTT.STT != null ? rVTT.STT : i, rVTT.PharmacyName, rVTT.SumNumber, rVTT.PharmacyUnitID, rVTT.CachDung, rVTT.PharmacyCode, rVTT.HoatChat
+                        });
+                    }
+                }
+
+                tableSourcePharmacy.Columns[0].DataType = typeof(string);
+                tableSourcePharmacy.PrimaryKey = new DataColumn[] { tableSourcePharmacy.Columns[0] };
+
+                gridControl_VatLieu_Thuoc.DataSource = tableSourcePharmacy;
+                if (tableSourcePharmacy.Rows.Count > 0)
+                    gridView_Vatlieu_Thuoc.MoveLast();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("CreateSourcePharmacy", ex);
+            }
+        }
+
+        /// <summary>
+        /// Next prescription code of the chosen branch for the type in cbb_Type_MaDon; "" when none
+        /// can be built.
+        /// </summary>
+        private string GetAutoMaDonThuoc()
+        {
+            t_examination_prescriptions record;
+            string value, value_code, value_old;
+            t_branch_symbol_set record_set;
+
+            try
+            {
+                var cbID = Convert.ToInt32(lookUp_ChiNhanh.EditValue);
+                record = DataLinq.entities.t_examination_prescriptions.Where(a => a.BranchID == cbID).OrderByDescending(a => a.DateEstablished).FirstOrDefault();
+
+                value = "";
+                switch (cbb_Type_MaDon.Text)
+                {
+                    case "Đơn thuốc chuẩn": value = "-c"; break;
+                    case "Tạo mã theo thứ tự (Nội bộ)": value = "-c"; break;//Nội bộ
+                    case "Đơn thuốc gây nghiện": value = "-n"; break;
+                    case "Đơn thuốc hướng thần": value = "-h"; break;
+                    case "Đơn thuốc y học cổ truyền": value = "-y"; break;
+                }
+
+                value_code = "";
+                if (cbb_Type_MaDon.Text == "Tạo mã theo thứ tự (Nội bộ)")
+                {
+                    value_code = "DT";
+                    if (record != null)
+                    {
+                        value_old = record.MaDon.Split('-')[0].Substring(2);
+                        value_old = Utils.TestInt32(value_old) ? value_old : "0";
+                        value_code += string.Format("{0:d10}", ((Convert.ToInt32(value_old)) + 1));
+                    }
+                    else
+                        value_code += string.Format("{0:d10}", 1);
+                }
+                else
+                {
+                    record_set = DataLinq.entities.t_branch_symbol_set.Where(a => a.BranchID == cbID).FirstOrDefault();
+                    if (record_set == null
+                        || string.IsNullOrEmpty(record_set.MaBaoHiem_CSKCB)
+                        || string.IsNullOrEmpty(record_set.Symbol_MaDT)
+                        || !record_set.ChieuDai_MaDT.HasValue)
+                    {
+                        Utils.ShowMessageBox_Warning("Thông số tạo Mã đơn thuốc tự động theo chuẩn SYT chưa được cấu hình." +
+                            "\nBạn có thể đăng nhập bằng tài khoản admin, vào 'Quản trị -> Thông tin" +
+                            "\nnha khoa -> Cấu hình hệ thống' để thiết lập. Hoặc chọn Loại đơn là 'Tạo" +
+                            "\nmã theo thứ tự' để tạo mã đơn thuốc.", CatchObject._messageBoxTitle);
+                        cbb_Type_MaDon.Focus();
+                        return "";
+                    }
+                    else
+                        value_code = record_set.MaBaoHiem_CSKCB + record_set.Symbol_MaDT;
+
+                    if (record != null)
+                    {
+                        value_old = record.MaDon.Split('-')[0].Substring(value_code.Length);
+                        value_old = Utils.TestInt32(value_old) ? value_old : "0";
+                        value_code += string.Format("{0:d" + (record_set.ChieuDai_MaDT.Value - record_set.Symbol_MaDT.Length) + "}", ((Convert.ToInt32(value_old)) + 1));
+                    }
+                    else
+                        value_code += string.Format("{0:d" + (record_set.ChieuDai_MaDT.Value - record_set.Symbol_MaDT.Length) + "}", 1);
+                }
+
+                value_code += value;
+                return value_code;
+            }
+            catch
+            {
+                return "";
+            }
+        }
+
+        private void cbb_Type_MaDon_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!(recordExamPrescriptions.PrescriptionsID > 0))
+                {
+                    txt_MaDon.Text = GetAutoMaDonThuoc();
+                    Utils.UpdateXMLElement("frm_Prescriptions_AddEdit_cbb_Type_MaDon", cbb_Type_MaDon.Text, "configDefault.xml");
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("cbb_Type_MaDon_SelectedIndexChanged", ex);
+            }
+        }
+
+        private void lookUp_ChiNhanh_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!(recordExamPrescriptions.PrescriptionsID > 0))
+                    txt_MaDon.Text = GetAutoMaDonThuoc();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("lookUp_ChiNhanh_EditValueChanged", ex);
+            }
+        }
+
+        private void lookUp_BacSi_Modified(object sender, EventArgs e)
+        {
+            lookUp_BacSi.Text = "";
+        }
+
+        private void lookUp_BacSi_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            lookUp_BacSi.Text = "";
+        }
+
+        private void lookUp_ChonMauDon_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (lookUp_ChonMauDon.ItemIndex <= 0) return;
+
+                if (tableSourcePharmacy.Rows.Count > 0)
+                {
+                    if (XtraMessageBox.Show("Đang tồn tại một số tên thuốc trong danh sách. Bạn có muốn xóa tất cả\ncác tên thuốc trong danh sách để lấy mẫu đơn thuốc vừa chọn không?",
+                        CatchObject._messageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                    {
+                        lookUp_ChonMauDon.ItemIndex = 0;
+                        return;
+                    }
+                }
+
+                int tempID = int.Parse(lookUp_ChonMauDon.EditValue.ToString());
+                t_prescriptions_template record = DataLinq.entities.t_prescriptions_template.Where(a => a.PrescriptionsTemplateID == tempID).FirstOrDefault();
+                if (record == null)
+                {
+                    Utils.ShowMessageBox_Warning("Không tìm thấy thông tin đơn thuốc vừa chọn trong dữ liệu.", CatchObject._messageBoxTitle);
+                    lookUp_ChonMauDon.ItemIndex = 0;
+                    return;
+                }
+
+                tableSourcePharmacy.Rows.Clear();
+                int i = 0;
+                foreach (var list in record.t_prescriptions_template_set.ToList())
+                {
+                    i++;
+                    tableSourcePharmacy.Rows.Add(new object[] { list.STT != null ? list.STT : i, list.PharmacyName, list.SumNumber, list.PharmacyUnitID, list.CachDung, list.PharmacyCode, list.HoatChat });
+                }
+                memo_LoiDan.Text = record.HelpAdvice;
+
+                if (tableSourcePharmacy.Rows.Count == 0)
+                    Utils.ShowMessageBox_Warning("Không có hiệu thuốc nào trong mẫu đơn vừa chọn.", CatchObject._messageBoxTitle);
+                lookUp_ChonMauDon.ItemIndex = 0;
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("lookUp_ChonMauDon_EditValueChanged", ex);
+            }
+        }
+
+        private void btn_LuuMau_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (tableSourcePharmacy.Rows.Count == 0)
+                {
+                    Utils.ShowMessageBox_Warning("Chưa có tên thuốc nào trong danh sách. Để lưu mẫu đơn thuốc\nbạn phải có ít nhất 1 tên thuốc trong danh sách.", CatchObject._messageBoxTitle);
+                    return;
+                }
+                if (new ZALVOVEX.Dentistry.General.frm_DonThuocQG_LuuMau() { HelpAdvice = memo_LoiDan.Text.Trim(), tableSourceVatLieu_Thuoc = tableSourcePharmacy }.ShowDialog() == DialogResult.OK)
+                {
+                    lookUp_ChonMauDon.Properties.Columns.Clear();
+                    lookUp_ChonMauDon.Properties.DataSource = null;
+                    Utils.FillLookUpEdit_SelectedIndex(lookUp_ChonMauDon, "t_prescriptions_template", "PrescriptionsTemplateID", "PrescriptionsTemplateName", "- - - - - Chọn mẫu đơn cần kê - - - - -", -1);
+                    Utils.ShowMessageBox_Infomation("Đã lưu các tên thuốc trong danh sách vào mẫu đơn.", CatchObject._messageBoxTitle);
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("btn_LuuMau_Click", ex);
+            }
+        }
+
+        private void gridView_Vatlieu_Thuoc_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
+        {
+            try
+            {
+                DataRow row = gridView_Vatlieu_Thuoc.GetDataRow(e.RowHandle);
+                row["STT"] = gridView_Vatlieu_Thuoc.RowCount;
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("gridView_Vatlieu_Thuoc_InitNewRow", ex);
+            }
+        }
+
+        private void gridView_Vatlieu_Thuoc_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
+        {
+            try
+            { e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction; flag_save = false; }
+            catch (Exception ex)
+            { Utils.ShowMessageBox_ErrorCode("gridView_Vatlieu_Thuoc_InvalidRowException", ex); }
+        }
+
+        /// <summary>
+        /// A drug row needs a unit, a quantity and a name not already in the list.
+        /// </summary>
+        private void gridView_Vatlieu_Thuoc_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e)
+        {
+            try
+            {
+                if (!flagValidate) { e.Valid = false; return; }
+
+                GridView view = sender as GridView;
+                view.ClearColumnErrors();
+
+                if (view.GetRowCellValue(e.RowHandle, DonVi_1) == DBNull.Value)
+                {
+                    e.Valid = false;
+                    view.SetColumnError(DonVi_1, "Bạn phải chọn Đơn vị tính.");
+                    view.FocusedColumn = DonVi_1;
+                }
+                if (view.GetRowCellValue(e.RowHandle, TongSoLuong) == DBNull.Value)
+                {
+                    e.Valid = false;
+                    view.SetColumnError(TongSoLuong, "Bạn phải nhập Số lượng thuốc.");
+                    view.FocusedColumn = TongSoLuong;
+                }
+                object drugName = view.GetRowCellValue(e.RowHandle, TenHieuThuoc);
+                if (drugName == DBNull.Value)
+                {
+                    e.Valid = false;
+                    view.SetColumnError(TenHieuThuoc, "Bạn phải nhập Tên thuốc.");
+                    view.FocusedColumn = TenHieuThuoc;
+                }
+                else
+                {
+                    DataRow current = view.GetDataRow(e.RowHandle);
+                    foreach (DataRow rw in tableSourcePharmacy.Rows)
+                    {
+                        if (rw != current && rw.RowState != DataRowState.Deleted && object.Equals(rw["TenHieuThuoc"], drugName))
+                        {
+                            e.Valid = false;
+                            view.SetColumnError(TenHieuThuoc, "Tên thuốc bạn vừa đã tồn tại trong danh sách.");
+                            view.FocusedColumn = TenHieuThuoc;
+                            break;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("gridView_Vatlieu_Thuoc_ValidateRow", ex);
+            }
+        }
+
         private void btn_Save_Click(object sender, EventArgs e)
         {
             try
@@ -220,6 +540,14 @@ namespace ZALVOVEX.Dentistry.Patient
         class ICD_model
         {
             public string code;
+        }
+
+        /// <summary>
+        /// The ID of the drug picked in the search list.
+        /// </summary>
+        class IDPharmacy
+        {
+            public int pharacyID;
         }
 
         private void btn_Del_Click(object sender, EventArgs e)

@@ -251,6 +251,91 @@ namespace ZALVOVEX.Dentistry.Patient
         }
         private global::System.String _HuongDanDung;
 
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> STT
+        {
+            get
+            {
+                return _STT;
+            }
+            set
+            {
+                ReportPropertyChanging("STT");
+                _STT = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("STT");
+            }
+        }
+        private Nullable<global::System.Int32> _STT;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String PharmacyCode
+        {
+            get
+            {
+                return _PharmacyCode;
+            }
+            set
+            {
+                ReportPropertyChanging("PharmacyCode");
+                _PharmacyCode = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("PharmacyCode");
+            }
+        }
+        private global::System.String _PharmacyCode;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String PharmacyName
+        {
+            get
+            {
+                return _PharmacyName;
+            }
+            set
+            {
+                ReportPropertyChanging("PharmacyName");
+                _PharmacyName = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("PharmacyName");
+            }
+        }
+        private global::System.String _PharmacyName;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String CachDung
+        {
+            get
+            {
+                return _CachDung;
+            }
+            set
+            {
+                ReportPropertyChanging("CachDung");
+                _CachDung = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("CachDung");
+            }
+        }
+        private global::System.String _CachDung;
+
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String HoatChat
+        {
+            get
+            {
+                return _HoatChat;
+            }
+            set
+            {
+                ReportPropertyChanging("HoatChat");
+                _HoatChat = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("HoatChat");
+            }
+        }
+        private global::System.String _HoatChat;
+
         #endregion
 
         #region Navigation Properties
