@@ -1,6 +1,6 @@
 namespace ZALVOVEX.Dentistry.Patient
 {
-    partial class frm_Patient_Plan_AddEdit
+    partial class frm_Patient_ExamOper_AddEdit
     {
         /// <summary>
         /// Required designer variable.
@@ -34,7 +34,7 @@ namespace ZALVOVEX.Dentistry.Patient
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject4 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_Patient_Plan_AddEdit));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_Patient_ExamOper_AddEdit));
             this.gridControl_LanKham = new DevExpress.XtraGrid.GridControl();
             this.gridView_LanKham = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.OperationID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -800,7 +800,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.lb_17.TabIndex = 73;
             this.lb_17.Text = "Mẫu dịch vụ";
             // 
-            // frm_Patient_Plan_AddEdit
+            // frm_Patient_ExamOper_AddEdit
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -16,14 +16,14 @@ using ZALVOVEX.Utilities;
 
 namespace ZALVOVEX.Dentistry.Patient
 {
-    public partial class frm_Patient_Plan_AddEdit : DevExpress.XtraEditors.XtraForm
+    public partial class frm_Patient_ExamOper_AddEdit : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
         /// Dialog for editing the service rows of one examination or one plan. Rows live only in
         /// tableOper. Saving just validates and closes with DialogResult.OK, so whoever opens the
         /// form reads tableOper back afterwards.
         /// </summary>
-        public frm_Patient_Plan_AddEdit()
+        public frm_Patient_ExamOper_AddEdit()
         {
             InitializeComponent();
         }
@@ -69,6 +69,17 @@ namespace ZALVOVEX.Dentistry.Patient
             get { return _tableOper; }
             set { _tableOper = value; }
         }
+        /// <summary>
+        /// Lưu ngay: set when code (not a click) opens the dialog, which then saves the loaded
+        /// services at once.
+        /// </summary>
+        public bool saveNow { get; set; }
+        // Thư mục hình ảnh của form gọi (local hoặc hosting FTP)
+        public string _folder_type { get; set; }
+        public string _folder_image { get; set; }
+        public string _folder_Hosting_FTP { get; set; }
+        public string _folder_Hosting_User { get; set; }
+        public string _folder_Hosting_Pass { get; set; }
         #endregion
         
         #region Event Form
@@ -103,7 +114,8 @@ namespace ZALVOVEX.Dentistry.Patient
                                                                                      , "Money"
                                                                                      , "LaboPercent"
                                                                                      , "SubLaboPercent"
-                                                                                     , "OperationGroupName");
+                                                                                     , "OperationGroupName"
+                                                                                     , "ViTriRang");
                 #endregion
 
                 #region Fill table
@@ -131,7 +143,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         // match the "- Bỏ chọn -" row of the lookup.
                         this.tableOper.Rows.Add(item.OperationDesc, item.Number, item.UnitPrice, disPercent
                                                         , item.DiscountCost, money, laboPercent, item.SubLaboPercent
-                                                        , item.OperationGroupID.HasValue ? item.t_operation_group.OperationGroupID : -1);
+                                                        , item.OperationGroupID.HasValue ? item.t_operation_group.OperationGroupID : -1, item.ViTriRang);
                     }
                 }
                 else
@@ -202,6 +214,8 @@ namespace ZALVOVEX.Dentistry.Patient
 
                 this.Activated += new EventHandler(frm_Patient_ExamOper_AddEdit_Activated);
                 this.gridView_LanKham.KeyDown += new KeyEventHandler(gridView_LanKham_KeyDown);
+
+                if (saveNow) btn_Save_Click(null, null);
             }
             catch (Exception ex)
             {

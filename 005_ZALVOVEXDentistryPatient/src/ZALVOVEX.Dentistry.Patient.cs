@@ -11,6 +11,8 @@ using DevExpress.XtraEditors;
 using ZALVOVEX.Dentistry.Patient.Properties;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
+using System.Data;
+using ZALVOVEX.Utilities;
 using ZALVOVEX.SQLDatabases;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraGrid.Columns;
@@ -21,14 +23,101 @@ using ZALVOVEX.Dentistry.Report;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraEditors.Repository;
-using SpirePdf = Spire.Pdf;
 
 
 namespace ZALVOVEX.Dentistry.Patient{
 	public partial class frm_Patient : DevExpress.XtraEditors.XtraForm
 	{
+		/// <summary>
+		/// Loads the customer's images, oldest first, into the image tab.
+		/// </summary>
+		private void GetImagesForExamination()
+		{
+			try
+			{
+				var bs = from a in DataLinq.entities.t_patient_image
+						 where a.PatientID == recordPatient.PatientID
+						 orderby a.CreateDate
+						 select new { a.ImageID, a.Image, a.Description, EmployeeName = a.t_employee.EmployeeName, a.CreateDate };
+				tableSourceHinhAnh.Rows.Clear();
+				foreach (var b in bs.ToList())
+					tableSourceHinhAnh.Rows.Add(new object[] { b.ImageID, b.Image, b.Description, b.EmployeeName, b.CreateDate });
+				tab_HinhAnh.Text = " " + _header_Image + " (" + layoutView_Images.RowCount + ") ";
+			}
+			catch (Exception ex)
+			{
+				Utils.ShowMessageBox_ErrorCode("GetImagesForExamination", ex);
+			}
+		}
 
-		
+		private byte[] FocusedImage()
+		{
+			if (layoutView_Images.FocusedRowHandle < 0) return null;
+			DataRow row = layoutView_Images.GetDataRow(layoutView_Images.FocusedRowHandle);
+			return row["Image"] == DBNull.Value ? null : (byte[])row["Image"];
+		}
+
+		private void bar_Save_Anh_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				byte[] image = FocusedImage();
+				if (image == null) return;
+				SaveFileDialog dlg = new SaveFileDialog { Filter = "Jpeg (*.jpg)|*.jpg|Png (*.png)|*.png|All (*.*)|*.*" };
+				if (dlg.ShowDialog() == DialogResult.OK)
+					System.IO.File.WriteAllBytes(dlg.FileName, image);
+			}
+			catch (Exception ex)
+			{
+				Utils.ShowMessageBox_ErrorCode("bar_Save_Anh_Click", ex);
+			}
+		}
+
+		private void bar_Print_Anh_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				byte[] image = FocusedImage();
+				if (image == null) return;
+				fileImage_print = System.IO.Path.GetTempFileName();
+				System.IO.File.WriteAllBytes(fileImage_print, image);
+				if (printDialog1.ShowDialog() == DialogResult.OK)
+					printDocument1.Print();
+			}
+			catch (Exception ex)
+			{
+				Utils.ShowMessageBox_ErrorCode("bar_Print_Anh_Click", ex);
+			}
+		}
+
+		/// <summary>
+		/// Draws the image being printed (fileImage_print) inside the page margins.
+		/// </summary>
+		private void PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+		{
+			using (System.Drawing.Image image = System.Drawing.Image.FromFile(fileImage_print))
+			{
+				Rectangle area = e.MarginBounds;
+				float scale = Math.Min((float)area.Width / image.Width, (float)area.Height / image.Height);
+				e.Graphics.DrawImage(image, area.X, area.Y, image.Width * scale, image.Height * scale);
+			}
+		}
+
+		private void layoutView_Images_DoubleClick(object sender, EventArgs e)
+		{
+			try
+			{
+				if (tableSourceHinhAnh.Rows.Count == 0) return;
+				frm_Examination_Operation_ViewImage frm = new frm_Examination_Operation_ViewImage();
+				frm.Text = "Hình Ảnh Khách Hàng [" + recordPatient.PatientName + "]";
+				frm.tableSourceHinhAnh = tableSourceHinhAnh;
+				frm.ShowDialog();
+			}
+			catch (Exception ex)
+			{
+				Utils.ShowMessageBox_ErrorCode("layoutView_Images_DoubleClick", ex);
+			}
+		}
 	}
 	partial class frm_Patient
 	{

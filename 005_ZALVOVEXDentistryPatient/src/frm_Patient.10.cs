@@ -13,7 +13,6 @@ using System.Linq;
 using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Separate;
-using Spire.Pdf;
 
 namespace ZALVOVEX.Dentistry.Patient
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using ZALVOVEX.Dentistry.Report.Form;
 using ZALVOVEX.Separate;
-using ZALVOVEX.SQLData;
 using ZALVOVEX.Utilities;
 using System;
 using System.Collections.Generic;

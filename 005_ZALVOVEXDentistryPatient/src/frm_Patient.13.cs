@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Linq.Expressions;
 using System.Collections.Generic;
-using ZALVOVEX.DataLinq;
-using ZALVOVEX.DataLinq.xml;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraEditors;
@@ -14,15 +12,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTab;
-using ZALVOVEX.Dentistry.Supervisor;
-using ZALVOVEX.Dentistry.HumanResource;
 using DevExpress.XtraTab.ViewInfo;
 using ZALVOVEX.Dentistry.Report;
-using Spire.Pdf;
-using Spire.Pdf.Exporting.XPS.Schema;
-using Spire.Pdf.AutomaticFieldInfo;
 using DevExpress.XtraGrid.Views.Layout;
-using ZALVOVEX.Database;
 
 namespace ZALVOVEX.Dentistry.Patient
 {

@@ -2,8 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using ZALVOVEX.CusTextBox;
-using ZALVOVEX.Dentistry.Patient.SQL;
 using ZALVOVEX.Dentistry.Report.Form;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;

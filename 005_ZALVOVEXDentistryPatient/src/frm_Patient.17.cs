@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using ZALVOVEX.Dentistry.General;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.Patient.Report;
 using DevExpress.XtraEditors.Controls;
 using System.Data.Sql;
 using ZALVOVEX.SQLDatabases;
@@ -95,16 +94,16 @@ namespace ZALVOVEX.Dentistry.Patient
 
                 // The new entity is only added to the context after OK, so cancelling the dialog
                 // leaves nothing to save.
-                frm_labo.recordLabo = new t_labo();
+                frm_labo.recordLabo = new General.t_labo();
                 frm_labo.recordLabo.PatientID = record_Patient.PatientID;
                 frm_labo.patientName = record_Patient.PatientName;
 
                 if (frm_labo.ShowDialog() == DialogResult.OK)
                 {
-                    DataLinq.entities.t_labo.AddObject(frm_labo.recordLabo);
+                    General.DataLinq.entities.t_labo.AddObject(frm_labo.recordLabo);
                     // SaveChanges runs before the row is added, so LaboID holds the key from the
                     // insert. Edit and delete later parse it back from column 0.
-                    DataLinq.entities.SaveChanges();
+                    General.DataLinq.entities.SaveChanges();
 
                     //Thêm vào grid view labo
                     tableSourceLabo.Rows.Add(frm_labo.recordLabo.LaboID,
@@ -149,7 +148,7 @@ namespace ZALVOVEX.Dentistry.Patient
         private void btn_Edit_Labo_Click(object sender, System.EventArgs e)
         {
             frm_Labo_AddEdit frm_Labo;
-            t_labo _record = null;
+            General.t_labo _record = null;
             try
             {
                 // With only one order, it is selected automatically so Edit works without a click.
@@ -172,14 +171,14 @@ namespace ZALVOVEX.Dentistry.Patient
 
                 // The context is created on demand, with the connection string's "EntitiesName"
                 // replaced by "Entities_General".
-                if (DataLinq.entities == null)
-                    DataLinq.entities =
+                if (General.DataLinq.entities == null)
+                    General.DataLinq.entities =
                         new ZALVOVEX.Dentistry.General.Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
 
                 frm_Labo = new frm_Labo_AddEdit();
                 // Column 0 of the labo grid holds LaboID.
                 int laID = int.Parse(_row[0].ToString());
-                _record = (from f in DataLinq.entities.t_labo
+                _record = (from f in General.DataLinq.entities.t_labo
                            where f.LaboID == laID
                            select f).FirstOrDefault();
                 frm_Labo.recordLabo = _record;
@@ -189,7 +188,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     // The dialog is given the tracked entity, and only SaveChanges follows, so
                     // whatever the dialog set on that entity is what gets written.
-                    DataLinq.entities.SaveChanges();
+                    General.DataLinq.entities.SaveChanges();
 
                     // The grid row is updated in place rather than reloaded. Each value must be
                     // formatted the same way as in BindingLabo, and DBNull stands in for a null

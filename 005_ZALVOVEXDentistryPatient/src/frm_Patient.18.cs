@@ -171,7 +171,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     frm_Appointments_AddEdit_New frm = new frm_Appointments_AddEdit_New();
                     frm.Text = convert[0] + record.PatientName + convert[1];
-                    frm.recordAppointment = new t_appointment();
+                    frm.recordAppointment = new General.t_appointment();
                     frm.recordAppointment.PatientID = record.PatientID;
                     frm.patientName = record.PatientName;
                     // New bookings default to the next day, counted from network time rather than
@@ -221,7 +221,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                     // create date from the first booking. It always starts as
                                     // "UnFinished" with CallToday false, and ReasonCancel is not
                                     // carried over.
-                                    t_appointment recordAppointmentClone = new t_appointment();
+                                    General.t_appointment recordAppointmentClone = new General.t_appointment();
                                     recordAppointmentClone.BeginTime = beginTimeAdd;
                                     recordAppointmentClone.EndTime = endTimeAdd;
                                     recordAppointmentClone.Content = frm.recordAppointment.Content;
@@ -283,7 +283,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     frm_Appointments_AddEdit frm = new frm_Appointments_AddEdit();
                     frm.Text = convert[0] + record.PatientName + convert[1];
-                    frm.recordAppointment = new t_appointment();
+                    frm.recordAppointment = new General.t_appointment();
                     frm.recordAppointment.PatientID = record.PatientID;
                     frm.patientName = record.PatientName;
                     frm.startAddDate = NtpTime.GetNetworkTime().AddDays(1);
@@ -323,7 +323,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                     beginTimeAdd = beginTimeAdd.AddDays(1);
                                     endTimeAdd = endTimeAdd.AddDays(1);
 
-                                    t_appointment recordAppointmentClone = new t_appointment();
+                                    General.t_appointment recordAppointmentClone = new General.t_appointment();
                                     recordAppointmentClone.BeginTime = beginTimeAdd;
                                     recordAppointmentClone.EndTime = endTimeAdd;
                                     recordAppointmentClone.Content = frm.recordAppointment.Content;
@@ -492,5 +492,69 @@ namespace ZALVOVEX.Dentistry.Patient
             }
         }
         #endregion
+
+        /// <summary>
+        /// Đặt lịch định kỳ: adds the next appointment of a repeating one (RemainType, RemainDate)
+        /// and goes on while the following one still starts by DateKetThuc.
+        /// </summary>
+        void AddCuocHenDinhKy(General.t_appointment app)
+        {
+            try
+            {
+                var d = app.BeginTime;
+                var d1 = app.EndTime;
+                var d2 = app.BeginTime;
+                switch (app.RemainType)
+                {
+                    case "1tuan":
+                        d = d.AddDays(7); d1 = d1.AddDays(7); d2 = d.AddDays(7);
+                        break;
+                    case "ngay":
+                        d = d.AddDays((double)app.RemainDate); d1 = d1.AddDays((double)app.RemainDate); d2 = d.AddDays((double)app.RemainDate);
+                        break;
+                    case "thang":
+                        d = d.AddMonths((int)app.RemainDate); d1 = d1.AddMonths((int)app.RemainDate); d2 = d.AddMonths((int)app.RemainDate);
+                        break;
+                    case "1nam":
+                        d = d.AddYears(1); d1 = d1.AddYears(1); d2 = d.AddYears(1);
+                        break;
+                }
+
+                General.t_appointment appadd = new General.t_appointment();
+                appadd.BeginTime = d;
+                appadd.EndTime = d1;
+                appadd.Content = app.Content;
+                appadd.CreateDate = app.CreateDate;
+                appadd.EmployeeID = app.EmployeeID;
+                appadd.EmployeeIDCreate = app.EmployeeIDCreate;
+                appadd.Notes = app.Notes;
+                appadd.PatientID = app.PatientID;
+                appadd.Status = app.Status;
+                appadd.RemainType = app.RemainType;
+                appadd.RemainDate = app.RemainDate;
+                appadd.DateKetThuc = app.DateKetThuc;
+                appadd.RemainAlert = false;
+                appadd.BranchID = app.BranchID;
+                General.DataLinq.entities.t_appointment.AddObject(appadd);
+                General.DataLinq.entities.SaveChanges();
+
+                tableSourceLichHen.Rows.Add(appadd.AppointmentsID, appadd.BeginTime,
+                                            appadd.BeginTime.ToString("HH:mm") + " -> " + appadd.EndTime.ToString("HH:mm"),
+                                            appadd.t_employee != null ? appadd.t_employee.EmployeeName : "",
+                                            appadd.Content, Function.GetDisplayStatusAppointmentType(appadd.Status),
+                                            appadd.ReasonCancel, appadd.Notes,
+                                            appadd.t_branch != null ? appadd.t_branch.BranchName : "");
+
+                app.RemainAppID = appadd.AppointmentsID;
+                General.DataLinq.entities.SaveChanges();
+
+                if (appadd.DateKetThuc != null && appadd.DateKetThuc >= d2)
+                    AddCuocHenDinhKy(appadd);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("AddCuocHenDinhKy", ex);
+            }
+        }
     }
 }

@@ -249,7 +249,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     #endregion
                     // The export header must be saved first so its identity ID exists to pass into
                     // every SubInventoryFromAdded call in the loop.
-                    long _idMExport = record.ID;
+                    int _idMExport = record.ID;
 
                     foreach (DataRow rowDetail in dlg.tableSourceVatLieu_Thuoc.Rows)
                     {

@@ -12,8 +12,6 @@ using ZALVOVEX.Dentistry.General;
 using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
-using Spire.Pdf;
-using Spire.Pdf.Graphics;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -185,6 +183,224 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 Utils.ShowMessageBox_ErrorCode("btn_Edit_Patient_Click", ex);
             }
+        }
+
+        /// <summary>
+        /// Adds a customer through the add/edit dialog (sender is the Sale - CTV record when the
+        /// phone search offers one), saves it with its type, disease and survey links and photo,
+        /// and puts it first in the list.
+        /// </summary>
+        private void btn_Add_Patient_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                var dlg_AddEdit = new frm_Patient_AddEdit();
+                dlg_AddEdit.Text = "Thêm Mới Khách Hàng";
+                dlg_AddEdit.recordPatient = null;
+                dlg_AddEdit.recordSale = sender as t_sale_detail;
+                dlg_AddEdit.branchID = branchID == -1 ? Variable._branchID_User : branchID;
+
+                if (dlg_AddEdit.ShowDialog() == DialogResult.OK)
+                {
+                    t_patient record = dlg_AddEdit.recordPatient;
+                    DataLinq.entities.t_patient.AddObject(record);
+                    DataLinq.entities.SaveChanges();
+
+                    if (dlg_AddEdit.recordSale != null)
+                        dlg_AddEdit.recordSale.PatientID = record.PatientID;
+
+                    foreach (var idType in dlg_AddEdit.listTypes)
+                    {
+                        t_patient_type_set typeSet = new t_patient_type_set { ID_Type = int.Parse(idType.ToString()), PatientID = record.PatientID };
+                        DataLinq.entities.t_patient_type_set.AddObject(typeSet);
+                        var type = DataLinq.entities.t_type_patient.Where(a => a.ID == typeSet.ID_Type).FirstOrDefault();
+                        if (type != null)
+                        {
+                            record.TypePatient = string.IsNullOrEmpty(record.TypePatient) ? type.TypeName : record.TypePatient + ", " + type.TypeName;
+                            if (string.IsNullOrEmpty(record.SymbolType)) record.SymbolType = type.Symbol;
+                        }
+                    }
+                    foreach (var idDisease in dlg_AddEdit.listDiseases)
+                        DataLinq.entities.t_patient_disease_set.AddObject(new t_patient_disease_set { DiseaseID = int.Parse(idDisease.ToString()), PatientID = record.PatientID });
+                    foreach (var idPoll in dlg_AddEdit.listPolls)
+                        DataLinq.entities.t_patient_poll_set.AddObject(new t_patient_poll_set { PollID = int.Parse(idPoll.ToString()), PatientID = record.PatientID });
+                    DataLinq.entities.SaveChanges();
+
+                    if (dlg_AddEdit.fileSource != null)
+                    {
+                        var newTenFile = "Pa" + record.PatientID + Path.GetExtension(dlg_AddEdit.fileSource);
+                        record.Image = newTenFile;
+                        DataLinq.entities.SaveChanges();
+                        File.Copy(dlg_AddEdit.fileSource, Variable._folder_image + newTenFile, true);
+                    }
+
+                    DataRow row = tableSourcePatients.NewRow();
+                    row["PatientID"] = record.PatientID;
+                    row["Symbol"] = record.SymbolType;
+                    row["PatientCode"] = record.PatientCode;
+                    row["PatientName"] = record.PatientName;
+                    row["BirthDayAge"] = Function.GetDisplayBirthDayForConfig(record.BirthDay, cbb_NamSinh_HienThi.Text);
+                    row["Sex"] = Function.GetDisplaySexType(record.Sex);
+                    row["Phone"] = record.Mobile;
+                    row["Address"] = record.Address;
+                    row["TypeName"] = record.TypePatient;
+                    row["StatusPatient"] = record.StatusID;
+                    row["CreateDate"] = record.CreateDate;
+                    tableSourcePatients.Rows.InsertAt(row, 0);
+                    gridView_BenhNhan.ClearSelection();
+                    gridView_BenhNhan.FocusedRowHandle = 0;
+                    gridView_BenhNhan.SelectRow(0);
+                    ChangeFocusRow(0);
+                    gridView_BenhNhan.ViewCaption = Utils.ViewCaption_CountRow(gridView_BenhNhan.RowCount, _header_Patient);
+
+                    Function.WriteUserLog("Thêm mới khách hàng: Mã khách hàng (" + record.PatientCode + "), tên khách hàng (" + record.PatientName + ")");
+
+                    if (dlg_AddEdit.isPrint)
+                    {
+                        frmPatientInfo f = new frmPatientInfo();
+                        f._patientID = record.PatientID;
+                        f.WindowState = FormWindowState.Maximized;
+                        f.ShowDialog();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("btn_Add_Patient_Click", ex);
+            }
+        }
+
+        /// <summary>
+        /// Fills the information tab from recordPatient.
+        /// </summary>
+        private void PatientDetail()
+        {
+            try
+            {
+                PatientDetail_Clear();
+                if (recordPatient == null) return;
+
+                txt_MaBN.Text = recordPatient.PatientCode;
+                txt_FullName.Text = recordPatient.PatientName;
+                check_Nam.Checked = recordPatient.Sex;
+                check_Nu.Checked = !recordPatient.Sex;
+                txt_NamSinh.Text = Function.GetDisplayBirthDayForConfig(recordPatient.BirthDay, cbb_NamSinh_HienThi.Text);
+                txt_DienThoai.Text = Function.GetPhoneNumber(recordPatient.Phone, recordPatient.Mobile);
+                txt_CCCD.Text = recordPatient.SoDDCN_CCCD;
+                txt_NgheNghiep.Text = recordPatient.CareerID == null ? "" : recordPatient.t_career.CareerName;
+                txt_DanToc.Text = recordPatient.EthnicID == null ? "" : recordPatient.t_ethnic.EthnicName;
+                txt_QuocTich.Text = recordPatient.CountryID == null ? "" : recordPatient.t_country.CountryName;
+                txt_DiaChi.Text = recordPatient.Address;
+                txt_Email.Text = recordPatient.Email;
+                txt_BaoHiem.Text = recordPatient.InsureTypeID == null ? "" : recordPatient.t_insure.InsureTypeName + " (" + recordPatient.InsureNumber + ")";
+                txt_District.Text = recordPatient.DistrictID == null ? "" : recordPatient.t_district.DistrictName;
+                txt_PhanLoai.Text = recordPatient.TypePatient;
+                txt_TrangThai.Text = lookUp_TrangThai.Text;
+                txt_NguoiTiepNhan.Text = recordPatient.t_employee != null ? recordPatient.t_employee.EmployeeName : "";
+                txt_NgayTiepNhan.Text = recordPatient.CreateDate.ToString("dd/MM/yyyy HH:mm");
+                txt_ChiNhanh.Text = recordPatient.t_branch != null ? recordPatient.t_branch.BranchName : "";
+                memo_GhiChu.Text = recordPatient.Notes;
+
+                string polls = "";
+                foreach (var item in recordPatient.t_patient_poll_set.ToList())
+                {
+                    var poll = DataLinq.entities.t_poll.Where(a => a.PollID == item.PollID).FirstOrDefault();
+                    if (poll != null) polls += (polls == "" ? "" : ", ") + poll.PollName;
+                }
+                txt_ThamDoYKien.Text = polls;
+
+                string diseases = "";
+                foreach (var item in recordPatient.t_patient_disease_set.ToList())
+                {
+                    var disease = DataLinq.entities.t_disease.Where(a => a.DiseaseID == item.DiseaseID).FirstOrDefault();
+                    if (disease != null) diseases += (diseases == "" ? "" : ", ") + disease.DiseaseName;
+                }
+                if (!string.IsNullOrEmpty(recordPatient.DiseaseOther))
+                    diseases += (diseases == "" ? "" : ", ") + recordPatient.DiseaseOther;
+                memo_TienSuBenh.Text = diseases;
+
+                check_TreEm.Checked = recordPatient.TreEmCoNguoiGiamHo == true;
+                txt_MoiQuanHe.Text = recordPatient.QuanHeVoiBenhNhan;
+                txt_HoTenNGH.Text = recordPatient.HoTenNguoiThan;
+                txt_SDTNGH.Text = recordPatient.SDTNguoiThan;
+                txt_CCCD_GiamHo.Text = recordPatient.SoDDCN_CCCD_GiamHo;
+
+                spin_Mach.EditValue = recordPatient.Mach;
+                spin_ThanNhiet.EditValue = recordPatient.ThanNhiet;
+                spin_CanNang.EditValue = recordPatient.CanNang;
+                spin_ChieuCao.EditValue = recordPatient.ChieuCao;
+                spin_NhipTho.EditValue = recordPatient.NhipTho;
+                txt_HuyetAp.Text = recordPatient.HuyetAp;
+
+                if (!string.IsNullOrEmpty(recordPatient.Image) && File.Exists(Variable._folder_image + recordPatient.Image))
+                    picture_Image.LoadAsync(Variable._folder_image + recordPatient.Image);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("PatientDetail", ex);
+            }
+        }
+
+        private void PatientDetail_Clear()
+        {
+            foreach (TextEdit txt in new TextEdit[] { txt_MaBN, txt_FullName, txt_NamSinh, txt_DienThoai, txt_CCCD, txt_NgheNghiep, txt_DanToc, txt_QuocTich, txt_DiaChi, txt_Email,
+                txt_BaoHiem, txt_District, txt_PhanLoai, txt_TrangThai, txt_NguoiTiepNhan, txt_NgayTiepNhan, txt_ChiNhanh, txt_ThamDoYKien, txt_MoiQuanHe, txt_HoTenNGH, txt_SDTNGH,
+                txt_CCCD_GiamHo, txt_HuyetAp, memo_GhiChu, memo_TienSuBenh })
+                txt.Text = "";
+            foreach (SpinEdit spin in new SpinEdit[] { spin_Mach, spin_ThanNhiet, spin_CanNang, spin_ChieuCao, spin_NhipTho })
+                spin.EditValue = null;
+            check_Nam.Checked = check_Nu.Checked = check_TreEm.Checked = false;
+            picture_Image.Image = null;
+        }
+
+        /// <summary>
+        /// In phiếu khám / hồ sơ bệnh án of the selected customer with his visits.
+        /// </summary>
+        private void btn_Print_HoSo_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (recordPatient == null)
+                {
+                    Utils.ShowMessageBox_Warning("Không có khách hàng nào được chọn.", CatchObject._messageBoxTitle);
+                    return;
+                }
+                if (tableExamination.Rows.Count == 0) BindingExamination();
+                Report.Form.frmPatient_HoSoBenhAn frm = new Report.Form.frmPatient_HoSoBenhAn();
+                frm.patientID = recordPatient.PatientID;
+                frm.tableExams = tableExamination;
+                frm.WindowState = FormWindowState.Maximized;
+                frm.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("btn_Print_HoSo_Click", ex);
+            }
+        }
+
+        private void btn_PhieuTiepNhan_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (recordPatient == null)
+                {
+                    Utils.ShowMessageBox_Warning("Không có khách hàng nào được chọn.", CatchObject._messageBoxTitle);
+                    return;
+                }
+                frmPatientInfo_TiepNhan frm = new frmPatientInfo_TiepNhan();
+                frm._patientID = recordPatient.PatientID;
+                frm.WindowState = FormWindowState.Maximized;
+                frm.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("btn_PhieuTiepNhan_Click", ex);
+            }
+        }
+
+        private void btn_ChuyenDL_Click(object sender, EventArgs e)
+        {
+            Utils.ShowMessageBox_Warning("Chưa thiết lập nguồn dữ liệu để chuyển hồ sơ khách hàng.", CatchObject._messageBoxTitle);
         }
     }
 }

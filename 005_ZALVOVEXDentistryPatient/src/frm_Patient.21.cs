@@ -5,11 +5,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab.ButtonPanel;
-using ZALVOVEX.AutoUpdate;
-using ZALVOVEX.Base.Class;
-using ZALVOVEX.Base.Control;
-using ZALVOVEX.Base.Control.TimeDatePicker.Control;
-using ZALVOVEX.Dentistry.Common;
 using ZALVOVEX.Dentistry.General;
 using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.Separate;
@@ -21,7 +16,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using System.Data.Entity.Core.Objects;
 using DevExpress.XtraGrid;
-using ZALVOVEX.Dentistry.BloodEsaminationResults;
 
 namespace ZALVOVEX.Dentistry.Patient
 {

@@ -8,7 +8,6 @@ using ZALVOVEX.Utilities;
 using System.Data.SqlClient;
 using ZALVOVEX.Dentistry.General;
 using ZALVOVEX.Separate;
-using ZALVOVEX.DatabasesManager;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -171,5 +170,255 @@ namespace ZALVOVEX.Dentistry.Patient {
         }
 
         #endregion
+
+        private void AddPharmacyIfNotExists(string pharmacyName, string pharmacyCode, int unitID, string hoatchat, string cachdung)
+        {
+            try
+            {
+                t_pharmacy pharmacy = DataLinq.entities.t_pharmacy.Where(a => a.PharmacyName == pharmacyName).FirstOrDefault();
+                if (pharmacy == null)
+                {
+                    pharmacy = new t_pharmacy();
+                    pharmacy.PharmacyGroupID = 24;
+                    pharmacy.PharmacyCode = pharmacyCode;
+                    pharmacy.PharmacyName = pharmacyName;
+                    pharmacy.UnitID = unitID;
+                    pharmacy.HoatChat = hoatchat;
+                    pharmacy.Notes = cachdung;
+                    DataLinq.entities.t_pharmacy.AddObject(pharmacy);
+                    DataLinq.entities.SaveChanges();
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("AddPharmacyIfNotExists", ex);
+            }
+        }
+
+        private void AddCachDungIfNotExists(string cachdung)
+        {
+            try
+            {
+                t_pharmacy_cachdung oTP = (from a in DataLinq.entities.t_pharmacy_cachdung where a.CachDung == cachdung select a).FirstOrDefault();
+                if (oTP == null)
+                {
+                    oTP = new t_pharmacy_cachdung();
+                    oTP.CachDung = cachdung;
+                    DataLinq.entities.t_pharmacy_cachdung.AddObject(oTP);
+                    DataLinq.entities.SaveChanges();
+                }
+            }
+            catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("AddCachDungIfNotExists", ex); }
+        }
+
+        /// <summary>
+        /// Fills the drug grid with the drugs of the prescription at the given row of the list.
+        /// </summary>
+        private void BindingPharmacyForTemplate(int rowIndex)
+        {
+            try
+            {
+                tableSourceVatLieu_Thuoc.Rows.Clear();
+                if (rowIndex < 0) return;
+                DataRowView pRow = (DataRowView)gridControl_DonThuoc.MainView.GetRow(rowIndex);
+                if (pRow == null) return;
+                recordPresID = Int32.Parse(pRow["PrescriptionsID"].ToString());
+                var queryResult = from a in DataLinq.entities.t_examination_prescriptions_pharmacy where a.PrescriptionsID == recordPresID select a;
+                foreach (t_examination_prescriptions_pharmacy row in queryResult.OrderBy(a => a.ExamPharmacyID).ToList())
+                {
+                    tableSourceVatLieu_Thuoc.Rows.Add(new object[] { row.STT, row.PharmacyCode, row.PharmacyName,
+                        row.SumNumber.ToString() + " " + row.t_material_unit.UnitName.ToLower(), row.CachDung, row.HoatChat });
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("BindingPharmacyForTemplate", ex);
+            }
+        }
+
+        private void gridView_DonThuoc_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            BindingPharmacyForTemplate(e.FocusedRowHandle);
+        }
+
+        private void btn_Print_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (gridView_DonThuoc.RowCount == 1) gridView_DonThuoc.SelectRow(0);
+                if (gridView_DonThuoc.SelectedRowsCount == 0)
+                {
+                    Utils.ShowMessageBox_Warning("Không có đơn thuốc nào được chọn.", CatchObject._messageBoxTitle);
+                    return;
+                }
+                DataRow row = gridView_DonThuoc.GetDataRow(gridView_DonThuoc.GetSelectedRows()[0]);
+                Report.Form.frmExamination_Prescriptions frm = new Report.Form.frmExamination_Prescriptions();
+                frm.prescriptionsID = Convert.ToInt64(row["PrescriptionsID"]);
+                frm.WindowState = FormWindowState.Maximized;
+                frm.ShowDialog();
+                ReleaseMemory.FlushMemory();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("btn_Print_Click", ex);
+            }
+        }
+
+        /// <summary>
+        /// Sends the selected prescription to the national prescription system (t_config_donthuoc
+        /// of its branch) and records the answer on it.
+        /// </summary>
+        private void btn_GuiDonLienThong_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (gridView_DonThuoc.RowCount == 1) gridView_DonThuoc.SelectRow(0);
+                if (gridView_DonThuoc.SelectedRowsCount == 0)
+                {
+                    Utils.ShowMessageBox_Warning("Không có đơn thuốc nào được chọn.", CatchObject._messageBoxTitle);
+                    return;
+                }
+                DataRow row = gridView_DonThuoc.GetDataRow(gridView_DonThuoc.GetSelectedRows()[0]);
+                long presID = long.Parse(row["PrescriptionsID"].ToString());
+                t_examination_prescriptions pres = DataLinq.entities.t_examination_prescriptions.Where(a => a.PrescriptionsID == presID).FirstOrDefault();
+                if (pres == null)
+                {
+                    Utils.ShowMessageBox_Warning("Không tìm thấy thông tin đơn thuốc đang chọn trong dữ liệu.", CatchObject._messageBoxTitle);
+                    return;
+                }
+                if (pres.TrangThaiLienThong == "Đã liên thông")
+                {
+                    Utils.ShowMessageBox_Infomation("Đơn thuốc có mã '" + pres.MaDon + "' đã được gửi liên thông\nđến hệ thống quốc gia, không thể tiếp tục gửi.", CatchObject._messageBoxTitle);
+                    return;
+                }
+                t_patient pa = pres.t_patient;
+                if (string.IsNullOrEmpty(pa.BirthDay) || string.IsNullOrEmpty(pa.Mobile) || string.IsNullOrEmpty(pa.Address) || string.IsNullOrEmpty(pres.ChanDoan))
+                {
+                    Utils.ShowMessageBox_Warning("Để liên thông đơn thuốc lên hệ thống, vui lòng cập nhật 'ngày,tháng,năm sinh',\n'Số điện thoại', 'Địa chỉ' cho khách hàng và 'Chẩn đoán' cho đơn thuốc.", CatchObject._messageBoxTitle);
+                    return;
+                }
+
+                int branchID_Pres = pres.BranchID != null ? pres.BranchID.Value : pa.BranchID;
+                if (string.IsNullOrEmpty(Variable._donthuoc_TokenAccess) || Variable._donthuoc_BranchID != branchID_Pres)
+                {
+                    Variable._donthuoc_BranchID = branchID_Pres;
+                    string[] scripts = { "AccessToken_BS", "LinkAPI_GuiDonThuoc", "PostResult_GuiDonThuoc" };
+                    string[] values = new string[3];
+                    for (int i = 0; i < 3; i++)
+                    {
+                        string script = scripts[i];
+                        t_config_donthuoc config = DataLinq.entities.t_config_donthuoc.Where(a => a.Script == script && a.BranchID == branchID_Pres).FirstOrDefault();
+                        if (config == null || string.IsNullOrEmpty(config.Value))
+                        {
+                            Utils.ShowMessageBox_Warning("Vui lòng Cấu hình Đơn thuốc quốc gia (" + script + ") cho\nchi nhánh trước khi thực hiện gửi liên thông.", CatchObject._messageBoxTitle);
+                            return;
+                        }
+                        values[i] = config.Value;
+                    }
+                    Variable._donthuoc_TokenAccess = values[0];
+                    Variable._donthuoc_LinkSend = values[1];
+                    Variable._donthuoc_ResultMess = values[2];
+                }
+
+                if (XtraMessageBox.Show("Bạn muốn gửi lệnh liên thông đơn thuốc đang chọn\nđến hệ thống Đơn thuốc quốc gia?", CatchObject._messageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) return;
+
+                string hoten = pa.HoTenNguoiThan;
+                if (!string.IsNullOrEmpty(pa.SDTNguoiThan))
+                    hoten = string.IsNullOrEmpty(hoten) ? pa.SDTNguoiThan : hoten + ", " + pa.SDTNguoiThan;
+
+                string chandoan = "";
+                foreach (string item in pres.ChanDoan.Split(';'))
+                {
+                    string[] lstITEM = item.Split(new string[2] { "[", "]" }, StringSplitOptions.None);
+                    if (lstITEM.Length >= 3 && !string.IsNullOrEmpty(lstITEM[1]))
+                    {
+                        string desc = lstITEM[2].Contains("-") ? lstITEM[2].Split('-')[0].Trim() : lstITEM[2];
+                        string ketluan = lstITEM[2].Contains("-") ? lstITEM[2].Split('-')[1].Trim() : ".";
+                        if (!string.IsNullOrEmpty(chandoan)) chandoan += ",";
+                        chandoan += "{\"ma_chan_doan\":\"" + JsonEscape(lstITEM[1]) + "\",\"ten_chan_doan\":\"" + JsonEscape(desc) + "\",\"ket_luan\":\"" + JsonEscape(ketluan) + "\"}";
+                    }
+                }
+
+                string thuoc = "";
+                foreach (t_examination_prescriptions_pharmacy line in pres.t_examination_prescriptions_pharmacy.ToList())
+                {
+                    if (string.IsNullOrEmpty(line.HoatChat))
+                    {
+                        Utils.ShowMessageBox_Warning("Bạn chưa nhập đầy đủ các danh mục thuốc như: Mã thuốc, Biệt dược (hoạt chất)\n\nVui lòng nhập đầy đủ và thực hiện lại sau", CatchObject._messageBoxTitle);
+                        return;
+                    }
+                    if (!string.IsNullOrEmpty(thuoc)) thuoc += ",";
+                    thuoc += "{\"ma_thuoc\":\"" + JsonEscape(line.PharmacyCode) + "\",\"biet_duoc\":\"" + JsonEscape(line.HoatChat)
+                        + "\",\"ten_thuoc\":\"" + JsonEscape(line.PharmacyName) + "\",\"don_vi_tinh\":\"" + JsonEscape(line.t_material_unit.UnitName)
+                        + "\",\"so_luong\":" + line.SumNumber + ",\"cach_dung\":\"" + JsonEscape(line.CachDung) + "\"}";
+                }
+
+                string jsonString = "{\"loai_don_thuoc\":\"c\",\"ma_don_thuoc\":\"" + JsonEscape(pres.MaDon)
+                    + "\",\"ho_ten_benh_nhan\":\"" + JsonEscape(pa.PatientName)
+                    + "\",\"ma_dinh_danh_y_te\":\"\",\"ma_dinh_danh_cong_dan\":\"" + JsonEscape(pa.SoDDCN_CCCD)
+                    + "\",\"ngay_sinh_benh_nhan\":\"" + JsonEscape(pa.BirthDay.Length == 4 ? pa.BirthDay.Insert(0, "01/01/") : pa.BirthDay)
+                    + "\",\"can_nang\":\"" + JsonEscape(pa.CanNang != null ? pa.CanNang.ToString() : "")
+                    + "\",\"gioi_tinh\":" + (pa.Sex ? 2 : 3)
+                    + ",\"ma_so_the_bao_hiem_y_te\":\"" + JsonEscape(pa.InsureNumber)
+                    + "\",\"thong_tin_nguoi_giam_ho\":\"" + JsonEscape(hoten)
+                    + "\",\"dia_chi\":\"" + JsonEscape(pa.Address)
+                    + "\",\"chan_doan\":[" + chandoan
+                    + "],\"luu_y\":\"\",\"hinh_thuc_dieu_tri\":" + pres.HinhThucDieuTri
+                    + ",\"dot_dung_thuoc\":[],\"thong_tin_don_thuoc\":[" + thuoc
+                    + "],\"loi_dan\":\"" + JsonEscape(pres.HelpAdvice)
+                    + "\",\"so_dien_thoai_nguoi_kham_benh\":\"" + JsonEscape(pa.Mobile)
+                    + "\",\"ngay_tai_kham\":\"\",\"ngay_gio_ke_don\":\"" + pres.DateEstablished.ToString("yyyy-MM-dd HH:mm:ss") + "\",\"signature\":\"\"}";
+
+                string result = Utils.SendDonThuocQG(Variable._donthuoc_TokenAccess, Variable._donthuoc_LinkSend, jsonString);
+
+                string[] arrmess = Variable._donthuoc_ResultMess.Split(',');
+                if (result.Contains(arrmess[2]))
+                {
+                    pres.TrangThaiLienThong = "Đã liên thông";
+                    pres.MaLoiLienThongThatBai = "";
+                    Utils.ShowMessageBox_Infomation("Gửi liên thông đơn thuốc thành công!", CatchObject._messageBoxTitle);
+                }
+                else
+                {
+                    pres.TrangThaiLienThong = "Gửi bị lỗi";
+                    pres.MaLoiLienThongThatBai = result;
+                    Utils.ShowMessageBox_Error("Gửi liên thông đơn thuốc thất bại!\n\nVui lòng kiểm tra lại cấu hình và thực hiện gửi lại.", CatchObject._messageBoxTitle);
+                }
+                pres.NgayGuiLienThong = DateTime.Now;
+                DataLinq.entities.SaveChanges();
+
+                row["TrangThaiLienThong"] = pres.TrangThaiLienThong;
+                row["NgayGuiLienThong"] = pres.NgayGuiLienThong;
+                row["MaLoiLienThongThatBai"] = pres.MaLoiLienThongThatBai;
+                Function.WriteUserLog("Gửi liên thông đơn thuốc quốc gia: Mã khách hàng (" + pa.PatientCode + "), tên khách hàng (" + pa.PatientName
+                    + "), mã đơn (" + pres.MaDon + "), trạng thái gửi (" + pres.TrangThaiLienThong + ")");
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("btn_GuiDonLienThong_Click", ex);
+            }
+        }
+
+        private static string JsonEscape(string value)
+        {
+            if (string.IsNullOrEmpty(value)) return "";
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                switch (c)
+                {
+                    case '"': sb.Append("\\\""); break;
+                    case '\\': sb.Append("\\\\"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    case '\t': sb.Append("\\t"); break;
+                    default:
+                        if (c < 0x20) sb.Append("\\u").Append(((int)c).ToString("x4"));
+                        else sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
+        }
     }
 }

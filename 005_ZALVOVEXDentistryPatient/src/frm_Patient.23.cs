@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using ZALVOVEX.Dentistry.Report.Form;
 using ZALVOVEX.Separate;
-using ZALVOVEX.SQLDatabases.PRM;
-using ZALVOVEX.SQLDatabases.TRM;
 using ZALVOVEX.Utilities;
 namespace ZALVOVEX.Dentistry.Patient
 {

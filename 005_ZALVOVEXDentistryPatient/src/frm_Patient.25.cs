@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Columns.Layout;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Handler;
 using DevExpress.XtraBars.Docking;
-using Spire.Pdf;
 
 
 

@@ -1,19 +1,15 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Dentistry.General;
-using ZALVOVEX.Dentistry.Reports;
 using DevExpress.XtraEditors.Repository;
-using ZALVOVEX.Dentistry.WareHouse;
-using ZALVOVEX.Dentistry.Independent;
-using ZALVOVEX.Dentistry.Accounting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Report_Dentistry;
 using ZALVOVEX.Dentistry;
 using System.Data.SqlClient;
 using System.Runtime.Serialization.Json;
@@ -25,7 +21,7 @@ namespace ZALVOVEX.Dentistry.Patient
     public partial class frm_Patient : XtraForm
     {
 
-        private void gt()
+        private void BindingExamination()
         {
             // Clearing the rows first makes a reload replace the visits instead of appending
             // duplicates.
@@ -117,6 +113,127 @@ namespace ZALVOVEX.Dentistry.Patient
             // The tab shows the grid's row count, so it matches what the grid displays after
             // loading.
             tab_KhamDieuTri.Text = " " + _header_Exam + " (" + gridView_LanKham.RowCount + ") ";
+        }
+
+        /// <summary>
+        /// Carries the debt of a visit to the later visits of its chapter (kỳ điều trị): each one
+        /// owes its cost less discount plus the debt before it, less what it paid.
+        /// </summary>
+        private void UpdateValue_Chapter(t_examination recordExam)
+        {
+            try
+            {
+                decimal debtCostOld = recordExam.DebtCost;
+                var query = from a in DataLinq.entities.t_examination
+                            where a.PatientID == recordExam.PatientID && a.Chapter == recordExam.Chapter && a.ExaminationDate > recordExam.ExaminationDate
+                            orderby a.ExaminationDate
+                            select a;
+                foreach (t_examination exam in query.ToList())
+                {
+                    exam.DebtCost = ((exam.TotalCost - exam.DiscountCost) + debtCostOld) - exam.HasCost;
+                    DataRow row = tableExamination.Rows.Find(exam.ExaminationID);
+                    if (row != null) row["DebtCost"] = exam.DebtCost;
+                    debtCostOld = exam.DebtCost;
+                }
+                DataLinq.entities.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("UpdateValue_Chapter", ex);
+            }
+        }
+
+        /// <summary>
+        /// A visit with no debt left is no longer marked as owing (CheckDebt, DebtSum).
+        /// </summary>
+        private void UpdateCheckDebt(t_examination recordExam)
+        {
+            try
+            {
+                if (recordExam.DebtCost <= 0 && recordExam.CheckDebt)
+                {
+                    recordExam.CheckDebt = false;
+                    DataLinq.entities.SaveChanges();
+                    DataRow row = tableExamination.Rows.Find(recordExam.ExaminationID);
+                    if (row != null) row["DebtSum"] = 0;
+                }
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("UpdateCheckDebt", ex);
+            }
+        }
+
+        /// <summary>
+        /// The treating doctor of a chapter is the main doctor (Key) of its first visit that has one;
+        /// every visit of the chapter gets him.
+        /// </summary>
+        private void UpdateDoctor_Chapter(long paID, int chapter)
+        {
+            try
+            {
+                var exams = DataLinq.entities.t_examination.Where(a => a.PatientID == paID && a.Chapter == chapter).OrderBy(a => a.ExaminationDate).ToList();
+                t_examination_employee doctor = exams.SelectMany(a => a.t_examination_employee).FirstOrDefault(a => a.Key);
+                if (doctor == null) return;
+                foreach (t_examination exam in exams)
+                    exam.EmployeeID_DieuTri = doctor.EmployeeID;
+                DataLinq.entities.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("UpdateDoctor_Chapter", ex);
+            }
+        }
+
+        /// <summary>
+        /// In phiếu thu of the focused visit, with the prescription written the same day.
+        /// </summary>
+        private void btn_Print_Exam_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (gridView_LanKham.FocusedRowHandle < 0)
+                {
+                    Utils.ShowMessageBox_Warning("Không có lần khám nào được chọn.", CatchObject._messageBoxTitle);
+                    return;
+                }
+                DataRow row = gridView_LanKham.GetDataRow(gridView_LanKham.FocusedRowHandle);
+                long examID = Convert.ToInt64(row["ExaminationID"]);
+                DateTime examDate = Convert.ToDateTime(row["ExaminationDate"]).Date;
+                DateTime nextDate = examDate.AddDays(1);
+                t_examination_prescriptions pres = DataLinq.entities.t_examination_prescriptions.Where(a => a.PatientID == recordPatient.PatientID && a.DateEstablished >= examDate && a.DateEstablished < nextDate).OrderByDescending(a => a.DateEstablished).FirstOrDefault();
+
+                Report.Form.frmExaminationCosts_Prescriptions frm = new Report.Form.frmExaminationCosts_Prescriptions();
+                frm.examID = examID;
+                frm.prescriptionsID = pres != null ? pres.PrescriptionsID : 0;
+                frm.WindowState = FormWindowState.Maximized;
+                frm.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("btn_Print_Exam_Click", ex);
+            }
+        }
+
+        private void btn_Print_Exam_Return_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (gridView_LanKham.FocusedRowHandle < 0)
+                {
+                    Utils.ShowMessageBox_Warning("Không có lần khám nào được chọn.", CatchObject._messageBoxTitle);
+                    return;
+                }
+                DataRow row = gridView_LanKham.GetDataRow(gridView_LanKham.FocusedRowHandle);
+                Report.Form.frmExamination_ReturnMoney frm = new Report.Form.frmExamination_ReturnMoney();
+                frm.examID = Convert.ToInt64(row["ExaminationID"]);
+                frm.WindowState = FormWindowState.Maximized;
+                frm.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("btn_Print_Exam_Return_Click", ex);
+            }
         }
     }
 }

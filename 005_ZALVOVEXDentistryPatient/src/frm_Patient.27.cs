@@ -16,7 +16,7 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     public partial class frm_Patient : DevExpress.XtraEditors.XtraForm
     {
-        private void btn_TimKiem_Click(object sender, EventArgs e)
+        private void btn_Find_Click(object sender, EventArgs e)
         {
             string keyText;
             // Each search gets a fresh context built from the shared connection string, with the
@@ -179,6 +179,73 @@ namespace ZALVOVEX.Dentistry.Patient
             // The caption shows the number of rows now in the view.
             gridView_BenhNhan.ViewCaption = Utils.ViewCaption_CountRow(gridView_BenhNhan.RowCount, _header_Patient);
             ReleaseMemory.FlushMemory();
+        }
+
+        private void txt_TextFind_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyData == Keys.Return) btn_Find_Click(null, null);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("txt_TextFind_KeyDown", ex);
+            }
+        }
+
+        private void dateEdit_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyData == Keys.Return) btn_Find_Click(null, null);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("dateEdit_KeyDown", ex);
+            }
+        }
+
+        private void cbb_Data_MacDinh_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            BindingPatient_MacDinh();
+        }
+
+        /// <summary>
+        /// The default list chosen in cbb_Data_MacDinh: customers seen today, created today, or all.
+        /// </summary>
+        private void BindingPatient_MacDinh()
+        {
+            try
+            {
+                DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Patient"));
+                tableSourcePatients.Rows.Clear();
+                DateTime beginDay = DateTime.Today;
+                DateTime endDay = beginDay.AddDays(1);
+                IQueryable<t_patient> Query = DataLinq.entities.t_patient;
+                if (cbb_Data_MacDinh.SelectedIndex == 0)
+                {
+                    List<long> pIDs = DataLinq.entities.t_examination.Where(a => a.ExaminationDate >= beginDay && a.ExaminationDate < endDay).Select(a => a.PatientID).Distinct().ToList();
+                    Query = Query.Where(a => pIDs.Contains(a.PatientID));
+                }
+                else if (cbb_Data_MacDinh.SelectedIndex == 1)
+                    Query = Query.Where(a => a.CreateDate >= beginDay && a.CreateDate < endDay);
+
+                if ((branchID != -1) && (!allowViewPatientAllBranch))
+                    Query = Query.Where(a => a.BranchID == branchID);
+
+                foreach (var item in Query.OrderByDescending(a => a.CreateDate).ToList())
+                {
+                    tableSourcePatients.Rows.Add(item.PatientID, item.SymbolType, item.PatientCode, item.PatientName,
+                        Function.GetDisplayBirthDayForConfig(item.BirthDay, cbb_NamSinh_HienThi.Text), item.Sex ? "Nam" : "Nữ",
+                        item.Mobile, item.Address, item.TypePatient, item.StatusID, item.CreateDate);
+                }
+                gridView_BenhNhan.FocusedRowHandle = 0;
+                gridView_BenhNhan.ViewCaption = Utils.ViewCaption_CountRow(gridView_BenhNhan.RowCount, _header_Patient);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("BindingPatient_MacDinh", ex);
+            }
         }
     }
 }

@@ -1,7 +1,6 @@
 namespace ZALVOVEX.Dentistry.Patient
 {
-    using DataLinq;
-    using DataLinq.datamodel;
+    using static DataLinq;
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
@@ -16,10 +15,8 @@ namespace ZALVOVEX.Dentistry.Patient
     using DevExpress.XtraPrinting;
     using DevExpress.XtraPrinting.Preview;
     using DevExpress.XtraTab;
-    using ZALVOVEX.Dentistry.DataGhiTam;
     using ZALVOVEX.Dentistry.General;
     using ZALVOVEX.Dentistry.Report;
-    using ZALVOVEX.Dentistry.Report.tb_OutputInvoice;
     using ZALVOVEX.Separate;
     using ZALVOVEX.SQLDatabases;
     using ZALVOVEX.Utilities;

@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Dentistry.General;
 using ZALVOVEX.Dentistry.Report;
-using ZALVOVEX.Dentistry.User;
 using ZALVOVEX.Separate;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Dentistry.Employee;
 
 namespace ZALVOVEX.Dentistry.Patient
 {

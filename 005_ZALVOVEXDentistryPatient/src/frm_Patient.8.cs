@@ -11,7 +11,6 @@ using ZALVOVEX.Utilities;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Spire.Pdf;
 using ZALVOVEX.Dentistry.Report;
 using DevExpress.XtraBars;
 using System.Runtime.Serialization.Json;

@@ -13,7 +13,9 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
+using System.Linq;
 using ZALVOVEX.Utilities;
+using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.General;
 using ZALVOVEX.Dentistry.Report;
 
@@ -143,6 +145,311 @@ namespace ZALVOVEX.Dentistry.Patient
         private List<int> arrEmpIDs;
         private string fileImage_print;
         #endregion
+
+        public frm_Patient()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Builds the tables behind every grid, fills the lookups, reads the image folders and the
+        /// options from t_config_server, wires the grids' events and shows the default customer
+        /// list.
+        /// </summary>
+        private void frm_Patient_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Patient"));
+                // Lịch hẹn, labo và hóa đơn mở các form của General trên context của General
+                if (General.DataLinq.entities == null)
+                    General.DataLinq.entities = new General.Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
+
+                #region Tiêu đề
+                _header_Patient = "Danh sách khách hàng";
+                _header_Exam = tab_KhamDieuTri.Text.Trim();
+                _header_BenhAn = tab_BenhAn.Text.Trim();
+                _header_Pres = tab_DonThuoc.Text.Trim();
+                _header_LichHen = tab_Appoint.Text.Trim();
+                _header_Plan = tab_KeHoach.Text.Trim();
+                _header_Labo = tab_Labo.Text.Trim();
+                _header_Image = tab_HinhAnh.Text.Trim();
+                _header_VatLieu = tab_VatLieu.Text.Trim();
+                toothTypeTest = "12345678,-";
+                _lannhapEdits = new List<t_material_added_detail>();
+                #endregion
+
+                #region Cấu hình
+                _folder_type = GetConfigServer("SaveImageType");
+                _folder_image = GetConfigServer("ImageFolder");
+                _folder_Hosting_FTP = GetConfigServer("ImageFolder_Hosting");
+                _folder_Hosting_User = GetConfigServer("ImageFolder_Hosting_User");
+                _folder_Hosting_Pass = GetConfigServer("ImageFolder_Hosting_Pass");
+                allowUpdateOperation = GetConfigServer("AllowInsertUpdateOperation") == "True";
+                allowDel_AppGanNhatDenSom = GetConfigServer("AllowDelPlanGanNhatDenSom") == "True";
+                allowUpdate_StatusAllAppTruocDo = GetConfigServer("AllowUpdatePlanTruocDo") == "True";
+                allowDatLich = allowKham = allowBenhAn = allowLabo = allowLichHen = allowDonThuoc = allowVatLieu = allowHinhAnh = true;
+                #endregion
+
+                #region Chi nhánh
+                if (Variable._app_Active == "home" || Variable._app_Active == "local" || Variable._count_branch == 1)
+                {
+                    branchID = Variable._branchID_User;
+                    panel_Branch.Visible = false;
+                }
+                else if (Variable._userLogin.RightKind == "Administrator" || Variable._userLogin.RightKind == "Admin")
+                {
+                    branchID = -1;
+                    allowViewPatientAllBranch = true;
+                    Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - Tất cả chi nhánh - -", -1);
+                    lookUp_ChiNhanh.EditValueChanged += new EventHandler(lookUp_ChiNhanh_EditValueChanged);
+                }
+                else
+                {
+                    branchID = Variable._branchID_User;
+                    panel_Branch.Visible = false;
+                }
+                #endregion
+
+                #region Tìm kiếm
+                cbb_type_search.Properties.Items.AddRange("Tên, mã, SĐT khách hàng,Ngày khám,Địa chỉ, email,Ngày tạo hồ sơ".Split(','));
+                cbb_type_search.SelectedIndex = 0;
+                cbb_Data_MacDinh.Properties.Items.AddRange("KH khám trong ngày,KH tạo mới trong ngày,Tất cả khách hàng".Split(','));
+                cbb_NamSinh_HienThi.Properties.Items.AddRange("Năm sinh,Tuổi".Split(','));
+                cbb_NamSinh_HienThi.SelectedIndex = 0;
+                DateTime currentDate = DateTime.Now;
+                dateEdit_Begin.DateTime = new DateTime(currentDate.Year, currentDate.Month, currentDate.Day, 0, 0, 0);
+                dateEdit_End.DateTime = new DateTime(currentDate.Year, currentDate.Month, currentDate.Day, 23, 59, 59);
+                #endregion
+
+                #region Lookup
+                Utils.FillLookUpEdit(rLookUp_Status, "t_status_patient", "ID", "Status", "");
+                Utils.FillLookUpEdit_SelectedIndex(lookUp_TrangThai, "t_status_patient", "ID", "Status", "- Trạng thái -", -1);
+                Utils.FillLookUpEdit(rLookUp_HTTToan, "t_phuongthucthanhtoan", "ID", "Name", null);
+                Utils.FillLookUpEdit(rLookUp_NguoiThu, "t_employee", "EmployeeID", "EmployeeName", "");
+                Utils.FillLookUpEdit(rLookUp_Consult, "t_employee", "EmployeeID", "EmployeeName", "");
+                Utils.FillLookUpEdit(rLookUp_Sale, "t_employee", "EmployeeID", "EmployeeName", "");
+                Utils.FillLookUpEdit(rLookup_BranchExam, "t_branch", "BranchID", "BranchName", "");
+                FillLookUpEdit_SelectedIndex_Doctor(rLookUp_BacSi, "- Bỏ chọn -");
+                FillLookUpEdit_OperationGroup();
+                FillDoctors();
+                #endregion
+
+                #region Bảng dữ liệu
+                tableSourcePatients = Utils.ContructorDataTableColumns("PatientID", "Symbol", "PatientCode", "PatientName", "BirthDayAge", "Sex", "Phone", "Address", "TypeName", "StatusPatient", "CreateDate");
+                tableSourcePatients.Columns["CreateDate"].DataType = typeof(DateTime);
+                gridControl_BenhNhan.DataSource = tableSourcePatients;
+
+                tableExamination = Utils.ContructorDataTableColumns("ExaminationID", "ExaminationDate", "WorkDesc", "Tooth", "OperationDesc", "TotalCost", "DiscountCost", "HasCost", "DebtCost",
+                    "EmployeeName", "EmployeeName_Consult", "EmployeeID_Sale", "EmployeeName_Costs", "Status", "Treatment", "Notes", "Insure", "SubLaboPercent", "Appointment",
+                    "MoneyReimbursed", "ReimbursedDate", "ReimbursedReason", "CVDT", "PTTToan_ID", "Chapter", "SoNgayThuoc", "TienThuoc", "TrangThaiSu", "SLGanKT", "LoaiSu",
+                    "BranchID", "BHChiTra", "BHNoiDung", "DebtSum", "KetQuaDT", "LoiDanBS");
+                tableExamination.Columns["ExaminationID"].DataType = typeof(long);
+                tableExamination.Columns["ExaminationDate"].DataType = typeof(DateTime);
+                tableExamination.Columns["ReimbursedDate"].DataType = typeof(DateTime);
+                tableExamination.Columns["Insure"].DataType = typeof(bool);
+                foreach (string col in new string[] { "TotalCost", "DiscountCost", "HasCost", "DebtCost", "SubLaboPercent", "MoneyReimbursed", "TienThuoc", "BHChiTra", "DebtSum" })
+                    tableExamination.Columns[col].DataType = typeof(decimal);
+                tableExamination.PrimaryKey = new DataColumn[] { tableExamination.Columns["ExaminationID"] };
+                gridControl_LanKham.DataSource = tableExamination;
+
+                tableBenhAn = Utils.ContructorDataTableColumns("BenhAnID", "MaBA", "NgayBSDieuTri", "LyDoVaoVien", "TinhTrangRaVien", "BranchName");
+                tableBenhAn.Columns["NgayBSDieuTri"].DataType = typeof(DateTime);
+                gridControl_BenhAn.DataSource = tableBenhAn;
+                tableBenhAn_QTDT = Utils.ContructorDataTableColumns("Ngay", "DienBienBenh", "XuTri", "GhiChu");
+                tableBenhAn_QTDT.Columns["Ngay"].DataType = typeof(DateTime);
+                gridControl_BenhAn_QTDT.DataSource = tableBenhAn_QTDT;
+
+                tableSourcePlan = Utils.ContructorDataTableColumns("PlanID", "ExaminationDate", "OperationDesc", "Tooth", "Number", "UnitPrice", "DiscountPercent", "Discount", "Money",
+                    "EmployeeID", "OperationGroupID", "Notes", "Edit", "Finish", "OperationID");
+                tableSourcePlan.Columns["ExaminationDate"].DataType = typeof(DateTime);
+                tableSourcePlan.Columns["Edit"].DataType = typeof(bool);
+                tableSourcePlan.Columns["Finish"].DataType = typeof(bool);
+                gridControl_Plan.DataSource = tableSourcePlan;
+
+                tableSourceDonThuoc = Utils.ContructorDataTableColumns("PrescriptionsID", "DateEstablished", "EmployeeName_Pres", "HelpAdvice", "SearchKey", "MaDon", "ChanDoan", "DieuTri", "TaiKham",
+                    "Mach", "HuyetAp", "CanNang", "ThanNhiet", "ChieuCao", "NhipTho", "SoNgayDung", "TrangThaiLienThong", "BranchName", "HinhThucDieuTri", "NgayGuiLienThong", "MaLoiLienThongThatBai");
+                tableSourceDonThuoc.Columns["DateEstablished"].DataType = typeof(DateTime);
+                tableSourceDonThuoc.Columns["SearchKey"].DataType = typeof(DateTime);
+                tableSourceDonThuoc.Columns["NgayGuiLienThong"].DataType = typeof(DateTime);
+                gridControl_DonThuoc.DataSource = tableSourceDonThuoc;
+                tableSourceVatLieu_Thuoc = Utils.ContructorDataTableColumns("STT", "PharmacyCode", "TenHieuThuoc", "SoLuong", "CachDung", "HoatChat");
+                gridControl_VatLieu_Thuoc.DataSource = tableSourceVatLieu_Thuoc;
+
+                tableSourceLichHen = Utils.ContructorDataTableColumns("AppointmentsID", "DateApp", "Time", "EmployeeName", "Content", "Status", "ReasonCancel", "Notes", "BranchName");
+                tableSourceLichHen.Columns["DateApp"].DataType = typeof(DateTime);
+                gridControl_Appoint.DataSource = tableSourceLichHen;
+
+                tableSourceLabo = Utils.ContructorDataTableColumns("LaboID", "DateSend", "DateRevieve", "Labo", "EmployeeName", "Specify", "Location", "Color", "Number", "UnitPrice", "Money",
+                    "Payment", "Debt", "Notes", "MaBH", "CVTH", "LoaiRang", "ThoiGianBH", "WarrantyEndDate", "SoKhayGui", "HasRecieve");
+                tableSourceLabo.Columns["DateSend"].DataType = typeof(DateTime);
+                tableSourceLabo.Columns["DateRevieve"].DataType = typeof(DateTime);
+                tableSourceLabo.Columns["HasRecieve"].DataType = typeof(bool);
+                gridControl_Labo.DataSource = tableSourceLabo;
+
+                tableSourceHinhAnh = Utils.ContructorDataTableColumns("ImageID", "Image", "Description_Image", "EmployeeName_Image", "CreateDate_Image");
+                tableSourceHinhAnh.Columns["Image"].DataType = typeof(byte[]);
+                tableSourceHinhAnh.Columns["CreateDate_Image"].DataType = typeof(DateTime);
+                gridControl_Images.DataSource = tableSourceHinhAnh;
+
+                // Vật tư: lần xuất (cha) và chi tiết (con)
+                tableSourceVatTu = Utils.ContructorDataTableColumns("ExamMarID", "MaXuat", "NgayDung", "NguoiXuat", "ExaminationDate", "TongTien", "GhiChu", "EmployeeName");
+                tableSourceVatTu.Columns["NgayDung"].DataType = typeof(DateTime);
+                tableSourceVatTu_Detail = Utils.ContructorDataTableColumns("MaterialExportID", "ExamMarID", "MaterialCode", "MaterialName", "SL", "SL_QD", "DVT", "DVT_QD", "Gia", "Gia_QD",
+                    "ThanhTien", "MaLanNhap", "DichVu");
+                tableSourceVatTu_Detail.PrimaryKey = new DataColumn[] { tableSourceVatTu_Detail.Columns["MaterialExportID"] };
+                dsVatTu = new DataSet();
+                dsVatTu.Tables.Add(tableSourceVatTu);
+                dsVatTu.Tables.Add(tableSourceVatTu_Detail);
+                dsVatTu.Relations.Add("Rep1", tableSourceVatTu.Columns["ExamMarID"], tableSourceVatTu_Detail.Columns["ExamMarID"]);
+                gridControl_VatTu.DataSource = tableSourceVatTu;
+                #endregion
+
+                #region Sự kiện
+                gridView_BenhNhan.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView_BenhNhan_FocusedRowChanged);
+                tab_main.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(tab_main_SelectedPageChanged);
+                lookUp_TrangThai.EditValueChanged += new EventHandler(lookUp_TrangThai_EditValueChanged);
+                cbb_Data_MacDinh.SelectedIndexChanged += new EventHandler(cbb_Data_MacDinh_SelectedIndexChanged);
+                gridView_LanKham.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_LanKham_CellValueChanged);
+                gridControl_LanKham.ProcessGridKey += new KeyEventHandler(gridControl_LanKham_ProcessGridKey);
+                rButton_ViTriRang.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(rButton_ViTriRang_ButtonClick);
+                rPopupContainer_Doctors.Popup += new EventHandler(rPopupContainer_Doctors_Popup);
+                rPopupContainer_Doctors.CloseUp += new DevExpress.XtraEditors.Controls.CloseUpEventHandler(rPopupContainer_Doctors_CloseUp);
+                checkedList_BacSiChinh.ItemChecking += new DevExpress.XtraEditors.Controls.ItemCheckingEventHandler(checkedList_BacSiChinh_ItemChecking);
+                checkedList_BacSiDalnero.ItemChecking += new DevExpress.XtraEditors.Controls.ItemCheckingEventHandler(checkedList_BacSiDalnero_ItemChecking);
+                gridview_Filter_ICD.KeyDown += new KeyEventHandler(gridview_Filter_ICD_KeyDown);
+                gridview_Filter_ICD.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(gridview_Filter_ICD_RowClick);
+                gridView_BenhAn.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView_BenhAn_FocusedRowChanged);
+                gridView_BenhAn.ColumnFilterChanged += new EventHandler(gridView_BenhAn_ColumnFilterChanged);
+                gridView_BenhAn.DoubleClick += new EventHandler(gridView_BenhAn_DoubleClick);
+                gridView_Plan.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_Plan_CellValueChanged);
+                gridView_Plan.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(gridView_Plan_RowStyle);
+                repositoryItemButton_Operation_Plan.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repositoryItemButton_Operation_Plan_ButtonClick);
+                repositoryItemButton_DVT.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repositoryItemButton_Operation_Plan_ButtonClick);
+                repositoryItemCheck_Edit.CheckedChanged += new EventHandler(repositoryItemCheck_Edit_CheckedChanged);
+                repositoryItemCheck_Finish.CheckedChanged += new EventHandler(repositoryItemCheck_Finish_CheckedChanged);
+                gridView_DonThuoc.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView_DonThuoc_FocusedRowChanged);
+                gridView_Appoint.DoubleClick += new EventHandler(gridView_Appoint_DoubleClick);
+                gridView_Appoint.RowCountChanged += new EventHandler(gridView_Appoint_RowCountChanged);
+                gridView_Labo.DoubleClick += new EventHandler(gridView_Labo_DoubleClick);
+                gridView_Labo.RowCountChanged += new EventHandler(gridView_Labo_RowCountChanged);
+
+                string icd = Utils.GetXMLElement("frm_Patient_ChanDoanICD", "configDefault.xml");
+                if (icd != null && Convert.ToBoolean(icd))
+                {
+                    check_ChanDoan_ICD.Checked = true;
+                    BindingChanDoanFilter();
+                    gridView_LanKham.CellValueChanging += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_LanKham_CellValueChanging);
+                    Treatment.ColumnEdit = null;
+                }
+                check_ChanDoan_ICD.CheckedChanged += new EventHandler(check_ChanDoan_ICD_CheckedChanged);
+                #endregion
+
+                cbb_Data_MacDinh.SelectedIndex = 2;
+                gridView_BenhNhan.ViewCaption = Utils.ViewCaption_CountRow(gridView_BenhNhan.RowCount, _header_Patient);
+                this.Activated += new EventHandler(frm_Patient_Main_Activated);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("frm_Patient_Load", ex);
+            }
+        }
+
+        private string GetConfigServer(string script)
+        {
+            t_config_server cf = DataLinq.entities.t_config_server.Where(a => a.Script == script).FirstOrDefault();
+            return cf == null ? "" : cf.Value;
+        }
+
+        private void lookUp_ChiNhanh_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                branchID = Convert.ToInt32(lookUp_ChiNhanh.EditValue);
+                BindingPatient_MacDinh();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("lookUp_ChiNhanh_EditValueChanged", ex);
+            }
+        }
+
+        /// <summary>
+        /// Only the shown tab loads its rows (ChangeFocusRow), so changing tab loads the new one.
+        /// </summary>
+        private void tab_main_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        {
+            ChangeFocusRow(gridView_BenhNhan.FocusedRowHandle);
+        }
+
+        private void frm_Patient_KeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyData == Keys.F3)
+                {
+                    txt_TextFind.Focus();
+                    txt_TextFind.SelectAll();
+                }
+                else if (e.KeyData == (Keys.Control | Keys.N))
+                    btn_Add_Patient_Click(btn_Add_Patient, null);
+                else if (e.KeyData == (Keys.Control | Keys.Shift | Keys.P))
+                    btn_Print_Exam_Click(btn_Print_Exam, null);
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("frm_Patient_KeyDown", ex);
+            }
+        }
+
+        private void btn_Exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Reloads the customer list when the main window shows this window again.
+        /// </summary>
+        public void Patient_LoadFrom()
+        {
+            try
+            {
+                BindingPatient_MacDinh();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("Patient_LoadFrom", ex);
+            }
+        }
+
+        /// <summary>
+        /// Other windows put the customer to show in CatchObject._paIDViewFocus before activating
+        /// this one: that customer is listed and focused, then the id is cleared.
+        /// </summary>
+        public void frm_Patient_Main_Activated(object sender, EventArgs e)
+        {
+            try
+            {
+                if (CatchObject._paIDViewFocus > 0)
+                {
+                    long paID = CatchObject._paIDViewFocus;
+                    CatchObject._paIDViewFocus = 0;
+                    t_patient item = DataLinq.entities.t_patient.Where(a => a.PatientID == paID).FirstOrDefault();
+                    if (item != null)
+                    {
+                        tableSourcePatients.Rows.Clear();
+                        tableSourcePatients.Rows.Add(item.PatientID, item.SymbolType, item.PatientCode, item.PatientName,
+                            Function.GetDisplayBirthDayForConfig(item.BirthDay, cbb_NamSinh_HienThi.Text), item.Sex ? "Nam" : "Nữ",
+                            item.Mobile, item.Address, item.TypePatient, item.StatusID, item.CreateDate);
+                        gridView_BenhNhan.FocusedRowHandle = 0;
+                        ChangeFocusRow(0);
+                        gridView_BenhNhan.ViewCaption = Utils.ViewCaption_CountRow(gridView_BenhNhan.RowCount, _header_Patient);
+                    }
+                }
+                txt_TextFind.Focus();
+            }
+            catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("frm_Patient_Main_Activated", ex); }
+        }
 
         #region Controls
         /// <summary>
