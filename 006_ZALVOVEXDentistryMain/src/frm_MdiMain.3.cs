@@ -455,9 +455,9 @@ namespace ZALVOVEX.Dentistry.Main
                     psi.RedirectStandardOutput = true;
                     psi.RedirectStandardError = true;
                     psi.CreateNoWindow = true;
-                    // The database name is fixed as "dentistry". Only the login, password and host
-                    // come from the configuration, and each one is quoted.
-                    psi.Arguments = string.Format(@"-u{0} -p{1} -h{2} {3}", QuoteArgument(Variable._databaseConfig.LoginNameDB), QuoteArgument(Variable._databaseConfig.PasswordDB), QuoteArgument(Variable._databaseConfig.HostName), "dentistry");
+                    // The login, password, host, port and database come from the configuration the
+                    // login read, and each one is quoted.
+                    psi.Arguments = string.Format(@"-u{0} -p{1} -h{2} -P{3} {4}", QuoteArgument(Variable._databaseConfig.LoginNameDB), QuoteArgument(Variable._databaseConfig.PasswordDB), QuoteArgument(Variable._databaseConfig.HostName), QuoteArgument(Variable._databaseConfig.Port), QuoteArgument(Variable._databaseConfig.DatabaseName));
 
                     // Ghi nhận kết quả
                     Process proc = System.Diagnostics.Process.Start(psi);
@@ -526,7 +526,7 @@ namespace ZALVOVEX.Dentistry.Main
                     p.FileName = "mysql";
                     p.RedirectStandardInput = true;
                     p.RedirectStandardOutput = false;
-                    p.Arguments = string.Format("-u{0} -p{1} -h{2} {3}", QuoteArgument(Variable._databaseConfig.LoginNameDB), QuoteArgument(Variable._databaseConfig.PasswordDB), QuoteArgument(Variable._databaseConfig.HostName), "dentistry");
+                    p.Arguments = string.Format("-u{0} -p{1} -h{2} -P{3} {4}", QuoteArgument(Variable._databaseConfig.LoginNameDB), QuoteArgument(Variable._databaseConfig.PasswordDB), QuoteArgument(Variable._databaseConfig.HostName), QuoteArgument(Variable._databaseConfig.Port), QuoteArgument(Variable._databaseConfig.DatabaseName));
                     p.UseShellExecute = false;
                     p.CreateNoWindow = true;
                     Process proc = System.Diagnostics.Process.Start(p);

@@ -36,12 +36,18 @@ namespace Dentistry.Tests
             Ui.Answer(DialogResult.OK);
             using (frm_Login_Client login = Ui.Show(new frm_Login_Client()))
             {
-                Ui.Get<MemoEdit>(login, "memo_Code").Text = accessCode ?? TestDatabase.AccessCode;
-                Ui.Get<TextEdit>(login, "txt_UserName").Text = userName;
-                Ui.Get<TextEdit>(login, "txt_Password").Text = password;
-                Ui.Click(login, "btn_Login_Click");
+                Fill(login, userName, password, accessCode);
                 return login.DialogResult == DialogResult.OK ? null : string.Join(" | ", Ui.Messages);
             }
+        }
+
+        /// <summary>Fills an open login form and clicks Đăng nhập.</summary>
+        public static void Fill(frm_Login_Client login, string userName, string password, string accessCode = null)
+        {
+            Ui.Get<MemoEdit>(login, "memo_Code").Text = accessCode ?? TestDatabase.AccessCode;
+            Ui.Get<TextEdit>(login, "txt_UserName").Text = userName;
+            Ui.Get<TextEdit>(login, "txt_Password").Text = password;
+            Ui.Click(login, "btn_Login_Click");
         }
     }
 }

@@ -4,7 +4,14 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public override string EditorTypeName { get { return "PopupContainerEdit"; } }
-        public PopupContainerControl PopupControl { get; set; }
+        PopupContainerControl popupControl;
+
+        /// <summary>The panel the drop-down shows; hidden in place once an editor owns it, as a drop-down is.</summary>
+        public PopupContainerControl PopupControl
+        {
+            get { return popupControl; }
+            set { popupControl = value; if (value != null) value.Visible = false; }
+        }
         public bool CloseOnOuterMouseClick { get; set; }
 
         public override BaseEdit CreateEditor()
