@@ -1,0 +1,304 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using MySql.Data.MySqlClient;
+using Xunit;
+using ZALVOVEX.Dentistry.Management;
+using ZALVOVEX.Dentistry.Management.DentalInfo;
+using ZALVOVEX.Dentistry.Management.Employee;
+using ZALVOVEX.Dentistry.Management.User;
+using ZALVOVEX.Dentistry.Management.ViewLog;
+
+namespace Dentistry.Tests.Management
+{
+    /// <summary>
+    /// The Administration screen (001 frm_Managenent) as the main window opens it after the login:
+    /// its navigation links clicked, its dialogs answered, the data read back from the database.
+    /// The rows made here (IDs 9101 and 9102, and the names below) are removed afterwards.
+    /// </summary>
+    [Collection("CatchObject")]
+    public class ManagementTests : IDisposable
+    {
+        frm_Managenent form;
+
+        public void Dispose()
+        {
+            if (form != null) form.Dispose();
+            Exec("delete from t_user_right_set where RightID in (9101, 9102)");
+            Exec("delete from t_user_branch_set where UserID in (select UserID from t_users where EmployeeID = 9101)");
+            Exec("delete from t_users where EmployeeID = 9101");
+            Exec("delete from t_employee where EmployeeID = 9101 or EmployeeName like 'Phạm Thị H%'");
+            Exec("delete from t_right where RightID in (9101, 9102)");
+            Exec("delete from t_branch where BranchName like 'Chi nhánh Quận _'");
+            Exec("update t_branch set BranchName = 'Chi nhánh chính' where BranchID = 1");
+            Exec("delete from t_dental_info where ID = 1");
+            Exec("delete from t_user_log where Content = 'Đăng nhập, tên máy (MAY01)'");
+            Exec("delete from t_config_server where Script in ('CloudSync_ServerUrl', 'CloudSync_ClinicCode', 'ImageFolder', 'CloudSync_Enabled')");
+        }
+
+        [Fact]
+        public void EmployeeList_ShowsTheDatabasesEmployees()
+        {
+            Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, BirthDay, Sex) values (9101, 'NV09101', 'Trần Văn Bình', '1990-01-01', 1)");
+            Open();
+
+            string[] names = Column(Ui.Get<ucl_EmpList>(form, "ucl_Employee"), "EmployeeName");
+            Assert.Contains("Trần Văn Bình", names);
+            Assert.Contains("Quản trị viên", names);
+            Assert.Equal(Convert.ToInt32(Scalar("select count(*) from t_employee")), names.Length);
+        }
+
+        [Fact]
+        public void Employee_AddEditDelete_Save()
+        {
+            Open();
+            ucl_EmpList list = Ui.Get<ucl_EmpList>(form, "ucl_Employee");
+
+            Ui.WhenShown<frm_AddEdit_Employee>(f => { Ui.Get<TextEdit>(f, "txt_FullName").Text = "Phạm Thị Hoa"; Ui.Click(f, "btn_Save_Click"); });
+            Link("navBarGroup_Employee", "navBarItem_Emp_New");
+            int id = Convert.ToInt32(Scalar("select EmployeeID from t_employee where EmployeeName = 'Phạm Thị Hoa'"));
+            Assert.Contains("Phạm Thị Hoa", Column(list, "EmployeeName"));
+            Assert.Equal(id, list._employeeID);
+
+            Ui.WhenShown<frm_AddEdit_Employee>(f => { Ui.Get<TextEdit>(f, "txt_FullName").Text = "Phạm Thị Hồng"; Ui.Click(f, "btn_Save_Click"); });
+            Link("navBarGroup_Employee", "navBarItem_Emp_Edit");
+            Assert.Equal("Phạm Thị Hồng", Scalar("select EmployeeName from t_employee where EmployeeID = " + id));
+
+            Link("navBarGroup_Employee", "navBarItem_Emp_Del");
+            Assert.Null(Scalar("select EmployeeID from t_employee where EmployeeID = " + id));
+            Assert.DoesNotContain("Phạm Thị Hồng", Column(list, "EmployeeName"));
+        }
+
+        [Fact]
+        public void UserList_AddsAUserSetsItsRightsAndResetsItsPassword()
+        {
+            Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, BirthDay, Sex) values (9101, 'NV09101', 'Lê Thị Kế', '1990-01-01', 0)");
+            Exec("insert into t_right (RightID, RightName, QuanLy) values (9101, 'Xem bệnh nhân', 1), (9102, 'Xoá bệnh nhân', 0)");
+            Open();
+
+            Ui.WhenShown<frm_AddEdit_User>(f =>
+            {
+                LookUpEdit employee = Ui.Get<LookUpEdit>(f, "lookUp_Emp");
+                employee.ItemIndex = ((System.Data.DataTable)employee.Properties.DataSource).Rows.Cast<System.Data.DataRow>().ToList().FindIndex(r => r["EmployeeName"].ToString() == "Lê Thị Kế");
+                Ui.Get<TextEdit>(f, "txt_UserName").Text = "KeToan";
+                Ui.Get<ComboBoxEdit>(f, "cbb_Right").Text = "Quản lý";
+                Ui.Click(f, "btn_Save_Click");
+            });
+            Link("navBarGroup_User", "navBarItem_User_New");
+            object userID = Scalar("select UserID from t_users where UserName = 'ketoan' and EmployeeID = 9101 and RightKind = 'QuanLy'");
+            Assert.NotNull(userID);
+            Assert.Equal("9101", Rights(userID));
+
+            Ui.WhenShown<frm_Set_Right>(f => { Ui.Click(f, "btn_AddAll_Click"); Ui.Click(f, "btn_Save_Click"); });
+            Link("navBarGroup_User", "navBarItem_User_SetRight");
+            Assert.Equal("9101,9102", Rights(userID));
+            Assert.Equal(2, Ui.Get<GridView>(Ui.Get<ucl_UserList>(form, "ucl_User"), "gridView2").RowCount);
+
+            Exec("update t_users set Password = 'a?b#' where UserID = " + userID);
+            Link("navBarGroup_User", "navBarItem_Refresh");
+            GridView users = Ui.Get<GridView>(Ui.Get<ucl_UserList>(form, "ucl_User"), "gridView1");
+            users.FocusedRowHandle = users.LocateByValue("UserName", "ketoan");
+            Link("navBarGroup_User", "navBarItem_User_ResetPass");
+            string stored = Scalar("select Password from t_users where UserID = " + userID).ToString();
+            Assert.Equal("123", new string(stored.Where((c, i) => i % 2 == 0).ToArray()));
+        }
+
+        [Fact]
+        public void HistoryLog_ListsTheLogRows()
+        {
+            Exec("insert into t_user_log (ActionDate, EmployeeID, Content) values (NOW(), 1, 'Đăng nhập, tên máy (MAY01)')");
+            Open();
+            Ui.Get<NavBarControl>(form, "navBar_Main").ActiveGroup = Ui.Get<NavBarGroup>(form, "navBarGroup_ViewLog");
+            Pump();
+
+            ucl_Log log = Ui.Get<ucl_Log>(form, "ucl_Log");
+            Ui.Click(log, "btn_LamMoi_Click");
+            Pump();
+
+            Assert.Contains("Đăng nhập, tên máy (MAY01)", Column(log, "Content"));
+        }
+
+        [Fact]
+        public void ClinicInfo_IsEditedAndSaved()
+        {
+            Exec("insert into t_dental_info (ID, DentalName) values (1, 'Nha khoa')");
+            Open();
+            Ui.Get<NavBarControl>(form, "navBar_Main").ActiveGroup = Ui.Get<NavBarGroup>(form, "navBarGroup_Info");
+            Pump();
+
+            ucl_Dental dental = Ui.Get<ucl_Dental>(form, "ucl_DentalInfo");
+            Ui.Get<TextEdit>(dental, "txt_DentalName").Text = "Nha khoa Ánh Dương";
+            Ui.Click(dental, "btn_Update_Click");
+
+            Assert.Equal("Nha khoa Ánh Dương", Scalar("select DentalName from t_dental_info where ID = 1"));
+        }
+
+        [Fact]
+        public void Branch_IsAddedEditedAndDeleted_UpToTheEditionsTwoBranches()
+        {
+            Open();
+            NavBarItem add = Ui.Get<NavBarItem>(form, "navBarItem_Dental_Add");
+
+            Ui.WhenShown<frm_AddEdit_Branch>(f => { Ui.Get<TextEdit>(f, "txt_TenChiNhanh").Text = "Chi nhánh Quận 3"; Ui.Click(f, "btn_Save_Click"); });
+            Link("navBarGroup_Info", "navBarItem_Dental_Add");
+            object id = Scalar("select BranchID from t_branch where BranchName = 'Chi nhánh Quận 3'");
+            Assert.NotNull(id);
+            Assert.False(add.Enabled);
+
+            Ui.WhenShown<frm_AddEdit_Branch>(f => { Ui.Get<TextEdit>(f, "txt_TenChiNhanh").Text = "Chi nhánh Quận 5"; Ui.Click(f, "btn_Save_Click"); });
+            Link("navBarGroup_Info", "navBarItem_Dental_Edit");
+            Assert.Equal("Chi nhánh Quận 5", Scalar("select BranchName from t_branch where BranchID = " + id));
+
+            Link("navBarGroup_Info", "navBarItem_Dental_Del");
+            Assert.Null(Scalar("select BranchID from t_branch where BranchID = " + id));
+            Assert.True(add.Enabled);
+        }
+
+        [Fact]
+        public void RequiredFieldLeftEmpty_IsRefused()
+        {
+            Open();
+            int employees = Column(Ui.Get<ucl_EmpList>(form, "ucl_Employee"), "EmployeeName").Length;
+
+            Ui.WhenShown<frm_AddEdit_Employee>(f => { Ui.Click(f, "btn_Save_Click"); Ui.Click(f, "btn_Cancel_Click"); });
+            Link("navBarGroup_Employee", "navBarItem_Emp_New");
+            Ui.WhenShown<frm_AddEdit_Branch>(f => { Ui.Get<TextEdit>(f, "txt_TenChiNhanh").Text = " "; Ui.Click(f, "btn_Save_Click"); f.Close(); });
+            Link("navBarGroup_Info", "navBarItem_Dental_Edit");
+
+            Assert.Equal(new[] { "Họ và tên nhân viên chưa được nhập.", "Bạn chưa nhập tên chi nhánh." }, Ui.Messages);
+            Assert.Equal(employees, Column(Ui.Get<ucl_EmpList>(form, "ucl_Employee"), "EmployeeName").Length);
+            Assert.Equal("Chi nhánh chính", Scalar("select BranchName from t_branch where BranchID = 1"));
+        }
+
+        [Fact]
+        public void CloudStorage_TurnedOnWithoutItsSettings_IsRefused()
+        {
+            Open();
+            Link("navBarGroup_Info", "navBarItem_Dental_Config");
+            CheckEdit cloud = Ui.Get<CheckEdit>(Ui.Get<ucl_Config>(form, "ucl_Config"), "check_CloudSync");
+
+            cloud.Checked = true;
+
+            Assert.StartsWith("Chưa thiết lập lưu trữ đám mây", Ui.Messages.Single());
+            Assert.False(cloud.Checked);
+            Assert.Null(Scalar("select Value from t_config_server where Script = 'CloudSync_Enabled'"));
+        }
+
+        [Fact]
+        public void CloudStorage_TurnedOn_AsksTheConfiguredServerForThePlanAndSavesTheFlag()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+            free.Stop();
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add(url);
+            server.Start();
+            List<string> asked = new List<string>();
+            new Thread(() =>
+            {
+                while (server.IsListening)
+                {
+                    HttpListenerContext call;
+                    try { call = server.GetContext(); } catch (Exception) { return; }
+                    string body = new StreamReader(call.Request.InputStream).ReadToEnd();
+                    lock (asked) asked.Add(call.Request.HttpMethod + " " + call.Request.Url.AbsolutePath + " " + body);
+                    string answer = call.Request.Url.AbsolutePath == "/api/login" ? "{\"token\":\"t1\"}"
+                        : call.Request.Url.AbsolutePath == "/api/storage/quota" ? "{\"enabled\":true,\"usedBytes\":0,\"limitBytes\":1073741824}" : "[]";
+                    byte[] bytes = Encoding.UTF8.GetBytes(answer);
+                    call.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    call.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                Exec("insert into t_config_server (Script, Value) values ('CloudSync_ServerUrl', '" + url + "'), ('CloudSync_ClinicCode', 'NK01'), ('ImageFolder', '/tmp/')");
+                Open();
+                Link("navBarGroup_Info", "navBarItem_Dental_Config");
+                Ui.WhenShown<ZALVOVEX.Separate.CloudSync.frm_CloudSync>(f => f.Close());
+
+                Ui.Get<CheckEdit>(Ui.Get<ucl_Config>(form, "ucl_Config"), "check_CloudSync").Checked = true;
+
+                Assert.StartsWith("Đã bật lưu trữ đám mây.", Ui.Messages.Single());
+                Assert.Equal("1", Scalar("select Value from t_config_server where Script = 'CloudSync_Enabled'"));
+                lock (asked) Assert.Equal("POST /api/login {\"clinicCode\":\"NK01\",\"password\":\"123\",\"userName\":\"admin\"}", asked[0]);
+            }
+            finally
+            {
+                server.Close();
+            }
+        }
+
+        #region helpers
+
+        /// <summary>Opens the screen as the main window's Administration button does, after the login.</summary>
+        void Open()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            form = Ui.Show(new frm_Managenent());
+            Pump();
+        }
+
+        /// <summary>Clicks a link of a group of the navigation bar, the group opened first.</summary>
+        void Link(string group, string item)
+        {
+            NavBarControl bar = Ui.Get<NavBarControl>(form, "navBar_Main");
+            bar.ActiveGroup = Ui.Get<NavBarGroup>(form, group);
+            Pump();
+            bar.Controls.OfType<Button>().Single(b => b.Tag is NavBarItemLink && ((NavBarItemLink)b.Tag).Item.Name == item).PerformClick();
+            Pump();
+        }
+
+        static void Pump()
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+        }
+
+        static string[] Column(UserControl panel, string field)
+        {
+            GridView view = Ui.Get<GridView>(panel, "gridView1");
+            return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, field))).ToArray();
+        }
+
+        static string Rights(object userID)
+        {
+            return Convert.ToString(Scalar("select group_concat(RightID order by RightID) from t_user_right_set where UserID = " + userID));
+        }
+
+        static object Scalar(string sql)
+        {
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            using (MySqlCommand cmd = new MySqlCommand(sql, conn))
+            {
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        static void Exec(string sql)
+        {
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            using (MySqlCommand cmd = new MySqlCommand(sql, conn))
+            {
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        #endregion
+    }
+}
