@@ -18,7 +18,7 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         private void Load_Data(long id, bool select)
         {
-            GridView view = this.gridView_LichHen;
+            GridView view = this.gridView_LichHen_DanhSach;
             try
             {
                 // BeginUpdate pairs with EndUpdate in finally, so the grid is released even when

@@ -264,7 +264,7 @@ namespace ZALVOVEX.Dentistry.General
                             apm.Start = appointment.BeginTime;
                             // ResourceId is the employee ID, so each appointment shows on that
                             // doctor's row.
-                            apm.ResourceId = appointment.EmployID;
+                            apm.ResourceId = appointment.EmployeeID;
                             // Description holds the database AppointmentsID as text. The copy
                             // handler parses it back with Convert.ToInt64, so this field must not
                             // be used for display text.

@@ -49,7 +49,7 @@ namespace ZALVOVEX.Dentistry.General
 
                     // Both bounds are inclusive and compare full date and time values, so an
                     // appointment exactly at the end time is listed.
-                    var tb = DataLinq.entities.t_appointment_new.Where(a => a.BeginTime >= date_Begin_LichHen_New.DateTime && a.BeginTime <= date_End_LichHen_New.DateTime).OrderBy(a => a.BeginTime);
+                    IQueryable<t_appointment_new> tb = DataLinq.entities.t_appointment_new.Where(a => a.BeginTime >= date_Begin_LichHen_New.DateTime && a.BeginTime <= date_End_LichHen_New.DateTime).OrderBy(a => a.BeginTime);
                     if (branID > 0) tb = tb.Where(a => a.BranchID == branID);                    
                     // Users holding right 1160 see only appointments where they are the employee;
                     // this runs after the branch filter and narrows it further.
@@ -87,7 +87,7 @@ namespace ZALVOVEX.Dentistry.General
 
                     // Without the date filter, a keyword is required, so the query is never run
                     // over every appointment.
-                    var tb = DataLinq.entities.t_appointment_new.Where(a => a.PatientName.Contains(keyText) || a.Mobile.Contains(keyText)).OrderBy(a => a.BeginTime);
+                    IQueryable<t_appointment_new> tb = DataLinq.entities.t_appointment_new.Where(a => a.PatientName.Contains(keyText) || a.Mobile.Contains(keyText)).OrderBy(a => a.BeginTime);
                     if (branID > 0) tb = tb.Where(a => a.BranchID == branID);
                     if (Variable._rightIDs != null && Variable._rightIDs.Contains(1160)) tb = tb.Where(a => a.EmployeeID == Variable._userLogin.EmployeeID);
 

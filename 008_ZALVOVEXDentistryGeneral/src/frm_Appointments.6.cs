@@ -157,10 +157,10 @@ namespace ZALVOVEX.Dentistry.General
                             // assigned one.
                             if (frm.isPrint)
                             {
-                                frmAppointment_Phieu frm1 = new frmAppointment_Phieu();
-                                frm1.appID = frm.recordAppointment.AppointmentsID;
-                                frm1.WindowState = FormWindowState.Maximized;
-                                frm1.ShowDialog();
+                                frmAppointment_Phieu phieuAP = new frmAppointment_Phieu();
+                                phieuAP.appID = frm.recordAppointment.AppointmentsID;
+                                phieuAP.WindowState = FormWindowState.Maximized;
+                                phieuAP.ShowDialog();
                             }
                         }
                         break;

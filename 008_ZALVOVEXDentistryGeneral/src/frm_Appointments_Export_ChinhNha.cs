@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using ZALVOVEX.Dentistry.DataAccess;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
 using DevExpress.XtraPrinting;

@@ -12,7 +12,6 @@ using ZALVOVEX.Separate;
 using System.Collections.Generic;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraLayout.Utils;
-using ZALVOVEX.Separate.Entities;
 
 namespace ZALVOVEX.Dentistry.General
 {

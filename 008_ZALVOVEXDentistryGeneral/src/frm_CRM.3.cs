@@ -7,11 +7,9 @@ using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraCharts.Native;
 using DevExpress.XtraCharts;
-using ZALVOVEX.Report;
 using System.Data.SqlClient;
 using ZALVOVEX.SQLDatabases;
 using System.Data.Entity;
-using ZALVOVEX.SMS;
 using DevExpress.XtraGrid.Columns;
 using ZALVOVEX.Separate;
 

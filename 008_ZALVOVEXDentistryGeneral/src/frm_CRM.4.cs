@@ -10,7 +10,6 @@ using ZALVOVEX;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
 using ZALVOVEX.SQLDatabases;
-using ZALVOVEX.Separate.SQLDatabases;
 using DevExpress.XtraGrid.Columns;
 using ZALVOVEX.Dentistry.Report;
 using DevExpress.Printing;

@@ -7,9 +7,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Separate.BLL;
-using ZALVOVEX.Separate.DTO;
-using ZALVOVEX.Separate.SqlDatabase;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraPrinting;
 

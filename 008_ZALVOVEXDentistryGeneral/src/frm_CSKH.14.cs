@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
-using SqlMySTTDatabase;
 using DevExpress.XtraScheduler;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Dentistry.Report;

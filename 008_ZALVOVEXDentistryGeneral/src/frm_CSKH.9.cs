@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ZALVOVEX.Database.SqlEntities;
 using System.Linq.Expressions;
 namespace ZALVOVEX.Dentistry.General
 {

@@ -18,7 +18,6 @@ using DevExpress.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using ZALVOVEX.SQLDatabases.Details;
 
 namespace ZALVOVEX.Dentistry.General
 {

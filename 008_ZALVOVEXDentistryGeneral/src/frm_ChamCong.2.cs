@@ -384,5 +384,14 @@ namespace ZALVOVEX.Dentistry.General
             }
             base.Dispose(disposing);
         }
+
+        /// <summary>
+        /// The day and the employee of the attendance cell being marked.
+        /// </summary>
+        private sealed class bz
+        {
+            public DateTime ngayCC;
+            public int empID;
+        }
     }
 }

@@ -59,7 +59,7 @@ namespace ZALVOVEX.Dentistry.General
 
                     // Both ends are inclusive, compared on the full DateTime values from the
                     // pickers, time of day included.
-                    var lstPre = (from a in DataLinq.entities.t_examination_prescriptions
+                    IQueryable<t_examination_prescriptions> lstPre = (from a in DataLinq.entities.t_examination_prescriptions
                                   where a.DateEstablished >= date_Begin.DateTime && a.DateEstablished <= date_End.DateTime
                                   orderby a.DateEstablished
                                   select a);
@@ -147,7 +147,7 @@ namespace ZALVOVEX.Dentistry.General
                         return;
                     }
 
-                    var lstPre = (from a in DataLinq.entities.t_examination_prescriptions
+                    IQueryable<t_examination_prescriptions> lstPre = (from a in DataLinq.entities.t_examination_prescriptions
                                   where a.t_patient.PatientName.Contains(keyText) || a.t_patient.PatientCode.ToLower().Contains(keyText) || a.t_patient.Mobile.Contains(keyText)
                                   orderby a.DateEstablished
                                   select a);

@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using DevExpress.XtraGrid.Repository;
-using ZALVOVEX.Utilities.Func;
-using ZALVOVEX.Dentistry.General.SubForm;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using ZALVOVEX.Dentistry.Report;

@@ -8,7 +8,6 @@ using System.Data.Entity;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Repository;
-using ZALVOVEX.Dentistry.Report.HoaDon;
 using ZALVOVEX.SQLDatabases;
 using System.Windows.Forms;
 using System.Linq.Expressions;
@@ -24,7 +23,6 @@ namespace ZALVOVEX.Dentistry.General
 {
     public partial class frm_HoaDon : DevExpress.XtraEditors.XtraForm
     {
-        DevExpress.XtraGrid.Columns.GridColumn LineNumber;
         /// <summary>
         /// Static and reads only the item, so it can serve as a sort key delegate; a null item
         /// throws NullReferenceException.

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ZALVOVEX.Utilities;
 using ZALVOVEX.Separate;
-using ZALVOVEX.SQLDatabases.General;
 using ZALVOVEX.Dentistry.Report;
 
 namespace ZALVOVEX.Dentistry.General

@@ -19,8 +19,6 @@ using System.Windows;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Commands;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Report;
-using ZALVOVEX.Report.Reports;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 

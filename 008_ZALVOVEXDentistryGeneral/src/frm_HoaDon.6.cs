@@ -16,7 +16,6 @@ using ZALVOVEX.Separate;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors.Controls;
-using ZALVOVEX.Dentistry.Report.Class;
 
 namespace ZALVOVEX.Dentistry.General
 {

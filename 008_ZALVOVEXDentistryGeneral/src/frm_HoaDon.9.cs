@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using ZALVOVEX.Utilities;
 using System.Drawing;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Message = ZALVOVEX.Separate.Message;
 using Variable = ZALVOVEX.Separate.Variable;
 using System.Net;
 using System.IO;

@@ -9,7 +9,6 @@ using ZALVOVEX.Separate;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Dentistry.Report;
 using DevExpress.XtraEditors.Controls;
-using ZALVOVEX.Dentistry.Report.HoaDonDienTu;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace ZALVOVEX.Dentistry.General

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using ZALVOVEX.Dentistry.ReportData;
 using ZALVOVEX.Separate;
 using System.Data;
 

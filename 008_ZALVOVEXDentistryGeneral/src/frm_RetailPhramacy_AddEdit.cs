@@ -80,7 +80,7 @@ namespace ZALVOVEX.Dentistry.General
                 lookUp_NguoiBan.Modified += new EventHandler(lookUp_NguoiBan_Modified);
                 lookUp_NguoiBan.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(lookUp_NguoiBan_ButtonClick);
 
-                MaskEditFor_Control(spin_TongCong, MaskType.Numeric, "n0", true, 0, 10, 1000);
+                Utils.MaskEditFor_Control(spin_TongCong, MaskType.Numeric, "n0", true, 0, 10, 1000);
 
                 // A sale already tied to a patient keeps that patient locked. Its name is shown
                 // only as the null text, because the patient lookup has no data source yet.

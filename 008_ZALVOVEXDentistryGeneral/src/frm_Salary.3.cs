@@ -24,42 +24,6 @@ namespace ZALVOVEX.Dentistry.General
 
   public partial class frm_Salary : XtraForm
   {
-    #region Properties
-
-    private GridView gridView_Employee;
-	private GridColumn EmployeeID;
-	private GridColumn EmployeeName;
-	private GridView gridView_ChiLuong;
-	private GridColumn SalaryID;
-	private GridColumn MonthYear;
-	private GridColumn DatePay;
-	private GridColumn PrimaryWage;
-	private GridColumn TotalRecieve;
-	private GridColumn HasPay;
-	private GridColumn Notes_ThanhToan;
-	private GridColumn NgayTinhLuong;
-	private GridColumn STKNhanLuong;
-	private GridColumn STKThuocNganHang;
-	private GridColumn NgayCongChuanLuong;
-	private GridColumn TienCongMoiNgayTangCa;
-	private GridColumn TienTruMoiNgayNghi;
-	private GridColumn SoNgayCongDiLam;
-	private GridColumn SoNgayDuocCongLuong;
-	private GridColumn SoTienCongLuong;
-	private GridColumn SoNgayNghiTruLuong;
-	private GridColumn SoTienTruLuong;
-	private GridColumn TienDalneroCap;
-	private GridColumn TienChietKhauTheoBoPhan;
-	private GridColumn DongBHXH;
-	private GridColumn DongBHYT;
-	private GridColumn EmployeeID_TinhLuong;
-	private GridColumn EmployeeID_ChiLuong;
-    DataTable tableSalary;
-      
-    private int branchID = 0;
-    private int countCopy = 0;
-
-    #endregion  
 
     #region Button Handle
 
@@ -355,7 +319,7 @@ namespace ZALVOVEX.Dentistry.General
             }
           }
 
-          frm_Salay_CopyNewMonth frmCopy = new frm_Salay_CopyNewMonth();
+          IncomeExpend.frm_ExpendSalay_CopyNewMonth frmCopy = new IncomeExpend.frm_ExpendSalay_CopyNewMonth();
           if (frmCopy.ShowDialog() == DialogResult.OK)
           {
             // Khoi tạo 1 Transaction/

@@ -3,8 +3,6 @@ using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.Dentistry.Report.Form;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
-using ZALVOVEX.Utilities.Controls;
-using ZALVOVEX.Dentistry.General.Dialog;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -23,7 +21,7 @@ namespace ZALVOVEX.Dentistry.General
         /// dialog. An employee who already has a record in that month is skipped, so running the
         /// copy twice makes no duplicates and does not change countCopy.
         /// </summary>
-        private void AddCopySalary(t_salary salary, frm_Salay_CopyNewMonth dlg_Copy)
+        private void AddCopySalary(t_salary salary, IncomeExpend.frm_ExpendSalay_CopyNewMonth dlg_Copy)
         {
             try
             {

@@ -39,7 +39,7 @@ namespace ZALVOVEX.Dentistry.General
                 }
                 #region Customers
                 this.tableCustomers.Rows.Clear();
-                List<ZALVOVEX.Separate.t_sale_detail> quotes = null;
+                List<t_sale_detail> quotes = null;
                 // The keyword was lowercased and trimmed above, and it is matched against name,
                 // email, address and both mobiles.
                 if (!string.IsNullOrEmpty(_keyText))
@@ -49,7 +49,7 @@ namespace ZALVOVEX.Dentistry.General
                                   || a.Mobile1.Contains(_keyText) || a.Mobile2.Contains(_keyText)
                                   )
                               orderby a.CreateDate
-                              select a).ToList<ZALVOVEX.Separate.t_sale_detail>();
+                              select a).ToList<t_sale_detail>();
                 // With a keyword, the date range narrows the keyword results in memory. Without
                 // one, the range is queried directly. Both bounds are inclusive.
                 if (check_Ngay.Checked)

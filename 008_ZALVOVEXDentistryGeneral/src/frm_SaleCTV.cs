@@ -286,7 +286,7 @@ namespace ZALVOVEX.Dentistry.General
                 // With the "#,###" pattern, 1500000 shows as 1,500,000 (the separator follows the
                 // current culture), and under .NET custom formatting a zero shows as an empty
                 // cell.
-                gridView_Sale.CustomColumnDisplayText(new string[] { "Money_Sale" }, "#,###");
+                Function.CustomColumnDisplayText(gridView_Sale, new string[] { "Money_Sale" }, "#,###");
 
                 // The flag passed is true for every user whose RightKind does not contain "Admin".
                 // Since this is a substring test, "Administrator" counts as admin here too.
@@ -318,7 +318,7 @@ namespace ZALVOVEX.Dentistry.General
                      ZALVOVEX.Separate.Variable._empForBranchs_Where);
                 // Money, HasCode and TienChietKhau use the same "#,###" pattern, so zeros show
                 // blank here too.
-                gridView_DK.CustomColumnDisplayText(new string[] { "Money_DK", "HasCode", "TienChietKhau" }, "#,###");
+                Function.CustomColumnDisplayText(gridView_DK, new string[] { "Money_DK", "HasCode", "TienChietKhau" }, "#,###");
                 // This runs last because it fills tableGroup and moves the group focus. The
                 // tables, the grids and the focus handler must already exist by then.
                 BindingCombo();
@@ -507,7 +507,7 @@ namespace ZALVOVEX.Dentistry.General
                             // employee name, branch name or employee phone. For example, the key
                             // "abc" matches GroupCode "ABC01". The phone is compared without
                             // lowercasing.
-                            return (((!a.GroupCode.ToLower().Contains(keyText) && !a.GroupName.ToLower().Contains(keyText)) && !a.Notes.ToLower().Contains(keyText)) && !a.t_employee.EmployeeName.ToLower().Contains(keyText)) ? (a.t_branch.BranchName.ToLower().Contains(keyText) || a.t_employee.t_information.Phone.Contains(keyText)) : true;
+                            return (((!a.GroupCode.ToLower().Contains(keyText) && !a.GroupName.ToLower().Contains(keyText)) && !a.Notes.ToLower().Contains(keyText)) && !a.t_employee.EmployeeName.ToLower().Contains(keyText)) ? (a.t_branch.BranchName.ToLower().Contains(keyText) || a.t_employee.Mobile.Contains(keyText)) : true;
                         };
                     }
                     lst = enumerable2.Where<t_sale_group>(func2).ToList<t_sale_group>();

@@ -91,7 +91,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
 
                 // The numeric mask is applied after the edit value is set, for both new and
                 // existing records.
-                Utils.MaskEditFor_Control(spin_SoTienChi, Mask.MaskType.Numeric, "n0", true, 0, 10, 1000);
+                Utils.MaskEditFor_Control(spin_SoTienChi, DevExpress.XtraEditors.Mask.MaskType.Numeric, "n0", true, 0, 10, 1000);
 
                 txt_KhoanChi.Focus();
             }

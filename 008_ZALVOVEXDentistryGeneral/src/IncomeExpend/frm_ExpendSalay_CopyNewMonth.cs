@@ -15,6 +15,14 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend {
         public DateTime dateMonthYear_Old { get; set; }
         public DateTime dateMonthYear_New { get; set; }
         public DateTime? datePayment { get; set; }
+        /// <summary>
+        /// What frm_Salary reads: this dialog has no branch or employee picker, so branchID stays 0
+        /// (every branch is copied) and no employee is set as the one who computed the salary; the
+        /// new period's date is the salary date.
+        /// </summary>
+        public int branchID { get; set; }
+        public DateTime? dateTinhLuong { get { return datePayment; } }
+        public int? empID_TinhLuong { get; set; }
         #endregion
 
         #region " Khởi tạo "

@@ -64,14 +64,5 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                 Utils.ShowMessageBox_ErrorCode("GetSalaryDetails", ex);
             }
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -138,16 +138,22 @@ namespace DevExpress.XtraGrid
 
         public void ExportToCsv(string filePath)
         {
+            ExportToCsv(filePath, new DevExpress.XtraPrinting.CsvExportOptions());
+        }
+
+        /// <summary>Writes the shown rows (visible columns, captions, display texts) as CSV with the options' separator and encoding.</summary>
+        public void ExportToCsv(string filePath, DevExpress.XtraPrinting.CsvExportOptions options)
+        {
             var view = mainView as ColumnView;
             var text = new StringBuilder();
             if (view != null)
             {
                 var columns = view.GetVisibleColumns();
-                text.AppendLine(string.Join(",", columns.ConvertAll(c => Csv(c.GetCaption()))));
+                text.AppendLine(string.Join(options.Separator, columns.ConvertAll(c => Csv(c.GetCaption()))));
                 for (int i = 0; i < view.RowCount; i++)
-                    text.AppendLine(string.Join(",", columns.ConvertAll(c => Csv(view.GetRowCellDisplayText(i, c)))));
+                    text.AppendLine(string.Join(options.Separator, columns.ConvertAll(c => Csv(view.GetRowCellDisplayText(i, c)))));
             }
-            File.WriteAllText(filePath, text.ToString(), Encoding.UTF8);
+            File.WriteAllText(filePath, text.ToString(), options.Encoding);
         }
 
         public void Print()

@@ -149,7 +149,7 @@ namespace ZALVOVEX.Dentistry.Genaral
         }
         private void ProcessImport(object arrControl)
         {
-            OleDbDataReader reader = null;
+            System.Data.Common.DbDataReader reader = null;
             string query;
             string strInsert = "";
             string[] arr;

@@ -146,7 +146,7 @@ namespace ZALVOVEX.Dentistry.Genaral
         }
         private void ProcessImport(object arrControl)
         {
-            OleDbDataReader reader = null;
+            System.Data.Common.DbDataReader reader = null;
             string sqlGetRow;
             string columnName = "";
             string[] str_columnname;

@@ -6,10 +6,8 @@ using DevExpress.XtraEditors.Controls;
 using ZALVOVEX.Utilities;
 using System.Data;
 using ZALVOVEX.Separate;
-using ZALVOVEX.Separate.LogCustomer;
 using System.Data.Entity.SqlServer;
 using System.Data.Entity.Core.Objects;
-using ZALVOVEX.Separate.RrRaTeam;
 
 namespace ZALVOVEX.Dentistry.Genaral
 {

@@ -164,7 +164,7 @@ namespace ZALVOVEX.Dentistry.Genaral
 
         private void ProcessImport(object arrControl)
         {
-            OleDbDataReader reader = null;
+            System.Data.Common.DbDataReader reader = null;
             string queryCommand;
             string actioncolumnName = "";
             string[] part;

@@ -12,7 +12,6 @@ using ZALVOVEX.Utilities;
 using DevExpress.XtraPrinting;
 using System.Security.Cryptography;
 using ZALVOVEX.SQLDatabases;
-using ZALVOVEX.Dentistry.Report;
 using DevExpress.XtraScheduler;
 using System.Data.Entity.Core.Objects;
 using ZALVOVEX.Separate;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors.Repository;
 using System.Data.SqlClient;
-using ZALVOVEX.LocalImplementation;
 using ZALVOVEX.SQLDatabases;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
