@@ -8,12 +8,7 @@ using ZALVOVEX.Utilities;
 
 namespace Dentistry.Tests.Main
 {
-    /// <summary>Tests that change who is logged in run alone, after the others.</summary>
-    [CollectionDefinition("Session", DisableParallelization = true)]
-    public class SessionCollection { }
-
     /// <summary>The login (frm_Login_Client) with the access code the scripts print, and the change of password.</summary>
-    [Collection("Session")]
     public class LoginTests
     {
         [Fact]

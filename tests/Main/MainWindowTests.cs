@@ -16,7 +16,6 @@ namespace Dentistry.Tests.Main
     /// The main window (frm_MdiMain) as the program starts it: its login, the screens its menus
     /// and large buttons open, log out and in again, backup.
     /// </summary>
-    [Collection("Session")]
     public class MainWindowTests
     {
         /// <summary>Starts the main window, logging in through the login it opens.</summary>
