@@ -117,7 +117,7 @@ namespace Dentistry.Tests.Main
                     if (!Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == screen.Value && f.Visible) || Ui.Messages.Count > 0)
                         failed.Add(screen.Key + " -> " + screen.Value + " " + string.Join(" | ", Ui.Messages));
                 }
-                Assert.Empty(failed);
+                Assert.True(failed.Count == 0, string.Join("\n", failed));
             }
             finally { Close(main); }
         }
