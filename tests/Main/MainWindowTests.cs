@@ -16,7 +16,6 @@ namespace Dentistry.Tests.Main
     /// The main window (frm_MdiMain) as the program starts it: its login, the screens its menus
     /// and large buttons open, log out and in again, backup.
     /// </summary>
-    [Collection("Session")]
     public class MainWindowTests
     {
         /// <summary>Starts the main window, logging in through the login it opens.</summary>
@@ -118,7 +117,7 @@ namespace Dentistry.Tests.Main
                     if (!Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == screen.Value && f.Visible) || Ui.Messages.Count > 0)
                         failed.Add(screen.Key + " -> " + screen.Value + " " + string.Join(" | ", Ui.Messages));
                 }
-                Assert.Empty(failed);
+                Assert.True(failed.Count == 0, string.Join("\n", failed));
             }
             finally { Close(main); }
         }
