@@ -36,7 +36,6 @@ CREATE TABLE `t_appointment` (
   `NDCG` longtext NULL,
   `Called_ID` bigint NULL,
   `BranchID` int NOT NULL DEFAULT 0,
-  `ID` bigint NULL,
   `FieldID` int NULL,
   PRIMARY KEY (`AppointmentsID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
@@ -64,7 +63,6 @@ CREATE TABLE `t_appointment_new` (
   `BranchID` int NULL,
   `NDCG` longtext NULL,
   `Called_ID` bigint NULL,
-  `ID` bigint NULL,
   PRIMARY KEY (`AppointmentsID_New`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -658,7 +656,7 @@ CREATE TABLE `t_examination` (
   `GioBN_VaoDT` datetime NULL,
   `LoaiHinhThu` longtext NULL,
   `Money` decimal(18,2) NULL,
-  `ID` bigint NULL,
+  `ConfigID_TimePlanSMS` int NULL,
   `DiscountCost_Voucher` decimal(18,2) NOT NULL DEFAULT 0,
   `CostsDate` datetime NULL,
   `LuuY` longtext NULL,
@@ -717,7 +715,6 @@ CREATE TABLE `t_examination` (
   `NguonTruoc_ID` bigint NULL,
   `KhachHangCu` tinyint(1) NOT NULL DEFAULT 0,
   `Hide` tinyint(1) NULL,
-  `ConfigID_TimePlanSMS` int NULL,
   `Check_CHRM` tinyint(1) NOT NULL DEFAULT 0,
   `Check_CR` tinyint(1) NOT NULL DEFAULT 0,
   `Check_KTC` tinyint(1) NOT NULL DEFAULT 0,
@@ -826,7 +823,6 @@ CREATE TABLE `t_examination_oper_payment` (
   `HasPayment` decimal(18,2) NOT NULL DEFAULT 0,
   `DatePayment` datetime NOT NULL DEFAULT CURRENT_TIMESTAMP,
   `SubLabo` decimal(18,2) NOT NULL DEFAULT 0,
-  `ID` bigint NULL,
   PRIMARY KEY (`PercentDoctorID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

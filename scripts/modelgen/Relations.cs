@@ -1,7 +1,8 @@
 // Relationships: which end is the principal, and which column of the dependent table holds the
 // principal key. The entity classes name relationships only ("t_examination_ibfk_3"), so the
 // column is worked out per part:
-//   1. an entry in fkcolumns.txt (relationship, dependent table, column) decides;
+//   1. an entry in fkcolumns.txt (relationship, dependent table, column, and the principal table
+//      where parts give one relationship name different principals) decides;
 //   2. otherwise the dependent's properties named as the principal key or starting with it
 //      (EmployeeID, EmployeeIDCreate, EmployeeID_Sale ...) of the same type are the candidates;
 //      one relationship takes the property named exactly as the key, or the only candidate, or
@@ -37,7 +38,7 @@ namespace ModelGen
                 string line = raw.Split('#')[0].Trim();
                 if (line.Length == 0) continue;
                 string[] f = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                Overrides[f[0] + "|" + f[1]] = f[2];
+                Overrides[f[0] + "|" + f[1] + (f.Length > 3 ? "|" + f[3] : "")] = f[2];
             }
         }
 
@@ -74,7 +75,7 @@ namespace ModelGen
                 foreach (RelInfo r in all)
                 {
                     string col;
-                    if (Overrides.TryGetValue(r.Name + "|" + dep.Name, out col)) { r.Column = col; claimed.Add(col); }
+                    if (Overrides.TryGetValue(r.Name + "|" + dep.Name + "|" + prin.Name, out col) || Overrides.TryGetValue(r.Name + "|" + dep.Name, out col)) { r.Column = col; claimed.Add(col); }
                     else open.Add(r);
                 }
                 if (pk == null || open.Count == 0)
