@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Web.Script.Serialization;
+using System.Runtime.Serialization.Json;
+using System.Xml;
+using System.Xml.Linq;
 using MySql.Data.MySqlClient;
 
 namespace Dentistry.Tests.Services
@@ -33,7 +35,24 @@ namespace Dentistry.Tests.Services
             string url = Environment.GetEnvironmentVariable("DENTISTRY_SERVICES_URL") + "_records/" + kind;
             using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
             {
-                return new JavaScriptSerializer().Deserialize<List<Dictionary<string, object>>>(client.DownloadString(url)).Last();
+                byte[] json = Encoding.UTF8.GetBytes(client.DownloadString(url));
+                using (XmlDictionaryReader reader = JsonReaderWriterFactory.CreateJsonReader(json, XmlDictionaryReaderQuotas.Max))
+                    return (Dictionary<string, object>)((List<object>)Value(XElement.Load(reader))).Last();
+            }
+        }
+
+        // The JSON reader of System.Runtime.Serialization (not System.Web's, which under Mono turns the
+        // process's configuration to a web one): objects to dictionaries, arrays to lists.
+        static object Value(XElement e)
+        {
+            switch ((string)e.Attribute("type"))
+            {
+                case "object": return e.Elements().ToDictionary(a => (string)a.Attribute("item") ?? a.Name.LocalName, Value);
+                case "array": return e.Elements().Select(Value).ToList();
+                case "number": return int.TryParse(e.Value, out int n) ? (object)n : double.Parse(e.Value, System.Globalization.CultureInfo.InvariantCulture);
+                case "boolean": return bool.Parse(e.Value);
+                case "null": return null;
+                default: return e.Value;
             }
         }
 
