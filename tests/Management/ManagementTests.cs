@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -29,6 +25,7 @@ namespace Dentistry.Tests.Management
     public class ManagementTests : IDisposable
     {
         frm_Managenent form;
+        string cloudUrl;
 
         public void Dispose()
         {
@@ -42,7 +39,8 @@ namespace Dentistry.Tests.Management
             Exec("update t_branch set BranchName = 'Chi nhánh chính' where BranchID = 1");
             Exec("delete from t_dental_info where ID = 1");
             Exec("delete from t_user_log where Content = 'Đăng nhập, tên máy (MAY01)'");
-            Exec("delete from t_config_server where Script in ('CloudSync_ServerUrl', 'CloudSync_ClinicCode', 'ImageFolder', 'CloudSync_Enabled')");
+            Exec("delete from t_config_server where Script = 'CloudSync_Enabled'");
+            if (cloudUrl != null) Exec("update t_config_server set Value = '" + cloudUrl + "' where Script = 'CloudSync_ServerUrl'");
         }
 
         [Fact]
@@ -182,6 +180,8 @@ namespace Dentistry.Tests.Management
         [Fact]
         public void CloudStorage_TurnedOnWithoutItsSettings_IsRefused()
         {
+            cloudUrl = Setting("CloudSync_ServerUrl");
+            Exec("update t_config_server set Value = '' where Script = 'CloudSync_ServerUrl'");
             Open();
             Link("navBarGroup_Info", "navBarItem_Dental_Config");
             CheckEdit cloud = Ui.Get<CheckEdit>(Ui.Get<ucl_Config>(form, "ucl_Config"), "check_CloudSync");
@@ -194,47 +194,38 @@ namespace Dentistry.Tests.Management
         }
 
         [Fact]
-        public void CloudStorage_TurnedOn_AsksTheConfiguredServerForThePlanAndSavesTheFlag()
+        public void CloudStorage_TurnedOn_ChecksThePlanSavesTheFlagAndUploadsTheImageStore()
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            string url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
-            free.Stop();
-            HttpListener server = new HttpListener();
-            server.Prefixes.Add(url);
-            server.Start();
-            List<string> asked = new List<string>();
-            new Thread(() =>
-            {
-                while (server.IsListening)
-                {
-                    HttpListenerContext call;
-                    try { call = server.GetContext(); } catch (Exception) { return; }
-                    string body = new StreamReader(call.Request.InputStream).ReadToEnd();
-                    lock (asked) asked.Add(call.Request.HttpMethod + " " + call.Request.Url.AbsolutePath + " " + body);
-                    string answer = call.Request.Url.AbsolutePath == "/api/login" ? "{\"token\":\"t1\"}"
-                        : call.Request.Url.AbsolutePath == "/api/storage/quota" ? "{\"enabled\":true,\"usedBytes\":0,\"limitBytes\":1073741824}" : "[]";
-                    byte[] bytes = Encoding.UTF8.GetBytes(answer);
-                    call.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    call.Response.Close();
-                }
-            }) { IsBackground = true }.Start();
+            // An image on the image store the seed names (the FTP store of scripts/test.sh).
+            string image = Setting("ImageFolder_Hosting") + "9101.jpg";
+            NetworkCredential ftp = new NetworkCredential(Setting("ImageFolder_Hosting_User"), Setting("ImageFolder_Hosting_Pass"));
+            new WebClient { Credentials = ftp }.UploadData(image, new byte[] { 1, 2, 3 });
             try
             {
-                Exec("insert into t_config_server (Script, Value) values ('CloudSync_ServerUrl', '" + url + "'), ('CloudSync_ClinicCode', 'NK01'), ('ImageFolder', '/tmp/')");
                 Open();
                 Link("navBarGroup_Info", "navBarItem_Dental_Config");
-                Ui.WhenShown<ZALVOVEX.Separate.CloudSync.frm_CloudSync>(f => f.Close());
+                string sync = null;
+                Ui.WhenShown<ZALVOVEX.Separate.CloudSync.frm_CloudSync>(f =>
+                {
+                    LabelControl status = Ui.Get<LabelControl>(f, "lbl_Status");
+                    for (DateTime end = DateTime.Now.AddSeconds(20); !status.Text.StartsWith("Đã") && DateTime.Now < end; Thread.Sleep(20))
+                        Application.DoEvents();
+                    sync = status.Text;
+                    f.Close();
+                });
 
                 Ui.Get<CheckEdit>(Ui.Get<ucl_Config>(form, "ucl_Config"), "check_CloudSync").Checked = true;
 
                 Assert.StartsWith("Đã bật lưu trữ đám mây.", Ui.Messages.Single());
-                Assert.Equal("1", Scalar("select Value from t_config_server where Script = 'CloudSync_Enabled'"));
-                lock (asked) Assert.Equal("POST /api/login {\"clinicCode\":\"NK01\",\"password\":\"123\",\"userName\":\"admin\"}", asked[0]);
+                Assert.Equal("1", Setting("CloudSync_Enabled"));
+                Assert.Equal("Đã đưa lên 1 ảnh.", sync);
             }
             finally
             {
-                server.Close();
+                FtpWebRequest delete = (FtpWebRequest)WebRequest.Create(image);
+                delete.Credentials = ftp;
+                delete.Method = WebRequestMethods.Ftp.DeleteFile;
+                delete.GetResponse().Close();
             }
         }
 
@@ -272,6 +263,11 @@ namespace Dentistry.Tests.Management
         {
             GridView view = Ui.Get<GridView>(panel, "gridView1");
             return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, field))).ToArray();
+        }
+
+        static string Setting(string script)
+        {
+            return (string)Scalar("select Value from t_config_server where Script = '" + script + "'");
         }
 
         static string Rights(object userID)

@@ -39,7 +39,7 @@ namespace ZALVOVEX.Separate.CloudSync
             return "Chưa thiết lập lưu trữ đám mây. Vui lòng nhập các thiết lập sau trong cấu hình hệ thống:" + missing;
         }
 
-        static string ReadSetting(string sql)
+        internal static string ReadSetting(string sql)
         {
             object value = ExcuteQuery.ExcScalar(sql, CatchObject._connectionString_Store);
             return value == null || value == DBNull.Value ? "" : value.ToString().Trim();

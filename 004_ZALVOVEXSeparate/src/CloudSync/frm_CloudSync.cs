@@ -1,18 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.IO;
+using System.Linq;
+using System.Net;
 using System.Windows.Forms;
-using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Utilities;
 
 namespace ZALVOVEX.Separate.CloudSync
 {
     /// <summary>
-    /// Copies the patients' images (t_patient_image, files ImageID + Ext in the t_config_server
-    /// ImageFolder) up to the cloud store, or the cloud's images down to that folder. Each run
-    /// skips the files the other side already has, so a stopped run goes on where it stopped.
+    /// Copies the image store's files (the ImageFolder folder, or the FTP store ImageFolder_Hosting
+    /// when SaveImageType is not "local") up to the cloud store, or the cloud's images down to the
+    /// image store. Each run skips the files the other side already has, so a stopped run goes on
+    /// where it stopped.
     /// </summary>
     public partial class frm_CloudSync : DevExpress.XtraEditors.XtraForm
     {
@@ -71,17 +72,23 @@ namespace ZALVOVEX.Separate.CloudSync
                     Utils.ShowMessageBox_Warning(config.MissingSettingMessage(), CatchObject._messageBoxTitle);
                     return;
                 }
-                object folder = ExcuteQuery.ExcScalar("select Value from t_config_server where Script = 'ImageFolder' limit 1", CatchObject._connectionString_Store);
-                if (folder == null || folder == DBNull.Value || folder.ToString().Trim() == "")
+                // The image store the program keeps: the local folder, or the FTP store (SaveImageType).
+                bool local = CloudSyncConfig.ReadSetting("select Value from t_config_server where Script = 'SaveImageType' limit 1") == "local";
+                string folder = local ? CloudSyncConfig.ReadSetting("select Value from t_config_server where Script = 'ImageFolder' limit 1")
+                                      : CloudSyncConfig.ReadSetting("select Value from t_config_server where Script = 'ImageFolder_Hosting' limit 1");
+                if (folder == "")
                 {
-                    Utils.ShowMessageBox_Warning("Chưa thiết lập thư mục lưu hình ảnh (ImageFolder).", CatchObject._messageBoxTitle);
+                    Utils.ShowMessageBox_Warning("Chưa thiết lập thư mục lưu hình ảnh.", CatchObject._messageBoxTitle);
                     return;
                 }
+                NetworkCredential login = local ? null : new NetworkCredential(
+                    CloudSyncConfig.ReadSetting("select Value from t_config_server where Script = 'ImageFolder_Hosting_User' limit 1"),
+                    CloudSyncConfig.ReadSetting("select Value from t_config_server where Script = 'ImageFolder_Hosting_Pass' limit 1"));
 
                 SetRunning(true);
                 lbl_Status.Text = upload ? "Đang đưa ảnh lên đám mây..." : "Đang tải ảnh về máy...";
                 progressBar.Value = 0;
-                worker.RunWorkerAsync(new object[] { upload, config, folder.ToString().Trim(), Variable._userLogin.UserName, Variable._userLogin.Password });
+                worker.RunWorkerAsync(new object[] { upload, config, folder, login, Variable._userLogin.UserName, Variable._userLogin.Password });
             }
             catch (Exception ex)
             {
@@ -95,28 +102,13 @@ namespace ZALVOVEX.Separate.CloudSync
             object[] args = (object[])e.Argument;
             bool upload = (bool)args[0];
             string folder = (string)args[2];
+            NetworkCredential login = (NetworkCredential)args[3];
             CloudSyncApi api = new CloudSyncApi((CloudSyncConfig)args[1]);
-            api.Login((string)args[3], (string)args[4]);
+            api.Login((string)args[4], (string)args[5]);
 
             HashSet<string> remote = new HashSet<string>(api.ListImages(), StringComparer.OrdinalIgnoreCase);
-            List<string> files = new List<string>();
-            if (upload)
-            {
-                DataTable images = ExcuteQuery.ExcDataTable("select ImageID, Ext from t_patient_image", CatchObject._connectionString_Store);
-                if (images != null)
-                    foreach (DataRow row in images.Rows)
-                    {
-                        string file = row["ImageID"] + row["Ext"].ToString();
-                        if (!remote.Contains(file) && File.Exists(folder + file))
-                            files.Add(file);
-                    }
-            }
-            else
-            {
-                foreach (string file in remote)
-                    if (!File.Exists(folder + file))
-                        files.Add(file);
-            }
+            HashSet<string> kept = StoreFiles(folder, login);
+            List<string> files = (upload ? kept.Where(f => !remote.Contains(f)) : remote.Where(f => !kept.Contains(f))).ToList();
 
             for (int i = 0; i < files.Count; i++)
             {
@@ -125,13 +117,47 @@ namespace ZALVOVEX.Separate.CloudSync
                     e.Cancel = true;
                     return;
                 }
-                if (upload)
-                    api.UploadImage(files[i], File.ReadAllBytes(folder + files[i]));
-                else
-                    File.WriteAllBytes(folder + files[i], api.DownloadImage(files[i]));
+                using (WebClient store = new WebClient { Credentials = login })
+                {
+                    if (upload)
+                        api.UploadImage(files[i], login == null ? File.ReadAllBytes(folder + files[i]) : store.DownloadData(folder + files[i]));
+                    else if (login == null)
+                        File.WriteAllBytes(folder + files[i], api.DownloadImage(files[i]));
+                    else
+                        store.UploadData(folder + files[i], api.DownloadImage(files[i]));
+                }
                 worker.ReportProgress((i + 1) * 100 / files.Count, (i + 1) + " / " + files.Count);
             }
             e.Result = (upload ? "Đã đưa lên " : "Đã tải về ") + files.Count + " ảnh.";
+        }
+
+        /// <summary>
+        /// The files the image store holds: the local folder's, or the FTP folder's listing.
+        /// </summary>
+        private static HashSet<string> StoreFiles(string folder, NetworkCredential login)
+        {
+            HashSet<string> files = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            if (login == null)
+            {
+                if (Directory.Exists(folder))
+                    foreach (string path in Directory.GetFiles(folder))
+                        files.Add(Path.GetFileName(path));
+                return files;
+            }
+            FtpWebRequest request = (FtpWebRequest)WebRequest.Create(folder);
+            request.Credentials = login;
+            request.Method = WebRequestMethods.Ftp.ListDirectory;
+            using (WebResponse response = request.GetResponse())
+            using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+            {
+                for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
+                {
+                    string name = Path.GetFileName(line.Trim());
+                    if (name != "" && name != "." && name != "..")
+                        files.Add(name);
+                }
+            }
+            return files;
         }
 
         private void worker_ProgressChanged(object sender, ProgressChangedEventArgs e)
