@@ -177,7 +177,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     bool sapHet = m.ChoPhepCanhBao == true && tonKho <= (float)(m.SL_CanhBao ?? 0);
                     DataRow row = tableSourceChild_All.Rows.Add(m.MaterialID, m.MaterialCode, m.MaterialName, tonKho,
                         m.DVT_QD != "" && m.Tile_QD.HasValue ? (object)(int)(tonKho * m.Tile_QD.Value) : null,
-                        m.DVT, m.DVT_QD, m.Tile_QD, last != null ? last.Gia : 0, last != null ? last.Gia_QD : null, thanhTien,
+                        m.DVT, m.DVT_QD, m.Tile_QD, last != null ? last.Gia : 0, last != null ? last.Gia_QD ?? 0 : 0, thanhTien,
                         m.Notes, m.HoatChat, m.HamLuong, m.NhomThuoc, m.SoDK, m.CtyPhanPhoi, m.NuocSX, m.MaATC, m.DuongDung,
                         m.MaterialGroupID, m.SL_CanhBao, m.ChoPhepCanhBao == true, sapHet);
                     if (groupID == -1 || m.MaterialGroupID == groupID)
@@ -483,7 +483,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     sumXuat += (decimal)item.SL_Xuat * item.Gia;
                     tableSourceAdded_Detail.Rows.Add(item.ID, item.MaterialCode, item.MaterialName, item.SL_Nhap, item.SL_Xuat,
                         item.DVT_QD != "" && item.Tile_QD.HasValue ? (object)(int)(item.SL_Xuat * item.Tile_QD.Value) : null,
-                        item.DVT, item.DVT_QD, item.Gia, item.Gia_QD, (decimal)item.SL_Nhap * item.Gia, (decimal)item.SL_Xuat * item.Gia,
+                        item.DVT, item.DVT_QD, item.Gia, item.Gia_QD ?? 0, (decimal)item.SL_Nhap * item.Gia, (decimal)item.SL_Xuat * item.Gia,
                         item.NgayHetHan, item.NgaySanXuat, item.LoSanXuat, item.NhaCungCap);
                 }
                 view["SumPrice_Added"] = sumNhap;

@@ -30,7 +30,8 @@ namespace DevExpress.XtraEditors
         protected override void UpdateInnerControl()
         {
             base.UpdateInnerControl();
-            InnerControl.BackColor = Color.IsEmpty ? SystemColors.Window : Color;
+            // The box cannot show transparency: a transparent colour shows as none, a translucent one opaque.
+            InnerControl.BackColor = Color.IsEmpty || Color.A == 0 ? SystemColors.Window : Color.FromArgb(255, Color);
         }
 
         protected override bool OpenPopup()

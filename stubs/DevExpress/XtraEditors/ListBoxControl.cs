@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors
         public ListBoxItemCollection Items { get { return items; } }
         protected ListBox ListBox { get { return list; } }
 
-        public object DataSource { get { return dataSource; } set { dataSource = value; rows = null; RefreshList(); } }
+        public object DataSource { get { return dataSource; } set { Unhook(); dataSource = value; rows = null; RefreshList(); Hook(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; RefreshList(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; RefreshList(); } }
 
@@ -157,6 +157,26 @@ namespace DevExpress.XtraEditors
         }
 
         protected PropertyDescriptorCollection RowProperties { get { var unused = Rows; return props; } }
+
+        IBindingList boundList;
+
+        /// <summary>A bound list that tells of its changes (a DataTable's view) refreshes the entries when its rows change.</summary>
+        void Hook()
+        {
+            boundList = dataSource != null ? Rows as IBindingList : null;
+            if (boundList != null) boundList.ListChanged += OnBoundListChanged;
+        }
+
+        void Unhook()
+        {
+            if (boundList != null) boundList.ListChanged -= OnBoundListChanged;
+            boundList = null;
+        }
+
+        void OnBoundListChanged(object sender, ListChangedEventArgs e)
+        {
+            RefreshList();
+        }
 
         protected virtual int EntryCount { get { return dataSource != null ? Rows.Count : items.Count; } }
 

@@ -1,0 +1,113 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using MySql.Data.MySqlClient;
+using Xunit;
+using ZALVOVEX.Dentistry.Definition;
+using ZALVOVEX.SQLDatabases;
+
+namespace Dentistry.Tests.Definition
+{
+    /// <summary>
+    /// The warehouse screen (frm_Material, "KHO VẬT TƯ") on the test database: a receipt, an
+    /// issue and a transfer through its own dialogs, and the stock it then shows. The unit, group,
+    /// material and second branch it needs have IDs from 9201 on and are removed afterwards.
+    /// </summary>
+    [Collection("CatchObject")]
+    public class WarehouseTests : IDisposable
+    {
+        public WarehouseTests()
+        {
+            Clear();
+            Sql("insert into t_material_unit (UnitID, UnitName) values (9201, 'Ống')");
+            Sql("insert into t_material_group (MaterialGroupID, MaterialGroupName) values (9201, 'Vật liệu trám')");
+            Sql("insert into t_material (MaterialID, MaterialCode, MaterialName, UnitID, MaterialGroupID) values (9201, 'VT9201', 'Composite', 9201, 9201)");
+            Sql("insert into t_branch (BranchID, BranchName, Address, Phone, `Primary`) values (9202, 'Chi nhánh 2', '', '', 0)");
+        }
+
+        public void Dispose()
+        {
+            Clear();
+        }
+
+        [Fact]
+        public void ReceiptIssueAndTransfer_ChangeTheStockShown()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            Ui.Get<LookUpEdit>(form, "lookUp_Khoa_Kho").EditValue = 1;
+
+            Ui.WhenShown<frm_Material_Import>(d => Fill(d, "lookUp_Khoa", 1, "SL_Nhap", 10, 5000m));
+            Ui.Click(form, "btn_Add_CacLanNhap_Click");
+            Assert.Equal(10.0, Stock(form));
+
+            Ui.WhenShown<frm_Material_Export>(d => Fill(d, "lookUp_Khoa", 1, "SL", 3, null));
+            Ui.Click(form, "btn_Export_Click");
+            Assert.Equal(7.0, Stock(form));
+
+            Ui.WhenShown<frm_Material_Tranfer>(d => { Ui.Get<LookUpEdit>(d, "lookUp_DenKhoa").EditValue = 9202; Fill(d, "lookUp_TuKhoa", 1, "SL", 2, null); });
+            Ui.Click(form, "btn_Add_CacLanChuyen_Click");
+            Assert.Equal(5.0, Stock(form));
+
+            Assert.Empty(Ui.Messages.Where(m => !m.Contains("Bạn thật sự muốn")));
+            Assert.Equal(2.0, Convert.ToDouble(Scalar("select sum(d.SL_Nhap - d.SL_Xuat) from t_material_added_detail d join t_material_added a on a.AddedID = d.AddedID where d.MaterialID = 9201 and a.BranchID = 9202")));
+            Assert.Equal(3.0, Convert.ToDouble(Scalar("select sum(SL) from t_material_export where MaterialID = 9201")));
+            form.Dispose();
+        }
+
+        /// <summary>In a receipt, issue or transfer dialog: the store, the material added to the list with a quantity (and a price), then saved.</summary>
+        static void Fill(Form d, string store, int branchID, string slColumn, float sl, decimal? price)
+        {
+            Ui.Get<LookUpEdit>(d, store).EditValue = branchID;
+            Application.DoEvents();
+            GridView search = Ui.Get<GridView>(d, "gridView_Vatlieu_Search");
+            int handle = Enumerable.Range(0, search.RowCount).First(h => search.GetRowCellValue(h, "MaterialID_Left").ToString() == "9201");
+            search.ClearSelection();
+            search.FocusedRowHandle = handle;
+            search.SelectRow(handle);
+            Ui.Click(d, "btn_Add_ToTemp_Click");
+            DataRow row = Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows[0];
+            row[slColumn] = sl;
+            if (price.HasValue) row["Gia"] = price.Value;
+            Ui.Call(d, "btn_Save_Click", Ui.Get<SimpleButton>(d, "btn_Save"), EventArgs.Empty);
+            if (d.Visible) d.DialogResult = DialogResult.Cancel;
+        }
+
+        /// <summary>The stock the screen shows for the material in the store chosen, after "Xem".</summary>
+        static double Stock(frm_Material form)
+        {
+            Ui.Click(form, "btn_Find_VatLieu_Click");
+            DataRow row = Ui.Get<DataTable>(form, "tableSourceChild").Rows.Find(9201);
+            return Convert.ToDouble(row["TonKho"]);
+        }
+
+        static object Scalar(string sql) { return ExcuteQuery.ExcScalar(sql, TestDatabase.StoreConnectionString); }
+
+        static void Sql(string sql)
+        {
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            {
+                conn.Open();
+                new MySqlCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        static void Clear()
+        {
+            Sql("delete from t_material_export where MaterialID = 9201");
+            Sql("delete from t_material_export_parent where ID not in (select ID_Parent from t_material_export where ID_Parent is not null)");
+            Sql("delete from t_material_tranfer_detail where MaterialID = 9201");
+            Sql("delete from t_material_added_detail where MaterialID = 9201");
+            Sql("delete from t_material_added where AddedID not in (select AddedID from t_material_added_detail)");
+            Sql("delete from t_material_tranfer where TranferID not in (select TranferID from t_material_tranfer_detail)");
+            Sql("delete from t_material where MaterialID = 9201");
+            Sql("delete from t_material_group where MaterialGroupID = 9201");
+            Sql("delete from t_material_unit where UnitID = 9201");
+            Sql("delete from t_branch where BranchID = 9202");
+        }
+    }
+}
