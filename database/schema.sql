@@ -36,7 +36,6 @@ CREATE TABLE `t_appointment` (
   `NDCG` longtext NULL,
   `Called_ID` bigint NULL,
   `BranchID` int NOT NULL DEFAULT 0,
-  `ID` bigint NULL,
   `FieldID` int NULL,
   PRIMARY KEY (`AppointmentsID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
@@ -64,7 +63,6 @@ CREATE TABLE `t_appointment_new` (
   `BranchID` int NULL,
   `NDCG` longtext NULL,
   `Called_ID` bigint NULL,
-  `ID` bigint NULL,
   PRIMARY KEY (`AppointmentsID_New`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -658,7 +656,7 @@ CREATE TABLE `t_examination` (
   `GioBN_VaoDT` datetime NULL,
   `LoaiHinhThu` longtext NULL,
   `Money` decimal(18,2) NULL,
-  `ID` bigint NULL,
+  `ConfigID_TimePlanSMS` int NULL,
   `DiscountCost_Voucher` decimal(18,2) NOT NULL DEFAULT 0,
   `CostsDate` datetime NULL,
   `LuuY` longtext NULL,
@@ -717,7 +715,6 @@ CREATE TABLE `t_examination` (
   `NguonTruoc_ID` bigint NULL,
   `KhachHangCu` tinyint(1) NOT NULL DEFAULT 0,
   `Hide` tinyint(1) NULL,
-  `ConfigID_TimePlanSMS` int NULL,
   `Check_CHRM` tinyint(1) NOT NULL DEFAULT 0,
   `Check_CR` tinyint(1) NOT NULL DEFAULT 0,
   `Check_KTC` tinyint(1) NOT NULL DEFAULT 0,
@@ -826,7 +823,6 @@ CREATE TABLE `t_examination_oper_payment` (
   `HasPayment` decimal(18,2) NOT NULL DEFAULT 0,
   `DatePayment` datetime NOT NULL DEFAULT CURRENT_TIMESTAMP,
   `SubLabo` decimal(18,2) NOT NULL DEFAULT 0,
-  `ID` bigint NULL,
   PRIMARY KEY (`PercentDoctorID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -2015,6 +2011,18 @@ CREATE TABLE `t_patient_makhuyenmai` (
   PRIMARY KEY (`MaKMID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- models: Entities_Report
+CREATE TABLE `t_patient_makhuyenmai_cmsn` (
+  `KMSNID` int NOT NULL AUTO_INCREMENT,
+  `PatientID` bigint NOT NULL DEFAULT 0,
+  `NgayTao` datetime NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  `KMCode` varchar(255) NOT NULL DEFAULT '',
+  `PercentDiscount` int NOT NULL DEFAULT 0,
+  `Content` longtext NULL,
+  `ApDungDenNgay` datetime NULL,
+  PRIMARY KEY (`KMSNID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- models: Entities_Report, Entities_Patient
 CREATE TABLE `t_patient_makhuyenmai_dung` (
   `LogKMID` int NOT NULL AUTO_INCREMENT,
@@ -2239,7 +2247,7 @@ CREATE TABLE `t_prescriptions_template_set` (
   `TimeUseID` int NULL,
   `HuongDanDung` longtext NULL,
   `CachDung` longtext NULL,
-  `PharmacyName` longtext NOT NULL DEFAULT '',
+  `PharmacyName` longtext NULL,
   `STT` int NULL,
   `PharmacyCode` varchar(255) NULL,
   `HoatChat` longtext NULL,
