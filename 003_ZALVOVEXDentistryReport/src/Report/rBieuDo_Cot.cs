@@ -1,0 +1,135 @@
+namespace ZALVOVEX.Dentistry.Report
+{
+    using DevExpress.XtraPrinting;
+    using DevExpress.XtraReports.UI;
+    using ZALVOVEX.Utilities;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
+    using System.Drawing.Printing;
+
+    /// <summary>
+    /// The revenue of each month of a year as columns: the rows of dsPatient.BieuDoDoanhThu, the year
+    /// from BieuDoDoanhThu_Nam (frmIncomeExam; rBieuDo_Line draws the same as a line).
+    /// </summary>
+    public class rBieuDo_Cot : XtraReport
+    {
+        private System.ComponentModel.IContainer components = null;
+        private DetailBand Detail;
+        private ReportFooterBand ReportFooter;
+        /// <summary>
+        /// The data set the screen filled; its BieuDoDoanhThu rows are the chart's points.
+        /// </summary>
+        public ZALVOVEX.Dentistry.Report.DataSet.dsPatient _dsPatient;
+        private XRChart xrChart1;
+        private XRLabel lb_0;
+        private XRLabel xrLabel5;
+        private XRSubreport xrSubreport_Header;
+        private TopMarginBand TopMargin;
+        private BottomMarginBand BottomMargin;
+
+        public rBieuDo_Cot()
+        {
+            this.InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            DevExpress.XtraCharts.XYDiagram diagram = new DevExpress.XtraCharts.XYDiagram();
+            DevExpress.XtraCharts.Series series = new DevExpress.XtraCharts.Series();
+            DevExpress.XtraCharts.SideBySideBarSeriesView seriesView = new DevExpress.XtraCharts.SideBySideBarSeriesView();
+            this.Detail = new DetailBand();
+            this.xrChart1 = new XRChart();
+            this.TopMargin = new TopMarginBand();
+            this.xrSubreport_Header = new XRSubreport();
+            this.lb_0 = new XRLabel();
+            this.BottomMargin = new BottomMarginBand();
+            this.ReportFooter = new ReportFooterBand();
+            this.xrLabel5 = new XRLabel();
+            ((ISupportInitialize) this.xrChart1).BeginInit();
+            ((ISupportInitialize) series).BeginInit();
+            ((ISupportInitialize) this).BeginInit();
+            this.Detail.Controls.AddRange(new XRControl[] { this.xrChart1 });
+            this.Detail.HeightF = 443.5834f;
+            this.Detail.Name = "Detail";
+            this.Detail.Padding = new PaddingInfo(0, 0, 0, 0, 100f);
+            this.xrChart1.Borders = DevExpress.XtraPrinting.BorderSide.None;
+            diagram.AxisY.NumericOptions.Format = DevExpress.XtraCharts.NumericFormat.Number;
+            diagram.AxisY.NumericOptions.Precision = 0;
+            this.xrChart1.Diagram = diagram;
+            this.xrChart1.Legend.Visible = false;
+            this.xrChart1.LocationFloat = new DevExpress.Utils.PointFloat(0f, 0f);
+            this.xrChart1.Name = "xrChart1";
+            series.Name = "Series 1";
+            series.View = seriesView;
+            this.xrChart1.SeriesSerializable = new DevExpress.XtraCharts.Series[] { series };
+            this.xrChart1.SizeF = new System.Drawing.SizeF(761.9999f, 443.5834f);
+            this.TopMargin.Controls.AddRange(new XRControl[] { this.xrSubreport_Header, this.lb_0 });
+            this.TopMargin.HeightF = 213.4167f;
+            this.TopMargin.Name = "TopMargin";
+            this.TopMargin.Padding = new PaddingInfo(0, 0, 0, 0, 100f);
+            this.xrSubreport_Header.LocationFloat = new DevExpress.Utils.PointFloat(48.99994f, 0f);
+            this.xrSubreport_Header.Name = "xrSubreport_Header";
+            this.xrSubreport_Header.ReportSource = new rHeader();
+            this.xrSubreport_Header.SizeF = new System.Drawing.SizeF(675.0001f, 100.3333f);
+            this.lb_0.Font = new System.Drawing.Font("Tahoma", 15f, FontStyle.Bold);
+            this.lb_0.LocationFloat = new DevExpress.Utils.PointFloat(48.99995f, 124.7083f);
+            this.lb_0.Name = "lb_0";
+            this.lb_0.Padding = new PaddingInfo(2, 2, 0, 0, 100f);
+            this.lb_0.SizeF = new System.Drawing.SizeF(675.0001f, 28.20833f);
+            this.lb_0.Text = "BIỂU ĐỒ DOANH THU";
+            this.lb_0.TextAlignment = TextAlignment.MiddleCenter;
+            this.BottomMargin.HeightF = 21f;
+            this.BottomMargin.Name = "BottomMargin";
+            this.BottomMargin.Padding = new PaddingInfo(0, 0, 0, 0, 100f);
+            this.ReportFooter.Controls.AddRange(new XRControl[] { this.xrLabel5 });
+            this.ReportFooter.HeightF = 124.2882f;
+            this.ReportFooter.Name = "ReportFooter";
+            this.xrLabel5.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "BieuDoDoanhThu_Nam.Nam") });
+            this.xrLabel5.Font = new System.Drawing.Font("Tahoma", 12f);
+            this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(0f, 36.07661f);
+            this.xrLabel5.Name = "xrLabel5";
+            this.xrLabel5.Padding = new PaddingInfo(0, 0, 0, 0, 100f);
+            this.xrLabel5.SizeF = new System.Drawing.SizeF(762f, 29.25333f);
+            this.xrLabel5.TextAlignment = TextAlignment.MiddleCenter;
+            base.Bands.AddRange(new Band[] { this.Detail, this.TopMargin, this.BottomMargin, this.ReportFooter });
+            base.Margins = new System.Drawing.Printing.Margins(38, 39, 213, 21);
+            base.Version = "12.2";
+            this.BeforePrint += new PrintEventHandler(this.xrSubreport_Header_BeforePrint);
+            ((ISupportInitialize) series).EndInit();
+            ((ISupportInitialize) this.xrChart1).EndInit();
+            ((ISupportInitialize) this).EndInit();
+        }
+
+        /// <summary>
+        /// Fills the letterhead and puts a point on the chart for each BieuDoDoanhThu row (month, revenue).
+        /// </summary>
+        private void xrSubreport_Header_BeforePrint(object sender, PrintEventArgs e)
+        {
+            try
+            {
+                rHeader report = (rHeader) this.xrSubreport_Header.ReportSource;
+                report.DataSource = report.LoadHeaderInfo();
+                this.xrChart1.Series[0].Points.Clear();
+                foreach (DataRow row in this._dsPatient.Tables["BieuDoDoanhThu"].Rows)
+                {
+                    this.xrChart1.Series[0].Points.Add(new DevExpress.XtraCharts.SeriesPoint(row["Thang"].ToString(), new double[] { Convert.ToDouble(row["DoanhThu"]) }));
+                }
+            }
+            catch (Exception exception)
+            {
+                Utils.ShowMessageBox_ErrorCode("xrDentalInfo_BeforePrint", exception);
+            }
+        }
+    }
+}

@@ -1,0 +1,335 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using ZALVOVEX.Utilities;
+
+namespace ZALVOVEX.Dentistry.Report
+{
+    /// <summary>
+    /// The referral slip of an examination: dsPatient.ExaminationCostsPatient, whose EmployeeName1 holds the
+    /// treatment and OperationList what is prescribed (frmExamination_ChiDinh).
+    /// </summary>
+    public class rExamination_ChiDinh : XtraReport
+    {
+        private IContainer components = null;
+        private XRSubreport xrSubreport_Header;
+        private XRLabel lb_0;
+        private ReportHeaderBand ReportHeader;
+        private XRLabel lb_1;
+        private XRLabel xrLabel1;
+        private XRLabel lb_2;
+        private XRLabel xrLabel2;
+        private XRLabel lb_3;
+        private XRLabel xrLabel3;
+        private XRLabel lb_4;
+        private XRLabel xrLabel4;
+        private XRLabel lb_5;
+        private XRLabel xrLabel5;
+        private XRLabel lb_6;
+        private XRLabel xrLabel6;
+        private XRLabel lb_7;
+        private XRLabel xrLabel7;
+        private DetailBand Detail;
+        private XRLabel xrLabel8;
+        private XRLabel lb_8;
+        private XRLabel lb_9;
+        private ReportFooterBand ReportFooter;
+        private TopMarginBand TopMargin;
+        private BottomMarginBand BottomMargin;
+
+        public rExamination_ChiDinh()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills the letterhead from the database before it prints.
+        /// </summary>
+        private void xrSubreport_Header_BeforePrint(object sender, PrintEventArgs e)
+        {
+            try
+            {
+                var subReports = (rHeader) xrSubreport_Header.ReportSource;
+                subReports.DataSource = subReports.LoadHeaderInfo();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("xrSubreport_Header_BeforePrint", ex);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            xrSubreport_Header = new XRSubreport();
+            lb_0 = new XRLabel();
+            ReportHeader = new ReportHeaderBand();
+            lb_1 = new XRLabel();
+            xrLabel1 = new XRLabel();
+            lb_2 = new XRLabel();
+            xrLabel2 = new XRLabel();
+            lb_3 = new XRLabel();
+            xrLabel3 = new XRLabel();
+            lb_4 = new XRLabel();
+            xrLabel4 = new XRLabel();
+            lb_5 = new XRLabel();
+            xrLabel5 = new XRLabel();
+            lb_6 = new XRLabel();
+            xrLabel6 = new XRLabel();
+            lb_7 = new XRLabel();
+            xrLabel7 = new XRLabel();
+            Detail = new DetailBand();
+            xrLabel8 = new XRLabel();
+            lb_8 = new XRLabel();
+            lb_9 = new XRLabel();
+            ReportFooter = new ReportFooterBand();
+            TopMargin = new TopMarginBand();
+            BottomMargin = new BottomMarginBand();
+            ((ISupportInitialize) this).BeginInit();
+            //
+            // xrSubreport_Header
+            //
+            xrSubreport_Header.LocationFloat = new PointFloat(0F, 0F);
+            xrSubreport_Header.Name = "xrSubreport_Header";
+            xrSubreport_Header.ReportSource = new rHeader();
+            xrSubreport_Header.SizeF = new SizeF(540F, 100F);
+            xrSubreport_Header.BeforePrint += xrSubreport_Header_BeforePrint;
+            //
+            // lb_0
+            //
+            lb_0.Font = new Font("Times New Roman", 16F, FontStyle.Bold);
+            lb_0.LocationFloat = new PointFloat(0F, 105F);
+            lb_0.Name = "lb_0";
+            lb_0.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_0.SizeF = new SizeF(543F, 30F);
+            lb_0.Text = "PHIẾU CHỈ ĐỊNH";
+            lb_0.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // ReportHeader
+            //
+            ReportHeader.Controls.AddRange(new XRControl[] { xrSubreport_Header, lb_0 });
+            ReportHeader.HeightF = 139F;
+            ReportHeader.Name = "ReportHeader";
+            //
+            // lb_1
+            //
+            lb_1.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_1.LocationFloat = new PointFloat(0F, 0F);
+            lb_1.Name = "lb_1";
+            lb_1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_1.SizeF = new SizeF(120F, 20F);
+            lb_1.Text = "Mã KH:";
+            lb_1.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel1
+            //
+            xrLabel1.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ExaminationCostsPatient.PatientCode") });
+            xrLabel1.Font = new Font("Tahoma", 8.25F);
+            xrLabel1.LocationFloat = new PointFloat(120F, 0F);
+            xrLabel1.Name = "xrLabel1";
+            xrLabel1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel1.SizeF = new SizeF(423F, 20F);
+            xrLabel1.Text = "";
+            xrLabel1.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_2
+            //
+            lb_2.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_2.LocationFloat = new PointFloat(0F, 20F);
+            lb_2.Name = "lb_2";
+            lb_2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_2.SizeF = new SizeF(120F, 20F);
+            lb_2.Text = "Họ tên:";
+            lb_2.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel2
+            //
+            xrLabel2.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ExaminationCostsPatient.PatientName") });
+            xrLabel2.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel2.LocationFloat = new PointFloat(120F, 20F);
+            xrLabel2.Name = "xrLabel2";
+            xrLabel2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel2.SizeF = new SizeF(423F, 20F);
+            xrLabel2.Text = "";
+            xrLabel2.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_3
+            //
+            lb_3.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_3.LocationFloat = new PointFloat(0F, 40F);
+            lb_3.Name = "lb_3";
+            lb_3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_3.SizeF = new SizeF(120F, 20F);
+            lb_3.Text = "Giới tính:";
+            lb_3.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel3
+            //
+            xrLabel3.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ExaminationCostsPatient.Sex") });
+            xrLabel3.Font = new Font("Tahoma", 8.25F);
+            xrLabel3.LocationFloat = new PointFloat(120F, 40F);
+            xrLabel3.Name = "xrLabel3";
+            xrLabel3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel3.SizeF = new SizeF(423F, 20F);
+            xrLabel3.Text = "";
+            xrLabel3.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_4
+            //
+            lb_4.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_4.LocationFloat = new PointFloat(0F, 60F);
+            lb_4.Name = "lb_4";
+            lb_4.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_4.SizeF = new SizeF(120F, 20F);
+            lb_4.Text = "Tuổi:";
+            lb_4.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel4
+            //
+            xrLabel4.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ExaminationCostsPatient.BirthDay") });
+            xrLabel4.Font = new Font("Tahoma", 8.25F);
+            xrLabel4.LocationFloat = new PointFloat(120F, 60F);
+            xrLabel4.Name = "xrLabel4";
+            xrLabel4.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel4.SizeF = new SizeF(423F, 20F);
+            xrLabel4.Text = "";
+            xrLabel4.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_5
+            //
+            lb_5.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_5.LocationFloat = new PointFloat(0F, 80F);
+            lb_5.Name = "lb_5";
+            lb_5.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_5.SizeF = new SizeF(120F, 20F);
+            lb_5.Text = "Địa chỉ:";
+            lb_5.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel5
+            //
+            xrLabel5.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ExaminationCostsPatient.Address") });
+            xrLabel5.Font = new Font("Tahoma", 8.25F);
+            xrLabel5.LocationFloat = new PointFloat(120F, 80F);
+            xrLabel5.Name = "xrLabel5";
+            xrLabel5.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel5.SizeF = new SizeF(423F, 20F);
+            xrLabel5.Text = "";
+            xrLabel5.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_6
+            //
+            lb_6.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_6.LocationFloat = new PointFloat(0F, 100F);
+            lb_6.Name = "lb_6";
+            lb_6.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_6.SizeF = new SizeF(120F, 20F);
+            lb_6.Text = "Điều trị:";
+            lb_6.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel6
+            //
+            xrLabel6.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ExaminationCostsPatient.EmployeeName1") });
+            xrLabel6.Font = new Font("Tahoma", 8.25F);
+            xrLabel6.LocationFloat = new PointFloat(120F, 100F);
+            xrLabel6.Name = "xrLabel6";
+            xrLabel6.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel6.SizeF = new SizeF(423F, 20F);
+            xrLabel6.Text = "";
+            xrLabel6.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_7
+            //
+            lb_7.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_7.LocationFloat = new PointFloat(0F, 120F);
+            lb_7.Name = "lb_7";
+            lb_7.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_7.SizeF = new SizeF(120F, 20F);
+            lb_7.Text = "Chỉ định:";
+            lb_7.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel7
+            //
+            xrLabel7.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ExaminationCostsPatient.OperationList") });
+            xrLabel7.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel7.LocationFloat = new PointFloat(120F, 120F);
+            xrLabel7.Name = "xrLabel7";
+            xrLabel7.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel7.SizeF = new SizeF(423F, 20F);
+            xrLabel7.Text = "";
+            xrLabel7.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // Detail
+            //
+            Detail.Controls.AddRange(new XRControl[] { lb_1, xrLabel1, lb_2, xrLabel2, lb_3, xrLabel3, lb_4, xrLabel4, lb_5, xrLabel5, lb_6, xrLabel6, lb_7, xrLabel7 });
+            Detail.HeightF = 140F;
+            Detail.Name = "Detail";
+            //
+            // xrLabel8
+            //
+            xrLabel8.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ExaminationCostsPatient.EmployeeName") });
+            xrLabel8.Font = new Font("Tahoma", 8.25F, FontStyle.Italic);
+            xrLabel8.LocationFloat = new PointFloat(0F, 14F);
+            xrLabel8.Name = "xrLabel8";
+            xrLabel8.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel8.SizeF = new SizeF(543F, 20F);
+            xrLabel8.Text = "";
+            xrLabel8.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_8
+            //
+            lb_8.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_8.LocationFloat = new PointFloat(0F, 34F);
+            lb_8.Name = "lb_8";
+            lb_8.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_8.SizeF = new SizeF(543F, 20F);
+            lb_8.Text = "Bác sĩ chỉ định";
+            lb_8.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_9
+            //
+            lb_9.Font = new Font("Tahoma", 7.5F, FontStyle.Italic);
+            lb_9.LocationFloat = new PointFloat(0F, 54F);
+            lb_9.Name = "lb_9";
+            lb_9.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_9.SizeF = new SizeF(543F, 18F);
+            lb_9.Text = "(Ký, ghi rõ họ tên)";
+            lb_9.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // ReportFooter
+            //
+            ReportFooter.Controls.AddRange(new XRControl[] { xrLabel8, lb_8, lb_9 });
+            ReportFooter.HeightF = 148F;
+            ReportFooter.Name = "ReportFooter";
+            //
+            // TopMargin
+            //
+            TopMargin.HeightF = 20F;
+            TopMargin.Name = "TopMargin";
+            //
+            // BottomMargin
+            //
+            BottomMargin.HeightF = 20F;
+            BottomMargin.Name = "BottomMargin";
+            // 
+            // rExamination_ChiDinh
+            // 
+            Bands.AddRange(new Band[] { ReportHeader, Detail, ReportFooter, TopMargin, BottomMargin });
+            Margins = new Margins(20, 20, 20, 20);
+            PaperKind = PaperKind.A5;
+            Version = "12.2";
+            ((ISupportInitialize) this).EndInit();
+        }
+    }
+}

@@ -1,0 +1,408 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using ZALVOVEX.Utilities;
+
+namespace ZALVOVEX.Dentistry.Report.Report
+{
+    /// <summary>
+    /// The payment voucher of an other income/expense line (A4): dsGeneral.PhieuChi (frmExpendCosts).
+    /// </summary>
+    public class rExpendCosts : XtraReport
+    {
+        private IContainer components = null;
+        private XRSubreport xrSubreport_Header;
+        private XRLabel lb_0;
+        private XRLabel xrLabel1;
+        private ReportHeaderBand ReportHeader;
+        private XRLabel lb_1;
+        private XRLabel xrLabel2;
+        private XRLabel lb_2;
+        private XRLabel xrLabel3;
+        private XRLabel lb_3;
+        private XRLabel xrLabel4;
+        private XRLabel lb_4;
+        private XRLabel xrLabel5;
+        private XRLabel lb_5;
+        private XRLabel xrLabel6;
+        private XRLabel lb_6;
+        private XRLabel xrLabel7;
+        private XRLabel lb_7;
+        private XRLabel xrLabel8;
+        private DetailBand Detail;
+        private XRLabel lb_8;
+        private XRLabel lb_9;
+        private XRLabel xrLabel9;
+        private XRLabel lb_10;
+        private XRLabel lb_11;
+        private XRLabel xrLabel10;
+        private XRLabel lb_12;
+        private XRLabel lb_13;
+        private ReportFooterBand ReportFooter;
+        private TopMarginBand TopMargin;
+        private BottomMarginBand BottomMargin;
+
+        public rExpendCosts()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills the letterhead from the database before it prints.
+        /// </summary>
+        private void xrSubreport_Header_BeforePrint(object sender, PrintEventArgs e)
+        {
+            try
+            {
+                var subReports = (rHeader) xrSubreport_Header.ReportSource;
+                subReports.DataSource = subReports.LoadHeaderInfo();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("xrSubreport_Header_BeforePrint", ex);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            xrSubreport_Header = new XRSubreport();
+            lb_0 = new XRLabel();
+            xrLabel1 = new XRLabel();
+            ReportHeader = new ReportHeaderBand();
+            lb_1 = new XRLabel();
+            xrLabel2 = new XRLabel();
+            lb_2 = new XRLabel();
+            xrLabel3 = new XRLabel();
+            lb_3 = new XRLabel();
+            xrLabel4 = new XRLabel();
+            lb_4 = new XRLabel();
+            xrLabel5 = new XRLabel();
+            lb_5 = new XRLabel();
+            xrLabel6 = new XRLabel();
+            lb_6 = new XRLabel();
+            xrLabel7 = new XRLabel();
+            lb_7 = new XRLabel();
+            xrLabel8 = new XRLabel();
+            Detail = new DetailBand();
+            lb_8 = new XRLabel();
+            lb_9 = new XRLabel();
+            xrLabel9 = new XRLabel();
+            lb_10 = new XRLabel();
+            lb_11 = new XRLabel();
+            xrLabel10 = new XRLabel();
+            lb_12 = new XRLabel();
+            lb_13 = new XRLabel();
+            ReportFooter = new ReportFooterBand();
+            TopMargin = new TopMarginBand();
+            BottomMargin = new BottomMarginBand();
+            ((ISupportInitialize) this).BeginInit();
+            //
+            // xrSubreport_Header
+            //
+            xrSubreport_Header.LocationFloat = new PointFloat(0F, 0F);
+            xrSubreport_Header.Name = "xrSubreport_Header";
+            xrSubreport_Header.ReportSource = new rHeader();
+            xrSubreport_Header.SizeF = new SizeF(540F, 100F);
+            xrSubreport_Header.BeforePrint += xrSubreport_Header_BeforePrint;
+            //
+            // lb_0
+            //
+            lb_0.Font = new Font("Times New Roman", 16F, FontStyle.Bold);
+            lb_0.LocationFloat = new PointFloat(0F, 105F);
+            lb_0.Name = "lb_0";
+            lb_0.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_0.SizeF = new SizeF(767F, 30F);
+            lb_0.Text = "PHIẾU CHI";
+            lb_0.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // xrLabel1
+            //
+            xrLabel1.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.NgayChi") });
+            xrLabel1.Font = new Font("Tahoma", 9F, FontStyle.Italic);
+            xrLabel1.LocationFloat = new PointFloat(0F, 137F);
+            xrLabel1.Name = "xrLabel1";
+            xrLabel1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel1.SizeF = new SizeF(767F, 20F);
+            xrLabel1.Text = "";
+            xrLabel1.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // ReportHeader
+            //
+            ReportHeader.Controls.AddRange(new XRControl[] { xrSubreport_Header, lb_0, xrLabel1 });
+            ReportHeader.HeightF = 159F;
+            ReportHeader.Name = "ReportHeader";
+            //
+            // lb_1
+            //
+            lb_1.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_1.LocationFloat = new PointFloat(0F, 0F);
+            lb_1.Name = "lb_1";
+            lb_1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_1.SizeF = new SizeF(135F, 20F);
+            lb_1.Text = "Số phiếu:";
+            lb_1.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel2
+            //
+            xrLabel2.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.SoPhieu") });
+            xrLabel2.Font = new Font("Tahoma", 8.25F);
+            xrLabel2.LocationFloat = new PointFloat(135F, 0F);
+            xrLabel2.Name = "xrLabel2";
+            xrLabel2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel2.SizeF = new SizeF(632F, 20F);
+            xrLabel2.Text = "";
+            xrLabel2.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_2
+            //
+            lb_2.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_2.LocationFloat = new PointFloat(0F, 20F);
+            lb_2.Name = "lb_2";
+            lb_2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_2.SizeF = new SizeF(135F, 20F);
+            lb_2.Text = "Họ tên:";
+            lb_2.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel3
+            //
+            xrLabel3.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.NguoiNhan") });
+            xrLabel3.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel3.LocationFloat = new PointFloat(135F, 20F);
+            xrLabel3.Name = "xrLabel3";
+            xrLabel3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel3.SizeF = new SizeF(632F, 20F);
+            xrLabel3.Text = "";
+            xrLabel3.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_3
+            //
+            lb_3.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_3.LocationFloat = new PointFloat(0F, 40F);
+            lb_3.Name = "lb_3";
+            lb_3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_3.SizeF = new SizeF(135F, 20F);
+            lb_3.Text = "Đơn vị:";
+            lb_3.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel4
+            //
+            xrLabel4.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.DonViNhan") });
+            xrLabel4.Font = new Font("Tahoma", 8.25F);
+            xrLabel4.LocationFloat = new PointFloat(135F, 40F);
+            xrLabel4.Name = "xrLabel4";
+            xrLabel4.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel4.SizeF = new SizeF(632F, 20F);
+            xrLabel4.Text = "";
+            xrLabel4.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_4
+            //
+            lb_4.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_4.LocationFloat = new PointFloat(0F, 60F);
+            lb_4.Name = "lb_4";
+            lb_4.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_4.SizeF = new SizeF(135F, 20F);
+            lb_4.Text = "Địa chỉ:";
+            lb_4.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel5
+            //
+            xrLabel5.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.DiaChi") });
+            xrLabel5.Font = new Font("Tahoma", 8.25F);
+            xrLabel5.LocationFloat = new PointFloat(135F, 60F);
+            xrLabel5.Name = "xrLabel5";
+            xrLabel5.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel5.SizeF = new SizeF(632F, 20F);
+            xrLabel5.Text = "";
+            xrLabel5.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_5
+            //
+            lb_5.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_5.LocationFloat = new PointFloat(0F, 80F);
+            lb_5.Name = "lb_5";
+            lb_5.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_5.SizeF = new SizeF(135F, 20F);
+            lb_5.Text = "Lý do chi:";
+            lb_5.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel6
+            //
+            xrLabel6.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.LyDoChi") });
+            xrLabel6.Font = new Font("Tahoma", 8.25F);
+            xrLabel6.LocationFloat = new PointFloat(135F, 80F);
+            xrLabel6.Name = "xrLabel6";
+            xrLabel6.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel6.SizeF = new SizeF(632F, 20F);
+            xrLabel6.Text = "";
+            xrLabel6.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_6
+            //
+            lb_6.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_6.LocationFloat = new PointFloat(0F, 100F);
+            lb_6.Name = "lb_6";
+            lb_6.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_6.SizeF = new SizeF(135F, 20F);
+            lb_6.Text = "Số tiền:";
+            lb_6.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel7
+            //
+            xrLabel7.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.TienBangSo") });
+            xrLabel7.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel7.LocationFloat = new PointFloat(135F, 100F);
+            xrLabel7.Name = "xrLabel7";
+            xrLabel7.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel7.SizeF = new SizeF(632F, 20F);
+            xrLabel7.Text = "";
+            xrLabel7.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_7
+            //
+            lb_7.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_7.LocationFloat = new PointFloat(0F, 120F);
+            lb_7.Name = "lb_7";
+            lb_7.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_7.SizeF = new SizeF(135F, 20F);
+            lb_7.Text = "Bằng chữ:";
+            lb_7.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel8
+            //
+            xrLabel8.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.TienBangChu") });
+            xrLabel8.Font = new Font("Tahoma", 8.25F, FontStyle.Italic);
+            xrLabel8.LocationFloat = new PointFloat(135F, 120F);
+            xrLabel8.Name = "xrLabel8";
+            xrLabel8.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel8.SizeF = new SizeF(632F, 20F);
+            xrLabel8.Text = "";
+            xrLabel8.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // Detail
+            //
+            Detail.Controls.AddRange(new XRControl[] { lb_1, xrLabel2, lb_2, xrLabel3, lb_3, xrLabel4, lb_4, xrLabel5, lb_5, xrLabel6, lb_6, xrLabel7, lb_7, xrLabel8 });
+            Detail.HeightF = 140F;
+            Detail.Name = "Detail";
+            //
+            // lb_8
+            //
+            lb_8.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_8.LocationFloat = new PointFloat(0F, 14F);
+            lb_8.Name = "lb_8";
+            lb_8.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_8.SizeF = new SizeF(255.6667F, 20F);
+            lb_8.Text = "Người lập phiếu";
+            lb_8.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_9
+            //
+            lb_9.Font = new Font("Tahoma", 7.5F, FontStyle.Italic);
+            lb_9.LocationFloat = new PointFloat(0F, 34F);
+            lb_9.Name = "lb_9";
+            lb_9.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_9.SizeF = new SizeF(255.6667F, 18F);
+            lb_9.Text = "(Ký, ghi rõ họ tên)";
+            lb_9.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // xrLabel9
+            //
+            xrLabel9.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.NguoiChi") });
+            xrLabel9.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel9.LocationFloat = new PointFloat(0F, 99F);
+            xrLabel9.Name = "xrLabel9";
+            xrLabel9.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel9.SizeF = new SizeF(255.6667F, 20F);
+            xrLabel9.Text = "";
+            xrLabel9.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_10
+            //
+            lb_10.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_10.LocationFloat = new PointFloat(255.6667F, 14F);
+            lb_10.Name = "lb_10";
+            lb_10.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_10.SizeF = new SizeF(255.6667F, 20F);
+            lb_10.Text = "Người nhận tiền";
+            lb_10.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_11
+            //
+            lb_11.Font = new Font("Tahoma", 7.5F, FontStyle.Italic);
+            lb_11.LocationFloat = new PointFloat(255.6667F, 34F);
+            lb_11.Name = "lb_11";
+            lb_11.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_11.SizeF = new SizeF(255.6667F, 18F);
+            lb_11.Text = "(Ký, ghi rõ họ tên)";
+            lb_11.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // xrLabel10
+            //
+            xrLabel10.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuChi.NguoiNhan") });
+            xrLabel10.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel10.LocationFloat = new PointFloat(255.6667F, 99F);
+            xrLabel10.Name = "xrLabel10";
+            xrLabel10.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel10.SizeF = new SizeF(255.6667F, 20F);
+            xrLabel10.Text = "";
+            xrLabel10.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_12
+            //
+            lb_12.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_12.LocationFloat = new PointFloat(511.3333F, 14F);
+            lb_12.Name = "lb_12";
+            lb_12.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_12.SizeF = new SizeF(255.6667F, 20F);
+            lb_12.Text = "Thủ quỹ";
+            lb_12.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_13
+            //
+            lb_13.Font = new Font("Tahoma", 7.5F, FontStyle.Italic);
+            lb_13.LocationFloat = new PointFloat(511.3333F, 34F);
+            lb_13.Name = "lb_13";
+            lb_13.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_13.SizeF = new SizeF(255.6667F, 18F);
+            lb_13.Text = "(Ký, ghi rõ họ tên)";
+            lb_13.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // ReportFooter
+            //
+            ReportFooter.Controls.AddRange(new XRControl[] { lb_8, lb_9, xrLabel9, lb_10, lb_11, xrLabel10, lb_12, lb_13 });
+            ReportFooter.HeightF = 128F;
+            ReportFooter.Name = "ReportFooter";
+            //
+            // TopMargin
+            //
+            TopMargin.HeightF = 30F;
+            TopMargin.Name = "TopMargin";
+            //
+            // BottomMargin
+            //
+            BottomMargin.HeightF = 30F;
+            BottomMargin.Name = "BottomMargin";
+            // 
+            // rExpendCosts
+            // 
+            Bands.AddRange(new Band[] { ReportHeader, Detail, ReportFooter, TopMargin, BottomMargin });
+            Margins = new Margins(30, 30, 30, 30);
+            PaperKind = PaperKind.A4;
+            Version = "12.2";
+            ((ISupportInitialize) this).EndInit();
+        }
+    }
+}

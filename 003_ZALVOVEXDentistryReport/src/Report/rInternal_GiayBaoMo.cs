@@ -1,0 +1,698 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+using ZALVOVEX.Utilities;
+
+namespace ZALVOVEX.Dentistry.Report
+{
+    /// <summary>
+    /// The operation notice of an inpatient stay in a department: dsInternalMain.Patient_Info (SoDonThuoc holds
+    /// the occupation), the operations (Operation), the materials (Material) and their totals (PhieuKham)
+    /// (frmInternal_Print).
+    /// </summary>
+    public class rInternal_GiayBaoMo : XtraReport
+    {
+        private IContainer components = null;
+        private XRSubreport xrSubreport_Header;
+        private XRLabel lb_0;
+        private ReportHeaderBand ReportHeader;
+        private XRLabel lb_1;
+        private XRLabel xrLabel1;
+        private XRLabel lb_2;
+        private XRLabel xrLabel2;
+        private XRLabel lb_3;
+        private XRLabel xrLabel3;
+        private XRLabel lb_4;
+        private XRLabel xrLabel4;
+        private XRLabel lb_5;
+        private XRLabel xrLabel5;
+        private XRLabel lb_6;
+        private XRLabel xrLabel6;
+        private DetailBand Detail;
+        private XRLabel xrLabel7;
+        private XRTable xrTable1;
+        private XRTableRow xrTableRow1;
+        private XRTableCell xrTableCell1;
+        private XRTableCell xrTableCell2;
+        private XRTableCell xrTableCell3;
+        private ReportHeaderBand ReportHeader1;
+        private XRTable xrTable2;
+        private XRTableRow xrTableRow2;
+        private XRTableCell xrTableCell4;
+        private XRTableCell xrTableCell5;
+        private XRTableCell xrTableCell6;
+        private DetailBand Detail1;
+        private XRLabel lb_7;
+        private XRLabel xrLabel8;
+        private ReportFooterBand ReportFooter1;
+        private DetailReportBand DetailReport1;
+        private XRLabel xrLabel9;
+        private XRTable xrTable3;
+        private XRTableRow xrTableRow3;
+        private XRTableCell xrTableCell7;
+        private XRTableCell xrTableCell8;
+        private XRTableCell xrTableCell9;
+        private XRTableCell xrTableCell10;
+        private XRTableCell xrTableCell11;
+        private ReportHeaderBand ReportHeader2;
+        private XRTable xrTable4;
+        private XRTableRow xrTableRow4;
+        private XRTableCell xrTableCell12;
+        private XRTableCell xrTableCell13;
+        private XRTableCell xrTableCell14;
+        private XRTableCell xrTableCell15;
+        private XRTableCell xrTableCell16;
+        private DetailBand Detail2;
+        private XRLabel lb_8;
+        private XRLabel xrLabel10;
+        private ReportFooterBand ReportFooter2;
+        private DetailReportBand DetailReport2;
+        private XRLabel xrLabel11;
+        private XRLabel xrLabel12;
+        private XRLabel lb_9;
+        private XRLabel lb_10;
+        private XRLabel lb_11;
+        private XRLabel lb_12;
+        private ReportFooterBand ReportFooter;
+        private TopMarginBand TopMargin;
+        private BottomMarginBand BottomMargin;
+
+        public rInternal_GiayBaoMo()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills the letterhead from the database before it prints.
+        /// </summary>
+        private void xrSubreport_Header_BeforePrint(object sender, PrintEventArgs e)
+        {
+            try
+            {
+                var subReports = (rHeader) xrSubreport_Header.ReportSource;
+                subReports.DataSource = subReports.LoadHeaderInfo();
+            }
+            catch (Exception ex)
+            {
+                Utils.ShowMessageBox_ErrorCode("xrSubreport_Header_BeforePrint", ex);
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            xrSubreport_Header = new XRSubreport();
+            lb_0 = new XRLabel();
+            ReportHeader = new ReportHeaderBand();
+            lb_1 = new XRLabel();
+            xrLabel1 = new XRLabel();
+            lb_2 = new XRLabel();
+            xrLabel2 = new XRLabel();
+            lb_3 = new XRLabel();
+            xrLabel3 = new XRLabel();
+            lb_4 = new XRLabel();
+            xrLabel4 = new XRLabel();
+            lb_5 = new XRLabel();
+            xrLabel5 = new XRLabel();
+            lb_6 = new XRLabel();
+            xrLabel6 = new XRLabel();
+            Detail = new DetailBand();
+            xrLabel7 = new XRLabel();
+            xrTable1 = new XRTable();
+            xrTableRow1 = new XRTableRow();
+            xrTableCell1 = new XRTableCell();
+            xrTableCell2 = new XRTableCell();
+            xrTableCell3 = new XRTableCell();
+            ReportHeader1 = new ReportHeaderBand();
+            xrTable2 = new XRTable();
+            xrTableRow2 = new XRTableRow();
+            xrTableCell4 = new XRTableCell();
+            xrTableCell5 = new XRTableCell();
+            xrTableCell6 = new XRTableCell();
+            Detail1 = new DetailBand();
+            lb_7 = new XRLabel();
+            xrLabel8 = new XRLabel();
+            ReportFooter1 = new ReportFooterBand();
+            DetailReport1 = new DetailReportBand();
+            xrLabel9 = new XRLabel();
+            xrTable3 = new XRTable();
+            xrTableRow3 = new XRTableRow();
+            xrTableCell7 = new XRTableCell();
+            xrTableCell8 = new XRTableCell();
+            xrTableCell9 = new XRTableCell();
+            xrTableCell10 = new XRTableCell();
+            xrTableCell11 = new XRTableCell();
+            ReportHeader2 = new ReportHeaderBand();
+            xrTable4 = new XRTable();
+            xrTableRow4 = new XRTableRow();
+            xrTableCell12 = new XRTableCell();
+            xrTableCell13 = new XRTableCell();
+            xrTableCell14 = new XRTableCell();
+            xrTableCell15 = new XRTableCell();
+            xrTableCell16 = new XRTableCell();
+            Detail2 = new DetailBand();
+            lb_8 = new XRLabel();
+            xrLabel10 = new XRLabel();
+            ReportFooter2 = new ReportFooterBand();
+            DetailReport2 = new DetailReportBand();
+            xrLabel11 = new XRLabel();
+            xrLabel12 = new XRLabel();
+            lb_9 = new XRLabel();
+            lb_10 = new XRLabel();
+            lb_11 = new XRLabel();
+            lb_12 = new XRLabel();
+            ReportFooter = new ReportFooterBand();
+            TopMargin = new TopMarginBand();
+            BottomMargin = new BottomMarginBand();
+            ((ISupportInitialize) xrTable1).BeginInit();
+            ((ISupportInitialize) xrTable2).BeginInit();
+            ((ISupportInitialize) xrTable3).BeginInit();
+            ((ISupportInitialize) xrTable4).BeginInit();
+            ((ISupportInitialize) this).BeginInit();
+            //
+            // xrSubreport_Header
+            //
+            xrSubreport_Header.LocationFloat = new PointFloat(0F, 0F);
+            xrSubreport_Header.Name = "xrSubreport_Header";
+            xrSubreport_Header.ReportSource = new rHeader();
+            xrSubreport_Header.SizeF = new SizeF(540F, 100F);
+            xrSubreport_Header.BeforePrint += xrSubreport_Header_BeforePrint;
+            //
+            // lb_0
+            //
+            lb_0.Font = new Font("Times New Roman", 16F, FontStyle.Bold);
+            lb_0.LocationFloat = new PointFloat(0F, 105F);
+            lb_0.Name = "lb_0";
+            lb_0.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_0.SizeF = new SizeF(767F, 30F);
+            lb_0.Text = "GIẤY BÁO MỔ";
+            lb_0.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // ReportHeader
+            //
+            ReportHeader.Controls.AddRange(new XRControl[] { xrSubreport_Header, lb_0 });
+            ReportHeader.HeightF = 139F;
+            ReportHeader.Name = "ReportHeader";
+            //
+            // lb_1
+            //
+            lb_1.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_1.LocationFloat = new PointFloat(0F, 0F);
+            lb_1.Name = "lb_1";
+            lb_1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_1.SizeF = new SizeF(135F, 20F);
+            lb_1.Text = "Mã BN:";
+            lb_1.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel1
+            //
+            xrLabel1.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Patient_Info.PatientCode") });
+            xrLabel1.Font = new Font("Tahoma", 8.25F);
+            xrLabel1.LocationFloat = new PointFloat(135F, 0F);
+            xrLabel1.Name = "xrLabel1";
+            xrLabel1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel1.SizeF = new SizeF(632F, 20F);
+            xrLabel1.Text = "";
+            xrLabel1.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_2
+            //
+            lb_2.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_2.LocationFloat = new PointFloat(0F, 20F);
+            lb_2.Name = "lb_2";
+            lb_2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_2.SizeF = new SizeF(135F, 20F);
+            lb_2.Text = "Họ tên:";
+            lb_2.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel2
+            //
+            xrLabel2.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Patient_Info.PatientName") });
+            xrLabel2.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel2.LocationFloat = new PointFloat(135F, 20F);
+            xrLabel2.Name = "xrLabel2";
+            xrLabel2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel2.SizeF = new SizeF(632F, 20F);
+            xrLabel2.Text = "";
+            xrLabel2.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_3
+            //
+            lb_3.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_3.LocationFloat = new PointFloat(0F, 40F);
+            lb_3.Name = "lb_3";
+            lb_3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_3.SizeF = new SizeF(135F, 20F);
+            lb_3.Text = "Giới tính:";
+            lb_3.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel3
+            //
+            xrLabel3.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Patient_Info.Sex") });
+            xrLabel3.Font = new Font("Tahoma", 8.25F);
+            xrLabel3.LocationFloat = new PointFloat(135F, 40F);
+            xrLabel3.Name = "xrLabel3";
+            xrLabel3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel3.SizeF = new SizeF(632F, 20F);
+            xrLabel3.Text = "";
+            xrLabel3.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_4
+            //
+            lb_4.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_4.LocationFloat = new PointFloat(0F, 60F);
+            lb_4.Name = "lb_4";
+            lb_4.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_4.SizeF = new SizeF(135F, 20F);
+            lb_4.Text = "Tuổi:";
+            lb_4.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel4
+            //
+            xrLabel4.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Patient_Info.Age") });
+            xrLabel4.Font = new Font("Tahoma", 8.25F);
+            xrLabel4.LocationFloat = new PointFloat(135F, 60F);
+            xrLabel4.Name = "xrLabel4";
+            xrLabel4.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel4.SizeF = new SizeF(632F, 20F);
+            xrLabel4.Text = "";
+            xrLabel4.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_5
+            //
+            lb_5.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_5.LocationFloat = new PointFloat(0F, 80F);
+            lb_5.Name = "lb_5";
+            lb_5.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_5.SizeF = new SizeF(135F, 20F);
+            lb_5.Text = "Nghề nghiệp:";
+            lb_5.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel5
+            //
+            xrLabel5.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Patient_Info.SoDonThuoc") });
+            xrLabel5.Font = new Font("Tahoma", 8.25F);
+            xrLabel5.LocationFloat = new PointFloat(135F, 80F);
+            xrLabel5.Name = "xrLabel5";
+            xrLabel5.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel5.SizeF = new SizeF(632F, 20F);
+            xrLabel5.Text = "";
+            xrLabel5.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // lb_6
+            //
+            lb_6.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_6.LocationFloat = new PointFloat(0F, 100F);
+            lb_6.Name = "lb_6";
+            lb_6.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_6.SizeF = new SizeF(135F, 20F);
+            lb_6.Text = "Địa chỉ:";
+            lb_6.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel6
+            //
+            xrLabel6.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Patient_Info.Address") });
+            xrLabel6.Font = new Font("Tahoma", 8.25F);
+            xrLabel6.LocationFloat = new PointFloat(135F, 100F);
+            xrLabel6.Name = "xrLabel6";
+            xrLabel6.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel6.SizeF = new SizeF(632F, 20F);
+            xrLabel6.Text = "";
+            xrLabel6.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // Detail
+            //
+            Detail.Controls.AddRange(new XRControl[] { lb_1, xrLabel1, lb_2, xrLabel2, lb_3, xrLabel3, lb_4, xrLabel4, lb_5, xrLabel5, lb_6, xrLabel6 });
+            Detail.HeightF = 120F;
+            Detail.Name = "Detail";
+            //
+            // xrLabel7
+            //
+            xrLabel7.Font = new Font("Tahoma", 9.75F, FontStyle.Bold);
+            xrLabel7.LocationFloat = new PointFloat(0F, 6F);
+            xrLabel7.Name = "xrLabel7";
+            xrLabel7.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel7.SizeF = new SizeF(767F, 22F);
+            xrLabel7.Text = "PHẪU THUẬT - THỦ THUẬT";
+            xrLabel7.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrTable1
+            //
+            xrTable1.BackColor = Color.FromArgb(210, 215, 227);
+            xrTable1.BorderColor = Color.FromArgb(174, 182, 193);
+            xrTable1.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrTable1.LocationFloat = new PointFloat(0F, 30F);
+            xrTable1.Name = "xrTable1";
+            xrTable1.Rows.AddRange(new XRTableRow[] { xrTableRow1 });
+            xrTable1.SizeF = new SizeF(767F, 26F);
+            xrTableRow1.Cells.AddRange(new XRTableCell[] { xrTableCell1, xrTableCell2, xrTableCell3 });
+            xrTableRow1.Name = "xrTableRow1";
+            xrTableRow1.Weight = 1D;
+            xrTableCell1.Borders = BorderSide.All;
+            xrTableCell1.Name = "xrTableCell1";
+            xrTableCell1.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell1.Text = "Ngày";
+            xrTableCell1.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell1.Weight = 1D;
+            xrTableCell2.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
+            xrTableCell2.Name = "xrTableCell2";
+            xrTableCell2.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell2.Text = "Phẫu thuật - thủ thuật";
+            xrTableCell2.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell2.Weight = 3D;
+            xrTableCell3.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
+            xrTableCell3.Name = "xrTableCell3";
+            xrTableCell3.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell3.Text = "Chi phí";
+            xrTableCell3.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell3.Weight = 1D;
+            //
+            // ReportHeader1
+            //
+            ReportHeader1.Controls.AddRange(new XRControl[] { xrLabel7, xrTable1 });
+            ReportHeader1.HeightF = 56F;
+            ReportHeader1.Name = "ReportHeader1";
+            //
+            // xrTable2
+            //
+            xrTable2.BorderColor = Color.FromArgb(174, 182, 193);
+            xrTable2.Font = new Font("Tahoma", 8.25F);
+            xrTable2.LocationFloat = new PointFloat(0F, 0F);
+            xrTable2.Name = "xrTable2";
+            xrTable2.Rows.AddRange(new XRTableRow[] { xrTableRow2 });
+            xrTable2.SizeF = new SizeF(767F, 22F);
+            xrTableRow2.Cells.AddRange(new XRTableCell[] { xrTableCell4, xrTableCell5, xrTableCell6 });
+            xrTableRow2.Name = "xrTableRow2";
+            xrTableRow2.Weight = 1D;
+            xrTableCell4.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
+            xrTableCell4.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Operation.ExaminationDate") });
+            xrTableCell4.Name = "xrTableCell4";
+            xrTableCell4.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell4.Text = "";
+            xrTableCell4.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell4.Weight = 1D;
+            xrTableCell5.Borders = BorderSide.Right | BorderSide.Bottom;
+            xrTableCell5.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Operation.OperationDesc") });
+            xrTableCell5.Name = "xrTableCell5";
+            xrTableCell5.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell5.Text = "";
+            xrTableCell5.TextAlignment = TextAlignment.MiddleLeft;
+            xrTableCell5.Weight = 3D;
+            xrTableCell6.Borders = BorderSide.Right | BorderSide.Bottom;
+            xrTableCell6.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Operation.TotalCost") });
+            xrTableCell6.Name = "xrTableCell6";
+            xrTableCell6.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell6.Text = "";
+            xrTableCell6.TextAlignment = TextAlignment.MiddleRight;
+            xrTableCell6.Weight = 1D;
+            //
+            // Detail1
+            //
+            Detail1.Controls.AddRange(new XRControl[] { xrTable2 });
+            Detail1.HeightF = 22F;
+            Detail1.Name = "Detail1";
+            //
+            // lb_7
+            //
+            lb_7.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_7.LocationFloat = new PointFloat(407F, 2F);
+            lb_7.Name = "lb_7";
+            lb_7.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_7.SizeF = new SizeF(200F, 20F);
+            lb_7.Text = "Cộng:";
+            lb_7.TextAlignment = TextAlignment.MiddleRight;
+            //
+            // xrLabel8
+            //
+            xrLabel8.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuKham.NoiDung") });
+            xrLabel8.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel8.LocationFloat = new PointFloat(607F, 2F);
+            xrLabel8.Name = "xrLabel8";
+            xrLabel8.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel8.SizeF = new SizeF(160F, 20F);
+            xrLabel8.Text = "";
+            xrLabel8.TextAlignment = TextAlignment.MiddleRight;
+            //
+            // ReportFooter1
+            //
+            ReportFooter1.Controls.AddRange(new XRControl[] { lb_7, xrLabel8 });
+            ReportFooter1.HeightF = 26F;
+            ReportFooter1.Name = "ReportFooter1";
+            //
+            // DetailReport1
+            //
+            DetailReport1.Bands.AddRange(new Band[] { ReportHeader1, Detail1, ReportFooter1 });
+            DetailReport1.DataMember = "Operation";
+            DetailReport1.Level = 0;
+            DetailReport1.Name = "DetailReport1";
+            //
+            // xrLabel9
+            //
+            xrLabel9.Font = new Font("Tahoma", 9.75F, FontStyle.Bold);
+            xrLabel9.LocationFloat = new PointFloat(0F, 6F);
+            xrLabel9.Name = "xrLabel9";
+            xrLabel9.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel9.SizeF = new SizeF(767F, 22F);
+            xrLabel9.Text = "VẬT TƯ TIÊU HAO";
+            xrLabel9.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrTable3
+            //
+            xrTable3.BackColor = Color.FromArgb(210, 215, 227);
+            xrTable3.BorderColor = Color.FromArgb(174, 182, 193);
+            xrTable3.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrTable3.LocationFloat = new PointFloat(0F, 30F);
+            xrTable3.Name = "xrTable3";
+            xrTable3.Rows.AddRange(new XRTableRow[] { xrTableRow3 });
+            xrTable3.SizeF = new SizeF(767F, 26F);
+            xrTableRow3.Cells.AddRange(new XRTableCell[] { xrTableCell7, xrTableCell8, xrTableCell9, xrTableCell10, xrTableCell11 });
+            xrTableRow3.Name = "xrTableRow3";
+            xrTableRow3.Weight = 1D;
+            xrTableCell7.Borders = BorderSide.All;
+            xrTableCell7.Name = "xrTableCell7";
+            xrTableCell7.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell7.Text = "STT";
+            xrTableCell7.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell7.Weight = 0.4D;
+            xrTableCell8.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
+            xrTableCell8.Name = "xrTableCell8";
+            xrTableCell8.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell8.Text = "Vật tư tiêu hao";
+            xrTableCell8.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell8.Weight = 2.2D;
+            xrTableCell9.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
+            xrTableCell9.Name = "xrTableCell9";
+            xrTableCell9.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell9.Text = "Số lượng";
+            xrTableCell9.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell9.Weight = 0.8D;
+            xrTableCell10.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
+            xrTableCell10.Name = "xrTableCell10";
+            xrTableCell10.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell10.Text = "Đơn giá";
+            xrTableCell10.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell10.Weight = 0.9D;
+            xrTableCell11.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
+            xrTableCell11.Name = "xrTableCell11";
+            xrTableCell11.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell11.Text = "Thành tiền";
+            xrTableCell11.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell11.Weight = 0.9D;
+            //
+            // ReportHeader2
+            //
+            ReportHeader2.Controls.AddRange(new XRControl[] { xrLabel9, xrTable3 });
+            ReportHeader2.HeightF = 56F;
+            ReportHeader2.Name = "ReportHeader2";
+            //
+            // xrTable4
+            //
+            xrTable4.BorderColor = Color.FromArgb(174, 182, 193);
+            xrTable4.Font = new Font("Tahoma", 8.25F);
+            xrTable4.LocationFloat = new PointFloat(0F, 0F);
+            xrTable4.Name = "xrTable4";
+            xrTable4.Rows.AddRange(new XRTableRow[] { xrTableRow4 });
+            xrTable4.SizeF = new SizeF(767F, 22F);
+            xrTableRow4.Cells.AddRange(new XRTableCell[] { xrTableCell12, xrTableCell13, xrTableCell14, xrTableCell15, xrTableCell16 });
+            xrTableRow4.Name = "xrTableRow4";
+            xrTableRow4.Weight = 1D;
+            xrTableCell12.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
+            xrTableCell12.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Material.STT") });
+            xrTableCell12.Name = "xrTableCell12";
+            xrTableCell12.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell12.Text = "";
+            xrTableCell12.TextAlignment = TextAlignment.MiddleCenter;
+            xrTableCell12.Weight = 0.4D;
+            xrTableCell13.Borders = BorderSide.Right | BorderSide.Bottom;
+            xrTableCell13.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Material.MaterialName") });
+            xrTableCell13.Name = "xrTableCell13";
+            xrTableCell13.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell13.Text = "";
+            xrTableCell13.TextAlignment = TextAlignment.MiddleLeft;
+            xrTableCell13.Weight = 2.2D;
+            xrTableCell14.Borders = BorderSide.Right | BorderSide.Bottom;
+            xrTableCell14.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Material.Number") });
+            xrTableCell14.Name = "xrTableCell14";
+            xrTableCell14.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell14.Text = "";
+            xrTableCell14.TextAlignment = TextAlignment.MiddleLeft;
+            xrTableCell14.Weight = 0.8D;
+            xrTableCell15.Borders = BorderSide.Right | BorderSide.Bottom;
+            xrTableCell15.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Material.UnitPrice") });
+            xrTableCell15.Name = "xrTableCell15";
+            xrTableCell15.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell15.Text = "";
+            xrTableCell15.TextAlignment = TextAlignment.MiddleRight;
+            xrTableCell15.Weight = 0.9D;
+            xrTableCell16.Borders = BorderSide.Right | BorderSide.Bottom;
+            xrTableCell16.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Material.Money") });
+            xrTableCell16.Name = "xrTableCell16";
+            xrTableCell16.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
+            xrTableCell16.Text = "";
+            xrTableCell16.TextAlignment = TextAlignment.MiddleRight;
+            xrTableCell16.Weight = 0.9D;
+            //
+            // Detail2
+            //
+            Detail2.Controls.AddRange(new XRControl[] { xrTable4 });
+            Detail2.HeightF = 22F;
+            Detail2.Name = "Detail2";
+            //
+            // lb_8
+            //
+            lb_8.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_8.LocationFloat = new PointFloat(407F, 2F);
+            lb_8.Name = "lb_8";
+            lb_8.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_8.SizeF = new SizeF(200F, 20F);
+            lb_8.Text = "Cộng:";
+            lb_8.TextAlignment = TextAlignment.MiddleRight;
+            //
+            // xrLabel10
+            //
+            xrLabel10.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuKham.DanhMuc") });
+            xrLabel10.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel10.LocationFloat = new PointFloat(607F, 2F);
+            xrLabel10.Name = "xrLabel10";
+            xrLabel10.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel10.SizeF = new SizeF(160F, 20F);
+            xrLabel10.Text = "";
+            xrLabel10.TextAlignment = TextAlignment.MiddleRight;
+            //
+            // ReportFooter2
+            //
+            ReportFooter2.Controls.AddRange(new XRControl[] { lb_8, xrLabel10 });
+            ReportFooter2.HeightF = 26F;
+            ReportFooter2.Name = "ReportFooter2";
+            //
+            // DetailReport2
+            //
+            DetailReport2.Bands.AddRange(new Band[] { ReportHeader2, Detail2, ReportFooter2 });
+            DetailReport2.DataMember = "Material";
+            DetailReport2.Level = 1;
+            DetailReport2.Name = "DetailReport2";
+            //
+            // xrLabel11
+            //
+            xrLabel11.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "PhieuKham.TongPhi") });
+            xrLabel11.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            xrLabel11.LocationFloat = new PointFloat(0F, 4F);
+            xrLabel11.Name = "xrLabel11";
+            xrLabel11.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel11.SizeF = new SizeF(767F, 20F);
+            xrLabel11.Text = "";
+            xrLabel11.TextAlignment = TextAlignment.MiddleLeft;
+            //
+            // xrLabel12
+            //
+            xrLabel12.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Patient_Info.Date") });
+            xrLabel12.Font = new Font("Tahoma", 8.25F, FontStyle.Italic);
+            xrLabel12.LocationFloat = new PointFloat(383.5F, 34F);
+            xrLabel12.Name = "xrLabel12";
+            xrLabel12.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            xrLabel12.SizeF = new SizeF(383.5F, 20F);
+            xrLabel12.Text = "";
+            xrLabel12.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_9
+            //
+            lb_9.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_9.LocationFloat = new PointFloat(0F, 54F);
+            lb_9.Name = "lb_9";
+            lb_9.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_9.SizeF = new SizeF(383.5F, 20F);
+            lb_9.Text = "Bệnh nhân";
+            lb_9.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_10
+            //
+            lb_10.Font = new Font("Tahoma", 7.5F, FontStyle.Italic);
+            lb_10.LocationFloat = new PointFloat(0F, 74F);
+            lb_10.Name = "lb_10";
+            lb_10.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_10.SizeF = new SizeF(383.5F, 18F);
+            lb_10.Text = "(Ký, ghi rõ họ tên)";
+            lb_10.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_11
+            //
+            lb_11.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
+            lb_11.LocationFloat = new PointFloat(383.5F, 54F);
+            lb_11.Name = "lb_11";
+            lb_11.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_11.SizeF = new SizeF(383.5F, 20F);
+            lb_11.Text = "Bác sĩ phẫu thuật";
+            lb_11.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // lb_12
+            //
+            lb_12.Font = new Font("Tahoma", 7.5F, FontStyle.Italic);
+            lb_12.LocationFloat = new PointFloat(383.5F, 74F);
+            lb_12.Name = "lb_12";
+            lb_12.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            lb_12.SizeF = new SizeF(383.5F, 18F);
+            lb_12.Text = "(Ký, ghi rõ họ tên)";
+            lb_12.TextAlignment = TextAlignment.MiddleCenter;
+            //
+            // ReportFooter
+            //
+            ReportFooter.Controls.AddRange(new XRControl[] { xrLabel11, xrLabel12, lb_9, lb_10, lb_11, lb_12 });
+            ReportFooter.HeightF = 168F;
+            ReportFooter.Name = "ReportFooter";
+            //
+            // TopMargin
+            //
+            TopMargin.HeightF = 30F;
+            TopMargin.Name = "TopMargin";
+            //
+            // BottomMargin
+            //
+            BottomMargin.HeightF = 30F;
+            BottomMargin.Name = "BottomMargin";
+            // 
+            // rInternal_GiayBaoMo
+            // 
+            Bands.AddRange(new Band[] { ReportHeader, Detail, DetailReport1, DetailReport2, ReportFooter, TopMargin, BottomMargin });
+            Margins = new Margins(30, 30, 30, 30);
+            PaperKind = PaperKind.A4;
+            Version = "12.2";
+            ((ISupportInitialize) xrTable1).EndInit();
+            ((ISupportInitialize) xrTable2).EndInit();
+            ((ISupportInitialize) xrTable3).EndInit();
+            ((ISupportInitialize) xrTable4).EndInit();
+            ((ISupportInitialize) this).EndInit();
+        }
+    }
+}
