@@ -183,6 +183,8 @@ namespace ZALVOVEX.Separate
                     System.IO.StreamWriter file = System.IO.File.CreateText(System.IO.Path.Combine(startFolder, "dbConfig.cfg"));
                     File.SetAttributes(System.IO.Path.Combine(startFolder, "dbConfig.cfg"), System.IO.FileAttributes.Normal);
                     if (file == null) return false;
+                    // The loaders take "\r\n" off each value: end the lines so on every system.
+                    file.NewLine = "\r\n";
 
                     string txt = "HostName " + db.HostName;
                     file.WriteLine(txt);
@@ -226,6 +228,8 @@ namespace ZALVOVEX.Separate
                     System.IO.StreamWriter file = System.IO.File.CreateText(System.IO.Path.Combine(startFolder, "dbConfig.cfg"));
                     File.SetAttributes(System.IO.Path.Combine(startFolder, "dbConfig.cfg"), System.IO.FileAttributes.Normal);
                     if (file == null) return false;
+                    // The loaders take "\r\n" off each value: end the lines so on every system.
+                    file.NewLine = "\r\n";
 
                     string txt = "UserName " + db.UserName;
                     file.WriteLine(txt);
@@ -324,6 +328,8 @@ namespace ZALVOVEX.Separate
                     System.IO.StreamWriter file = System.IO.File.CreateText(System.IO.Path.Combine(startFolder, "defaultSettings.cfg"));
                     File.SetAttributes(System.IO.Path.Combine(startFolder, "defaultSettings.cfg"), System.IO.FileAttributes.Normal);
                     if (file == null) return false;
+                    // The loaders take "\r\n" off each value: end the lines so on every system.
+                    file.NewLine = "\r\n";
 
                     txt = "SkinName " + cols.SkinName;
                     file.WriteLine(txt);

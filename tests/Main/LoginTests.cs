@@ -35,6 +35,25 @@ namespace Dentistry.Tests.Main
         }
 
         [Fact]
+        public void RememberedUser_IsFilledInAtTheNextLogin()
+        {
+            Ui.Answer(DialogResult.OK);
+            using (frm_Login_Client login = Ui.Show(new frm_Login_Client()))
+            {
+                Ui.Get<CheckEdit>(login, "check_Remember").Checked = true;
+                TestSession.Fill(login, "admin", "123");
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+            }
+            // dbConfig.cfg, written beside the program, is read back by the next login.
+            using (frm_Login_Client login = Ui.Show(new frm_Login_Client()))
+            {
+                Assert.Equal("admin", Ui.Get<TextEdit>(login, "txt_UserName").Text);
+                Assert.Equal("123", Ui.Get<TextEdit>(login, "txt_Password").Text);
+                Assert.Equal(TestDatabase.AccessCode, Ui.Get<MemoEdit>(login, "memo_Code").Text);
+            }
+        }
+
+        [Fact]
         public void ServerLogin_WithTheDatabaseTypedIn_LogsIn()
         {
             // frm_Login: the login of the packages that are not clients.
