@@ -24,6 +24,13 @@ namespace DevExpress.XtraEditors
             return CreateTextBox(true);
         }
 
+        /// <summary>Mono gives the text box one line's height again when it is shown: fill the editor again.</summary>
+        protected override void OnVisibleChanged(System.EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible) PerformLayout();
+        }
+
         protected override void ApplyProperties()
         {
             var box = InnerControl as TextBox;
