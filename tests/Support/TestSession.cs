@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -46,26 +44,10 @@ namespace Dentistry.Tests
         /// <summary>Fills an open login form and clicks Đăng nhập.</summary>
         public static void Fill(frm_Login_Client login, string userName, string password, string accessCode = null)
         {
-            KeepConfiguration();
             Ui.Get<MemoEdit>(login, "memo_Code").Text = accessCode ?? TestDatabase.AccessCode;
             Ui.Get<TextEdit>(login, "txt_UserName").Text = userName;
             Ui.Get<TextEdit>(login, "txt_Password").Text = password;
             Ui.Click(login, "btn_Login_Click");
-        }
-
-        /// <summary>
-        /// Once System.Web is loaded in the test process (the services' tests read the stand-in's
-        /// JSON with its JavaScriptSerializer), Entity Framework's look for an ASP.NET host starts
-        /// ASP.NET's configuration under Mono, which takes the place of the process's own and has
-        /// not the tests' connection strings. The program loads no System.Web: put the tests' own
-        /// configuration back before the login reads it.
-        /// </summary>
-        static void KeepConfiguration()
-        {
-            if (ConfigurationManager.ConnectionStrings["dentistryEntities"] != null) return;
-            Type client = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
-            typeof(ConfigurationManager).GetMethod("ChangeConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic)
-                .Invoke(null, new object[] { Activator.CreateInstance(client, true) });
         }
     }
 }
