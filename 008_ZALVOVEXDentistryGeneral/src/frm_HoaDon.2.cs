@@ -308,7 +308,7 @@ namespace ZALVOVEX.Dentistry.General
                         iteminfo.UnitName = item_oper["UnitName"].ToString();
                         // UnitPrice and Quantity are stored as whole numbers, while the line
                         // totals and tax amount stay decimal.
-                        iteminfo.UnitPrice = Convert.ToInt32(item_oper["UnitPrice"]);
+                        iteminfo.UnitPrice = Convert.ToDecimal(item_oper["UnitPrice"]);
                         iteminfo.Quantity = Convert.ToInt32(item_oper["Quantity"]);
                         iteminfo.ItemTotalAmountWithoutTax = Convert.ToDecimal(item_oper["ItemTotalAmountWithoutTax"]);
                         iteminfo.ItemTotalAmountWithTax = Convert.ToDecimal(item_oper["ItemTotalAmountWithTax"]);
@@ -446,7 +446,7 @@ namespace ZALVOVEX.Dentistry.General
                         iteminfo.LineNumber = Convert.ToInt32(item_oper["LineNumber"]);
                         iteminfo.ItemName = item_oper["ItemName"].ToString();
                         iteminfo.UnitName = item_oper["UnitName"].ToString();
-                        iteminfo.UnitPrice = Convert.ToInt32(item_oper["UnitPrice"]);
+                        iteminfo.UnitPrice = Convert.ToDecimal(item_oper["UnitPrice"]);
                         iteminfo.Quantity = Convert.ToInt32(item_oper["Quantity"]);
                         iteminfo.ItemTotalAmountWithoutTax = Convert.ToDecimal(item_oper["ItemTotalAmountWithoutTax"]);
                         iteminfo.ItemTotalAmountWithTax = Convert.ToDecimal(item_oper["ItemTotalAmountWithTax"]);

@@ -1,0 +1,71 @@
+using System;
+using MySql.Data.MySqlClient;
+
+namespace Dentistry.Tests.General
+{
+    /// <summary>
+    /// Rows the 008 screens read, written straight into the test database (values as parameters
+    /// @p0, @p1 ...), and values read back.
+    /// </summary>
+    public static class GeneralData
+    {
+        /// <summary>Runs an insert/update and gives the new row's id.</summary>
+        public static long Exec(string sql, params object[] values)
+        {
+            using (MySqlConnection connection = new MySqlConnection(TestDatabase.StoreConnectionString))
+            using (MySqlCommand command = Command(connection, sql, values))
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+                return command.LastInsertedId;
+            }
+        }
+
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (MySqlConnection connection = new MySqlConnection(TestDatabase.StoreConnectionString))
+            using (MySqlCommand command = Command(connection, sql, values))
+            {
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        /// <summary>A patient of branch 1 with a name made unique by the caller.</summary>
+        public static long Patient(string name, string birthDay = "1990-05-05", string mobile = "0901000000")
+        {
+            return Exec("INSERT INTO t_patient (PatientCode, PatientName, Sex, BirthDay, Mobile, Address, BranchID, CreateDate, EmployeeIDCreate) VALUES (@p0, @p1, 1, @p2, @p3, 'Hà Nội', 1, NOW(), 1)",
+                "BN" + Guid.NewGuid().ToString("N").Substring(0, 8), name, birthDay, mobile);
+        }
+
+        /// <summary>
+        /// Ui.WhenShown that never leaves the dialog open: a failure inside act closes it and is
+        /// thrown again by Check() once the screen's code has returned.
+        /// </summary>
+        public static void WhenShown<TForm>(Action<TForm> act) where TForm : System.Windows.Forms.Form
+        {
+            failure = null;
+            Ui.WhenShown<TForm>(dialog =>
+            {
+                try { act(dialog); }
+                catch (Exception ex) { failure = ex; }
+                if (dialog.Visible) dialog.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            });
+        }
+
+        public static void Check()
+        {
+            if (failure != null) throw new Exception("in the dialog: " + failure.Message + " (messages: " + string.Join(" | ", Ui.Messages) + ")", failure);
+        }
+
+        static Exception failure;
+
+        static MySqlCommand Command(MySqlConnection connection, string sql, object[] values)
+        {
+            MySqlCommand command = new MySqlCommand(sql, connection);
+            for (int i = 0; i < values.Length; i++)
+                command.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            return command;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using ZALVOVEX.Dentistry.General;
+
+namespace Dentistry.Tests.General
+{
+    /// <summary>
+    /// The e-invoice screen (frm_HoaDon) and its dialog (frm_HoaDon_AddEdit): an invoice built for a
+    /// patient with a service line is saved with its totals, listed, and deleted; the dialog refuses
+    /// an invoice without the seller's name.
+    /// </summary>
+    public class InvoiceTests
+    {
+        [Fact]
+        public void Invoice_AddedWithALine_IsListedThenDeleted()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long patientID = GeneralData.Patient("Hoá đơn " + tag);
+            string code = Convert.ToString(GeneralData.Scalar("SELECT PatientCode FROM t_patient WHERE PatientID = @p0", patientID));
+            string service = "Cạo vôi " + tag;
+            GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName, ThueVAT) VALUES (@p0, @p1, 200000, 'Lần', 10)", "DV" + tag, service);
+
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            using (frm_HoaDon form = Ui.Show(new frm_HoaDon()))
+            {
+                GeneralData.WhenShown<frm_HoaDon_AddEdit>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_Search").Text = code;
+                    Ui.Click(dialog, "btn_Search_Click");
+                    Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan").EditValue = patientID;
+
+                    Ui.Click(dialog, "btn_Save_Click");
+                    Assert.Equal("Bạn chưa nhập Tên công ty/HKD đơn vị xuất hoá đơn.", Ui.Messages.Single());
+
+                    Ui.Get<TextEdit>(dialog, "txt_TenCongTy").Text = "Nha khoa " + tag;
+                    Ui.Get<TextEdit>(dialog, "txt_MST_NguoiBan").Text = "0101234567";
+                    Ui.Get<TextEdit>(dialog, "txt_DiaChi_NguoiBan").Text = "Hà Nội";
+                    Ui.Get<TextEdit>(dialog, "txt_KyHieuMau").Text = "1/001";
+                    Ui.Get<TextEdit>(dialog, "txt_KyHieuHD").Text = "C24TAA";
+                    Ui.Get<LookUpEdit>(dialog, "lookUp_ChiNhanh").EditValue = 1;
+
+                    // A line: the added row takes the service picked from the price list.
+                    Ui.Click(dialog, "btn_Add_Click");
+                    GridView filter = Ui.Get<GridView>(dialog, "gridView_Filter");
+                    filter.ClearFindFilter();
+                    filter.FocusedRowHandle = Enumerable.Range(0, filter.RowCount).First(i => filter.GetRowCellValue(i, "OperationName").ToString() == service);
+                    Ui.Call(dialog, "GetSearchFilterOperation_Kham", filter.FocusedRowHandle);
+                    Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
+                });
+                Ui.Click(form, "btn_Add_HoaDon_Click");
+                GeneralData.Check();
+
+                DataRow invoice = Rows(Ui.Get<GridView>(form, "gridView_HoaDon")).Single(r => r["SellerInfo_sellerLegalName"].ToString() == "Nha khoa " + tag);
+                long invoiceID = Convert.ToInt64(invoice["InvoiceID"]);
+                Assert.Equal(220000m, Convert.ToDecimal(GeneralData.Scalar("SELECT SummarizeInfo_totalAmountWithTax FROM t_invoice_viettel WHERE InvoiceID = @p0", invoiceID)));
+                Assert.Equal(service, GeneralData.Scalar("SELECT ItemName FROM t_invoice_viettel_iteminfo WHERE InvoiceID = @p0", invoiceID));
+
+                GridView list = Ui.Get<GridView>(form, "gridView_HoaDon");
+                list.ClearSelection();
+                list.SelectRow(Array.IndexOf(Rows(list), invoice));
+                Ui.Click(form, "btn_Del_HoaDon_Click");
+                Assert.Equal(0L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_invoice_viettel WHERE InvoiceID = @p0", invoiceID)));
+            }
+        }
+
+        static DataRow[] Rows(GridView view)
+        {
+            return Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).ToArray();
+        }
+    }
+}

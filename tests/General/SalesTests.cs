@@ -1,0 +1,111 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using ZALVOVEX.Dentistry.General;
+using ZALVOVEX.Dentistry.Genaral;
+using ZALVOVEX.SQLDatabases;
+
+namespace Dentistry.Tests.General
+{
+    /// <summary>
+    /// The sales screen (frm_SaleCTV): a strategy group is added through its dialog (which refuses
+    /// a group without a name) and deleted; a workbook of prospects is imported into a group.
+    /// </summary>
+    public class SalesTests
+    {
+        static frm_SaleCTV Open()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            return Ui.Show(new frm_SaleCTV());
+        }
+
+        static int Row(GridView view, string field, object value)
+        {
+            return Enumerable.Range(0, view.RowCount).First(i => view.GetRowCellValue(i, field).ToString() == value.ToString());
+        }
+
+        [Fact]
+        public void Group_AddedThroughItsDialog_ThenDeleted()
+        {
+            string code = "G" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (frm_SaleCTV form = Open())
+            {
+                GeneralData.WhenShown<frm_SaleCTV_Group_AddEdit>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_MaDV").Text = code;
+                    Ui.Click(dialog, "btn_Save_Click");
+                    Assert.Equal("Vui lòng nhập Tên nhóm chiến lược.", Ui.Messages.Single());
+                    Ui.Get<TextEdit>(dialog, "txt_Name").Text = "Niềng răng " + code;
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_Combo_Click");
+                GeneralData.Check();
+
+                Assert.Equal("Niềng răng " + code, GeneralData.Scalar("SELECT GroupName FROM t_sale_group WHERE GroupCode = @p0", code));
+                GridView groups = Ui.Get<GridView>(form, "gridView_Group");
+                groups.ClearSelection();
+                groups.SelectRow(Row(groups, "GroupCode", code));
+                Ui.Click(form, "btn_Del_Combo_Click");
+            }
+            Assert.Equal(0L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_sale_group WHERE GroupCode = @p0", code)));
+        }
+
+        [Fact]
+        public void Import_ReadsAWorkbookIntoTheGroupsProspects()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long groupID = GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, 1, 1, NOW())",
+                "G" + tag, "Nhóm " + tag, DateTime.Today.AddHours(8), DateTime.Today.AddHours(20));
+            string file = Path.Combine(Path.GetTempPath(), "sale_" + tag + ".xlsx");
+            typeof(SpreadsheetImportTests).GetMethod("WriteWorkbook", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { file, "Khach", new[]
+            {
+                new object[] { "Họ và tên", "SĐT 1", "Nguồn" },
+                new object[] { "Lê Văn " + tag, "912345678", "Zalo" },
+                new object[] { "Phạm Thị " + tag, "0987654321", "Facebook" },
+            } });
+            try
+            {
+                using (frm_SaleCTV form = Open())
+                {
+                    GridView groups = Ui.Get<GridView>(form, "gridView_Group");
+                    groups.FocusedRowHandle = Row(groups, "GroupID", groupID);
+                    GeneralData.WhenShown<frm_SaleCTV_Import>(dialog =>
+                    {
+                        // What choosing the file does: the workbook's connection and its sheets.
+                        string connection = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + file + ";Extended Properties=\"Excel 12.0;HDR=Yes;IMEX=2\"";
+                        Ui.Set(dialog, "connectionString", connection);
+                        Ui.Set(dialog, "tbTable", ExcuteQuery.ExcOleDbSchemaTable(connection));
+                        ComboBox sheets = Ui.Get<ComboBox>(dialog, "cbb_Table");
+                        sheets.Items.Add("Khach");
+                        sheets.SelectedIndex = 0;
+                        Ui.Click(dialog, "btn_Import_Click");
+                        for (int i = 0; i < 400 && !Ui.Messages.Contains("Đã lấy dữ liệu hoàn tất"); i++)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(50);
+                        }
+                        Assert.Contains("Đã lấy dữ liệu hoàn tất", Ui.Messages);
+                        dialog.Close();
+                    });
+                    Ui.Click(form, "btn_Import_Click");
+                    GeneralData.Check();
+
+                    Assert.Equal(2, Ui.Get<GridView>(form, "gridView_Sale").RowCount);
+                }
+                Assert.Equal("0912345678", GeneralData.Scalar("SELECT Mobile1 FROM t_sale_detail WHERE GroupID = @p0 AND CustomerName = @p1", groupID, "Lê Văn " + tag));
+                Assert.Equal(1, Convert.ToInt32(GeneralData.Scalar("SELECT SaleDirec FROM t_sale_detail WHERE GroupID = @p0 AND CustomerName = @p1", groupID, "Lê Văn " + tag)));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}
