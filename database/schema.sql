@@ -1615,6 +1615,7 @@ CREATE TABLE `t_material_group` (
   `MaterialGroupID` int NOT NULL AUTO_INCREMENT,
   `MaterialGroupName` longtext NOT NULL DEFAULT '',
   `Notes` longtext NULL,
+  `IsDelete` tinyint(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`MaterialGroupID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -2010,6 +2011,18 @@ CREATE TABLE `t_patient_makhuyenmai` (
   PRIMARY KEY (`MaKMID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- models: Entities_Report
+CREATE TABLE `t_patient_makhuyenmai_cmsn` (
+  `KMSNID` int NOT NULL AUTO_INCREMENT,
+  `PatientID` bigint NOT NULL DEFAULT 0,
+  `NgayTao` datetime NOT NULL DEFAULT CURRENT_TIMESTAMP,
+  `KMCode` varchar(255) NOT NULL DEFAULT '',
+  `PercentDiscount` int NOT NULL DEFAULT 0,
+  `Content` longtext NULL,
+  `ApDungDenNgay` datetime NULL,
+  PRIMARY KEY (`KMSNID`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- models: Entities_Report, Entities_Patient
 CREATE TABLE `t_patient_makhuyenmai_dung` (
   `LogKMID` int NOT NULL AUTO_INCREMENT,
@@ -2234,7 +2247,7 @@ CREATE TABLE `t_prescriptions_template_set` (
   `TimeUseID` int NULL,
   `HuongDanDung` longtext NULL,
   `CachDung` longtext NULL,
-  `PharmacyName` longtext NOT NULL DEFAULT '',
+  `PharmacyName` longtext NULL,
   `STT` int NULL,
   `PharmacyCode` varchar(255) NULL,
   `HoatChat` longtext NULL,
@@ -2514,7 +2527,7 @@ CREATE TABLE `t_tooth_desc_symbol` (
   PRIMARY KEY (`SymbolID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- models: Entities_Patient
+-- models: Entities_Definition, Entities_Patient
 CREATE TABLE `t_trinhtu_phau_thu_thuat` (
   `TrinhTuID` int NOT NULL AUTO_INCREMENT,
   `TrinhTuName` longtext NOT NULL DEFAULT '',
@@ -2522,7 +2535,7 @@ CREATE TABLE `t_trinhtu_phau_thu_thuat` (
   PRIMARY KEY (`TrinhTuID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- models: Entities_Patient
+-- models: Entities_Definition, Entities_Patient
 CREATE TABLE `t_trinhtu_phau_thu_thuat_detail` (
   `ThuThuatID` int NOT NULL,
   `TrinhTuID` int NOT NULL,
