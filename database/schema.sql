@@ -775,7 +775,7 @@ CREATE TABLE `t_examination_material` (
   `ID_Exam` bigint NULL,
   `GhiChu` longtext NULL,
   `BoPhanID` int NULL,
-  `ExaminationID` bigint NULL,
+  `ExaminationID` bigint NOT NULL DEFAULT 0,
   `MaterialID` int NOT NULL DEFAULT 0,
   `Number` float NOT NULL DEFAULT 0,
   `DateExport` datetime NULL,
@@ -940,12 +940,12 @@ CREATE TABLE `t_examination_prescriptions_pharmacy` (
   `PrescriptionsID` bigint NOT NULL,
   `SumNumber` float NOT NULL DEFAULT 0,
   `STT` int NULL,
-  `UnitID` int NULL,
   `MaterialID` int NOT NULL DEFAULT 0,
   `HuongDanDung` longtext NULL,
   `NumberAny` longtext NULL,
   `NumberInDay` longtext NULL,
   `TextAny` longtext NULL,
+  `UnitID` int NULL,
   `DayUseID` int NULL,
   `TimeUseID` int NULL,
   `Money` decimal(18,2) NOT NULL DEFAULT 0,
@@ -1140,7 +1140,6 @@ CREATE TABLE `t_implant` (
   `PhieuTT_Khac` longtext NULL,
   `EmployeeID_HoiChan` int NULL,
   `EmployeeID_DieuTri` int NULL,
-  `EmployeeID` int NULL,
   PRIMARY KEY (`ImplantID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

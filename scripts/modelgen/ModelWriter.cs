@@ -46,7 +46,7 @@ namespace ModelGen
                     Relations.SetEnds(r);
                     Rels.Add(r);
                 }
-            Relations.SetColumns(Rels);
+            Relations.SetColumns(Rels, part.ModelName);
             foreach (RelInfo r in Rels) Relations.SetMapping(r);
         }
 

@@ -2,7 +2,8 @@
 // principal key. The entity classes name relationships only ("t_examination_ibfk_3"), so the
 // column is worked out per part:
 //   1. an entry in fkcolumns.txt (relationship, dependent table, column, and the principal table
-//      where parts give one relationship name different principals) decides;
+//      where parts give one relationship name different principals, or the model where only one
+//      part's column is meant) decides;
 //   2. otherwise the dependent's properties named as the principal key or starting with it
 //      (EmployeeID, EmployeeIDCreate, EmployeeID_Sale ...) of the same type are the candidates;
 //      one relationship takes the property named exactly as the key, or the only candidate, or
@@ -63,7 +64,7 @@ namespace ModelGen
         }
 
         // The dependent column of each relationship of a part (ends already set).
-        public static void SetColumns(IEnumerable<RelInfo> rels)
+        public static void SetColumns(IEnumerable<RelInfo> rels, string modelName = null)
         {
             foreach (var group in rels.GroupBy(r => r.Dependent.Type.Name + "|" + r.Principal.Type.Name))
             {
@@ -75,7 +76,8 @@ namespace ModelGen
                 foreach (RelInfo r in all)
                 {
                     string col;
-                    if (Overrides.TryGetValue(r.Name + "|" + dep.Name + "|" + prin.Name, out col) || Overrides.TryGetValue(r.Name + "|" + dep.Name, out col)) { r.Column = col; claimed.Add(col); }
+                    if (Overrides.TryGetValue(r.Name + "|" + dep.Name + "|" + prin.Name, out col) || Overrides.TryGetValue(r.Name + "|" + dep.Name + "|" + modelName, out col)
+                        || Overrides.TryGetValue(r.Name + "|" + dep.Name, out col)) { r.Column = col; claimed.Add(col); }
                     else open.Add(r);
                 }
                 if (pk == null || open.Count == 0)

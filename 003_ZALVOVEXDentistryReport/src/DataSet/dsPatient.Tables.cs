@@ -615,7 +615,10 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
 
         public class Patient_Plan_ServiceDataTable : ReportDataTable<Patient_Plan_ServiceRow>
         {
-            public Patient_Plan_ServiceDataTable() : base("Patient_Plan_Service", "PlanID") { }
+            public Patient_Plan_ServiceDataTable() : base("Patient_Plan_Service")
+            {
+                Columns.Add("PlanID", typeof(long));
+            }
             public DataColumn PlanIDColumn { get { return Columns["PlanID"]; } }
             public Patient_Plan_ServiceRow NewPatient_Plan_ServiceRow() { return (Patient_Plan_ServiceRow)NewRow(); }
             public void AddPatient_Plan_ServiceRow(Patient_Plan_ServiceRow row) { Rows.Add(row); }
@@ -625,7 +628,7 @@ namespace ZALVOVEX.Dentistry.Report.DataSet
         public class Patient_Plan_ServiceRow : ReportDataRow
         {
             internal Patient_Plan_ServiceRow(DataRowBuilder builder) : base(builder) { }
-            public string PlanID { get { return Get<string>("PlanID"); } set { this["PlanID"] = value; } }
+            public long PlanID { get { return Get<long>("PlanID"); } set { this["PlanID"] = value; } }
         }
 
         public class PatientCosts_DayAdmin_Sum1DataTable : ReportDataTable<PatientCosts_DayAdmin_Sum1Row>
