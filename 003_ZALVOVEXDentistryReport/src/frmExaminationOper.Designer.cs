@@ -174,17 +174,17 @@ namespace ZALVOVEX.Dentistry.Report
                     row.OperationDesc = item.OperationDesc;
                     row.Rang = item.ViTriRang;
                     row.SoLuong = item.Number.ToString();
-                    row.DonGia = item.UnitPrice.ToString(Separate.Variable._report_format_money_costs);
-                    row.GiamGia = item.DiscountCost.ToString(Separate.Variable._report_format_money_costs);
+                    row.DonGia = UtilsReport.Helpers.Money(item.UnitPrice);
+                    row.GiamGia = UtilsReport.Helpers.Money(item.DiscountCost);
                     decimal total = item.UnitPrice * item.Number - item.DiscountCost;
-                    row.ThanhTien = total.ToString(Separate.Variable._report_format_money_costs);
+                    row.ThanhTien = UtilsReport.Helpers.Money(total);
                     sumTotal += total;
                     row.LisDoctors = EmployeeOpers(item.ExaminationID);
                     row.BranchName = item.t_examination.t_branch != null ? item.t_examination.t_branch.BranchName : "";
                     _dsParent.PatientCosts_DayAdmin.AddPatientCosts_DayAdminRow(row);
                 }
                 DataSet.dsPatient.PatientCosts_DayAdmin_SumRow sumRow = _dsParent.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
-                sumRow.SumTotal = sumTotal.ToString(Separate.Variable._report_format_money_costs);
+                sumRow.SumTotal = UtilsReport.Helpers.Money(sumTotal);
                 _dsParent.PatientCosts_DayAdmin_Sum.AddPatientCosts_DayAdmin_SumRow(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;

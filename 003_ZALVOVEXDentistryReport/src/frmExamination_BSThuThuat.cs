@@ -162,13 +162,13 @@ namespace ZALVOVEX.Dentistry.Report
                     row.Rang = item.ViTriRang;
                     row.SoLuong = item.Number.ToString();
                     decimal total = item.UnitPrice * item.Number - item.DiscountCost;
-                    row.ThanhTien = total.ToString(Variable._report_format_money_costs);
+                    row.ThanhTien = UtilsReport.Helpers.Money(total);
                     sumTotal += total;
                     row.LisDoctors = EmployeeOpers(item.ExaminationID);
                     _dsParent.PatientCosts_DayAdmin.AddPatientCosts_DayAdminRow(row);
                 }
                 DataSet.dsPatient.PatientCosts_DayAdmin_SumRow sumRow = _dsParent.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
-                sumRow.SumTotal = sumTotal.ToString(Variable._report_format_money_costs);
+                sumRow.SumTotal = UtilsReport.Helpers.Money(sumTotal);
                 _dsParent.PatientCosts_DayAdmin_Sum.AddPatientCosts_DayAdmin_SumRow(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;
@@ -176,7 +176,7 @@ namespace ZALVOVEX.Dentistry.Report
                 rReport.DataMember = "PatientCosts_DayAdmin";
                 rReport.SumMember = "PatientCosts_DayAdmin_Sum";
                 rReport.AddColumn("No", "STT", 35);
-                rReport.AddColumn("ExaminationDate", "Ngày khám", 90);
+                rReport.AddColumn("ExaminationDate", "Ngày khám", 90, null, "{0:dd/MM/yyyy HH:mm}");
                 rReport.AddColumn("PatientCode", "Mã KH", 70);
                 rReport.AddColumn("PatientNameCode", "Khách hàng", 130);
                 rReport.AddColumn("OperationDesc", "Thủ thuật", 170);

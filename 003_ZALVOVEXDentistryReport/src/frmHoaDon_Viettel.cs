@@ -69,7 +69,6 @@ namespace ZALVOVEX.Dentistry.Report
 
                 int stt = 0;
                 decimal sumTruocThue = 0, sumThue = 0, sumTong = 0;
-                string format = Variable._report_format_money_costs;
                 foreach (t_invoice_viettel item in query.OrderBy(a => a.CreateDate).ToList())
                 {
                     DataSet.dsGeneral.HoaDonViettelRow row = _dsGeneral.HoaDonViettel.NewHoaDonViettelRow();
@@ -78,9 +77,9 @@ namespace ZALVOVEX.Dentistry.Report
                     row.SoHoaDon = item.GeneralInvoiceInfo_invoiceNo;
                     row.KhachHang = item.BuyerInfo_buyerName;
                     row.MaSoThue = item.BuyerInfo_buyerTaxCode;
-                    row.TienTruocThue = item.SummarizeInfo_totalAmountWithoutTax.ToString(format);
-                    row.TienThue = item.SummarizeInfo_totalTaxAmount.ToString(format);
-                    row.TongTien = item.SummarizeInfo_totalAmountWithTax.ToString(format);
+                    row.TienTruocThue = UtilsReport.Helpers.Money(item.SummarizeInfo_totalAmountWithoutTax);
+                    row.TienThue = UtilsReport.Helpers.Money(item.SummarizeInfo_totalTaxAmount);
+                    row.TongTien = UtilsReport.Helpers.Money(item.SummarizeInfo_totalAmountWithTax);
                     row.TrangThai = item.Status;
                     _dsGeneral.HoaDonViettel.AddHoaDonViettelRow(row);
                     sumTruocThue += item.SummarizeInfo_totalAmountWithoutTax;
@@ -88,9 +87,9 @@ namespace ZALVOVEX.Dentistry.Report
                     sumTong += item.SummarizeInfo_totalAmountWithTax;
                 }
                 DataSet.dsGeneral.HoaDonViettel_SumRow sumRow = _dsGeneral.HoaDonViettel_Sum.NewHoaDonViettel_SumRow();
-                sumRow.TienTruocThue = sumTruocThue.ToString(format);
-                sumRow.TienThue = sumThue.ToString(format);
-                sumRow.TongTien = sumTong.ToString(format);
+                sumRow.TienTruocThue = UtilsReport.Helpers.Money(sumTruocThue);
+                sumRow.TienThue = UtilsReport.Helpers.Money(sumThue);
+                sumRow.TongTien = UtilsReport.Helpers.Money(sumTong);
                 _dsGeneral.HoaDonViettel_Sum.AddHoaDonViettel_SumRow(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;

@@ -182,7 +182,7 @@ namespace ZALVOVEX.Dentistry.Report
                         row.MaKhuyenMai = item.t_patient_makhuyenmai.MaKhuyenMai;
                         row.NoiDung = item.t_patient_makhuyenmai.t_phancapkhachhang != null ? item.t_patient_makhuyenmai.t_phancapkhachhang.Name : "";
                         row.GiamGia = item.t_patient_makhuyenmai.PhanTramGiamGia + " %";
-                        row.VoucherDaDung = item.VoucherUsed.ToString(Variable._report_format_money_costs);
+                        row.VoucherDaDung = UtilsReport.Helpers.Money(item.VoucherUsed);
                         row.DichVu = string.Join(", ", opers);
                         _dsParent.MaKhuyenMai.AddMaKhuyenMaiRow(row);
                     }

@@ -134,7 +134,7 @@ namespace ZALVOVEX.Dentistry.Report
                     row.OperGroupName = item.Key;
                     row.SoLan = item.Select(a => a.ExaminationID).Distinct().Count().ToString();
                     row.SoLuong = item.Sum(a => a.Number).ToString();
-                    row.ThanhTien = item.Sum(a => a.UnitPrice * a.Number - a.DiscountCost).ToString(Variable._report_format_money_costs);
+                    row.ThanhTien = UtilsReport.Helpers.Money(item.Sum(a => a.UnitPrice * a.Number - a.DiscountCost));
                     _dsParent.NhomThuThuat.AddNhomThuThuatRow(row);
                 }
 

@@ -101,13 +101,12 @@ namespace ZALVOVEX.Dentistry.Report
                     sumDebt += item.DebtCost;
                     sumHoanTra += item.MoneyReimbursed ?? 0;
                 }
-                string format = Variable._report_format_money_costs;
                 DataSet.dsPatient.PatientCosts_DayAdmin_SumRow sumRow = _dsParent.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
-                sumRow.SumTotal = sumTotal.ToString(format);
-                sumRow.SumDiscount = sumDiscount.ToString(format);
-                sumRow.SumHas = sumHas.ToString(format);
-                sumRow.SumDebt = sumDebt.ToString(format);
-                sumRow.SumHoanTra = sumHoanTra.ToString(format);
+                sumRow.SumTotal = UtilsReport.Helpers.Money(sumTotal);
+                sumRow.SumDiscount = UtilsReport.Helpers.Money(sumDiscount);
+                sumRow.SumHas = UtilsReport.Helpers.Money(sumHas);
+                sumRow.SumDebt = UtilsReport.Helpers.Money(sumDebt);
+                sumRow.SumHoanTra = UtilsReport.Helpers.Money(sumHoanTra);
                 _dsParent.PatientCosts_DayAdmin_Sum.AddPatientCosts_DayAdmin_SumRow(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;
@@ -118,11 +117,11 @@ namespace ZALVOVEX.Dentistry.Report
                 rReport.AddColumn("PatientCode", "Mã KH", 60);
                 rReport.AddColumn("PatientNameCode", "Khách hàng", 110);
                 rReport.AddColumn("OperationDesc", "Dịch vụ", 130);
-                rReport.AddColumn("TotalCost", "Tổng tiền", 75, "SumTotal");
-                rReport.AddColumn("DiscountCost", "Giảm giá", 65, "SumDiscount");
-                rReport.AddColumn("HasCost", "Đã thu", 75, "SumHas");
-                rReport.AddColumn("DebtCost", "Còn nợ", 70, "SumDebt");
-                rReport.AddColumn("HoanTra", "Hoàn trả", 60, "SumHoanTra");
+                rReport.AddColumn("TotalCost", "Tổng tiền", 75, "SumTotal", "{0:#,0}");
+                rReport.AddColumn("DiscountCost", "Giảm giá", 65, "SumDiscount", "{0:#,0}");
+                rReport.AddColumn("HasCost", "Đã thu", 75, "SumHas", "{0:#,0}");
+                rReport.AddColumn("DebtCost", "Còn nợ", 70, "SumDebt", "{0:#,0}");
+                rReport.AddColumn("HoanTra", "Hoàn trả", 60, "SumHoanTra", "{0:#,0}");
                 rReport.AddColumn("LisDoctors", "Bác sĩ", 90);
                 rReport.RequestParameters = false;
                 rReport.DataSource = _dsParent;

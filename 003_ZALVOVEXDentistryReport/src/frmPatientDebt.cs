@@ -90,7 +90,7 @@ namespace ZALVOVEX.Dentistry.Report
                     row.DichVu = last.OperationDesc;
                     row.CVTH = last.WorkDesc;
                     row.CreateDate = last.ExaminationDate;
-                    row.Debt = debt.ToString(Variable._report_format_money_costs);
+                    row.Debt = UtilsReport.Helpers.Money(debt);
                     _dsParent.PatientDebt.AddPatientDebtRow(row);
                     sumDebt += debt;
                 }

@@ -84,7 +84,6 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 _dsGeneral.Clear();
                 DateTime month = date_Nam.DateTime;
-                string format = Variable._report_format_money_costs;
 
                 // The payroll of the month: one line an employee's salary of that month.
                 var salaries = DataLinq.entities.t_salary.Where(a => a.MonthYear.Month == month.Month && a.MonthYear.Year == month.Year)
@@ -97,21 +96,21 @@ namespace ZALVOVEX.Dentistry.Report
                     row.STT = (++stt).ToString();
                     row.EmployeeCode = item.t_employee.EmployeeCode;
                     row.EmployeeName = item.t_employee.EmployeeName;
-                    row.PrimaryWage = item.PrimaryWage.ToString(format);
+                    row.PrimaryWage = UtilsReport.Helpers.Money(item.PrimaryWage);
                     row.SoNgayCong = item.SoNgayCongDiLam.HasValue ? item.SoNgayCongDiLam.Value.ToString() : "";
-                    row.PhuCap = (item.TienDalneroCap ?? 0).ToString(format);
-                    row.CongThem = (item.SoTienCongLuong ?? 0).ToString(format);
-                    row.TruLuong = (item.SoTienTruLuong ?? 0).ToString(format);
-                    row.ThucLanh = (item.TienThucLanh ?? 0).ToString(format);
-                    row.DaChi = item.HasPay.ToString(format);
+                    row.PhuCap = UtilsReport.Helpers.Money(item.TienDalneroCap ?? 0);
+                    row.CongThem = UtilsReport.Helpers.Money(item.SoTienCongLuong ?? 0);
+                    row.TruLuong = UtilsReport.Helpers.Money(item.SoTienTruLuong ?? 0);
+                    row.ThucLanh = UtilsReport.Helpers.Money(item.TienThucLanh ?? 0);
+                    row.DaChi = UtilsReport.Helpers.Money(item.HasPay);
                     row.Notes = item.Notes;
                     _dsGeneral.Salary.AddSalaryRow(row);
                     sumThucLanh += item.TienThucLanh ?? 0;
                     sumDaChi += item.HasPay;
                 }
                 DataSet.dsGeneral.Salary_SumRow sumRow = _dsGeneral.Salary_Sum.NewSalary_SumRow();
-                sumRow.ThucLanh = sumThucLanh.ToString(format);
-                sumRow.DaChi = sumDaChi.ToString(format);
+                sumRow.ThucLanh = UtilsReport.Helpers.Money(sumThucLanh);
+                sumRow.DaChi = UtilsReport.Helpers.Money(sumDaChi);
                 _dsGeneral.Salary_Sum.AddSalary_SumRow(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;

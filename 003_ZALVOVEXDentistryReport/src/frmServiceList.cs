@@ -68,8 +68,8 @@ namespace ZALVOVEX.Dentistry.Report
                     row.OperationCode = item.OperationCode;
                     row.OperationName = item.OperationName;
                     row.UnitName = item.UnitName;
-                    row.TotalCost = item.TotalCost.ToString(Variable._report_format_money_costs);
-                    row.PriceInsure = item.PriceInsure.ToString(Variable._report_format_money_costs);
+                    row.TotalCost = UtilsReport.Helpers.Money(item.TotalCost);
+                    row.PriceInsure = UtilsReport.Helpers.Money(item.PriceInsure);
                     row.GroupName = item.t_operation_group != null ? item.t_operation_group.OperationGroupName : "";
                     row.FieldName = item.t_field != null ? item.t_field.FieldName : "";
                     _dsGeneral.ServiceList.AddServiceListRow(row);

@@ -119,19 +119,19 @@ namespace ZALVOVEX.Dentistry.Report
                     row.PatientCode = item.t_patient.PatientCode;
                     row.PatientNameCode = item.t_patient.PatientName;
                     row.OperationDesc = item.OperationDesc;
-                    row.ThanhTien = item.HasCost.ToString(Variable._report_format_money_costs);
+                    row.ThanhTien = UtilsReport.Helpers.Money(item.HasCost);
                     sumHas += item.HasCost;
                     _dsParent.PatientCosts_DayAdmin.AddPatientCosts_DayAdminRow(row);
                 }
                 Dentistry.Report.DataSet.dsPatient.PatientCosts_DayAdmin_SumRow sumRow = _dsParent.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
-                sumRow.SumHas = sumHas.ToString(Variable._report_format_money_costs);
+                sumRow.SumHas = UtilsReport.Helpers.Money(sumHas);
                 _dsParent.PatientCosts_DayAdmin_Sum.AddPatientCosts_DayAdmin_SumRow(sumRow);
 
                 rDanhSach rReport = new rDanhSach("TÍNH % CHIẾT KHẤU NHÂN VIÊN", cbb_LoaiNV.Text + ": " + lookUp_NhanVien.Text + " - " + typeTime);
                 rReport.DataMember = "PatientCosts_DayAdmin";
                 rReport.SumMember = "PatientCosts_DayAdmin_Sum";
                 rReport.AddColumn("No", "STT", 35);
-                rReport.AddColumn("ExaminationDate", "Ngày khám", 100);
+                rReport.AddColumn("ExaminationDate", "Ngày khám", 100, null, "{0:dd/MM/yyyy HH:mm}");
                 rReport.AddColumn("PatientCode", "Mã KH", 80);
                 rReport.AddColumn("PatientNameCode", "Khách hàng", 150);
                 rReport.AddColumn("OperationDesc", "Dịch vụ", 230);

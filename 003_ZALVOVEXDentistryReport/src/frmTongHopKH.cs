@@ -75,7 +75,6 @@ namespace ZALVOVEX.Dentistry.Report
 
                 int stt = 0;
                 decimal sum = 0;
-                string format = Variable._report_format_money_costs;
                 foreach (t_patient_plan item in query.OrderBy(a => a.ExaminationDate).ToList())
                 {
                     DataSet.dsPatient.Patient_PlanRow row = _dsParent.Patient_Plan.NewPatient_PlanRow();
@@ -87,13 +86,13 @@ namespace ZALVOVEX.Dentistry.Report
                     row.OperationDesc = item.OperationDesc;
                     row.ViTriRang = item.Tooth;
                     row.BacSi = item.t_employee != null ? item.t_employee.EmployeeName : "";
-                    row.TotalCost = item.Money.ToString(format);
+                    row.TotalCost = UtilsReport.Helpers.Money(item.Money);
                     row.TrangThai = item.Finish ? "Đã hoàn tất" : "Chưa hoàn tất";
                     _dsParent.Patient_Plan.AddPatient_PlanRow(row);
                     sum += item.Money;
                 }
                 DataSet.dsPatient.Plan_SumRow sumRow = _dsParent.Plan_Sum.NewPlan_SumRow();
-                sumRow.TongChiPhi = sum.ToString(format);
+                sumRow.TongChiPhi = UtilsReport.Helpers.Money(sum);
                 _dsParent.Plan_Sum.AddPlan_SumRow(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;

@@ -86,7 +86,7 @@ namespace ZALVOVEX.Dentistry.Report
                     sum += item.ThanhTien;
                 }
                 DataSet.dsMain.SumRow sumRow = _dsMain.Sum.NewSumRow();
-                sumRow.TongTien = sum.ToString(Variable._report_format_money_costs);
+                sumRow.TongTien = UtilsReport.Helpers.Money(sum);
                 _dsMain.Sum.AddSumRow(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;
@@ -101,7 +101,7 @@ namespace ZALVOVEX.Dentistry.Report
                 rReport.AddColumn("MaVT", "Mã VT", 60);
                 rReport.AddColumn("TenVT", "Vật tư", 120);
                 rReport.AddColumn("SL", "SL", 40);
-                rReport.AddColumn("ThanhTien", "Thành tiền", 85, "TongTien");
+                rReport.AddColumn("ThanhTien", "Thành tiền", 85, "TongTien", "{0:#,0}");
                 rReport.RequestParameters = false;
                 rReport.DataSource = _dsMain;
                 rReport.CreateDocument();

@@ -92,7 +92,7 @@ namespace ZALVOVEX.Dentistry.Report
                     sum += item.ThanhTien;
                 }
                 DataSet.dsMain.SumRow sumRow = _dsMain.Sum.NewSumRow();
-                sumRow.TongTien = sum.ToString(Variable._report_format_money_costs);
+                sumRow.TongTien = UtilsReport.Helpers.Money(sum);
                 _dsMain.Sum.AddSumRow(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;
@@ -106,8 +106,8 @@ namespace ZALVOVEX.Dentistry.Report
                 rReport.AddColumn("MaVT", "Mã VT", 60);
                 rReport.AddColumn("TenVT", "Vật tư", 150);
                 rReport.AddColumn("SL", "SL", 45);
-                rReport.AddColumn("Gia", "Đơn giá", 80);
-                rReport.AddColumn("ThanhTien", "Thành tiền", 90, "TongTien");
+                rReport.AddColumn("Gia", "Đơn giá", 80, null, "{0:#,0}");
+                rReport.AddColumn("ThanhTien", "Thành tiền", 90, "TongTien", "{0:#,0}");
                 rReport.RequestParameters = false;
                 rReport.DataSource = _dsMain;
                 rReport.CreateDocument();

@@ -82,15 +82,15 @@ namespace ZALVOVEX.Dentistry.Report
 
         /// <summary>
         /// A column of the table: its caption, the field of DataMember it shows, its share of the
-        /// width and the field of SumMember that its total shows (DataMember and SumMember are set
-        /// first).
+        /// width, the field of SumMember that its total shows (DataMember and SumMember are set
+        /// first) and the format of its values ("{0:dd/MM/yyyy}" ...).
         /// </summary>
-        public void AddColumn(string field, string caption, double width, string sumField = null)
+        public void AddColumn(string field, string caption, double width, string sumField = null, string format = "")
         {
             headerTable.Visible = detailTable.Visible = true;
             headerRow.Cells.Add(new XRTableCell { Text = caption, Weight = width, TextAlignment = TextAlignment.MiddleCenter, BackColor = Color.Gainsboro });
             XRTableCell cell = new XRTableCell { Weight = width, TextAlignment = TextAlignment.MiddleLeft, Padding = new PaddingInfo(3, 3, 0, 0) };
-            cell.DataBindings.Add(new XRBinding("Text", null, DataMember + "." + field));
+            cell.DataBindings.Add(new XRBinding("Text", null, DataMember + "." + field, format));
             detailRow.Cells.Add(cell);
             XRTableCell sum = new XRTableCell { Weight = width, TextAlignment = TextAlignment.MiddleLeft, Padding = new PaddingInfo(3, 3, 0, 0) };
             if (sumField != null)

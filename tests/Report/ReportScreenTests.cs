@@ -1,11 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Control;
 using Xunit;
 using ZALVOVEX.Dentistry.Report;
+using ZALVOVEX.Dentistry.Report.Form;
 using ZALVOVEX.SQLDatabases;
 
 namespace Dentistry.Tests.Report
@@ -14,19 +15,31 @@ namespace Dentistry.Tests.Report
     {
         static void Exec(string sql) { ExcuteQuery.ExcNonQuery(sql, TestDatabase.StoreConnectionString); }
 
+        /// <summary>A customer with a visit of 5 March 2024 and its two services (ids from 9000 up).</summary>
+        static void OneVisit()
+        {
+            Exec("delete from t_examination_oper where ExaminationID = 9001; delete from t_examination where ExaminationID = 9001; delete from t_patient where PatientID = 9001");
+            Exec("insert into t_patient (PatientID, PatientCode, PatientName, BranchID, Sex, CreateDate, EmployeeIDCreate) values (9001, 'KH9001', 'Nguyễn Văn Báo', 1, 1, '2024-03-01 08:00:00', 1)");
+            Exec("insert into t_examination (ExaminationID, PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, HasCost, DebtCost, DiscountCost, Money) values (9001, 9001, 1, '2024-03-05 09:00:00', '2024-03-05 09:00:00', 'Nhổ răng khôn', 'Nhổ răng 48', 500000, 300000, 200000, 0, 300000)");
+            Exec("insert into t_examination_oper (ID, ExaminationID, OperationDesc, Number, UnitPrice, DiscountCost) values (9001, 9001, 'Nhổ răng khôn', 1, 400000, 0), (9002, 9001, 'Cạo vôi răng', 2, 50000, 0)");
+        }
+
+        static PrintingSystem Preview(Form form)
+        {
+            return Ui.Get<ZALVOVEX.Dentistry.Report.Form.ucReport>(form, "ucReport").P_PrintBarManager.PrintControl.PrintingSystem;
+        }
+
         /// <summary>The text of the pages the screen's viewer shows.</summary>
         static string PreviewText(Form form)
         {
-            PrintControl control = Ui.Get<ucReport>(form, "ucReport").P_PrintBarManager.PrintControl;
-            return string.Join("\n", control.PrintingSystem.Document.Pages.SelectMany(p => p.Items).Select(i => i.Text));
+            return string.Join("\n", Preview(form).Document.Pages.SelectMany(p => p.Items).Select(i => i.Text));
         }
 
         [Fact]
-        public void VisitRevenue_ListsTheVisitsOfTheRange()
+        public void VisitRevenue_ShowsTheVisitsOfTheRange_AndExportsThem()
         {
             TestSession.LogIn();
-            Exec("insert into t_patient (PatientID, PatientCode, PatientName, BranchID, Sex, CreateDate, EmployeeIDCreate) values (9001, 'KH9001', 'Nguyễn Văn Báo', 1, 1, '2024-03-01 08:00:00', 1)");
-            Exec("insert into t_examination (ExaminationID, PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, HasCost, DebtCost, DiscountCost, Money) values (9001, 9001, 1, '2024-03-05 09:00:00', '2024-03-05 09:00:00', 'Nhổ răng khôn', 'Nhổ răng 48', 500000, 300000, 200000, 0, 300000)");
+            OneVisit();
             Ui.Answer(DialogResult.OK);
             var form = Ui.Show(new frmPatientCosts_DayAdmin());
             Ui.Get<DateEdit>(form, "date_Begin").DateTime = new DateTime(2024, 3, 1);
@@ -37,6 +50,54 @@ namespace Dentistry.Tests.Report
             Assert.Contains("DOANH THU KHÁM BỆNH", text);
             Assert.Contains("Nguyễn Văn Báo", text);
             Assert.Contains("Nhổ răng khôn", text);
+
+            // The viewer's "Xuất PDF" writes the pages it shows.
+            string pdf = Path.Combine(Path.GetTempPath(), "doanhthu_" + Guid.NewGuid().ToString("N") + ".pdf");
+            Preview(form).ExecCommand(PrintingSystemCommand.ExportPdf, new object[] { pdf });
+            using (var document = PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
+                Assert.Equal(Preview(form).Document.PageCount, document.PageCount);
+            File.Delete(pdf);
+            form.Close();
+        }
+
+        [Fact]
+        public void RangeThatEndsBeforeItBegins_IsRefused()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.OK);
+            var form = Ui.Show(new frmHoaDon_Viettel());
+            Ui.Get<DateEdit>(form, "date_Begin").DateTime = new DateTime(2024, 3, 31);
+            Ui.Get<DateEdit>(form, "date_End").DateTime = new DateTime(2024, 3, 1);
+            Ui.Click(form, "button_Print_Click");
+            Assert.Equal("Thời gian bắt đầu phải ngắn hơn thời gian kết thúc.", string.Join("|", Ui.Messages));
+            Assert.Equal(0, Preview(form) == null ? 0 : Preview(form).Document.PageCount);
+            form.Close();
+        }
+
+        [Fact]
+        public void DoctorReport_WithoutADoctor_IsRefused()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.OK);
+            var form = Ui.Show(new frmLuotKhamBSThuThuat());
+            Ui.Click(form, "button_Print_Click");
+            Assert.Equal("Vui lòng chọn bác sĩ.", string.Join("|", Ui.Messages));
+            form.Close();
+        }
+
+        [Fact]
+        public void Receipt_OfAVisit_ListsItsServicesAndPayment()
+        {
+            TestSession.LogIn();
+            OneVisit();
+            Ui.Answer(DialogResult.OK);
+            var form = Ui.Show(new frmExaminationCosts { examID = 9001 });
+            Assert.Equal("", string.Join("|", Ui.Messages));
+            string text = PreviewText(form);
+            Assert.Contains("PHIẾU THU", text);
+            Assert.Contains("Nguyễn Văn Báo", text);
+            Assert.Contains("Cạo vôi răng", text);
+            Assert.Contains("Đã thanh toán: 300", text);
             form.Close();
         }
     }

@@ -86,7 +86,6 @@ namespace ZALVOVEX.Dentistry.Report.Form
 
                 int no = 0;
                 decimal sumHas = 0, sumPercent = 0;
-                string format = Variable._report_format_money_costs;
                 foreach (t_examination_oper_payment item in payments)
                 {
                     t_examination exam = item.t_examination_oper.t_examination;
@@ -101,15 +100,15 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     row.PatientName = exam.t_patient.PatientName;
                     row.OperationDesc = item.t_examination_oper.OperationDesc;
                     row.OperType = group.Symbol + " (" + group.ConsultPercent + "%)";
-                    row.HasCost = thanhToan.ToString(format);
-                    row.Percent = phanTram.ToString(format);
+                    row.HasCost = UtilsReport.Helpers.Money(thanhToan);
+                    row.Percent = UtilsReport.Helpers.Money(phanTram);
                     _dsPatient.Employee_Exam.AddEmployee_ExamRow(row);
                     sumHas += thanhToan;
                     sumPercent += phanTram;
                 }
                 DataSet.dsPatient.Employee_Exam_SumRow sumRow = _dsPatient.Employee_Exam_Sum.NewEmployee_Exam_SumRow();
-                sumRow.SumHas = sumHas.ToString(format);
-                sumRow.SumPercent = sumPercent.ToString(format);
+                sumRow.SumHas = UtilsReport.Helpers.Money(sumHas);
+                sumRow.SumPercent = UtilsReport.Helpers.Money(sumPercent);
                 _dsPatient.Employee_Exam_Sum.AddEmployee_Exam_SumRow(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;
@@ -117,7 +116,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 rReport.DataMember = "Employee_Exam";
                 rReport.SumMember = "Employee_Exam_Sum";
                 rReport.AddColumn("No", "STT", 35);
-                rReport.AddColumn("ExaminationDate", "Ngày khám", 90);
+                rReport.AddColumn("ExaminationDate", "Ngày khám", 90, null, "{0:dd/MM/yyyy HH:mm}");
                 rReport.AddColumn("PatientCode", "Mã KH", 70);
                 rReport.AddColumn("PatientName", "Khách hàng", 140);
                 rReport.AddColumn("OperationDesc", "Thủ thuật", 170);

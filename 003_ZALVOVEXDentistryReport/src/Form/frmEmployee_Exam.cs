@@ -124,8 +124,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     row.PatientName = exam.t_patient.PatientName;
                     row.OperationDesc = item.t_examination_oper.OperationDesc;
                     row.BranchName = exam.t_branch != null ? exam.t_branch.BranchName : "";
-                    row.HasCost = thanhToan.ToString(Variable._report_format_money_costs);
-                    row.Percent = phanTram.ToString(Variable._report_format_money_costs);
+                    row.HasCost = UtilsReport.Helpers.Money(thanhToan);
+                    row.Percent = UtilsReport.Helpers.Money(phanTram);
                     row.OperType = group.Symbol + " (" + percent + "%)";
                     row.ExaminationDate = exam.ExaminationDate;
                     row.Doctor = this.EmployeeOpers(exam.ExaminationID, empID);
@@ -143,7 +143,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 report.DataMember = "Employee_Exam";
                 report.SumMember = "Employee_Exam_Sum";
                 report.AddColumn("No", "STT", 35);
-                report.AddColumn("ExaminationDate", "Ngày khám", 80);
+                report.AddColumn("ExaminationDate", "Ngày khám", 80, null, "{0:dd/MM/yyyy HH:mm}");
                 report.AddColumn("PatientCode", "Mã KH", 70);
                 report.AddColumn("PatientName", "Khách hàng", 130);
                 report.AddColumn("OperationDesc", "Thủ thuật", 150);

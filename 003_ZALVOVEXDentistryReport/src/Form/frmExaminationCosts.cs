@@ -62,12 +62,11 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 row.Mobile = patient.Mobile;
                 row.ExaminationDate = exam.ExaminationDate.ToString("dd/MM/yyyy HH:mm");
                 row.EmployeeName = exam.t_employee != null ? exam.t_employee.EmployeeName : "";
-                string format = Variable._report_format_money;
                 row.Number = "Số: " + (costs != null ? costs.CostsID : exam.ExaminationID);
-                row.SumPrice = exam.TotalCost.ToString(format);
-                row.SumDiscount = exam.DiscountCost.ToString(format);
-                row.SumPayment = exam.HasCost.ToString(format);
-                row.SumAllExam = exam.DebtCost.ToString(format);
+                row.SumPrice = UtilsReport.Helpers.Money(exam.TotalCost, true);
+                row.SumDiscount = UtilsReport.Helpers.Money(exam.DiscountCost, true);
+                row.SumPayment = UtilsReport.Helpers.Money(exam.HasCost, true);
+                row.SumAllExam = UtilsReport.Helpers.Money(exam.DebtCost, true);
                 _dsParent.ExaminationCostsPatient.AddExaminationCostsPatientRow(row);
 
                 foreach (t_examination_oper item in exam.t_examination_oper.ToList())
@@ -75,9 +74,9 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     DataSet.dsPatient.ExaminationCostsPatient_AllRow r = _dsParent.ExaminationCostsPatient_All.NewExaminationCostsPatient_AllRow();
                     r.Service = item.OperationDesc;
                     r.Number = item.Number.ToString();
-                    r.Price = item.UnitPrice.ToString(format);
-                    r.Discount = item.DiscountCost.ToString(format);
-                    r.TotalCosts = (item.UnitPrice * item.Number - item.DiscountCost).ToString(format);
+                    r.Price = UtilsReport.Helpers.Money(item.UnitPrice, true);
+                    r.Discount = UtilsReport.Helpers.Money(item.DiscountCost, true);
+                    r.TotalCosts = UtilsReport.Helpers.Money(item.UnitPrice * item.Number - item.DiscountCost, true);
                     _dsParent.ExaminationCostsPatient_All.AddExaminationCostsPatient_AllRow(r);
                 }
 

@@ -102,7 +102,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                         CatchObject._branchID_HeaderReport = parent.BranchID;
                         break;
                 }
-                row.TongTien = _dsParent.Patient_XuatVatTu_Detail.Sum(a => a.ThanhTien).ToString(Variable._report_format_money);
+                row.TongTien = UtilsReport.Helpers.Money(_dsParent.Patient_XuatVatTu_Detail.Sum(a => a.ThanhTien), true);
                 _dsParent.Patient_XuatVatTu.AddPatient_XuatVatTuRow(row);
 
                 rDanhSach rReport = new rDanhSach(title, row.SoPhieu == null ? "" : "Số phiếu: " + row.SoPhieu);
@@ -117,8 +117,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 rReport.AddColumn("TenVT", "Tên vật tư", 250);
                 rReport.AddColumn("DVT", "ĐVT", 50);
                 rReport.AddColumn("SL", "SL", 50);
-                rReport.AddColumn("Gia", "Đơn giá", 90);
-                rReport.AddColumn("ThanhTien", "Thành tiền", 100);
+                rReport.AddColumn("Gia", "Đơn giá", 90, null, "{0:#,0}");
+                rReport.AddColumn("ThanhTien", "Thành tiền", 100, null, "{0:#,0}");
                 rReport.AddColumn("MaLanNhap", "Lần nhập", 102);
                 rReport.AddInfoFooter("Tổng tiền", "TongTien");
                 rReport.AddSignatures("Người lập phiếu", "Người nhận");

@@ -49,7 +49,6 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 _dsMain.Clear();
                 t_salary salary = DataLinq.entities.t_salary.FirstOrDefault(a => a.SalaryID == salaryID);
                 if (salary == null) return;
-                string format = Variable._report_format_money;
                 decimal congThem = 0, truLuong = 0;
                 foreach (t_salary_add_sub item in DataLinq.entities.t_salary_add_sub.Where(a => a.SalaryID == salaryID).OrderBy(a => a.Type).ToList())
                 {
@@ -57,7 +56,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     r.SalaryID = salaryID;
                     r.TypeName = item.Type == 0 ? "Cộng" : "Trừ";
                     r.Comment = item.Comment;
-                    r.PlusCash = item.PlusCash.ToString(format);
+                    r.PlusCash = UtilsReport.Helpers.Money(item.PlusCash, true);
                     _dsMain.SalaryAddSub.AddSalaryAddSubRow(r);
                     if (item.Type == 0) congThem += item.PlusCash; else truLuong += item.PlusCash;
                 }
@@ -68,10 +67,10 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 row.EmployeeCode = salary.t_employee.EmployeeCode;
                 row.EmployeeName = salary.t_employee.EmployeeName;
                 row.FunctionName = salary.t_employee.t_function != null ? salary.t_employee.t_function.FunctionName : "";
-                row.PrimaryWage = salary.PrimaryWage.ToString(format);
-                row.TotalReceive = totalReceive.ToString(format);
-                row.HasPay = salary.HasPay.ToString(format);
-                row.Debt = (totalReceive - salary.HasPay).ToString(format);
+                row.PrimaryWage = UtilsReport.Helpers.Money(salary.PrimaryWage, true);
+                row.TotalReceive = UtilsReport.Helpers.Money(totalReceive, true);
+                row.HasPay = UtilsReport.Helpers.Money(salary.HasPay, true);
+                row.Debt = UtilsReport.Helpers.Money(totalReceive - salary.HasPay, true);
                 row.DatePay = salary.DatePay.HasValue ? salary.DatePay.Value.ToString("dd/MM/yyyy") : "";
                 row.Notes = salary.Notes;
                 _dsMain.PaySalary.AddPaySalaryRow(row);

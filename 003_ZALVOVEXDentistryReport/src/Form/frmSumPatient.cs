@@ -263,28 +263,27 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 var exams = query.Select(a => new { a.ExaminationDate, a.TotalCost, a.DiscountCost, a.HasCost, a.DebtCost, a.MoneyReimbursed }).ToList();
 
                 // One line a day: its visits and their money; the last line adds them up.
-                string format = ZALVOVEX.Separate.Variable._report_format_money_costs;
                 foreach (var day in exams.GroupBy(a => a.ExaminationDate.Date).OrderBy(a => a.Key))
                 {
                     dsPatient.PatientCosts_DayAdmin_SumRow row = _dsPatient.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
                     row.NgayThangNam = day.Key.ToString("dd/MM/yyyy");
                     row.OldCount = day.Count().ToString();
-                    row.SumTotal = day.Sum(a => a.TotalCost).ToString(format);
-                    row.SumDiscount = day.Sum(a => a.DiscountCost).ToString(format);
-                    row.SumHas = day.Sum(a => a.HasCost).ToString(format);
-                    row.SumDebt = day.Sum(a => a.DebtCost).ToString(format);
-                    row.SumHoanTra = day.Sum(a => a.MoneyReimbursed ?? 0).ToString(format);
-                    row.SumThuThuc = (day.Sum(a => a.HasCost) - day.Sum(a => a.MoneyReimbursed ?? 0)).ToString(format);
+                    row.SumTotal = UtilsReport.Helpers.Money(day.Sum(a => a.TotalCost));
+                    row.SumDiscount = UtilsReport.Helpers.Money(day.Sum(a => a.DiscountCost));
+                    row.SumHas = UtilsReport.Helpers.Money(day.Sum(a => a.HasCost));
+                    row.SumDebt = UtilsReport.Helpers.Money(day.Sum(a => a.DebtCost));
+                    row.SumHoanTra = UtilsReport.Helpers.Money(day.Sum(a => a.MoneyReimbursed ?? 0));
+                    row.SumThuThuc = UtilsReport.Helpers.Money(day.Sum(a => a.HasCost) - day.Sum(a => a.MoneyReimbursed ?? 0));
                     _dsPatient.PatientCosts_DayAdmin_Sum.AddPatientCosts_DayAdmin_SumRow(row);
                 }
                 dsPatient.PatientCosts_DayAdmin_Sum1Row sumRow = _dsPatient.PatientCosts_DayAdmin_Sum1.NewPatientCosts_DayAdmin_Sum1Row();
                 sumRow.OldCount = exams.Count.ToString();
-                sumRow.SumTotal = exams.Sum(a => a.TotalCost).ToString(format);
-                sumRow.SumDiscount = exams.Sum(a => a.DiscountCost).ToString(format);
-                sumRow.SumHas = exams.Sum(a => a.HasCost).ToString(format);
-                sumRow.SumDebt = exams.Sum(a => a.DebtCost).ToString(format);
-                sumRow.SumHoanTra = exams.Sum(a => a.MoneyReimbursed ?? 0).ToString(format);
-                sumRow.SumThuThuc = (exams.Sum(a => a.HasCost) - exams.Sum(a => a.MoneyReimbursed ?? 0)).ToString(format);
+                sumRow.SumTotal = UtilsReport.Helpers.Money(exams.Sum(a => a.TotalCost));
+                sumRow.SumDiscount = UtilsReport.Helpers.Money(exams.Sum(a => a.DiscountCost));
+                sumRow.SumHas = UtilsReport.Helpers.Money(exams.Sum(a => a.HasCost));
+                sumRow.SumDebt = UtilsReport.Helpers.Money(exams.Sum(a => a.DebtCost));
+                sumRow.SumHoanTra = UtilsReport.Helpers.Money(exams.Sum(a => a.MoneyReimbursed ?? 0));
+                sumRow.SumThuThuc = UtilsReport.Helpers.Money(exams.Sum(a => a.HasCost) - exams.Sum(a => a.MoneyReimbursed ?? 0));
                 _dsPatient.PatientCosts_DayAdmin_Sum1.AddPatientCosts_DayAdmin_Sum1Row(sumRow);
 
                 CatchObject._branchID_HeaderReport = branchID;

@@ -58,14 +58,13 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 row.WordDesk = fieldName;
                 _dsParent.ExaminationCostsPatient.AddExaminationCostsPatientRow(row);
 
-                string format = Variable._report_format_money;
                 foreach (t_examination_oper item in DataLinq.entities.t_examination_oper.Where(a => a.t_examination.PatientID == patientID).OrderBy(a => a.t_examination.ExaminationDate).ToList())
                 {
                     DataSet.dsPatient.ExaminationCostsPatient_AllRow r = _dsParent.ExaminationCostsPatient_All.NewExaminationCostsPatient_AllRow();
                     r.NumberPay = item.t_examination.ExaminationDate.ToString("dd/MM/yyyy");
                     r.Service = item.OperationDesc;
                     r.Number = item.Number.ToString();
-                    r.TotalCosts = (item.UnitPrice * item.Number - item.DiscountCost).ToString(format);
+                    r.TotalCosts = UtilsReport.Helpers.Money(item.UnitPrice * item.Number - item.DiscountCost, true);
                     _dsParent.ExaminationCostsPatient_All.AddExaminationCostsPatient_AllRow(r);
                 }
 

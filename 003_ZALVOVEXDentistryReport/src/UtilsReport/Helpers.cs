@@ -2,6 +2,7 @@ using System;
 using DevExpress.XtraEditors;
 using System.Data;
 using System.Linq;
+using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
 using System.Collections.Generic;
 using ZALVOVEX.Dentistry.Report.DataSet;
@@ -29,6 +30,16 @@ namespace ZALVOVEX.Dentistry.Report.UtilsReport
        
 
         #region Methods
+
+        /// <summary>
+        /// An amount as the reports write it: in the money format (with "đồng" when asked), or the
+        /// zero text when there is none.
+        /// </summary>
+        public static string Money(decimal value, bool dong = false)
+        {
+            if (dong) return value > 0 ? value.ToString(Variable._report_format_money) : Variable._report_zero_money;
+            return value > 0 ? value.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
+        }
 
         /// <summary>
         /// The period of a report screen's "today" / date-range choice. A date range that does not
