@@ -944,7 +944,6 @@ CREATE TABLE `t_examination_prescriptions_pharmacy` (
   `PrescriptionsID` bigint NOT NULL,
   `SumNumber` float NOT NULL DEFAULT 0,
   `STT` int NULL,
-  `UnitID` int NULL,
   `MaterialID` int NOT NULL DEFAULT 0,
   `HuongDanDung` longtext NULL,
   `NumberAny` longtext NULL,
@@ -2519,8 +2518,7 @@ CREATE TABLE `t_tooth_desc_symbol` (
   PRIMARY KEY (`SymbolID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- models: Entities_Definition
--- models: Entities_Patient
+-- models: Entities_Definition, Entities_Patient
 CREATE TABLE `t_trinhtu_phau_thu_thuat` (
   `TrinhTuID` int NOT NULL AUTO_INCREMENT,
   `TrinhTuName` longtext NOT NULL DEFAULT '',
@@ -2528,8 +2526,7 @@ CREATE TABLE `t_trinhtu_phau_thu_thuat` (
   PRIMARY KEY (`TrinhTuID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- models: Entities_Definition
--- models: Entities_Patient
+-- models: Entities_Definition, Entities_Patient
 CREATE TABLE `t_trinhtu_phau_thu_thuat_detail` (
   `ThuThuatID` int NOT NULL,
   `TrinhTuID` int NOT NULL,
@@ -2539,7 +2536,6 @@ CREATE TABLE `t_trinhtu_phau_thu_thuat_detail` (
   PRIMARY KEY (`ThuThuatID`, `TrinhTuID`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
--- models: Entities_Definition
 -- models: Entities_General
 CREATE TABLE `t_tuvankhachhang` (
   `KHID` bigint NOT NULL AUTO_INCREMENT,

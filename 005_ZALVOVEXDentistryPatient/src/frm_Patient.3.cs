@@ -116,7 +116,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     // highest GroupID. For example, if the patient has groups 3 and 7, only plans
                     // with GroupID 7 are counted. The other tab counts cover every row for the
                     // patient.
-                    int count = Queryable.Count<t_patient_plan>((IQueryable<t_patient_plan>)DataLinq.entities.t_patient_plan, (System.Linq.Expressions.Expression<Func<t_patient_plan, bool>>)((a => a.GroupID == Queryable.Max<t_patient_plan_group, long>(Queryable.Where<t_patient_plan_group>((IQueryable<t_patient_plan_group>)DataLinq.entities.t_patient_plan_group, (System.Linq.Expressions.Expression<Func<t_patient_plan_group, bool>>)((b => b.PatientID == recordPatient.PatientID))), (System.Linq.Expressions.Expression<Func<t_patient_plan_group, long>>)((c => c.GroupID))))));
+                    int count = Queryable.Count<t_patient_plan>((IQueryable<t_patient_plan>)DataLinq.entities.t_patient_plan, (System.Linq.Expressions.Expression<Func<t_patient_plan, bool>>)((a => a.GroupID == DataLinq.entities.t_patient_plan_group.Where(b => b.PatientID == recordPatient.PatientID).Max(c => c.GroupID))));
                     ((Control)tab_KeHoach).Text = " " + _header_Plan + " (" + count + ") ";
                     count = Queryable.Count<t_examination_material>((IQueryable<t_examination_material>)DataLinq.entities.t_examination_material, (System.Linq.Expressions.Expression<Func<t_examination_material, bool>>)((a => a.PatientID == recordPatient.PatientID)));
                     ((Control)tab_VatLieu).Text = " " + _header_VatLieu + " (" + count + ") ";

@@ -161,9 +161,6 @@ namespace ZALVOVEX.Dentistry.Patient
             try
             {
                 DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Patient"));
-                // Lịch hẹn, labo và hóa đơn mở các form của General trên context của General
-                if (General.DataLinq.entities == null)
-                    General.DataLinq.entities = new General.Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
 
                 #region Tiêu đề
                 _header_Patient = "Danh sách khách hàng";
@@ -348,6 +345,9 @@ namespace ZALVOVEX.Dentistry.Patient
                 cbb_Data_MacDinh.SelectedIndex = 2;
                 gridView_BenhNhan.ViewCaption = Utils.ViewCaption_CountRow(gridView_BenhNhan.RowCount, _header_Patient);
                 this.Activated += new EventHandler(frm_Patient_Main_Activated);
+                // Lịch hẹn, labo và hóa đơn mở các form của General trên context của General
+                if (General.DataLinq.entities == null)
+                    General.DataLinq.entities = new General.Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
             }
             catch (Exception ex)
             {

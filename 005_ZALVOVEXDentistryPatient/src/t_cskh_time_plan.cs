@@ -182,25 +182,6 @@ namespace ZALVOVEX.Dentistry.Patient
             }
         }
 
-        [XmlIgnoreAttribute()]
-        [SoapIgnoreAttribute()]
-        [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_11", "t_examination")]
-        public EntityCollection<t_examination> t_examination
-        {
-            get
-            {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_11", "t_examination");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_11", "t_examination", value);
-                }
-            }
-        }
-
         #endregion
     }
 }

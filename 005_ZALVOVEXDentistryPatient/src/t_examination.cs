@@ -1274,16 +1274,16 @@ namespace ZALVOVEX.Dentistry.Patient
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4", "t_phuongthucthanhtoan")]
+        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4_PTTToan", "t_phuongthucthanhtoan")]
         public t_phuongthucthanhtoan t_phuongthucthanhtoan
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_phuongthucthanhtoan>("dentistryModel.t_examination_ibfk_4", "t_phuongthucthanhtoan").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_phuongthucthanhtoan>("dentistryModel.t_examination_ibfk_4_PTTToan", "t_phuongthucthanhtoan").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_phuongthucthanhtoan>("dentistryModel.t_examination_ibfk_4", "t_phuongthucthanhtoan").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_phuongthucthanhtoan>("dentistryModel.t_examination_ibfk_4_PTTToan", "t_phuongthucthanhtoan").Value = value;
             }
         }
         [BrowsableAttribute(false)]
@@ -1292,13 +1292,13 @@ namespace ZALVOVEX.Dentistry.Patient
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_phuongthucthanhtoan>("dentistryModel.t_examination_ibfk_4", "t_phuongthucthanhtoan");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<t_phuongthucthanhtoan>("dentistryModel.t_examination_ibfk_4_PTTToan", "t_phuongthucthanhtoan");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_phuongthucthanhtoan>("dentistryModel.t_examination_ibfk_4", "t_phuongthucthanhtoan", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<t_phuongthucthanhtoan>("dentistryModel.t_examination_ibfk_4_PTTToan", "t_phuongthucthanhtoan", value);
                 }
             }
         }

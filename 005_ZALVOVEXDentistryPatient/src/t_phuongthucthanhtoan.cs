@@ -113,18 +113,18 @@ namespace ZALVOVEX.Dentistry.Patient
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
-        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4", "t_examination")]
+        [EdmRelationshipNavigationPropertyAttribute("dentistryModel", "t_examination_ibfk_4_PTTToan", "t_examination")]
         public EntityCollection<t_examination> t_examination
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4_PTTToan", "t_examination");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4", "t_examination", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<t_examination>("dentistryModel.t_examination_ibfk_4_PTTToan", "t_examination", value);
                 }
             }
         }
