@@ -15,5 +15,9 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Whether the form paints its own skin; forms override it to turn skins on.</summary>
         protected virtual bool GetAllowSkin() { return false; }
+        /// <summary>The background image and its layout as the designer stores them: the form's own.</summary>
+        public System.Drawing.Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
+
     }
 }
