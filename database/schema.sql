@@ -945,7 +945,6 @@ CREATE TABLE `t_examination_prescriptions_pharmacy` (
   `NumberAny` longtext NULL,
   `NumberInDay` longtext NULL,
   `TextAny` longtext NULL,
-  `UnitID` int NULL,
   `DayUseID` int NULL,
   `TimeUseID` int NULL,
   `Money` decimal(18,2) NOT NULL DEFAULT 0,
