@@ -16,7 +16,7 @@ namespace Dentistry.Tests.General
         [Fact]
         public void DayMarked_IsSavedCountedAndShownAfterReopening()
         {
-            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            string tag = new Random().Next(100000, 999999).ToString();
             long employeeID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, StatusWork, DisplayAll) VALUES (@p0, @p1, 'Đang làm', 1)", "NV" + tag, "Chấm công " + tag);
             GeneralData.Exec("INSERT INTO t_employeet_branch_set (EmployeeID, BranchID) VALUES (@p0, 1)", employeeID);
             TestSession.LogIn();

@@ -86,6 +86,23 @@ namespace Dentistry.Tests
                 timer.Stop();
                 timer.Dispose();
                 act(form);
+                CloseIfLeftOpen(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// A dialog that act did not close (its save refused what the test typed) is closed after a
+        /// while, so that the test fails on its checks instead of waiting for a user.
+        /// </summary>
+        static void CloseIfLeftOpen(Form form)
+        {
+            Timer timer = new Timer { Interval = 10000 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                timer.Dispose();
+                if (!form.IsDisposed && form.Visible) form.Close();
             };
             timer.Start();
         }
