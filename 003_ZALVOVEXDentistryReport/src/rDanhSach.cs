@@ -22,6 +22,7 @@ namespace ZALVOVEX.Dentistry.Report
         private readonly XRTableRow headerRow = new XRTableRow();
         private readonly XRTableRow detailRow = new XRTableRow();
         private readonly XRTableRow sumRow = new XRTableRow();
+        private readonly XRSubreport xrSubreport_Header = new XRSubreport();
         private readonly XRTable headerTable;
         private readonly XRTable detailTable;
         private readonly XRTable sumTable;
@@ -35,9 +36,17 @@ namespace ZALVOVEX.Dentistry.Report
             Font = new Font("Times New Roman", 10F);
             Bands.AddRange(new Band[] { new TopMarginBand { HeightF = 40 }, reportHeader, pageHeader, detail, reportFooter, new BottomMarginBand { HeightF = 40 } });
 
-            reportHeader.Controls.Add(Label(title, 65, 30, new Font("Times New Roman", 15F, FontStyle.Bold)));
-            reportHeader.Controls.Add(Label(subTitle, 95, 20, new Font("Times New Roman", 10F, FontStyle.Italic)));
-            infoTop = 120;
+            xrSubreport_Header.ReportSource = new rHeader();
+            xrSubreport_Header.BoundsF = new RectangleF(0, 0, 540, 100);
+            xrSubreport_Header.BeforePrint += (s, e) =>
+            {
+                rHeader header = (rHeader)xrSubreport_Header.ReportSource;
+                header.DataSource = header.LoadHeaderInfo();
+            };
+            reportHeader.Controls.Add(xrSubreport_Header);
+            reportHeader.Controls.Add(Label(title, 105, 30, new Font("Times New Roman", 15F, FontStyle.Bold)));
+            reportHeader.Controls.Add(Label(subTitle, 135, 20, new Font("Times New Roman", 10F, FontStyle.Italic)));
+            infoTop = 160;
             reportHeader.HeightF = infoTop;
 
             // The tables show once they have a column: a slip may have none.
