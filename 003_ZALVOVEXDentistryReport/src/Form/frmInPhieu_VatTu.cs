@@ -105,7 +105,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 row.TongTien = UtilsReport.Helpers.Money(_dsParent.Patient_XuatVatTu_Detail.Sum(a => a.ThanhTien), true);
                 _dsParent.Patient_XuatVatTu.AddPatient_XuatVatTuRow(row);
 
-                rDanhSach rReport = new rDanhSach(title, row.SoPhieu == null ? "" : "Số phiếu: " + row.SoPhieu);
+                rDanhSach rReport = new rDanhSach(title, row.IsNull("SoPhieu") ? "" : "Số phiếu: " + row.SoPhieu);
                 rReport.InfoMember = "Patient_XuatVatTu";
                 rReport.AddInfo("Ngày", "NgayXuat");
                 rReport.AddInfo("Người lập", "NguoiXuat");
