@@ -36,23 +36,27 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
-        public void VisitRevenue_ShowsTheVisitsOfTheRange_AndExportsThem()
+        public void LaboOrders_OfTheRange_ShowInTheReport_AndExport()
         {
             TestSession.LogIn();
             OneVisit();
+            Exec("delete from t_labo where LaboID in (9001, 9002)");
+            Exec("insert into t_labo (LaboID, PatientID, DateSend, Labo, EmployeeID, Number, UnitPrice, Money, Payment, Debt, LoaiRang, BranchID) values "
+                + "(9001, 9001, '2024-03-05 10:00:00', 'Labo Sài Gòn', 1, 2, 1500000, 3000000, 1000000, 2000000, 'Sứ Zirconia', 1), "
+                + "(9002, 9001, '2024-05-05 10:00:00', 'Labo Hà Nội', 1, 1, 900000, 900000, 0, 900000, 'Sứ Titan', 1)");
             Ui.Answer(DialogResult.OK);
-            var form = Ui.Show(new frmPatientCosts_DayAdmin());
-            Ui.Get<DateEdit>(form, "date_Begin").DateTime = new DateTime(2024, 3, 1);
-            Ui.Get<DateEdit>(form, "date_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+            var form = Ui.Show(new frmLabo());
+            Ui.Get<DateEdit>(form, "date_TuNgay").DateTime = new DateTime(2024, 3, 1);
+            Ui.Get<DateEdit>(form, "date_DenNgay").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
             Ui.Click(form, "button_Print_Click");
             Assert.Equal("", string.Join("|", Ui.Messages));
             string text = PreviewText(form);
-            Assert.Contains("DOANH THU KHÁM BỆNH", text);
-            Assert.Contains("Nguyễn Văn Báo", text);
-            Assert.Contains("Nhổ răng khôn", text);
+            Assert.Contains("DANH SÁCH ĐẶT LABO", text);
+            Assert.Contains("Labo Sài Gòn", text);
+            Assert.DoesNotContain("Labo Hà Nội", text);
 
             // The viewer's "Xuất PDF" writes the pages it shows.
-            string pdf = Path.Combine(Path.GetTempPath(), "doanhthu_" + Guid.NewGuid().ToString("N") + ".pdf");
+            string pdf = Path.Combine(Path.GetTempPath(), "labo_" + Guid.NewGuid().ToString("N") + ".pdf");
             Preview(form).ExecCommand(PrintingSystemCommand.ExportPdf, new object[] { pdf });
             using (var document = PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
                 Assert.Equal(Preview(form).Document.PageCount, document.PageCount);
@@ -65,9 +69,9 @@ namespace Dentistry.Tests.Report
         {
             TestSession.LogIn();
             Ui.Answer(DialogResult.OK);
-            var form = Ui.Show(new frmHoaDon_Viettel());
-            Ui.Get<DateEdit>(form, "date_Begin").DateTime = new DateTime(2024, 3, 31);
-            Ui.Get<DateEdit>(form, "date_End").DateTime = new DateTime(2024, 3, 1);
+            var form = Ui.Show(new frmLabo());
+            Ui.Get<DateEdit>(form, "date_TuNgay").DateTime = new DateTime(2024, 3, 31);
+            Ui.Get<DateEdit>(form, "date_DenNgay").DateTime = new DateTime(2024, 3, 1);
             Ui.Click(form, "button_Print_Click");
             Assert.Equal("Thời gian bắt đầu phải ngắn hơn thời gian kết thúc.", string.Join("|", Ui.Messages));
             Assert.Equal(0, Preview(form) == null ? 0 : Preview(form).Document.PageCount);
