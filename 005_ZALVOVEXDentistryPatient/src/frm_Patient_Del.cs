@@ -221,7 +221,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         // In cloud mode the remote copy and any local cached copies are both
                         // removed, and the local/FTP branches below are not used.
                         CloudSyncService.DeleteImageByLocalId(pa_image.ImageID);
-                        ImageLocator.DeleteLocalCopies(pa_image.ImageID, pa_image.Ext);
+                        CloudSyncService.DeleteLocalCopies(pa_image.ImageID, pa_image.Ext);
                     }
                     else if (_folder_type == "local")
                     {
