@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ZALVOVEX.Dentistry.Appointment_Parse;
 using ZALVOVEX.Utilities;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -12,9 +11,6 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     public partial class frm_Patient_Implant_AddEdit : DevExpress.XtraEditors.XtraForm
     {
-        public t_implant recordImplant { get; set; }
-        public DataTable tableTuongTrinh { get; set; }
-
         /// <summary>
         /// Copies the form's state into recordImplant without saving it anywhere. The caller gets
         /// the result through DialogResult.OK. If any step throws, the error is shown and the form

@@ -233,7 +233,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // Points the shared context at the patient model by substituting into the
                 // connection string; this must run before any query below, since the rights
                 // checks, department lists and timer config all read through DataLinq.entities.
-                DataLinq.entities = new ZALVOVEX.Dentistry.General.Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Patient")); ;
+                DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Patient")); ;
                 //--------Khởi tạo các thiết lập cho đối tượng UI cần thiết lập
                 cbb_type_search_SelectedIndexChanged(null, null); //Thiết lập kích thước cho panel_search để cân đối UI
                 //3.2 Gán giá trị mặc định cho dateEidt_Begin và dateEdit_End (ngày đến ngày)

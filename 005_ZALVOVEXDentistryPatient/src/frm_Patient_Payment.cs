@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
@@ -327,7 +328,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     foreach (t_examination_material records in recordExamination.t_examination_material.ToList())
                     {
                         var materialID = records.MaterialID;
-                        decimal materialNumber = records.Number;
+                        decimal materialNumber = (decimal)records.Number;
                         string materialName = records.t_material.MaterialName;
 
                         // Material comes from the stock of the examination's field when FieldID is
@@ -397,7 +398,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                 t_material_export record_export = new t_material_export();
                                 record_export.MaterialID = materialID;
                                 record_export.ExportDate = recordExamination.ExaminationDate;
-                                record_export.ExportNumber = materialNumber;
+                                record_export.ExportNumber = (float)materialNumber;
                                 record_export.BranchID = record_kho_branch.BranchID;
                                 record_export.EmployeeIDExport = Convert.ToInt32(lookUp_NguoiNhan.EditValue);
                                 DataLinq.entities.t_material_export.AddObject(record_export);
@@ -545,7 +546,7 @@ namespace ZALVOVEX.Dentistry.Patient
 
                             retailMaterial.RetailID = record_retail.RetailID;
                             retailMaterial.MaterialID = ep.MaterialID;
-                            retailMaterial.Number = ep.SumNumber;
+                            retailMaterial.Number = (decimal)ep.SumNumber;
                             retailMaterial.UnitPrice = ep.UnitPrice;
                             retailMaterial.Money = ep.Money;
                             retailMaterial.UseInsure = ep.UseInsure;

@@ -8,6 +8,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
         readonly RepositoryItemTimeEdit vistaTimeProperties = new RepositoryItemTimeEdit();
+        readonly AppearanceObject appearanceDropDownHeader = new AppearanceObject();
 
         public RepositoryItemDateEdit()
         {
@@ -19,6 +20,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public override string EditorTypeName { get { return "DateEdit"; } }
         public RepositoryItemTimeEdit VistaTimeProperties { get { return vistaTimeProperties; } }
+        public AppearanceObject AppearanceDropDownHeader { get { return appearanceDropDownHeader; } }
         public DefaultBoolean VistaEditTime { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
         public bool ShowToday { get; set; }
