@@ -212,9 +212,12 @@ start_ftp() {
     else
         mkdir -p "$home" "$run"
         chown nobody:nogroup "$home"
-        rm -f "$run/passwd" "$run/passwd.pdb"
-        printf '%s\n%s\n' "$SERVICES_PASSWORD" "$SERVICES_PASSWORD" |
-            pure-pw useradd "$SERVICES_USER" -u nobody -g nogroup -d "$home" -f "$run/passwd" -m -F "$run/passwd.pdb" >/dev/null
+        # The user's line as pure-pw writes it, with a SHA-512 crypt hash (pure-pw's own argon2
+        # hash takes seconds at each login).
+        local hash
+        hash="$(perl -e '@c = ("a".."z", "A".."Z", 0..9); print crypt($ARGV[0], "\$6\$" . join("", map { $c[rand @c] } 1..16) . "\$")' "$SERVICES_PASSWORD")"
+        echo "$SERVICES_USER:$hash:$(id -u nobody):$(id -g nobody)::$home/./::::::::::::" >"$run/passwd"
+        pure-pw mkdb "$run/passwd.pdb" -f "$run/passwd"
         pure-ftpd -S "127.0.0.1,$port" -4 -B -E -A -H -l "puredb:$run/passwd.pdb" -P 127.0.0.1 -p 30000:30099 -g "$run/pure-ftpd.pid"
         FTP_PID_FILE="$run/pure-ftpd.pid"
         local i

@@ -50,7 +50,9 @@ def now_text():
 
 def issue_token(kind, owner, lifetime_seconds):
     token = secrets.token_urlsafe(24)
-    _data.setdefault("tokens", {})[token] = {"kind": kind, "owner": owner, "expires": time.time() + lifetime_seconds}
+    tokens = {t: e for t, e in _data.get("tokens", {}).items() if e["expires"] > time.time()}
+    tokens[token] = {"kind": kind, "owner": owner, "expires": time.time() + lifetime_seconds}
+    _data["tokens"] = tokens
     return token
 
 
