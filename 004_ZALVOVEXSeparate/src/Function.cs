@@ -45,6 +45,8 @@ namespace ZALVOVEX.Separate
                 if (startFolder != null)
                 {
                     // Open the file to read from.
+                    // None yet on the first start: the caller falls back to its defaults.
+                    if (!System.IO.File.Exists(startFolder + "\\dbConfig.cfg")) return null;
                     text = System.IO.File.ReadAllText(startFolder + "\\dbConfig.cfg");
                     if (text == "") return null;
                     texts = text.Split(new string[] { "?????" }, StringSplitOptions.None);
@@ -118,6 +120,8 @@ namespace ZALVOVEX.Separate
                 if (startFolder != null)
                 {
                     // Open the file to read from.
+                    // None yet on the first start: the caller falls back to its defaults.
+                    if (!System.IO.File.Exists(startFolder + "\\dbConfig.cfg")) return null;
                     text = System.IO.File.ReadAllText(startFolder + "\\dbConfig.cfg");
                     if (text == "") return null;
                     texts = text.Split(new string[] { "?????" }, StringSplitOptions.None);
@@ -179,6 +183,8 @@ namespace ZALVOVEX.Separate
                     System.IO.StreamWriter file = System.IO.File.CreateText(System.IO.Path.Combine(startFolder, "dbConfig.cfg"));
                     File.SetAttributes(System.IO.Path.Combine(startFolder, "dbConfig.cfg"), System.IO.FileAttributes.Normal);
                     if (file == null) return false;
+                    // The loaders take "\r\n" off each value: end the lines so on every system.
+                    file.NewLine = "\r\n";
 
                     string txt = "HostName " + db.HostName;
                     file.WriteLine(txt);
@@ -222,6 +228,8 @@ namespace ZALVOVEX.Separate
                     System.IO.StreamWriter file = System.IO.File.CreateText(System.IO.Path.Combine(startFolder, "dbConfig.cfg"));
                     File.SetAttributes(System.IO.Path.Combine(startFolder, "dbConfig.cfg"), System.IO.FileAttributes.Normal);
                     if (file == null) return false;
+                    // The loaders take "\r\n" off each value: end the lines so on every system.
+                    file.NewLine = "\r\n";
 
                     string txt = "UserName " + db.UserName;
                     file.WriteLine(txt);
@@ -256,6 +264,8 @@ namespace ZALVOVEX.Separate
                 if (startFolder != null)
                 {
                     // Open the file to read from.
+                    // None yet on the first start: the caller falls back to its defaults.
+                    if (!System.IO.File.Exists(startFolder + "\\defaultSettings.cfg")) return null;
                     text = System.IO.File.ReadAllText(startFolder + "\\defaultSettings.cfg");
                     if (text == "") return null;
                     texts = text.Split(new string[] { "?????" }, StringSplitOptions.None);
@@ -318,6 +328,8 @@ namespace ZALVOVEX.Separate
                     System.IO.StreamWriter file = System.IO.File.CreateText(System.IO.Path.Combine(startFolder, "defaultSettings.cfg"));
                     File.SetAttributes(System.IO.Path.Combine(startFolder, "defaultSettings.cfg"), System.IO.FileAttributes.Normal);
                     if (file == null) return false;
+                    // The loaders take "\r\n" off each value: end the lines so on every system.
+                    file.NewLine = "\r\n";
 
                     txt = "SkinName " + cols.SkinName;
                     file.WriteLine(txt);
