@@ -1,0 +1,353 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Xunit;
+using ZALVOVEX.Dentistry.Patient;
+using ZALVOVEX.SQLDatabases;
+
+namespace Dentistry.Tests.Patient
+{
+    /// <summary>
+    /// The customer screen (frm_Patient) as the main window shows it after login: an MDI child,
+    /// its jobs run through its own handlers against the test database.
+    /// </summary>
+    public class PatientScreenTests
+    {
+        static object Scalar(string sql) { return ExcuteQuery.ExcScalar(sql, TestDatabase.StoreConnectionString); }
+
+        static long NewPatient(string name, string mobile)
+        {
+            string code = "KH" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Scalar("insert into t_patient (PatientCode, PatientName, Sex, Address, Mobile, CreateDate, EmployeeIDCreate, BranchID) values ('" + code + "', '" + name + "', 1, 'Hà Nội', '" + mobile + "', now(), 1, 1)");
+            return Convert.ToInt64(Scalar("select PatientID from t_patient where PatientCode = '" + code + "'"));
+        }
+
+        /// <summary>A doctor the booking and labo dialogs list (they leave out the administrator).</summary>
+        static void NewDoctor()
+        {
+            if (Convert.ToInt32(Scalar("select count(*) from t_employee where EmployeeCode = 'BS00001'")) == 0)
+                Scalar("insert into t_employee (EmployeeCode, EmployeeName, EmployeeName_LichHen, BirthDay, Sex, StatusWork, DisplayAll, DisplayDoctorList, HienThiLichHen) values ('BS00001', 'Nguyễn Văn An', 'BS. An', '1985-01-01', 1, 'Đang làm', 1, 1, 1)");
+        }
+
+        /// <summary>The customer screen opened in a main window, with the given customer listed and chosen.</summary>
+        static frm_Patient Open(long patientID)
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            var main = new Form { IsMdiContainer = true, Text = "Main" };
+            main.Show();
+            var form = new frm_Patient { MdiParent = main };
+            Ui.Show(form);
+            if (patientID > 0)
+            {
+                CatchObject_Focus(patientID);
+                form.frm_Patient_Main_Activated(null, null);
+            }
+            return form;
+        }
+
+        static void CatchObject_Focus(long patientID) { ZALVOVEX.Utilities.CatchObject._paIDViewFocus = patientID; }
+
+        static void ShowTab(frm_Patient form, string tab)
+        {
+            Ui.Get<XtraTabControl>(form, "tab_main").SelectedTabPage = Ui.Get<XtraTabPage>(form, tab);
+            Application.DoEvents();
+        }
+
+        static void Close(frm_Patient form)
+        {
+            Form main = form.MdiParent;
+            form.Close();
+            main.Close();
+        }
+
+        [Fact]
+        public void CustomerList_ShowsPatients_AndSearchFindsByNameOrPhone()
+        {
+            NewPatient("Trần Thị Bích", "0912000111");
+            NewPatient("Lê Văn Cường", "0912000222");
+            var form = Open(0);
+            var view = Ui.Get<GridView>(form, "gridView_BenhNhan");
+            Assert.True(view.RowCount >= 2);
+
+            Ui.Get<TextEdit>(form, "txt_TextFind").Text = "Bích";
+            Ui.Call(form, "btn_Find_Click", null, EventArgs.Empty);
+            Assert.Equal(1, view.RowCount);
+            Assert.Equal("Trần Thị Bích", view.GetDataRow(0)["PatientName"]);
+
+            Ui.Get<TextEdit>(form, "txt_TextFind").Text = "0912000222";
+            Ui.Call(form, "btn_Find_Click", null, EventArgs.Empty);
+            Assert.Equal(1, view.RowCount);
+            Assert.Equal("Lê Văn Cường", view.GetDataRow(0)["PatientName"]);
+            Close(form);
+        }
+
+        [Fact]
+        public void NewCustomer_IsAddedAndEdited_AndAnEmptyNameIsRefused()
+        {
+            var form = Open(0);
+            bool nameRefused = false;
+            Ui.WhenShown<frm_Patient_AddEdit>(d =>
+            {
+                Ui.Get<TextEdit>(d, "txt_MaBN").Text = "KH-PMD-01";
+                Ui.Get<TextEdit>(d, "txt_FullName").Text = "";
+                Ui.Click(d, "btn_Save_Click");
+                nameRefused = Ui.Messages.Contains("Bạn chưa nhập họ và tên khách hàng.") && !d.IsDisposed && d.Visible;
+                Ui.Get<TextEdit>(d, "txt_FullName").Text = "Phạm Minh Đức";
+                Ui.Get<TextEdit>(d, "txt_DiDong").Text = "0913-456-789";
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Add_Patient_Click");
+            Assert.True(nameRefused);
+            long id = Convert.ToInt64(Scalar("select PatientID from t_patient where PatientName = 'Phạm Minh Đức'"));
+            Assert.Equal("0913456789", Scalar("select Mobile from t_patient where PatientID = " + id));
+            Assert.Equal("Phạm Minh Đức", Ui.Get<GridView>(form, "gridView_BenhNhan").GetDataRow(0)["PatientName"]);
+
+            Ui.WhenShown<frm_Patient_AddEdit>(d =>
+            {
+                Ui.Get<TextEdit>(d, "txt_DiaChi").Text = "12 Lý Thường Kiệt";
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Edit_Patient_Click");
+            Assert.Equal("12 Lý Thường Kiệt", Scalar("select Address from t_patient where PatientID = " + id));
+            string printed = null;
+            Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmPatient_HoSoBenhAn>(p =>
+            {
+                DataTable info = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsPatient>(p, "_dsParent").Patient_Info;
+                printed = info.Rows.Count > 0 ? info.Rows[0]["PatientName"].ToString() : "";
+                p.Close();
+            });
+            Ui.Click(form, "btn_Print_HoSo_Click");
+            Assert.Equal("Phạm Minh Đức", printed);
+            Close(form);
+        }
+
+        [Fact]
+        public void Visit_WithProcedureAndPayment_IsSavedAndSeenAgain()
+        {
+            long id = NewPatient("Đỗ Thu Hà", "0912000333");
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            var view = Ui.Get<GridView>(form, "gridView_LanKham");
+            Assert.Equal(1, view.RowCount);
+
+            Ui.WhenShown<frm_Patient_ExamOper_AddEdit>(d =>
+            {
+                DataTable oper = d.tableOper;
+                DataRow row = oper.Rows.Count > 0 ? oper.Rows[0] : oper.Rows.Add("", 1, 0, 0, 0, 0, 0, 0, -1);
+                row["OperationDesc"] = "Nhổ răng khôn";
+                row["UnitPrice"] = 500000;
+                row["Money"] = 500000;
+                d.sumMoney = 500000;
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Call(form, "repositoryItemButton_Operation_ButtonClick", form, null);
+            view.FocusedColumn = view.Columns.ColumnByFieldName("HasCost");
+            view.SetRowCellValue(0, view.FocusedColumn, 300000m);
+
+            long examID = Convert.ToInt64(Scalar("select ExaminationID from t_examination where PatientID = " + id));
+            Assert.Equal("Nhổ răng khôn", Scalar("select OperationDesc from t_examination_oper where ExaminationID = " + examID));
+            Assert.Equal(500000m, Convert.ToDecimal(Scalar("select TotalCost from t_examination where ExaminationID = " + examID)));
+            Assert.Equal(200000m, Convert.ToDecimal(Scalar("select DebtCost from t_examination where ExaminationID = " + examID)));
+            Close(form);
+
+            form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            view = Ui.Get<GridView>(form, "gridView_LanKham");
+            Assert.Equal("Nhổ răng khôn", view.GetDataRow(0)["OperationDesc"]);
+            Assert.Equal(300000m, Convert.ToDecimal(view.GetDataRow(0)["HasCost"]));
+            Close(form);
+        }
+
+        [Fact]
+        public void OutpatientRecord_IsSavedAndSeenAgain()
+        {
+            long id = NewPatient("Vũ Quốc Khánh", "0912000444");
+            var form = Open(id);
+            ShowTab(form, "tab_BenhAn");
+            Ui.WhenShown<frm_BenhAn_AddEdit>(d =>
+            {
+                Ui.Get<TextEdit>(d, "txt_LyDoVaoVien").Text = "Đau răng hàm dưới";
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Add_BenhAn_Click");
+            Assert.Equal("Đau răng hàm dưới", Scalar("select LyDoVaoVien from t_benhan_ngoaitru where PatientID = " + id));
+            Close(form);
+
+            form = Open(id);
+            ShowTab(form, "tab_BenhAn");
+            Assert.Equal("Đau răng hàm dưới", Ui.Get<GridView>(form, "gridView_BenhAn").GetDataRow(0)["LyDoVaoVien"]);
+            string printed = null;
+            Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmPatient_HoSoBenhAn_NgoaiTru>(p =>
+            {
+                DataTable info = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsPatient>(p, "_dsParent").Patient_Info_BenhAn;
+                printed = info.Rows.Count > 0 ? info.Rows[0]["PatientName"] + " | " + info.Rows[0]["LyDoVaoVien"] : "";
+                p.Close();
+            });
+            Ui.Click(form, "btn_Print_BenhAn_Click");
+            Assert.Equal("Vũ Quốc Khánh | Đau răng hàm dưới", printed);
+            Close(form);
+        }
+
+        [Fact]
+        public void Prescription_IsSavedAndSeenAgain()
+        {
+            long id = NewPatient("Ngô Thanh Tâm", "0912000555");
+            Scalar("insert into t_material_unit (UnitName) values ('Viên')");
+            string unitID = Scalar("select max(UnitID) from t_material_unit").ToString();
+            var form = Open(id);
+            ShowTab(form, "tab_DonThuoc");
+            Ui.WhenShown<frm_Prescriptions_AddEdit>(d =>
+            {
+                Ui.Get<ComboBoxEdit>(d, "cbb_Type_MaDon").SelectedIndex = 4;
+                Ui.Get<LookUpEdit>(d, "lookUp_BacSi").EditValue = 1;
+                Ui.Get<MemoEdit>(d, "rich_ChanDoan").Text = "Viêm lợi";
+                d.tableSourcePharmacy.Rows.Add("1", "Amoxicillin 500mg", "10", unitID, "Ngày 2 lần", "AMO500", "Amoxicillin");
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Add_DonThuoc_Click");
+            Assert.Equal("Viêm lợi", Scalar("select ChanDoan from t_examination_prescriptions where PatientID = " + id));
+            Assert.Equal("Amoxicillin 500mg", Scalar("select p.PharmacyName from t_examination_prescriptions_pharmacy p join t_examination_prescriptions e on e.PrescriptionsID = p.PrescriptionsID where e.PatientID = " + id));
+            Close(form);
+
+            form = Open(id);
+            ShowTab(form, "tab_DonThuoc");
+            Assert.Equal("Viêm lợi", Ui.Get<GridView>(form, "gridView_DonThuoc").GetDataRow(0)["ChanDoan"]);
+            Assert.Equal("Amoxicillin 500mg", Ui.Get<GridView>(form, "gridView_Vatlieu_Thuoc").GetDataRow(0)["TenHieuThuoc"]);
+            string printed = null;
+            Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmExamination_Prescriptions>(p =>
+            {
+                var ds = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsPatient>(p, "_dsParent");
+                DataTable head = ds.ExaminationPrescription, drugs = ds.ExaminationPrescription_Pharmacy;
+                printed = head.Rows.Count > 0 && drugs.Rows.Count > 0 ? head.Rows[0]["PatientName"] + " | " + head.Rows[0]["ChanDoan"] + " | " + drugs.Rows[0]["PharmacyName"] + " | " + drugs.Rows[0]["SumNumber"] : "";
+                p.Close();
+            });
+            Ui.Click(form, "btn_Print_Click");
+            Assert.Equal("Ngô Thanh Tâm | Viêm lợi | Amoxicillin 500mg | 10 Viên", printed);
+            Close(form);
+        }
+
+        [Fact]
+        public void TreatmentPlan_IsSavedAndSeenAgain()
+        {
+            long id = NewPatient("Hoàng Mai Anh", "0912000666");
+            var form = Open(id);
+            ShowTab(form, "tab_KeHoach");
+            Ui.Click(form, "btn_Add_Plan_Click");
+            var view = Ui.Get<GridView>(form, "gridView_Plan");
+            view.FocusedColumn = view.Columns.ColumnByFieldName("OperationDesc");
+            view.SetRowCellValue(view.FocusedRowHandle, view.FocusedColumn, "Bọc sứ răng cửa");
+            Assert.Equal("Bọc sứ răng cửa", Scalar("select OperationDesc from t_patient_plan where PatientID = " + id));
+            Close(form);
+
+            form = Open(id);
+            ShowTab(form, "tab_KeHoach");
+            Assert.Equal("Bọc sứ răng cửa", Ui.Get<GridView>(form, "gridView_Plan").GetDataRow(0)["OperationDesc"]);
+            string printed = null;
+            Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmPatientPlan>(p =>
+            {
+                DataTable plan = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsPatient>(p, "_dsParent").PlanNew;
+                printed = plan.Rows.Count > 0 ? plan.Rows[0]["DichVu"].ToString() : "";
+                p.Close();
+            });
+            Ui.Click(form, "btn_Print_Plan_Click");
+            Assert.Equal("Bọc sứ răng cửa", printed);
+            Close(form);
+        }
+
+        [Fact]
+        public void Appointment_IsSavedAndSeenAgain_AndItsSlipPrints()
+        {
+            NewDoctor();
+            long id = NewPatient("Bùi Lan Phương", "0912000777");
+            var form = Open(id);
+            ShowTab(form, "tab_Appoint");
+            string printed = null;
+            Ui.WhenShown<ZALVOVEX.Dentistry.General.frm_Appointments_AddEdit>(d =>
+            {
+                Ui.Get<LookUpEdit>(d, "lookUp_BacSi").ItemIndex = 1;
+                Ui.Get<MemoEdit>(d, "memo_Content").Text = "Tái khám sau nhổ răng";
+                // "Lưu và in" (btn_Print) runs the save handler and asks for the slip
+                Ui.Call(d, "btn_Save_Click", Ui.Get<SimpleButton>(d, "btn_Print"), EventArgs.Empty);
+                if (d.Visible) d.Close();
+            });
+            Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmAppointment_Phieu>(p =>
+            {
+                var ds = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsGeneral>(p, "_dsGeneral");
+                DataTable t = ds.Appointment;
+                printed = t.Rows.Count > 0 ? t.Rows[0]["PatientName"] + " | " + t.Rows[0]["Content"] : "";
+                p.Close();
+            });
+            Ui.Click(form, "btn_Add_LichHen_Click");
+            Assert.Equal("Tái khám sau nhổ răng", Scalar("select Content from t_appointment where PatientID = " + id));
+            Assert.Equal("Bùi Lan Phương | Tái khám sau nhổ răng", printed);
+            Close(form);
+
+            form = Open(id);
+            ShowTab(form, "tab_Appoint");
+            Assert.Equal("Tái khám sau nhổ răng", Ui.Get<GridView>(form, "gridView_Appoint").GetDataRow(0)["Content"]);
+            Close(form);
+        }
+
+        [Fact]
+        public void LaboOrder_IsSavedAndSeenAgain_AndItsSlipPrints()
+        {
+            NewDoctor();
+            long id = NewPatient("Đinh Công Sơn", "0912000888");
+            var form = Open(id);
+            ShowTab(form, "tab_Labo");
+            Ui.WhenShown<ZALVOVEX.Dentistry.General.frm_Labo_AddEdit>(d =>
+            {
+                Ui.Get<LookUpEdit>(d, "lookUp_BacSi").ItemIndex = 1;
+                Ui.Get<TextEdit>(d, "txt_Labo").Text = "Labo Việt Mỹ";
+                Ui.Get<TextEdit>(d, "txt_ChiDinh").Text = "Răng sứ Zirconia";
+                Ui.Click(d, "btn_Save_Click");
+                if (d.Visible) d.Close();
+            });
+            Ui.Click(form, "btn_Add_Labo_Click");
+            Assert.Equal("Labo Việt Mỹ", Scalar("select Labo from t_labo where PatientID = " + id));
+            Close(form);
+
+            form = Open(id);
+            ShowTab(form, "tab_Labo");
+            Assert.Equal("Labo Việt Mỹ", Ui.Get<GridView>(form, "gridView_Labo").GetDataRow(0)["Labo"]);
+            string printed = null;
+            Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmPhieuDatLabo>(p =>
+            {
+                var ds = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsGeneral>(p, "_dsGeneral");
+                DataTable t = ds.Labo;
+                printed = t.Rows.Count > 0 ? t.Rows[0]["PatientName"] + " | " + t.Rows[0]["Labo"] + " | " + t.Rows[0]["Specify"] : "";
+                p.Close();
+            });
+            Ui.Click(form, "btn_Print_Labo_Click");
+            Assert.Equal("Đinh Công Sơn | Labo Việt Mỹ | Răng sứ Zirconia", printed);
+            Close(form);
+        }
+
+        [Fact]
+        public void FixMaterial_RecountsTheQuantityIssuedFromEachReceipt()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.OK);
+            Scalar("insert into t_material (MaterialName) values ('Composite A2')");
+            string materialID = Scalar("select max(MaterialID) from t_material").ToString();
+            Scalar("insert into t_material_added (DateAdded) values (now())");
+            string addedID = Scalar("select max(AddedID) from t_material_added").ToString();
+            Scalar("insert into t_material_added_detail (AddedID, MaterialID, SL_Nhap, SL_Xuat, Empty) values (" + addedID + ", " + materialID + ", 3, 7, 0)");
+            string detailID = Scalar("select max(ID) from t_material_added_detail").ToString();
+            Scalar("insert into t_material_export (MaterialID, IDAddedDetail, SL) values (" + materialID + ", " + detailID + ", 2), (" + materialID + ", " + detailID + ", 1)");
+
+            // the main window's menu "Fix material" shows the window on its own
+            var form = Ui.Show(new frm_FixMaterial());
+            Ui.Click(form, "btn_Fix_Click");
+            Assert.Equal(3f, Convert.ToSingle(Scalar("select SL_Xuat from t_material_added_detail where ID = " + detailID)));
+            Assert.True(Convert.ToBoolean(Scalar("select Empty from t_material_added_detail where ID = " + detailID)));
+            Assert.Contains(Ui.Messages, m => m.StartsWith("Đã sửa số liệu của 1 / "));
+            form.Close();
+        }
+    }
+}
