@@ -5,6 +5,12 @@ namespace DevExpress.XtraEditors
 {
     public class PopupContainerControl : PanelControl
     {
+        /// <summary>Hidden where the designer puts it: it shows only when an editor drops it down or the code shows it.</summary>
+        public PopupContainerControl()
+        {
+            Visible = false;
+        }
+
         /// <summary>The editor whose drop-down currently shows this panel.</summary>
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }
