@@ -15,10 +15,16 @@ namespace Dentistry.Tests.Report
     {
         static void Exec(string sql) { ExcuteQuery.ExcNonQuery(sql, TestDatabase.StoreConnectionString); }
 
+        /// <summary>Takes out what OneVisit and the tests put in, so that the other tests do not meet it.</summary>
+        static void Clear()
+        {
+            Exec("delete from t_labo where PatientID = 9001; delete from t_examination_oper where ExaminationID = 9001; delete from t_examination where ExaminationID = 9001; delete from t_patient where PatientID = 9001");
+        }
+
         /// <summary>A customer with a visit of 5 March 2024 and its two services (ids from 9000 up).</summary>
         static void OneVisit()
         {
-            Exec("delete from t_examination_oper where ExaminationID = 9001; delete from t_examination where ExaminationID = 9001; delete from t_patient where PatientID = 9001");
+            Clear();
             Exec("insert into t_patient (PatientID, PatientCode, PatientName, BranchID, Sex, CreateDate, EmployeeIDCreate) values (9001, 'KH9001', 'Nguyễn Văn Báo', 1, 1, '2024-03-01 08:00:00', 1)");
             Exec("insert into t_examination (ExaminationID, PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, HasCost, DebtCost, DiscountCost, Money) values (9001, 9001, 1, '2024-03-05 09:00:00', '2024-03-05 09:00:00', 'Nhổ răng khôn', 'Nhổ răng 48', 500000, 300000, 200000, 0, 300000)");
             Exec("insert into t_examination_oper (ID, ExaminationID, OperationDesc, Number, UnitPrice, DiscountCost) values (9001, 9001, 'Nhổ răng khôn', 1, 400000, 0), (9002, 9001, 'Cạo vôi răng', 2, 50000, 0)");
@@ -38,30 +44,33 @@ namespace Dentistry.Tests.Report
         [Fact]
         public void LaboOrders_OfTheRange_ShowInTheReport_AndExport()
         {
-            TestSession.LogIn();
-            OneVisit();
-            Exec("delete from t_labo where LaboID in (9001, 9002)");
-            Exec("insert into t_labo (LaboID, PatientID, DateSend, Labo, EmployeeID, Number, UnitPrice, Money, Payment, Debt, LoaiRang, BranchID) values "
-                + "(9001, 9001, '2024-03-05 10:00:00', 'Labo Sài Gòn', 1, 2, 1500000, 3000000, 1000000, 2000000, 'Sứ Zirconia', 1), "
-                + "(9002, 9001, '2024-05-05 10:00:00', 'Labo Hà Nội', 1, 1, 900000, 900000, 0, 900000, 'Sứ Titan', 1)");
-            Ui.Answer(DialogResult.OK);
-            var form = Ui.Show(new frmLabo());
-            Ui.Get<DateEdit>(form, "date_TuNgay").DateTime = new DateTime(2024, 3, 1);
-            Ui.Get<DateEdit>(form, "date_DenNgay").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
-            Ui.Click(form, "button_Print_Click");
-            Assert.Equal("", string.Join("|", Ui.Messages));
-            string text = PreviewText(form);
-            Assert.Contains("DANH SÁCH ĐẶT LABO", text);
-            Assert.Contains("Labo Sài Gòn", text);
-            Assert.DoesNotContain("Labo Hà Nội", text);
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                Exec("insert into t_labo (LaboID, PatientID, DateSend, Labo, EmployeeID, Number, UnitPrice, Money, Payment, Debt, LoaiRang, BranchID) values "
+                    + "(9001, 9001, '2024-03-05 10:00:00', 'Labo Sài Gòn', 1, 2, 1500000, 3000000, 1000000, 2000000, 'Sứ Zirconia', 1), "
+                    + "(9002, 9001, '2024-05-05 10:00:00', 'Labo Hà Nội', 1, 1, 900000, 900000, 0, 900000, 'Sứ Titan', 1)");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmLabo());
+                Ui.Get<DateEdit>(form, "date_TuNgay").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "date_DenNgay").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                string text = PreviewText(form);
+                Assert.Contains("DANH SÁCH ĐẶT LABO", text);
+                Assert.Contains("Labo Sài Gòn", text);
+                Assert.DoesNotContain("Labo Hà Nội", text);
 
-            // The viewer's "Xuất PDF" writes the pages it shows.
-            string pdf = Path.Combine(Path.GetTempPath(), "labo_" + Guid.NewGuid().ToString("N") + ".pdf");
-            Preview(form).ExecCommand(PrintingSystemCommand.ExportPdf, new object[] { pdf });
-            using (var document = PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
-                Assert.Equal(Preview(form).Document.PageCount, document.PageCount);
-            File.Delete(pdf);
-            form.Close();
+                // The viewer's "Xuất PDF" writes the pages it shows.
+                string pdf = Path.Combine(Path.GetTempPath(), "labo_" + Guid.NewGuid().ToString("N") + ".pdf");
+                Preview(form).ExecCommand(PrintingSystemCommand.ExportPdf, new object[] { pdf });
+                using (var document = PdfSharp.Pdf.IO.PdfReader.Open(pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import))
+                    Assert.Equal(Preview(form).Document.PageCount, document.PageCount);
+                File.Delete(pdf);
+                form.Close();
+            }
+            finally { Clear(); }
         }
 
         [Fact]
@@ -92,17 +101,21 @@ namespace Dentistry.Tests.Report
         [Fact]
         public void Receipt_OfAVisit_ListsItsServicesAndPayment()
         {
-            TestSession.LogIn();
-            OneVisit();
-            Ui.Answer(DialogResult.OK);
-            var form = Ui.Show(new frmExaminationCosts { examID = 9001 });
-            Assert.Equal("", string.Join("|", Ui.Messages));
-            string text = PreviewText(form);
-            Assert.Contains("PHIẾU THU", text);
-            Assert.Contains("Nguyễn Văn Báo", text);
-            Assert.Contains("Cạo vôi răng", text);
-            Assert.Contains("Đã thanh toán: 300", text);
-            form.Close();
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmExaminationCosts { examID = 9001 });
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                string text = PreviewText(form);
+                Assert.Contains("PHIẾU THU", text);
+                Assert.Contains("Nguyễn Văn Báo", text);
+                Assert.Contains("Cạo vôi răng", text);
+                Assert.Contains("Đã thanh toán: 300", text);
+                form.Close();
+            }
+            finally { Clear(); }
         }
     }
 }
