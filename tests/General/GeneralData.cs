@@ -31,11 +31,20 @@ namespace Dentistry.Tests.General
             }
         }
 
-        /// <summary>A patient of branch 1 with a name made unique by the caller.</summary>
+        /// <summary>
+        /// A patient of branch 1 with a name made unique by the caller; its code and its old
+        /// creation date keep it out of the numbering the screens give new patients.
+        /// </summary>
         public static long Patient(string name, string birthDay = "1990-05-05", string mobile = "0901000000")
         {
-            return Exec("INSERT INTO t_patient (PatientCode, PatientName, Sex, BirthDay, Mobile, Address, BranchID, CreateDate, EmployeeIDCreate) VALUES (@p0, @p1, 1, @p2, @p3, 'Hà Nội', 1, NOW(), 1)",
-                "BN" + Guid.NewGuid().ToString("N").Substring(0, 8), name, birthDay, mobile);
+            return Exec("INSERT INTO t_patient (PatientCode, PatientName, Sex, BirthDay, Mobile, Address, BranchID, CreateDate, EmployeeIDCreate) VALUES (@p0, @p1, 1, @p2, @p3, 'Hà Nội', 1, '2000-01-01', 1)",
+                "BN" + Digits(), name, birthDay, mobile);
+        }
+
+        /// <summary>Six random digits, for codes the program numbers (NV..., BN...).</summary>
+        public static string Digits()
+        {
+            return new Random().Next(100000, 999999).ToString();
         }
 
         /// <summary>

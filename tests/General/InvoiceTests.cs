@@ -33,7 +33,9 @@ namespace Dentistry.Tests.General
                 {
                     Ui.Get<TextEdit>(dialog, "txt_Search").Text = code;
                     Ui.Click(dialog, "btn_Search_Click");
-                    Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan").EditValue = patientID;
+                    LookUpEdit patients = Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan");
+                    patients.EditValue = patientID;
+                    patients.ClosePopup();
 
                     Ui.Click(dialog, "btn_Save_Click");
                     Assert.Equal("Bạn chưa nhập Tên công ty/HKD đơn vị xuất hoá đơn.", Ui.Messages.Single());

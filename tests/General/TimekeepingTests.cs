@@ -17,7 +17,7 @@ namespace Dentistry.Tests.General
         public void DayMarked_IsSavedCountedAndShownAfterReopening()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            long employeeID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, StatusWork, DisplayAll) VALUES (@p0, @p1, 'Đang làm', 1)", "NV" + tag, "Chấm công " + tag);
+            long employeeID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, StatusWork, DisplayAll) VALUES (@p0, @p1, 'Đang làm', 1)", "NV" + GeneralData.Digits(), "Chấm công " + tag);
             GeneralData.Exec("INSERT INTO t_employeet_branch_set (EmployeeID, BranchID) VALUES (@p0, 1)", employeeID);
             TestSession.LogIn();
             Ui.Answer(DialogResult.OK);
