@@ -20,7 +20,7 @@ namespace ZALVOVEX.Dentistry.General
         /// Minh", where " (C)" marks the row with Key set. Returns an empty string when no staff
         /// match or when the lookup throws, after the error has been shown.
         /// </summary>
-        private string EmployeeOpers(long examID)
+        internal static string EmployeeOpers(long examID)
         {
             var strResults = ""; string EmployeeName = ""; ;
             try

@@ -106,21 +106,22 @@ namespace ZALVOVEX.Dentistry.General
                 BeginInvoke(new Action(() =>
                 {
                     tableSalary_View.Rows.Clear();
-                    var beginMonthYear = Convert.ToDateTime("01/" + date_Thang.EditValue + "-" + (int)date_Nam.EditValue);
+                    if (lookUp_ChiNhanh_TheoKy.ItemIndex > 0) branchID_TheoKy = Convert.ToInt32(lookUp_ChiNhanh_TheoKy.EditValue);
+                    var beginMonthYear = new DateTime(date_Nam.DateTime.Year, date_Thang.DateTime.Month, 1);
                     // The end of the range is the last day of the month. For example, a 30-day
                     // month gives begin plus 29 days, so records dated on any day of the month
                     // fall inside the range.
-                    var endMonthYear = Convert.ToDateTime("01/" + date_Thang.EditValue + "-" + (int)date_Nam.EditValue).AddDays(DateTime.DaysInMonth((int)date_Nam.Value, date_Thang.DateTime.Month) - 1);
+                    var endMonthYear = beginMonthYear.AddDays(DateTime.DaysInMonth(beginMonthYear.Year, beginMonthYear.Month) - 1);
 
                     // The wait dialog and the grid layout are only prepared when at least one
                     // matching record exists. Otherwise the grid is just left cleared.
-                    if (DataLinq.entities.t_salary.Where(a => a.MonthYear >= beginMonthYear && a.MonthYear <= endMonthYear && ((bool)lookUp_ChiNhanh_TheoKy.EditValue != true || a.t_employee.BranchCode == (string)lookUp_ChiNhanh_TheoKy.EditValue)).Count() > 0)
+                    if (DataLinq.entities.t_salary.Where(a => a.MonthYear >= beginMonthYear && a.MonthYear <= endMonthYear && (branchID_TheoKy <= 0 || a.t_employee.t_employeet_branch_set.Any(b => b.BranchID == branchID_TheoKy))).Count() > 0)
                     {
                         Utils.Show_WaitDialogForm(DataLinq.entities.t_salary.Count(), "Vui lòng chờ...", "Đang nhập thông tin của từng nhân viên trong tháng " + beginMonthYear.ToString("MM/yyyy"), new Size(160, 50));
                         RenderSalaryForm();
                         // The projection pulls only the columns the grid needs, in a single query,
                         // before the rows are added one by one.
-                        foreach (var salaryObj in DataLinq.entities.t_salary.Where(a => (a.MonthYear >= beginMonthYear && a.MonthYear <= endMonthYear) && ((bool)lookUp_ChiNhanh_TheoKy.EditValue != true || a.t_employee.BranchCode == (string)lookUp_ChiNhanh_TheoKy.EditValue))
+                        foreach (var salaryObj in DataLinq.entities.t_salary.Where(a => (a.MonthYear >= beginMonthYear && a.MonthYear <= endMonthYear) && (branchID_TheoKy <= 0 || a.t_employee.t_employeet_branch_set.Any(b => b.BranchID == branchID_TheoKy)))
                             .Select(a => new
                             {
                                 EmployeeID = a.EmployeeID,

@@ -9,7 +9,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
     public partial class ucl_Income_Patient : UserControl
     {
         #region Ghi nợ
-        private void fill_GhiNo()
+        private void ViewPatientDebt()
         {
             // A fresh context is created on each fill so the queries read current data rather than
             // entities cached by an earlier load.
@@ -58,7 +58,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                     i++;
                     tableDebt.Rows.Add(bill.ExaminationID_Debt, i, bill.PatientCode_Debt, bill.PatientName_Debt
                         , bill.Sex_Debt == true ? _sex[0] : _sex[1], bill.ExaminationDate_Debt, bill.DebtCost_Debt
-                        , bill.BranchName_GhiNo, bill.BirthDay == null ? "" : bill.BirthDay, bill.Address, EmployeeOpers(bill.ExaminationID_Debt), bill.OperationDesc, bill.WorkDesc);
+                        , bill.BranchName_GhiNo, bill.BirthDay == null ? "" : bill.BirthDay, bill.Address, frm_CSKH.EmployeeOpers(bill.ExaminationID_Debt), bill.OperationDesc, bill.WorkDesc);
                 }
             }
             #endregion
@@ -104,7 +104,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                         i++;
                         tableDebt.Rows.Add(bill.ExaminationID_Debt, i, bill.PatientCode_Debt, bill.PatientName_Debt
                             , bill.Sex_Debt == true ? _sex[0] : _sex[1], bill.ExaminationDate_Debt, bill.DebtCost_Debt
-                            , bill.BranchName_GhiNo, bill.BirthDay == null ? "" : bill.BirthDay, bill.Address, EmployeeOpers(bill.ExaminationID_Debt), bill.OperationDesc, bill.WorkDesc);
+                            , bill.BranchName_GhiNo, bill.BirthDay == null ? "" : bill.BirthDay, bill.Address, frm_CSKH.EmployeeOpers(bill.ExaminationID_Debt), bill.OperationDesc, bill.WorkDesc);
                         _list.Add(bill.PatientID);
                     }
                     // Marks a patient whose latest visit had no debt, so their older visits are
@@ -157,7 +157,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                         i++;
                         tableDebt.Rows.Add(bill.ExaminationID_Debt, i, bill.PatientCode_Debt, bill.PatientName_Debt
                             , bill.Sex_Debt == true ? _sex[0] : _sex[1], bill.ExaminationDate_Debt, bill.DebtCost_Debt
-                            , bill.BranchName_GhiNo, bill.BirthDay == null ? "" : bill.BirthDay, bill.Address, EmployeeOpers(bill.ExaminationID_Debt), bill.OperationDesc, bill.WorkDesc);
+                            , bill.BranchName_GhiNo, bill.BirthDay == null ? "" : bill.BirthDay, bill.Address, frm_CSKH.EmployeeOpers(bill.ExaminationID_Debt), bill.OperationDesc, bill.WorkDesc);
                         _list.Add(bill.PatientID);
                     }
                     if (!_list.Contains(bill.PatientID)) _list.Add(bill.PatientID);

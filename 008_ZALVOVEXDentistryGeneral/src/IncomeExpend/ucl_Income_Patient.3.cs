@@ -19,7 +19,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
         /// dated in the period as extra rows. The doctor filter decides between the two visit
         /// queries; payment method, search text and branch filters apply to both.
         /// </summary>
-        void ny()
+        void ViewHistoryPayment()
         {
             // A new context is made on every reload, so the rows read always come straight from
             // the database and not from entities cached by an earlier load.
@@ -170,7 +170,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                         item.ReturnCosts,
                         chuaThu,
                         item.HTTT_Name,
-                        EmployeeOpers(item.ExamID_Costs),
+                        frm_CSKH.EmployeeOpers(item.ExamID_Costs),
                         item.OperationDesc,
                         item.WorkDesc,
                         item.Mobile,
@@ -298,7 +298,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                         item.ReturnCosts,
                         chuaThu,
                         item.HTTT_Name,
-                        EmployeeOpers(item.ExamID_Costs),
+                        frm_CSKH.EmployeeOpers(item.ExamID_Costs),
                         item.OperationDesc,
                         item.WorkDesc,
                         item.Mobile,
