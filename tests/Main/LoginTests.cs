@@ -121,6 +121,11 @@ namespace Dentistry.Tests.Main
             finally
             {
                 TestSession.LogIn();
+                using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+                {
+                    conn.Open();
+                    new MySqlCommand("delete from t_users where UserName = 'letan_doimatkhau'", conn).ExecuteNonQuery();
+                }
             }
         }
     }

@@ -37,6 +37,8 @@ namespace Dentistry.Tests
             using (frm_Login_Client login = Ui.Show(new frm_Login_Client()))
             {
                 Fill(login, userName, password, accessCode);
+                // The login leaves its wait window open for the main window to close (ChooseBranchUser).
+                Utils.Close_WaitDialogForm();
                 return login.DialogResult == DialogResult.OK ? null : string.Join(" | ", Ui.Messages);
             }
         }
