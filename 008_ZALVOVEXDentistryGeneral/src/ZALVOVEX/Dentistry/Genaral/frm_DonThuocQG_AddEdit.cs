@@ -171,9 +171,10 @@ namespace ZALVOVEX.Dentistry.Genaral
         {
             try
             {
-                // The posted action is empty, so loading does no work after the form is shown.
+                // The load runs once the form is shown: jf() fills the dialog.
                 this.BeginInvoke((Action)(() =>
                 {
+                    jf();
                 }));
             }
             catch (Exception ex)

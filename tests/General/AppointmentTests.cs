@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using Xunit;
+using ZALVOVEX.Dentistry.General;
+
+namespace Dentistry.Tests.General
+{
+    /// <summary>
+    /// The appointment book (frm_Appointments): an appointment booked on the doctors' day calendar
+    /// for a patient and a time is saved and shows on the calendar when the screen is reopened;
+    /// the booking dialog refuses an appointment without a patient.
+    /// </summary>
+    public class AppointmentTests
+    {
+        static frm_Appointments OpenDayCalendar(DateTime day)
+        {
+            frm_Appointments form = Ui.Show(new frm_Appointments());
+            form.Appointments_LoadForm();
+            Ui.Get<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1;
+            Ui.Get<DateEdit>(form, "date_Ngay_MoiNgay").DateTime = day;
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void Appointment_BookedForAPatientAndATime_ShowsAfterReopening()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long patientID = GeneralData.Patient("Lịch hẹn " + tag);
+            long doctorID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, EmployeeName_LichHen, StatusWork, DisplayAll, DisplayDoctorList, HienThiLichHen) VALUES (@p0, @p1, @p1, 'Đang làm', 1, 1, 1)",
+                "NV" + GeneralData.Digits(), "Bác sĩ " + tag);
+            DateTime day = DateTime.Today.AddDays(2);
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.OK);
+
+            using (frm_Appointments form = OpenDayCalendar(day))
+            {
+                GeneralData.WhenShown<frm_Appointments_AddEdit_New>(dialog =>
+                {
+                    Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
+                    Assert.Equal("Bạn chưa chọn bệnh nhân cho cuộc hẹn.", Ui.Messages.Single());
+
+                    Ui.Get<LookUpEdit>(dialog, "lookUp_BacSi").EditValue = (int)doctorID;
+                    Ui.Get<TextEdit>(dialog, "txt_Search").Text = "Lịch hẹn " + tag;
+                    Ui.Call(dialog, "FillPatient");
+                    LookUpEdit patients = Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan");
+                    patients.EditValue = patientID;
+                    patients.ClosePopup();
+                    Ui.Get<DateEdit>(dialog, "date_Day").DateTime = day;
+                    Ui.Get<DateEdit>(dialog, "date_TuNgay").DateTime = day.AddHours(9);
+                    Ui.Get<DateEdit>(dialog, "date_DenNgay").DateTime = day.AddHours(9.5);
+                    Ui.Get<MemoEdit>(dialog, "memo_Content").Text = "Trám răng";
+                    Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
+                });
+                Ui.Click(form, "btn_Add_Click");
+                GeneralData.Check();
+            }
+            long appID = Convert.ToInt64(GeneralData.Scalar("SELECT AppointmentsID FROM t_appointment WHERE PatientID = @p0", patientID));
+            Assert.Equal(day.AddHours(9), Convert.ToDateTime(GeneralData.Scalar("SELECT BeginTime FROM t_appointment WHERE AppointmentsID = @p0", appID)));
+
+            using (frm_Appointments form = OpenDayCalendar(day))
+            {
+                DataRow shown = Ui.Get<DataTable>(form, "tableAppointment_MoiNgay").Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["AppointmentsID"]) == appID);
+                Assert.Equal(doctorID, Convert.ToInt64(shown["EmployeeID"]));
+                Assert.Equal(day.AddHours(9), shown["BeginTime"]);
+            }
+        }
+    }
+}
