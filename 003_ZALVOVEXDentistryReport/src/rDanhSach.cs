@@ -22,6 +22,7 @@ namespace ZALVOVEX.Dentistry.Report
         private readonly XRTableRow headerRow = new XRTableRow();
         private readonly XRTableRow detailRow = new XRTableRow();
         private readonly XRTableRow sumRow = new XRTableRow();
+        private readonly XRSubreport xrSubreport_Header = new XRSubreport();
         private readonly XRTable headerTable;
         private readonly XRTable detailTable;
         private readonly XRTable sumTable;
@@ -35,9 +36,17 @@ namespace ZALVOVEX.Dentistry.Report
             Font = new Font("Times New Roman", 10F);
             Bands.AddRange(new Band[] { new TopMarginBand { HeightF = 40 }, reportHeader, pageHeader, detail, reportFooter, new BottomMarginBand { HeightF = 40 } });
 
-            reportHeader.Controls.Add(Label(title, 65, 30, new Font("Times New Roman", 15F, FontStyle.Bold)));
-            reportHeader.Controls.Add(Label(subTitle, 95, 20, new Font("Times New Roman", 10F, FontStyle.Italic)));
-            infoTop = 120;
+            xrSubreport_Header.ReportSource = new rHeader();
+            xrSubreport_Header.BoundsF = new RectangleF(0, 0, 540, 100);
+            xrSubreport_Header.BeforePrint += (s, e) =>
+            {
+                rHeader header = (rHeader)xrSubreport_Header.ReportSource;
+                header.DataSource = header.LoadHeaderInfo();
+            };
+            reportHeader.Controls.Add(xrSubreport_Header);
+            reportHeader.Controls.Add(Label(title, 105, 30, new Font("Times New Roman", 15F, FontStyle.Bold)));
+            reportHeader.Controls.Add(Label(subTitle, 135, 20, new Font("Times New Roman", 10F, FontStyle.Italic)));
+            infoTop = 160;
             reportHeader.HeightF = infoTop;
 
             // The tables show once they have a column: a slip may have none.
@@ -82,15 +91,15 @@ namespace ZALVOVEX.Dentistry.Report
 
         /// <summary>
         /// A column of the table: its caption, the field of DataMember it shows, its share of the
-        /// width and the field of SumMember that its total shows (DataMember and SumMember are set
-        /// first).
+        /// width, the field of SumMember that its total shows (DataMember and SumMember are set
+        /// first) and the format of its values ("{0:dd/MM/yyyy}" ...).
         /// </summary>
-        public void AddColumn(string field, string caption, double width, string sumField = null)
+        public void AddColumn(string field, string caption, double width, string sumField = null, string format = "")
         {
             headerTable.Visible = detailTable.Visible = true;
             headerRow.Cells.Add(new XRTableCell { Text = caption, Weight = width, TextAlignment = TextAlignment.MiddleCenter, BackColor = Color.Gainsboro });
             XRTableCell cell = new XRTableCell { Weight = width, TextAlignment = TextAlignment.MiddleLeft, Padding = new PaddingInfo(3, 3, 0, 0) };
-            cell.DataBindings.Add(new XRBinding("Text", null, DataMember + "." + field));
+            cell.DataBindings.Add(new XRBinding("Text", null, DataMember + "." + field, format));
             detailRow.Cells.Add(cell);
             XRTableCell sum = new XRTableCell { Weight = width, TextAlignment = TextAlignment.MiddleLeft, Padding = new PaddingInfo(3, 3, 0, 0) };
             if (sumField != null)
