@@ -43,6 +43,14 @@ INSERT INTO t_config_zalozns (Script, Value, Description, BranchID) VALUES
   ('LoginResult', '",5,access_token,5', 'Login answer split on ", token at piece 5', 1),
   ('SendResult', '",0,Success', 'Send answer holds Success when sent', 1);
 
+INSERT INTO t_config_invoice (Script, Value, Description, BranchID) VALUES
+  ('Viettel_LinkAPI_Login', 'http://127.0.0.1:8750/invoice/auth/login', 'E-invoice login', 1),
+  ('Viettel_LinkAPI_Post', 'http://127.0.0.1:8750/invoice/', 'E-invoice service base link', 1),
+  ('Viettel_UserName', 'dentistry', 'E-invoice user', 1),
+  ('Viettel_Password', 'dentistry', 'E-invoice password', 1),
+  ('Viettel_PostResult_Login', '",3,access_token', 'Login answer split on ", token at piece 3', 1),
+  ('Viettel_PostResult_Post', '",13,invoiceNo', 'Issue answer split on ", invoice number at piece 13', 1);
+
 INSERT INTO t_config_donthuoc (Script, Value, Description, BranchID) VALUES
   ('LinkAPI_CSKCB', 'http://127.0.0.1:8750/donthuoc/login-clinic', 'National prescriptions: clinic login', 1),
   ('LinkAPI_DangNhap_BS', 'http://127.0.0.1:8750/donthuoc/login-doctor', 'National prescriptions: doctor login', 1),

@@ -234,11 +234,12 @@ start_ftp() {
     export DENTISTRY_FTP_URL="ftp://127.0.0.1:$port/"
 }
 
-# Points the database's config rows from the seed's addresses at this run's stand-ins.
+# Points the database's config rows (every t_config_* table's Value) from the seed's addresses at
+# this run's stand-ins.
 point_services_at() {
-    db_admin "$1" -e "SET @seed = '$SEED_SERVICES_URL', @run = '$DENTISTRY_SERVICES_URL';
-        UPDATE t_config_sms SET Value = REPLACE(Value, @seed, @run);
-        UPDATE t_config_zalozns SET Value = REPLACE(Value, @seed, @run);
-        UPDATE t_config_donthuoc SET Value = REPLACE(Value, @seed, @run);
-        UPDATE t_config_server SET Value = REPLACE(REPLACE(Value, @seed, @run), '$SEED_FTP_URL', '$DENTISTRY_FTP_URL');"
+    local table
+    for table in $(db_admin -N -B -e "SELECT table_name FROM information_schema.columns
+            WHERE table_schema = '$1' AND table_name LIKE 't\\_config\\_%' AND column_name = 'Value'"); do
+        db_admin "$1" -e "UPDATE \`$table\` SET Value = REPLACE(REPLACE(Value, '$SEED_SERVICES_URL', '$DENTISTRY_SERVICES_URL'), '$SEED_FTP_URL', '$DENTISTRY_FTP_URL');"
+    done
 }

@@ -12,47 +12,14 @@ namespace Dentistry.Tests.Services
 {
     /// <summary>
     /// The program's senders (007 Utils) reach the outside services' stand-ins with the data given,
-    /// and the answers read as the screens read them (customer care, invoices, national
-    /// prescriptions, patient images).
+    /// and the answers read as the screens read them: refusals, the invoice draft, and the jobs
+    /// whose screens are not in the build yet (005 frm_Patient's images, 008 frm_DonThuocQG).
     /// </summary>
     public class OutsideServicesTests
     {
         public OutsideServicesTests()
         {
             Ui.Answer(DialogResult.OK);
-        }
-
-        [Fact]
-        public void AppointmentReminderSms_ReachesTheGateway()
-        {
-            // As the reminder timer (006 frm_MdiMain.11) sends it: the unsigned text.
-            string text = Utils.ConvertToUnsign("Chị Lan có lịch hẹn ngày 20/12/2024 lúc 09:00");
-            string answer = Utils.SendSMS(Config("t_config_sms", "SMS_LinkCompleted"), "0912345678", text, "");
-
-            string[] rule = Config("t_config_sms", "SMS_SendResult").Split(',');
-            Assert.Equal(rule[2], Piece(answer, rule[0], Convert.ToInt32(rule[1])));
-            var sms = LastRecord("sms");
-            Assert.Equal("84912345678", sms["phone"]);
-            Assert.Equal("Chi Lan co lich hen ngay 20/12/2024 luc 09:00", sms["message"]);
-        }
-
-        [Fact]
-        public void ZaloZnsMessage_ReachesTheGatewayWithTheLoginsToken()
-        {
-            string rule = Config("t_config_zalozns", "LoginResult");
-            string login = Login(Config("t_config_zalozns", "LinkLogin"), "{\"username\":\"" + Config("t_config_zalozns", "Username") +
-                "\",\"password\":\"" + Config("t_config_zalozns", "Password") + "\",\"media_code\":\"" + Config("t_config_zalozns", "Media_code") + "\"}");
-            string token = Piece(login, rule, Convert.ToInt32(rule.Split(',')[3]));
-            Assert.True(DateTime.Parse(login.Split('"')[9]) > DateTime.Now);
-
-            string answer = Utils.SendZaloZNS(token, Config("t_config_zalozns", "LinkSendMessage"), "0912345678", "ZNS", "TEMPLATE_LICHHEN", "NHAKHOA",
-                "\"name\":\"Nguyễn Thị Lan\",\"date\":\"20/12/2024\"");
-
-            Assert.Contains(Config("t_config_zalozns", "SendResult").Split(',')[2], answer);
-            var zns = LastRecord("zns");
-            Assert.Equal("0912345678", zns["phone"]);
-            Assert.Equal("TEMPLATE_LICHHEN", ((IList)zns["template_codes"])[0]);
-            Assert.Equal("Nguyễn Thị Lan", ((IDictionary)zns["params"])["name"]);
         }
 
         [Fact]
@@ -65,22 +32,17 @@ namespace Dentistry.Tests.Services
             Assert.Equal("401", pieces[pieces.Length - 1].Substring(0, 3));
         }
 
-        // t_config_invoice comes with 008's model (not in the schema yet): until then the invoice
-        // links are the run's stand-in's, with the service's account.
-        static readonly string InvoiceLink = Environment.GetEnvironmentVariable("DENTISTRY_SERVICES_URL") + "invoice/";
-
         static string InvoiceToken()
         {
-            string login = Login(InvoiceLink + "auth/login", "{\"username\":\"" + Environment.GetEnvironmentVariable("DENTISTRY_SERVICES_USER") +
-                "\",\"password\":\"" + Environment.GetEnvironmentVariable("DENTISTRY_SERVICES_PASSWORD") + "\"}");
-            Assert.Contains("access_token", login);
+            string login = Login(Config("t_config_invoice", "Viettel_LinkAPI_Login"), "{\"username\":\"" + Config("t_config_invoice", "Viettel_UserName") +
+                "\",\"password\":\"" + Config("t_config_invoice", "Viettel_Password") + "\"}");
             return login.Split('"')[3];
         }
 
         static string Issue(string token, string items, string command = "createInvoice")
         {
             // The pieces as frm_HoaDon.4 btn_KetNoiXuat_Click writes them.
-            return Utils.SendInvoiceViettel(token, InvoiceLink + "InvoiceAPI/InvoiceWS/" + command + "/0312345678",
+            return Utils.SendInvoiceViettel(token, Config("t_config_invoice", "Viettel_LinkAPI_Post") + "InvoiceAPI/InvoiceWS/" + command + "/0312345678",
                 "\"transactionUuid\": \"" + Guid.NewGuid() + "\",\"invoiceType\": \"1\",\"templateCode\": \"1/001\",\"invoiceSeries\": \"K24TAA\",\"invoiceIssuedDate\": " +
                 Utils.ToUnixMilliseconds(DateTime.Now) + ",\"currencyCode\": \"VND\",\"exchangeRate\": 1,\"adjustmentType\": \"1\",\"paymentStatus\": true,\"cusGetInvoiceRight\": true",
                 "\"buyerName\": \"Trần Văn Bình\",\"buyerAddressLine\": \"12 Lê Lợi\"",
@@ -88,31 +50,6 @@ namespace Dentistry.Tests.Services
                 "{\"paymentMethod\": \"1\",\"paymentMethodName\": \"TM\"}", items,
                 "\"totalAmountWithoutTax\": 300000,\"totalTaxAmount\": 0,\"totalAmountWithTax\": 300000,\"totalAmountWithTaxInWords\": \"Ba trăm nghìn đồng\"",
                 "{\"taxPercentage\": -2,\"taxableAmount\": 300000,\"taxAmount\": 0}");
-        }
-
-        [Fact]
-        public void EInvoice_IsIssuedWithTheServicesNumberAndItsPdfFetched()
-        {
-            string token = InvoiceToken();
-            string answer = Issue(token, "{\"lineNumber\": 1,\"itemCode\": \"\",\"itemName\": \"Cạo vôi răng\",\"unitName\": \"Lần\",\"unitPrice\": 300000,\"quantity\": 1,\"itemTotalAmountWithoutTax\": 300000,\"itemTotalAmountWithTax\": 300000,\"taxPercentage\": -2,\"taxAmount\": 0}");
-
-            Assert.Contains("invoiceNo", answer);
-            string[] pieces = answer.Split('"');
-            string invoiceNo = pieces[13];
-            Assert.StartsWith("K24TAA", invoiceNo);
-            Assert.True(int.Parse(invoiceNo.Substring("K24TAA".Length)) > 0);
-            Assert.Contains("null", pieces[24]);
-            Assert.Equal(invoiceNo, LastRecord("invoices")["invoiceNo"]);
-
-            // As frm_HoaDon.5 btn_Print_Click fetches and reads it.
-            string file = Utils.SendInvoiceViettel_GetFile(token, InvoiceLink + "InvoiceAPI/InvoiceUtilsWS/getInvoiceRepresentationFile",
-                "0312345678", invoiceNo, "1/001", "PDF");
-            Assert.Contains("errorCode\":200,", file);
-            string pdf = Encoding.ASCII.GetString(Convert.FromBase64String(file.Split('"')[7]));
-            Assert.StartsWith("%PDF", pdf);
-            Assert.Contains("So: " + invoiceNo, pdf);
-            Assert.Contains("Tran Van Binh", pdf);
-            Assert.Equal(invoiceNo + ".pdf", Path.GetFileName(file.Split('"')[13]));
         }
 
         [Fact]
@@ -129,7 +66,7 @@ namespace Dentistry.Tests.Services
         {
             string answer = Issue(InvoiceToken(), "");
 
-            Assert.DoesNotContain("invoiceNo", answer);
+            Assert.DoesNotContain(Config("t_config_invoice", "Viettel_PostResult_Post").Split(',')[2], answer);
             Assert.Contains("Hoá đơn không có dòng hàng hoá, dịch vụ", answer);
         }
 
