@@ -5,6 +5,8 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using ZALVOVEX.Separate;
+using ZALVOVEX.Separate.CloudSync;
 using ZALVOVEX.Utilities;
 using static Dentistry.Tests.Services.StandIns;
 
@@ -13,7 +15,8 @@ namespace Dentistry.Tests.Services
     /// <summary>
     /// The program's senders (007 Utils) reach the outside services' stand-ins with the data given,
     /// and the answers read as the screens read them: refusals, the invoice draft, and the jobs
-    /// whose screens are not in the build yet (005 frm_Patient's images, 008 frm_DonThuocQG).
+    /// whose screens are not in the build yet (005 frm_Patient's images, 008 frm_DonThuocQG), and
+    /// the cloud image store through 004's CloudSyncApi.
     /// </summary>
     public class OutsideServicesTests
     {
@@ -91,6 +94,25 @@ namespace Dentistry.Tests.Services
             Assert.Equal(code, received["ma_don_thuoc"]);
             Assert.Contains((string)received["ma_don_thuoc_quoc_gia"], answer);
             Assert.Equal("Lê Thị Hoa", ((IDictionary)received["prescription"])["ho_ten_benh_nhan"]);
+        }
+
+        [Fact]
+        public void CloudImage_IsUploadedWithinThePlanAndReadBack()
+        {
+            TestSession.LogIn();
+            CloudSyncApi api = new CloudSyncApi(CloudSyncConfig.Load());
+            api.Login(Variable._userLogin.UserName, Variable._userLogin.Password);
+            string file = DateTime.Now.Ticks + ".jpg";
+            byte[] image = Encoding.ASCII.GetBytes("image bytes " + file);
+
+            api.UploadImage(file, image);
+
+            Assert.Contains(file, api.ListImages());
+            Assert.Equal(image, api.DownloadImage(file));
+            StorageQuota quota = api.GetStorageQuota();
+            Assert.True(quota.IsEnabled);
+            Assert.InRange(quota.UsedBytes, image.Length, quota.LimitBytes);
+            Assert.Equal(file, LastRecord("images")["file"]);
         }
 
         [Fact]
