@@ -49,4 +49,18 @@ export DENTISTRY_DB_NAME DENTISTRY_ACCESS_CODE
 log "Test database $DENTISTRY_DB_NAME on $DENTISTRY_DB_HOST:$DENTISTRY_DB_PORT, DISPLAY=$DISPLAY."
 
 dotnet build Dentistry.sln
-dotnet test tests/Dentistry.Tests.csproj --no-build "$@"
+
+# Mono's test host now and then dies as it starts (a crash of the runtime, before any test): then the
+# tests run once more on a fresh database. A failing test is not run again.
+run_tests() {
+    dotnet test tests/Dentistry.Tests.csproj --no-build "$@" 2>&1 | tee "$SERVICES_RUN/test.log"
+    return "${PIPESTATUS[0]}"
+}
+if ! run_tests "$@"; then
+    grep -q "Test Run Aborted\|test run was aborted\|Test host process crashed" "$SERVICES_RUN/test.log" || exit 1
+    log "The test host died; the tests run once more on a fresh database."
+    db_admin -e "DROP DATABASE IF EXISTS \`${DENTISTRY_DB_NAME}\`;"
+    create_database "$DENTISTRY_DB_NAME"
+    point_services_at "$DENTISTRY_DB_NAME"
+    run_tests "$@"
+fi
