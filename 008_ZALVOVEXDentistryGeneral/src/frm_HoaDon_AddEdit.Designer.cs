@@ -567,6 +567,13 @@ namespace ZALVOVEX.Dentistry.General
             this.lookUp_BenhNhan.Name = "lookUp_BenhNhan";
             this.lookUp_BenhNhan.Location = new System.Drawing.Point(380, 6);
             this.lookUp_BenhNhan.Size = new System.Drawing.Size(320, 22);
+            this.lookUp_BenhNhan.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("PatientCode", "Mã KH", 70, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Center),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("PatientName", 120, "Họ và tên"),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("BirthDay", "Năm sinh", 80, DevExpress.Utils.FormatType.Custom, "dd/MM/yyyy", true, DevExpress.Utils.HorzAlignment.Center),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("BranchName", 100, "Chi nhánh")});
+            this.lookUp_BenhNhan.Properties.NullText = "Danh sách tìm kiếm khách hàng";
+            this.lookUp_BenhNhan.Properties.PopupWidth = 490;
             this.panel_Patient.Controls.Add(this.lookUp_BenhNhan);
             // 
             // btn_Search

@@ -34,7 +34,7 @@ namespace Dentistry.Tests.General
             long doctorID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, EmployeeName_LichHen, StatusWork, DisplayAll, DisplayDoctorList, HienThiLichHen) VALUES (@p0, @p1, @p1, 'Đang làm', 1, 1, 1)",
                 "NV" + GeneralData.Digits(), "Bác sĩ " + tag);
             DateTime day = DateTime.Today.AddDays(2);
-            TestSession.LogIn();
+            GeneralData.LogIn();
             Ui.Answer(DialogResult.OK);
 
             using (frm_Appointments form = OpenDayCalendar(day))

@@ -17,7 +17,7 @@ namespace Dentistry.Tests.General
     {
         static frm_CSKH Open()
         {
-            TestSession.LogIn();
+            GeneralData.LogIn();
             Ui.Answer(DialogResult.Yes);
             return Ui.Show(new frm_CSKH());
         }

@@ -9,6 +9,17 @@ namespace Dentistry.Tests.General
     /// </summary>
     public static class GeneralData
     {
+        /// <summary>
+        /// The shared login, then what the main window's ChooseBranchUser sets before any of
+        /// these screens opens: the number of branches, which decides whether the branch pickers
+        /// show (so a test does not depend on what an earlier test left there).
+        /// </summary>
+        public static void LogIn()
+        {
+            TestSession.LogIn();
+            ZALVOVEX.Separate.Variable._count_branch = Convert.ToInt32(Scalar("SELECT COUNT(*) FROM t_branch"));
+        }
+
         /// <summary>Runs an insert/update and gives the new row's id.</summary>
         public static long Exec(string sql, params object[] values)
         {

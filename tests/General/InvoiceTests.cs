@@ -25,7 +25,7 @@ namespace Dentistry.Tests.General
             string service = "Cạo vôi " + tag;
             GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName, ThueVAT) VALUES (@p0, @p1, 200000, 'Lần', 10)", "DV" + tag, service);
 
-            TestSession.LogIn();
+            GeneralData.LogIn();
             Ui.Answer(DialogResult.Yes);
             using (frm_HoaDon form = Ui.Show(new frm_HoaDon()))
             {

@@ -23,7 +23,7 @@ namespace Dentistry.Tests.General
             long patientID = GeneralData.Patient("Labo " + tag);
             long partnerID = GeneralData.Exec("INSERT INTO t_labo_partner (PartnerName) VALUES (@p0)", "Labo Việt " + tag);
             GeneralData.Exec("INSERT INTO t_labo_partner_detail (PartnerID, LabTypeName, UnitPrice) VALUES (@p0, 'Sứ Zirconia', 1500000)", partnerID);
-            TestSession.LogIn();
+            GeneralData.LogIn();
             Ui.Answer(DialogResult.Yes);
 
             using (frm_Labo form = Ui.Show(new frm_Labo()))

@@ -21,7 +21,7 @@ namespace Dentistry.Tests.General
             long patientID = GeneralData.Patient("Đơn thuốc " + tag);
             long prescriptionID = GeneralData.Exec("INSERT INTO t_examination_prescriptions (PatientID, EmployeeID, DateEstablished, BranchID, MaDon, ChanDoan) VALUES (@p0, 1, NOW(), 1, @p1, 'K02 - Sâu răng')",
                 patientID, "MD" + tag);
-            TestSession.LogIn();
+            GeneralData.LogIn();
             Ui.Answer(DialogResult.Yes);
 
             using (frm_DonThuocQG form = Ui.Show(new frm_DonThuocQG()))

@@ -21,7 +21,7 @@ namespace Dentistry.Tests.General
     {
         static frm_SaleCTV Open()
         {
-            TestSession.LogIn();
+            GeneralData.LogIn();
             Ui.Answer(DialogResult.Yes);
             return Ui.Show(new frm_SaleCTV());
         }
