@@ -165,9 +165,10 @@ namespace ZALVOVEX.Dentistry.General
                 // the prescription has none.
                 int branchID = t_examination_prescriptions.BranchID != null ? t_examination_prescriptions.BranchID.Value : t_examination_prescriptions.t_patient.BranchID;
                 // The token, send link and result setting stay cached in Variable across sends.
-                // They are read again only when no token is cached or the prescription belongs to
-                // a different branch than the cached one.
-                if (string.IsNullOrEmpty(Variable._donthuoc_TokenAccess) || Variable._donthuoc_BranchID != branchID)
+                // They are read again when no token is cached, the prescription belongs to a
+                // different branch than the cached one, or only the token is cached (the doctor's
+                // login on the settings tab caches the token alone).
+                if (string.IsNullOrEmpty(Variable._donthuoc_TokenAccess) || Variable._donthuoc_BranchID != branchID || Variable._donthuoc_LinkSend == null)
                 {
                     // The branch ID is stored before the three settings are checked. If a setting
                     // is missing, the method returns with this ID already set, so a later send for

@@ -64,6 +64,9 @@ namespace Dentistry.Tests.General
                     Assert.Equal("Vui lòng nhập vào số điện thoại.", Ui.Messages.Single());
                     Ui.Get<TextEdit>(dialog, "txt_SDT").Text = "0901000000";
                     Ui.Get<MemoEdit>(dialog, "memo_Content").Text = "Đã nhắc lịch";
+                    // With one branch the dialog preselects branch 9 (the program's single
+                    // branch), which the seed's branch 1 is not: the seed's branch is taken.
+                    Ui.Get<LookUpEdit>(dialog, "lookUp_ChiNhanh").EditValue = 1;
                     Ui.Click(dialog, "btn_Save_Click");
                 });
                 overdue.ClearSelection();

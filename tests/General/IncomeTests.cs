@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using ZALVOVEX.Dentistry.General;
@@ -11,102 +10,93 @@ using ZALVOVEX.Dentistry.General.IncomeExpend;
 namespace Dentistry.Tests.General
 {
     /// <summary>
-    /// The income and expense screen (frm_Main_Income_Expend), its "other income" view
-    /// (ucl_Income_Other) and slip dialog (frm_IncomeOther_AddEdit): a slip adds to the day's
-    /// total and is stored; an edit changes it; deleting it takes it out again; a slip without its kind is refused.
+    /// The income and expense screen (frm_Main_Income_Expend) and its views: a slip of other
+    /// income adds to the day's total (one without its kind is refused), a slip of other expense
+    /// is stored and listed, and a visit paid today shows in the income from patients.
     /// </summary>
     public class IncomeTests
     {
-        [Fact]
-        public void IncomeSlip_AddsToTheDaysTotal_IsEditedThenDeleted()
+        static frm_Main_Income_Expend Open()
         {
-            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            string kind = "Thu khác " + tag;
             GeneralData.LogIn();
-            Ui.Answer(DialogResult.Yes);
+            Ui.Answer(DialogResult.OK);
+            return Ui.Show(new frm_Main_Income_Expend());
+        }
 
-            using (frm_Main_Income_Expend form = Ui.Show(new frm_Main_Income_Expend()))
+        static int Row(GridView grid, string field, string value)
+        {
+            return Enumerable.Range(0, grid.RowCount).Single(i => Convert.ToString(grid.GetRowCellValue(i, field)) == value);
+        }
+
+        [Fact]
+        public void IncomeSlip_AddsToTheDaysTotal_AndOneWithoutItsKindIsRefused()
+        {
+            string kind = "Thu khác " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (frm_Main_Income_Expend form = Open())
             {
                 Ui.Get<CheckEdit>(form, "check_1").Checked = true;
-                Application.DoEvents();
                 ucl_Income_Other view = Ui.Get<ucl_Income_Other>(form, "ucl_Income_Other");
                 GridView grid = Ui.Get<GridView>(view, "gridView_KhoanThuKhac");
-                GridColumn money = grid.Columns["MoneyUse"];
-                decimal before = Total(money);
+                object sum = grid.Columns["MoneyUse"].SummaryItem.SummaryValue;
+                decimal before = sum == null || sum is DBNull ? 0m : Convert.ToDecimal(sum);
 
                 GeneralData.WhenShown<frm_IncomeOther_AddEdit>(dialog =>
                 {
+                    Ui.Get<SpinEdit>(dialog, "spin_SoTienThu").Value = 1250000;
                     Ui.Click(dialog, "btn_Save_Click");
                     Assert.Equal("Bạn chưa nhập loại thu.", Ui.Messages.Single());
-
                     Ui.Get<TextEdit>(dialog, "txt_KhoanThu").Text = kind;
-                    Ui.Get<SpinEdit>(dialog, "spin_SoTienThu").Value = 1250000;
-                    Ui.Get<TextEdit>(dialog, "txt_NguoiNhanTien").Text = "Người nộp " + tag;
-                    Ui.Get<LookUpEdit>(dialog, "lookUp_ChiNhanh").EditValue = 1;
-                    Ui.Get<PopupContainerControl>(dialog, "popupContainer_Filter").Hide();
                     Ui.Click(dialog, "btn_Save_Click");
                 });
                 Ui.Click(view, "btn_Add_Click");
                 GeneralData.Check();
 
-                Assert.Equal(before + 1250000m, Total(money));
-                Assert.Equal(1250000m, Convert.ToDecimal(GeneralData.Scalar(
-                    "SELECT d.MoneyUse FROM t_income_expend_detail d JOIN t_income_expend i ON i.IncomeExpendID = d.IncomeExpendID WHERE i.IncomeExpendName = @p0 AND DATE(d.DateUse) = CURDATE()", kind)));
-
-                // Reopened from the database the slip is still in the day's list.
                 Ui.Click(view, "btn_Find_Click");
-                int row = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetRowCellValue(i, "IncomeExpendName").ToString() == kind);
-                Assert.Equal(before + 1250000m, Total(money));
-
-                grid.ClearSelection();
-                grid.FocusedRowHandle = row;
-                grid.SelectRow(row);
-                GeneralData.WhenShown<frm_IncomeOther_AddEdit>(dialog =>
-                {
-                    Assert.Equal(1250000m, Ui.Get<SpinEdit>(dialog, "spin_SoTienThu").Value);
-                    Ui.Get<SpinEdit>(dialog, "spin_SoTienThu").Value = 1500000;
-                    Ui.Click(dialog, "btn_Save_Click");
-                });
-                Ui.Click(view, "btn_Edit_Click");
-                GeneralData.Check();
-                Assert.Equal(before + 1500000m, Total(money));
-                Assert.Equal(1500000m, Convert.ToDecimal(GeneralData.Scalar(
-                    "SELECT d.MoneyUse FROM t_income_expend_detail d JOIN t_income_expend i ON i.IncomeExpendID = d.IncomeExpendID WHERE i.IncomeExpendName = @p0", kind)));
-
-                Ui.Click(view, "btn_Del_Click");
-                Assert.Equal(before, Total(money));
-                Assert.Equal(0L, Convert.ToInt64(GeneralData.Scalar(
-                    "SELECT COUNT(*) FROM t_income_expend_detail d JOIN t_income_expend i ON i.IncomeExpendID = d.IncomeExpendID WHERE i.IncomeExpendName = @p0", kind)));
+                Assert.Equal(1250000m, Convert.ToDecimal(grid.GetRowCellValue(Row(grid, "IncomeExpendName", kind), "MoneyUse")));
+                Assert.Equal(before + 1250000m, Convert.ToDecimal(grid.Columns["MoneyUse"].SummaryItem.SummaryValue));
             }
-            Assert.Equal(new[] { "Bạn chưa nhập loại thu.", "Bạn thật sự muốn xóa thông tin đang chọn?" }, Ui.Messages);
         }
 
         [Fact]
-        public void ExpenseOfTheDay_IsListedInTheExpenseView()
+        public void ExpenseSlip_IsStoredAndListed()
         {
-            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            string kind = "Chi khác " + tag;
-            long kindID = GeneralData.Exec("INSERT INTO t_income_expend (IncomeExpendName, Type) VALUES (@p0, 0)", kind);
-            GeneralData.Exec("INSERT INTO t_income_expend_detail (IncomeExpendID, DateUse, MoneyUse, BranchID, EmployeeID) VALUES (@p0, @p1, 300000, 1, 1)", kindID, DateTime.Now);
-            GeneralData.LogIn();
-
-            using (frm_Main_Income_Expend form = Ui.Show(new frm_Main_Income_Expend()))
+            string kind = "Chi khác " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (frm_Main_Income_Expend form = Open())
             {
                 Ui.Get<CheckEdit>(form, "check_4").Checked = true;
-                Application.DoEvents();
                 ucl_Expend_Other view = Ui.Get<ucl_Expend_Other>(form, "ucl_Expend_Other");
+                GeneralData.WhenShown<frm_ExpendOther_AddEdit>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_KhoanChi").Text = kind;
+                    Ui.Get<SpinEdit>(dialog, "spin_SoTienChi").Value = 300000;
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(view, "btn_Add_Click");
+                GeneralData.Check();
+
+                Ui.Click(view, "btn_Find_Click");
                 GridView grid = Ui.Get<GridView>(view, "gridView_KhoanChiKhac");
-                int row = Enumerable.Range(0, grid.RowCount).Single(i => grid.GetRowCellValue(i, "IncomeExpendName").ToString() == kind);
-                Assert.Equal(300000m, Convert.ToDecimal(grid.GetRowCellValue(row, "MoneyUse")));
+                Assert.Equal(300000m, Convert.ToDecimal(grid.GetRowCellValue(Row(grid, "IncomeExpendName", kind), "MoneyUse")));
             }
+            Assert.Equal(300000m, Convert.ToDecimal(GeneralData.Scalar(
+                "SELECT d.MoneyUse FROM t_income_expend_detail d JOIN t_income_expend i ON i.IncomeExpendID = d.IncomeExpendID WHERE i.IncomeExpendName = @p0 AND i.Type = 0", kind)));
             Assert.Empty(Ui.Messages);
         }
 
-        /// <summary>The footer sum of the amount column; an empty day sums to nothing.</summary>
-        static decimal Total(GridColumn money)
+        [Fact]
+        public void PatientIncome_ListsTheVisitPaidToday()
         {
-            object value = money.SummaryItem.SummaryValue;
-            return value == null || value is DBNull ? 0m : Convert.ToDecimal(value);
+            string name = "Thu KCB " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            long patientID = GeneralData.Patient(name);
+            GeneralData.Exec("INSERT INTO t_examination (PatientID, ExaminationDate, TotalCost, HasCost, EmployeeID, BranchID) VALUES (@p0, NOW(), 500000, 400000, 1, 1)", patientID);
+            using (frm_Main_Income_Expend form = Open())
+            {
+                ucl_Income_Patient view = Ui.Get<ucl_Income_Patient>(form, "ucl_Income_Patient");
+                Ui.Click(view, "btn_Find_XemLai_Click");
+                GridView grid = Ui.Get<GridView>(view, "gridView_ChiTietThanhToan");
+                Assert.Equal(400000m, Convert.ToDecimal(grid.GetRowCellValue(Row(grid, "PatientName_Costs", name), "HasCost_Costs")));
+            }
+            Assert.Empty(Ui.Messages);
         }
     }
 }

@@ -1,16 +1,20 @@
 using System;
+using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using ZALVOVEX.Dentistry.General;
+using static Dentistry.Tests.Services.StandIns;
 
 namespace Dentistry.Tests.General
 {
     /// <summary>
     /// The national prescriptions screen (frm_DonThuocQG): today's prescriptions are listed and one
-    /// is deleted; the prescription dialog refuses a prescription without a diagnosis.
+    /// is deleted; the prescription dialog refuses a prescription without a diagnosis; a
+    /// prescription is sent, after the doctor's login on the settings tab, to the national
+    /// system's stand-in with its patient, diagnosis and drugs, and is marked as sent.
     /// </summary>
     public class PrescriptionTests
     {
@@ -45,6 +49,44 @@ namespace Dentistry.Tests.General
                 Ui.Click(form, "btn_Del_DonThuoc_Click");
             }
             Assert.Equal(0L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_examination_prescriptions WHERE PrescriptionsID = @p0", prescriptionID)));
+        }
+
+        [Fact]
+        public void Prescription_SentAfterTheDoctorsLogin_ReachesTheNationalSystemAndIsMarkedSent()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long patientID = GeneralData.Patient("Liên thông " + tag);
+            long prescriptionID = GeneralData.Exec("INSERT INTO t_examination_prescriptions (PatientID, EmployeeID, DateEstablished, BranchID, MaDon, ChanDoan, HinhThucDieuTri) VALUES (@p0, 1, NOW(), 1, @p1, '[K02] Sâu răng - Viêm tủy', 1)",
+                patientID, "QG" + tag);
+            long unitID = GeneralData.Exec("INSERT INTO t_material_unit (UnitName) VALUES ('Viên')");
+            GeneralData.Exec("INSERT INTO t_examination_prescriptions_pharmacy (ExamPharmacyID, PrescriptionsID, PharmacyCode, PharmacyName, HoatChat, PharmacyUnitID, SumNumber, CachDung) VALUES (1, @p0, 'T01', 'Amoxicillin 500mg', 'Amoxicillin', @p1, 10, 'Uống')",
+                prescriptionID, unitID);
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+
+            using (frm_DonThuocQG form = Ui.Show(new frm_DonThuocQG()))
+            {
+                Ui.Click(form, "btn_LayToken_BS_Click");
+                Assert.Equal("Đăng nhập đến hệ thống thành công và đã lưu Token Access!", Ui.Messages.Last());
+
+                GridView list = Ui.Get<GridView>(form, "gridView_DonThuoc");
+                int row = Enumerable.Range(0, list.RowCount).Single(i => Convert.ToInt64(list.GetRowCellValue(i, "PrescriptionsID")) == prescriptionID);
+                list.ClearSelection();
+                list.SelectRow(row);
+                Ui.Click(form, "btn_GuiDonLienThong_Click");
+
+                Assert.Equal("Gửi liên thông đơn thuốc thành công!", Ui.Messages.Last());
+                Assert.Equal("Đã liên thông", list.GetRowCellValue(row, "TrangThaiLienThong"));
+            }
+            Assert.Equal("Đã liên thông", GeneralData.Scalar("SELECT TrangThaiLienThong FROM t_examination_prescriptions WHERE PrescriptionsID = @p0", prescriptionID));
+            var received = LastRecord("prescriptions");
+            Assert.Equal("QG" + tag, received["ma_don_thuoc"]);
+            var sent = (IDictionary)received["prescription"];
+            Assert.Equal("Liên thông " + tag, sent["ho_ten_benh_nhan"]);
+            Assert.Equal("K02", ((IDictionary)((IList)sent["chan_doan"])[0])["ma_chan_doan"]);
+            IDictionary drug = (IDictionary)((IList)sent["thong_tin_don_thuoc"])[0];
+            Assert.Equal("Amoxicillin 500mg", drug["ten_thuoc"]);
+            Assert.Equal(10, drug["so_luong"]);
         }
     }
 }

@@ -34,6 +34,9 @@ namespace Dentistry.Tests.General
                 employees.FocusedRowHandle = row;
                 employees.ClearSelection();
                 employees.SelectRow(row);
+                // The screen loads the employee's periods (and a fresh context) after the focus
+                // change, queued as a user's next click would find it done.
+                Application.DoEvents();
 
                 GeneralData.WhenShown<frm_Salary_AddEdit>(dialog =>
                 {

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -15,7 +14,7 @@ namespace Dentistry.Tests.Services
     /// <summary>
     /// The program's senders (007 Utils) reach the outside services' stand-ins with the data given,
     /// and the answers read as the screens read them: refusals, the invoice draft, and the jobs
-    /// whose screens are not in the build yet (005 frm_Patient's images, 008 frm_DonThuocQG), and
+    /// whose screens are not in the build yet (005 frm_Patient's images), and
     /// the cloud image store through 004's CloudSyncApi.
     /// </summary>
     public class OutsideServicesTests
@@ -71,29 +70,6 @@ namespace Dentistry.Tests.Services
 
             Assert.DoesNotContain(Config("t_config_invoice", "Viettel_PostResult_Post").Split(',')[2], answer);
             Assert.Contains("Hoá đơn không có dòng hàng hoá, dịch vụ", answer);
-        }
-
-        [Fact]
-        public void Prescription_IsSentWithTheDoctorsTokenAndGetsANationalCode()
-        {
-            string rule = Config("t_config_donthuoc", "PostResult_DangNhap_BS");
-            string login = Login(Config("t_config_donthuoc", "LinkAPI_DangNhap_BS"), "{\"ma_lien_thong_bac_si\":\"" + Config("t_config_donthuoc", "MaLienThong_BS") +
-                "\",\"ma_lien_thong_co_so_kham_chua_benh\":\"" + Config("t_config_donthuoc", "MaLienThong_CSKCB") + "\",\"password\":\"" + Config("t_config_donthuoc", "Password_BS") + "\"}");
-            Assert.Contains(rule.Split(',')[2], login);
-            string code = "DT" + DateTime.Now.Ticks;
-
-            // The body as frm_DonThuocQG.3 btn_GuiDonLienThong_Click writes it (shortened).
-            string answer = Utils.SendDonThuocQG(Piece(login, rule, 3), Config("t_config_donthuoc", "LinkAPI_GuiDonThuoc"),
-                "{\"loai_don_thuoc\":\"c\",\"ma_don_thuoc\":\"" + code + "\",\"ho_ten_benh_nhan\":\"Lê Thị Hoa\",\"ngay_sinh_benh_nhan\":\"01/01/1990\",\"gioi_tinh\":3," +
-                "\"dia_chi\":\"5 Hai Bà Trưng\",\"chan_doan\":[{\"ma_chan_doan\":\"K02\",\"ten_chan_doan\":\"Sâu răng\",\"ket_luan\":\".\"}],\"hinh_thuc_dieu_tri\":1," +
-                "\"thong_tin_don_thuoc\":[{\"ma_thuoc\":\"T01\",\"biet_duoc\":\"Amoxicillin\",\"ten_thuoc\":\"Amoxicillin 500mg\",\"don_vi_tinh\":\"Viên\",\"so_luong\":10,\"cach_dung\":\"Uống\"}]," +
-                "\"ngay_gio_ke_don\":\"" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\",\"signature\":\"\"}");
-
-            Assert.Contains(Config("t_config_donthuoc", "PostResult_GuiDonThuoc").Split(',')[2], answer);
-            var received = LastRecord("prescriptions");
-            Assert.Equal(code, received["ma_don_thuoc"]);
-            Assert.Contains((string)received["ma_don_thuoc_quoc_gia"], answer);
-            Assert.Equal("Lê Thị Hoa", ((IDictionary)received["prescription"])["ho_ten_benh_nhan"]);
         }
 
         [Fact]

@@ -68,14 +68,5 @@ namespace Dentistry.Tests.Services
                 return client.UploadString(url, json);
             }
         }
-
-        /// <summary>
-        /// A piece of an answer by a result rule ("separator,piece,success text[,token piece]"), as
-        /// the screens cut it.
-        /// </summary>
-        public static string Piece(string answer, string rule, int piece)
-        {
-            return answer.Split(rule[0])[piece];
-        }
     }
 }
