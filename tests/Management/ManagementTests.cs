@@ -106,8 +106,8 @@ namespace Dentistry.Tests.Management
             GridView users = Ui.Get<GridView>(Ui.Get<ucl_UserList>(form, "ucl_User"), "gridView1");
             users.FocusedRowHandle = users.LocateByValue("UserName", "ketoan");
             Link("navBarGroup_User", "navBarItem_User_ResetPass");
-            string stored = Scalar("select Password from t_users where UserID = " + userID).ToString();
-            Assert.Equal("123", new string(stored.Where((c, i) => i % 2 == 0).ToArray()));
+            Assert.Null(TestSession.LogIn("ketoan", "123"));
+            TestSession.LogIn();
         }
 
         [Fact]
