@@ -2,9 +2,10 @@
 --   mysql DATABASE < database/seed.sql
 SET NAMES utf8mb4;
 
--- One branch, the primary one (the main window takes the branch with Primary = 1).
+-- One branch, the primary one (the main window takes the branch with Primary = 1). Its ID is 9:
+-- the screens take branch 9 as the clinic's own where a row names no branch or the clinic has one.
 INSERT INTO t_branch (BranchID, BranchName, Address, Phone, `Primary`)
-VALUES (1, 'Chi nhánh chính', '', '', 1);
+VALUES (9, 'Chi nhánh chính', '', '', 1);
 
 -- One employee, the administrator (EmployeeCode = Variable._administratorCode).
 INSERT INTO t_employee (EmployeeID, EmployeeCode, EmployeeName, BirthDay, Sex, StatusWork, DisplayAll)
@@ -14,7 +15,7 @@ VALUES (1, 'NV00001', 'Quản trị viên', '1990-01-01 00:00:00', 1, 'Đang là
 -- character of the plain password followed by the character at the same index of
 -- Variable._charCodes ("?#@>:}<(...") - so "123" is stored as "1?2#3@".
 INSERT INTO t_users (UserID, UserName, Password, EmployeeID, RightKind, LoginBranchID)
-VALUES (1, 'admin', '1?2#3@', 1, 'Administrator', 1);
+VALUES (1, 'admin', '1?2#3@', 1, 'Administrator', 9);
 
 -- The t_config_server rows the start reads (frm_MdiMain.cs Load and OpenFormLogin).
 INSERT INTO t_config_server (Script, Value, Description) VALUES
@@ -26,42 +27,42 @@ INSERT INTO t_config_server (Script, Value, Description) VALUES
 -- Read on open by the issue dialog (frm_Material_Export), which fails without it.
   ('DefaultGroupExport', '0', 'Material group chosen first when issuing materials; 0 = all groups');
 
--- The outside services of branch 1 point at their stand-ins on this machine (README.md
+-- The outside services of branch 9 point at their stand-ins on this machine (README.md
 -- "Stand-ins"), on the ports scripts/start.sh gives them: stubs/services on 8750 and the FTP image
 -- store on 2121 (scripts/test.sh moves these rows to its own ports), account dentistry/dentistry.
 -- A result rule reads: separator, piece, text marking success (, token piece for ZNS).
 INSERT INTO t_config_sms (Script, Value, Description, BranchID) VALUES
-  ('SMS_LinkCompleted', 'http://127.0.0.1:8750/sms/send?apikey=dentistry&secretkey=dentistry&brandname=NHAKHOA&phone=84[SDT]&message=[NOIDUNG]', 'SMS gateway link; [SDT] and [NOIDUNG] are filled at each send', 1),
-  ('SMS_SendResult', '",3,100', 'Answer split on ", piece 3 is the result code, 100 = sent', 1);
+  ('SMS_LinkCompleted', 'http://127.0.0.1:8750/sms/send?apikey=dentistry&secretkey=dentistry&brandname=NHAKHOA&phone=84[SDT]&message=[NOIDUNG]', 'SMS gateway link; [SDT] and [NOIDUNG] are filled at each send', 9),
+  ('SMS_SendResult', '",3,100', 'Answer split on ", piece 3 is the result code, 100 = sent', 9);
 
 INSERT INTO t_config_zalozns (Script, Value, Description, BranchID) VALUES
-  ('LinkLogin', 'http://127.0.0.1:8750/zns/login', 'ZNS gateway login', 1),
-  ('LinkSendMessage', 'http://127.0.0.1:8750/zns/send', 'ZNS gateway send', 1),
-  ('Username', 'dentistry', 'ZNS gateway user', 1),
-  ('Password', 'dentistry', 'ZNS gateway password', 1),
-  ('Media_code', 'NHAKHOA', 'ZNS sender (official account) code', 1),
-  ('LoginResult', '",5,access_token,5', 'Login answer split on ", token at piece 5', 1),
-  ('SendResult', '",0,Success', 'Send answer holds Success when sent', 1);
+  ('LinkLogin', 'http://127.0.0.1:8750/zns/login', 'ZNS gateway login', 9),
+  ('LinkSendMessage', 'http://127.0.0.1:8750/zns/send', 'ZNS gateway send', 9),
+  ('Username', 'dentistry', 'ZNS gateway user', 9),
+  ('Password', 'dentistry', 'ZNS gateway password', 9),
+  ('Media_code', 'NHAKHOA', 'ZNS sender (official account) code', 9),
+  ('LoginResult', '",5,access_token,5', 'Login answer split on ", token at piece 5', 9),
+  ('SendResult', '",0,Success', 'Send answer holds Success when sent', 9);
 
 INSERT INTO t_config_invoice (Script, Value, Description, BranchID) VALUES
-  ('Viettel_LinkAPI_Login', 'http://127.0.0.1:8750/invoice/auth/login', 'E-invoice login', 1),
-  ('Viettel_LinkAPI_Post', 'http://127.0.0.1:8750/invoice/', 'E-invoice service base link', 1),
-  ('Viettel_UserName', 'dentistry', 'E-invoice user', 1),
-  ('Viettel_Password', 'dentistry', 'E-invoice password', 1),
-  ('Viettel_PostResult_Login', '",3,access_token', 'Login answer split on ", token at piece 3', 1),
-  ('Viettel_PostResult_Post', '",13,invoiceNo', 'Issue answer split on ", invoice number at piece 13', 1);
+  ('Viettel_LinkAPI_Login', 'http://127.0.0.1:8750/invoice/auth/login', 'E-invoice login', 9),
+  ('Viettel_LinkAPI_Post', 'http://127.0.0.1:8750/invoice/', 'E-invoice service base link', 9),
+  ('Viettel_UserName', 'dentistry', 'E-invoice user', 9),
+  ('Viettel_Password', 'dentistry', 'E-invoice password', 9),
+  ('Viettel_PostResult_Login', '",3,access_token', 'Login answer split on ", token at piece 3', 9),
+  ('Viettel_PostResult_Post', '",13,invoiceNo', 'Issue answer split on ", invoice number at piece 13', 9);
 
 INSERT INTO t_config_donthuoc (Script, Value, Description, BranchID) VALUES
-  ('LinkAPI_CSKCB', 'http://127.0.0.1:8750/donthuoc/login-clinic', 'National prescriptions: clinic login', 1),
-  ('LinkAPI_DangNhap_BS', 'http://127.0.0.1:8750/donthuoc/login-doctor', 'National prescriptions: doctor login', 1),
-  ('LinkAPI_GuiDonThuoc', 'http://127.0.0.1:8750/donthuoc/send', 'National prescriptions: send', 1),
-  ('MaLienThong_CSKCB', 'dentistry', 'Clinic link code', 1),
-  ('Password_CSKCB', 'dentistry', 'Clinic password', 1),
-  ('MaLienThong_BS', 'BS00001', 'Doctor link code', 1),
-  ('Password_BS', 'dentistry', 'Doctor password', 1),
-  ('PostResult_CSKCB', '",3,token', 'Login answer split on ", token at piece 3', 1),
-  ('PostResult_DangNhap_BS', '",3,token', 'Login answer split on ", token at piece 3', 1),
-  ('PostResult_GuiDonThuoc', '",3,ma_don_thuoc_quoc_gia', 'Send answer holds the national code when received', 1);
+  ('LinkAPI_CSKCB', 'http://127.0.0.1:8750/donthuoc/login-clinic', 'National prescriptions: clinic login', 9),
+  ('LinkAPI_DangNhap_BS', 'http://127.0.0.1:8750/donthuoc/login-doctor', 'National prescriptions: doctor login', 9),
+  ('LinkAPI_GuiDonThuoc', 'http://127.0.0.1:8750/donthuoc/send', 'National prescriptions: send', 9),
+  ('MaLienThong_CSKCB', 'dentistry', 'Clinic link code', 9),
+  ('Password_CSKCB', 'dentistry', 'Clinic password', 9),
+  ('MaLienThong_BS', 'BS00001', 'Doctor link code', 9),
+  ('Password_BS', 'dentistry', 'Doctor password', 9),
+  ('PostResult_CSKCB', '",3,token', 'Login answer split on ", token at piece 3', 9),
+  ('PostResult_DangNhap_BS', '",3,token', 'Login answer split on ", token at piece 3', 9),
+  ('PostResult_GuiDonThuoc', '",3,ma_don_thuoc_quoc_gia', 'Send answer holds the national code when received', 9);
 
 INSERT INTO t_config_server (Script, Value, Description) VALUES
   ('UpdateApp', 'http://127.0.0.1:8750/update/', 'Update server (check_update.txt)'),

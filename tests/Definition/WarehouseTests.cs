@@ -39,17 +39,17 @@ namespace Dentistry.Tests.Definition
             TestSession.LogIn();
             Ui.Answer(DialogResult.Yes);
             frm_Material form = Ui.Show(new frm_Material());
-            Ui.Get<LookUpEdit>(form, "lookUp_Khoa_Kho").EditValue = 1;
+            Ui.Get<LookUpEdit>(form, "lookUp_Khoa_Kho").EditValue = 9;
 
-            Ui.WhenShown<frm_Material_Import>(d => Fill(d, "lookUp_Khoa", 1, "SL_Nhap", 10, 5000m));
+            Ui.WhenShown<frm_Material_Import>(d => Fill(d, "lookUp_Khoa", 9, "SL_Nhap", 10, 5000m));
             Ui.Click(form, "btn_Add_CacLanNhap_Click");
             Assert.Equal(10.0, Stock(form));
 
-            Ui.WhenShown<frm_Material_Export>(d => Fill(d, "lookUp_Khoa", 1, "SL", 3, null));
+            Ui.WhenShown<frm_Material_Export>(d => Fill(d, "lookUp_Khoa", 9, "SL", 3, null));
             Ui.Click(form, "btn_Export_Click");
             Assert.Equal(7.0, Stock(form));
 
-            Ui.WhenShown<frm_Material_Tranfer>(d => { Ui.Get<LookUpEdit>(d, "lookUp_DenKhoa").EditValue = 9202; Fill(d, "lookUp_TuKhoa", 1, "SL", 2, null); });
+            Ui.WhenShown<frm_Material_Tranfer>(d => { Ui.Get<LookUpEdit>(d, "lookUp_DenKhoa").EditValue = 9202; Fill(d, "lookUp_TuKhoa", 9, "SL", 2, null); });
             Ui.Click(form, "btn_Add_CacLanChuyen_Click");
             Assert.Equal(5.0, Stock(form));
 

@@ -44,7 +44,7 @@ namespace Dentistry.Tests.General
             string name = "Trễ hẹn " + Guid.NewGuid().ToString("N").Substring(0, 6);
             long patientID = GeneralData.Patient(name);
             DateTime begin = DateTime.Now.AddDays(-3);
-            long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, EmployeeIDCreate, BeginTime, EndTime, Status, Content, CreateDate, BranchID) VALUES (@p0, 1, 1, @p1, @p2, 'UnFinished', 'Nhổ răng', NOW(), 1)",
+            long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, EmployeeIDCreate, BeginTime, EndTime, Status, Content, CreateDate, BranchID) VALUES (@p0, 1, 1, @p1, @p2, 'UnFinished', 'Nhổ răng', NOW(), 9)",
                 patientID, begin, begin.AddMinutes(30));
 
             using (frm_CSKH form = Open())
@@ -64,9 +64,6 @@ namespace Dentistry.Tests.General
                     Assert.Equal("Vui lòng nhập vào số điện thoại.", Ui.Messages.Single());
                     Ui.Get<TextEdit>(dialog, "txt_SDT").Text = "0901000000";
                     Ui.Get<MemoEdit>(dialog, "memo_Content").Text = "Đã nhắc lịch";
-                    // With one branch the dialog preselects branch 9 (the program's single
-                    // branch), which the seed's branch 1 is not: the seed's branch is taken.
-                    Ui.Get<LookUpEdit>(dialog, "lookUp_ChiNhanh").EditValue = 1;
                     Ui.Click(dialog, "btn_Save_Click");
                 });
                 overdue.ClearSelection();

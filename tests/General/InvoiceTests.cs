@@ -45,7 +45,6 @@ namespace Dentistry.Tests.General
                     Ui.Get<TextEdit>(dialog, "txt_DiaChi_NguoiBan").Text = "Hà Nội";
                     Ui.Get<TextEdit>(dialog, "txt_KyHieuMau").Text = "1/001";
                     Ui.Get<TextEdit>(dialog, "txt_KyHieuHD").Text = "C24TAA";
-                    Ui.Get<LookUpEdit>(dialog, "lookUp_ChiNhanh").EditValue = 1;
 
                     // A line: the added row takes the service picked from the price list.
                     Ui.Click(dialog, "btn_Add_Click");

@@ -40,7 +40,6 @@ namespace Dentistry.Tests.General
                     Assert.Equal("Bạn chưa chọn bác sĩ khám hoặc điều trị cho khách hàng.", Ui.Messages.Single());
 
                     Ui.Get<LookUpEdit>(dialog, "lookUp_BacSi").EditValue = 1;
-                    Ui.Get<LookUpEdit>(dialog, "lookUp_ChiNhanh").EditValue = 1;
                     GeneralData.WhenShown<frm_Labo_ChoosePrice>(choose =>
                     {
                         Ui.Get<LookUpEdit>(choose, "lookUp_Labo").EditValue = (int)partnerID;

@@ -23,7 +23,7 @@ namespace Dentistry.Tests.General
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             long patientID = GeneralData.Patient("Đơn thuốc " + tag);
-            long prescriptionID = GeneralData.Exec("INSERT INTO t_examination_prescriptions (PatientID, EmployeeID, DateEstablished, BranchID, MaDon, ChanDoan) VALUES (@p0, 1, NOW(), 1, @p1, 'K02 - Sâu răng')",
+            long prescriptionID = GeneralData.Exec("INSERT INTO t_examination_prescriptions (PatientID, EmployeeID, DateEstablished, BranchID, MaDon, ChanDoan) VALUES (@p0, 1, NOW(), 9, @p1, 'K02 - Sâu răng')",
                 patientID, "MD" + tag);
             GeneralData.LogIn();
             Ui.Answer(DialogResult.Yes);
@@ -56,7 +56,7 @@ namespace Dentistry.Tests.General
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             long patientID = GeneralData.Patient("Liên thông " + tag);
-            long prescriptionID = GeneralData.Exec("INSERT INTO t_examination_prescriptions (PatientID, EmployeeID, DateEstablished, BranchID, MaDon, ChanDoan, HinhThucDieuTri) VALUES (@p0, 1, NOW(), 1, @p1, '[K02] Sâu răng - Viêm tủy', 1)",
+            long prescriptionID = GeneralData.Exec("INSERT INTO t_examination_prescriptions (PatientID, EmployeeID, DateEstablished, BranchID, MaDon, ChanDoan, HinhThucDieuTri) VALUES (@p0, 1, NOW(), 9, @p1, '[K02] Sâu răng - Viêm tủy', 1)",
                 patientID, "QG" + tag);
             long unitID = GeneralData.Exec("INSERT INTO t_material_unit (UnitName) VALUES ('Viên')");
             GeneralData.Exec("INSERT INTO t_examination_prescriptions_pharmacy (ExamPharmacyID, PrescriptionsID, PharmacyCode, PharmacyName, HoatChat, PharmacyUnitID, SumNumber, CachDung) VALUES (1, @p0, 'T01', 'Amoxicillin 500mg', 'Amoxicillin', @p1, 10, 'Uống')",

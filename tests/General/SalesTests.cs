@@ -61,7 +61,7 @@ namespace Dentistry.Tests.General
         public void Import_ReadsAWorkbookIntoTheGroupsProspects()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            long groupID = GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, 1, 1, NOW())",
+            long groupID = GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, 9, 1, NOW())",
                 "G" + tag, "Nhóm " + tag, DateTime.Today.AddHours(8), DateTime.Today.AddHours(20));
             string file = Path.Combine(Path.GetTempPath(), "sale_" + tag + ".xlsx");
             typeof(SpreadsheetImportTests).GetMethod("WriteWorkbook", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { file, "Khach", new[]

@@ -18,7 +18,7 @@ namespace Dentistry.Tests.General
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             long employeeID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, StatusWork, DisplayAll) VALUES (@p0, @p1, 'Đang làm', 1)", "NV" + GeneralData.Digits(), "Chấm công " + tag);
-            GeneralData.Exec("INSERT INTO t_employeet_branch_set (EmployeeID, BranchID) VALUES (@p0, 1)", employeeID);
+            GeneralData.Exec("INSERT INTO t_employeet_branch_set (EmployeeID, BranchID) VALUES (@p0, 9)", employeeID);
             GeneralData.LogIn();
             Ui.Answer(DialogResult.OK);
 

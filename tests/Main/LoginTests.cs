@@ -98,7 +98,7 @@ namespace Dentistry.Tests.Main
             using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
             {
                 conn.Open();
-                MySqlCommand cmd = new MySqlCommand("insert into t_users (UserName, Password, EmployeeID, RightKind, LoginBranchID) values (@user, @pw, 1, 'Recipients', 1)", conn);
+                MySqlCommand cmd = new MySqlCommand("insert into t_users (UserName, Password, EmployeeID, RightKind, LoginBranchID) values (@user, @pw, 1, 'Recipients', 9)", conn);
                 cmd.Parameters.AddWithValue("@user", "letan_doimatkhau");
                 cmd.Parameters.AddWithValue("@pw", "1?2#3@");
                 cmd.ExecuteNonQuery();

@@ -57,7 +57,7 @@ namespace Dentistry.Tests.Main
                 conn.Open();
                 new MySqlCommand("insert into t_branch (BranchID, BranchName, Address, Phone, `Primary`) values (2, 'Chi nhánh hai', '', '', 0);" +
                                  "insert into t_users (UserID, UserName, Password, EmployeeID, RightKind, LoginBranchID) values (50, 'bacsi_haichinhanh', '1?2#3@', 1, 'Treatment', 2);" +
-                                 "insert into t_user_branch_set (UserID, BranchID) values (50, 1), (50, 2);", conn).ExecuteNonQuery();
+                                 "insert into t_user_branch_set (UserID, BranchID) values (50, 9), (50, 2);", conn).ExecuteNonQuery();
             }
             try
             {

@@ -36,7 +36,7 @@ namespace Dentistry.Tests.Management
             Exec("delete from t_employee where EmployeeID = 9101 or EmployeeName like 'Phạm Thị H%'");
             Exec("delete from t_right where RightID in (9101, 9102)");
             Exec("delete from t_branch where BranchName like 'Chi nhánh Quận _'");
-            Exec("update t_branch set BranchName = 'Chi nhánh chính' where BranchID = 1");
+            Exec("update t_branch set BranchName = 'Chi nhánh chính' where BranchID = 9");
             Exec("delete from t_dental_info where ID = 1");
             Exec("delete from t_user_log where Content = 'Đăng nhập, tên máy (MAY01)'");
             Exec("delete from t_config_server where Script = 'CloudSync_Enabled'");
@@ -71,6 +71,12 @@ namespace Dentistry.Tests.Management
             Link("navBarGroup_Employee", "navBarItem_Emp_Edit");
             Assert.Equal("Phạm Thị Hồng", Scalar("select EmployeeName from t_employee where EmployeeID = " + id));
 
+            // The new employee's branch rows (branch 9 is ticked for a new employee) are still
+            // tracked by the screen's context, which the deletion's SQL bypasses: a refresh first.
+            Link("navBarGroup_Employee", "navBarItem_Refresh");
+            list = Ui.Get<ucl_EmpList>(form, "ucl_Employee");
+            GridView emps = Ui.Get<GridView>(list, "gridView1");
+            emps.FocusedRowHandle = emps.LocateByValue("EmployeeID", id);
             Link("navBarGroup_Employee", "navBarItem_Emp_Del");
             Assert.Null(Scalar("select EmployeeID from t_employee where EmployeeID = " + id));
             Assert.DoesNotContain("Phạm Thị Hồng", Column(list, "EmployeeName"));
@@ -174,7 +180,7 @@ namespace Dentistry.Tests.Management
 
             Assert.Equal(new[] { "Họ và tên nhân viên chưa được nhập.", "Bạn chưa nhập tên chi nhánh." }, Ui.Messages);
             Assert.Equal(employees, Column(Ui.Get<ucl_EmpList>(form, "ucl_Employee"), "EmployeeName").Length);
-            Assert.Equal("Chi nhánh chính", Scalar("select BranchName from t_branch where BranchID = 1"));
+            Assert.Equal("Chi nhánh chính", Scalar("select BranchName from t_branch where BranchID = 9"));
         }
 
         [Fact]

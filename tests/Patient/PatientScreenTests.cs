@@ -21,7 +21,7 @@ namespace Dentistry.Tests.Patient
         static long NewPatient(string name, string mobile)
         {
             string code = "KH" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Scalar("insert into t_patient (PatientCode, PatientName, Sex, Address, Mobile, CreateDate, EmployeeIDCreate, BranchID) values ('" + code + "', '" + name + "', 1, 'Hà Nội', '" + mobile + "', now(), 1, 1)");
+            Scalar("insert into t_patient (PatientCode, PatientName, Sex, Address, Mobile, CreateDate, EmployeeIDCreate, BranchID) values ('" + code + "', '" + name + "', 1, 'Hà Nội', '" + mobile + "', now(), 1, 9)");
             return Convert.ToInt64(Scalar("select PatientID from t_patient where PatientCode = '" + code + "'"));
         }
 

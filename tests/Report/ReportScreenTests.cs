@@ -25,8 +25,8 @@ namespace Dentistry.Tests.Report
         static void OneVisit()
         {
             Clear();
-            Exec("insert into t_patient (PatientID, PatientCode, PatientName, BranchID, Sex, CreateDate, EmployeeIDCreate) values (9001, 'KH9001', 'Nguyễn Văn Báo', 1, 1, '2024-03-01 08:00:00', 1)");
-            Exec("insert into t_examination (ExaminationID, PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, HasCost, DebtCost, DiscountCost, Money) values (9001, 9001, 1, '2024-03-05 09:00:00', '2024-03-05 09:00:00', 'Nhổ răng khôn', 'Nhổ răng 48', 500000, 300000, 200000, 0, 300000)");
+            Exec("insert into t_patient (PatientID, PatientCode, PatientName, BranchID, Sex, CreateDate, EmployeeIDCreate) values (9001, 'KH9001', 'Nguyễn Văn Báo', 9, 1, '2024-03-01 08:00:00', 1)");
+            Exec("insert into t_examination (ExaminationID, PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, HasCost, DebtCost, DiscountCost, Money) values (9001, 9001, 9, '2024-03-05 09:00:00', '2024-03-05 09:00:00', 'Nhổ răng khôn', 'Nhổ răng 48', 500000, 300000, 200000, 0, 300000)");
             Exec("insert into t_examination_oper (ID, ExaminationID, OperationDesc, Number, UnitPrice, DiscountCost) values (9001, 9001, 'Nhổ răng khôn', 1, 400000, 0), (9002, 9001, 'Cạo vôi răng', 2, 50000, 0)");
         }
 
@@ -49,8 +49,8 @@ namespace Dentistry.Tests.Report
                 TestSession.LogIn();
                 OneVisit();
                 Exec("insert into t_labo (LaboID, PatientID, DateSend, Labo, EmployeeID, Number, UnitPrice, Money, Payment, Debt, LoaiRang, BranchID) values "
-                    + "(9001, 9001, '2024-03-05 10:00:00', 'Labo Sài Gòn', 1, 2, 1500000, 3000000, 1000000, 2000000, 'Sứ Zirconia', 1), "
-                    + "(9002, 9001, '2024-05-05 10:00:00', 'Labo Hà Nội', 1, 1, 900000, 900000, 0, 900000, 'Sứ Titan', 1)");
+                    + "(9001, 9001, '2024-03-05 10:00:00', 'Labo Sài Gòn', 1, 2, 1500000, 3000000, 1000000, 2000000, 'Sứ Zirconia', 9), "
+                    + "(9002, 9001, '2024-05-05 10:00:00', 'Labo Hà Nội', 1, 1, 900000, 900000, 0, 900000, 'Sứ Titan', 9)");
                 Ui.Answer(DialogResult.OK);
                 var form = Ui.Show(new frmLabo());
                 Ui.Get<DateEdit>(form, "date_TuNgay").DateTime = new DateTime(2024, 3, 1);

@@ -54,7 +54,7 @@ namespace Dentistry.Tests.Report
             sum.ThanhTien = "3.000.000";
             ds.Labo_Sum.AddLabo_SumRow(sum);
 
-            string text = Printed(new rLabo { branchID = 1, DataSource = ds });
+            string text = Printed(new rLabo { branchID = 9, DataSource = ds });
 
             Assert.Contains("NHA KHOA THỬ NGHIỆM", text);
             Assert.Contains("Chi nhánh: Chi nhánh chính", text);

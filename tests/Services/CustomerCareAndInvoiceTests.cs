@@ -24,7 +24,7 @@ namespace Dentistry.Tests.Services
         {
             long patientID = GeneralData.Patient(name, "1990-05-05", mobile);
             DateTime begin = DateTime.Today.AddDays(1).AddHours(9);
-            GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, EmployeeIDCreate, BeginTime, EndTime, Status, Content, CreateDate, BranchID) VALUES (@p0, 1, 1, @p1, @p2, 'UnFinished', 'Tái khám', NOW(), 1)",
+            GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, EmployeeIDCreate, BeginTime, EndTime, Status, Content, CreateDate, BranchID) VALUES (@p0, 1, 1, @p1, @p2, 'UnFinished', 'Tái khám', NOW(), 9)",
                 patientID, begin, begin.AddMinutes(30));
             TestSession.LogIn();
             Ui.Answer(DialogResult.Yes);
@@ -71,7 +71,7 @@ namespace Dentistry.Tests.Services
         public void ZaloZnsReminder_LogsInThenReachesTheGatewayAndIsLoggedAsSent()
         {
             string mobile = NewMobile();
-            long tempID = GeneralData.Exec("INSERT INTO t_cskh_zalozns_mautin (STT, TempName, Send_Modes, Template_Codes, Sender_Codes, Params, BranchID) VALUES (1, 'Nhắc hẹn', 'ZNS', 'NHAC_HEN', 'NHAKHOA', '\"name\":\"[NAME]\",\"date\":\"[DAY]\"', 1)");
+            long tempID = GeneralData.Exec("INSERT INTO t_cskh_zalozns_mautin (STT, TempName, Send_Modes, Template_Codes, Sender_Codes, Params, BranchID) VALUES (1, 'Nhắc hẹn', 'ZNS', 'NHAC_HEN', 'NHAKHOA', '\"name\":\"[NAME]\",\"date\":\"[DAY]\"', 9)");
             using (frm_CSKH form = CustomerCareOn("Lê Văn Hùng", mobile))
             {
                 // The Zalo settings' login, with the seed's link, user and password.
@@ -97,10 +97,10 @@ namespace Dentistry.Tests.Services
         public void EInvoice_IsIssuedWithTheServicesNumberThenItsPdfSaved()
         {
             foreach (string script in new[] { "SellerFaxNumber", "SellerEmail", "SellerBankName", "SellerBankAccount", "SellerCityName", "SellerCountryCode", "SellerWebsite" })
-                GeneralData.Exec("INSERT INTO t_config_invoice (Script, Value, BranchID) SELECT @p0, '', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM t_config_invoice WHERE Script = @p0 AND BranchID = 1)", "Viettel_" + script);
+                GeneralData.Exec("INSERT INTO t_config_invoice (Script, Value, BranchID) SELECT @p0, '', 9 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM t_config_invoice WHERE Script = @p0 AND BranchID = 9)", "Viettel_" + script);
             long patientID = GeneralData.Patient("Phạm Minh Châu");
             long invoiceID = GeneralData.Exec("INSERT INTO t_invoice_viettel (PatientID, BranchID, EmployeeID, CreateDate, Status, GeneralInvoiceInfo_transactionUuid, GeneralInvoiceInfo_invoiceType, GeneralInvoiceInfo_templateCode, GeneralInvoiceInfo_invoiceSeries, GeneralInvoiceInfo_invoiceIssuedDate, GeneralInvoiceInfo_currencyCode, GeneralInvoiceInfo_paymentStatus, SellerInfo_sellerLegalName, SellerInfo_sellerTaxCode, SellerInfo_sellerAddressLine, BuyerInfo_buyerName, Payments_paymentMethodName, SummarizeInfo_totalAmountWithoutTax, SummarizeInfo_totalTaxAmount, SummarizeInfo_totalAmountWithTax, SummarizeInfo_totalAmountWithTaxInWords) " +
-                "VALUES (@p0, 1, 1, NOW(), '', @p1, 1, '1/001', 'K24TAA', NOW(), 'VND', 1, 'Nha khoa Ánh Dương', '0312345678', 'Hà Nội', 'Phạm Minh Châu', 'TM', 300000, 0, 300000, 'Ba trăm nghìn đồng')", patientID, Guid.NewGuid().ToString());
+                "VALUES (@p0, 9, 1, NOW(), '', @p1, 1, '1/001', 'K24TAA', NOW(), 'VND', 1, 'Nha khoa Ánh Dương', '0312345678', 'Hà Nội', 'Phạm Minh Châu', 'TM', 300000, 0, 300000, 'Ba trăm nghìn đồng')", patientID, Guid.NewGuid().ToString());
             GeneralData.Exec("INSERT INTO t_invoice_viettel_iteminfo (InvoiceID, LineNumber, ItemCode, ItemName, UnitName, UnitPrice, Quantity, ItemTotalAmountWithoutTax, TaxPercentage, TaxAmount, ItemTotalAmountWithTax) VALUES (@p0, 1, 'DV01', 'Cạo vôi răng', 'Lần', 300000, 1, 300000, 0, 0, 300000)", invoiceID);
             string folder = Path.Combine(Path.GetTempPath(), "hoadon-" + invoiceID);
             Directory.CreateDirectory(folder);

@@ -12,7 +12,7 @@ namespace Dentistry.Tests.Services
 {
     /// <summary>
     /// The outside services' stand-ins that scripts/test.sh starts for the run, as the program
-    /// reaches them: through branch 1's config rows (database/seed.sql, moved to this run's ports).
+    /// reaches them: through branch 9's config rows (database/seed.sql, moved to this run's ports).
     /// </summary>
     public static class StandIns
     {
@@ -22,7 +22,7 @@ namespace Dentistry.Tests.Services
             using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
             {
                 conn.Open();
-                string sql = "select Value from " + table + " where Script = @script" + (table == "t_config_server" ? "" : " and BranchID = 1");
+                string sql = "select Value from " + table + " where Script = @script" + (table == "t_config_server" ? "" : " and BranchID = 9");
                 MySqlCommand cmd = new MySqlCommand(sql, conn);
                 cmd.Parameters.AddWithValue("@script", script);
                 return (string)cmd.ExecuteScalar();
