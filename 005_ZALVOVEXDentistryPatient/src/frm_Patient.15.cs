@@ -257,9 +257,9 @@ namespace ZALVOVEX.Dentistry.Patient
                             }
                             // A remote chart is copied to a local file, read and then deleted, so
                             // only the lines in memory are used after this.
-                            webClient.DownloadFile(pathImageChart, "D://" + recordPatient.ImageChartFileName);
-                            lines = System.IO.File.ReadAllLines("D://" + recordPatient.ImageChartFileName);
-                            System.IO.File.Delete("D://" + recordPatient.ImageChartFileName);
+                            webClient.DownloadFile(pathImageChart, Path.GetTempPath() + recordPatient.ImageChartFileName);
+                            lines = System.IO.File.ReadAllLines(Path.GetTempPath() + recordPatient.ImageChartFileName);
+                            System.IO.File.Delete(Path.GetTempPath() + recordPatient.ImageChartFileName);
                         }
                     }
                     frmChartTooth.DrawingShapes = new ZALVOVEX.Utilities.Shapes();
@@ -348,8 +348,8 @@ namespace ZALVOVEX.Dentistry.Patient
                                     webClient = new WebClient();
                                     webClient.Credentials = new NetworkCredential(_folder_Hosting_User, _folder_Hosting_Pass);
                                 }
-                                StreamWriter writer = File.CreateText("D://" + fileName);
-                                File.SetAttributes("D://" + fileName, FileAttributes.Normal);
+                                StreamWriter writer = File.CreateText(Path.GetTempPath() + fileName);
+                                File.SetAttributes(Path.GetTempPath() + fileName, FileAttributes.Normal);
                                 if (writer == null) { return; }
                                 for (int iLoop = 0; iLoop < frmChartTooth.DrawingShapes.NumberOfShapes(); iLoop++)
                                 {
@@ -362,7 +362,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                     pathImageChart = _folder_Hosting_FTP + fileName;
                                 // The file is written locally first and then uploaded with the FTP
                                 // STOR command to the hosting folder.
-                                webClient.UploadFile(pathImageChart, "STOR", "D://" + fileName);
+                                webClient.UploadFile(pathImageChart, "STOR", Path.GetTempPath() + fileName);
                             }
                         }
                         else

@@ -329,11 +329,11 @@ namespace ZALVOVEX.Dentistry.Patient
                             wc = new System.Net.WebClient();
                             wc.Credentials = new NetworkCredential(_folder_Hosting_User, _folder_Hosting_Pass);
                         }
-                        // An FTP chart is downloaded to a temporary copy on D:, read into memory,
+                        // An FTP chart is downloaded to a temporary copy, read into memory,
                         // and then deleted, so the reading code is the same as in the local case.
-                        wc.DownloadFile(imagePath, "D://" + recordPatient.ImageChartFileName);
-                        listStrings = File.ReadAllLines("D://" + recordPatient.ImageChartFileName);
-                        File.Delete("D://" + recordPatient.ImageChartFileName);
+                        wc.DownloadFile(imagePath, Path.GetTempPath() + recordPatient.ImageChartFileName);
+                        listStrings = File.ReadAllLines(Path.GetTempPath() + recordPatient.ImageChartFileName);
+                        File.Delete(Path.GetTempPath() + recordPatient.ImageChartFileName);
                     }
                 }
 
@@ -407,10 +407,10 @@ namespace ZALVOVEX.Dentistry.Patient
                                 wc = new System.Net.WebClient();
                                 wc.Credentials = new NetworkCredential(_folder_Hosting_User, _folder_Hosting_Pass);
                             }
-                            // The chart is written to a temporary file on D: first and then
+                            // The chart is written to a temporary file first and then
                             // uploaded with STOR, which replaces the remote file of the same name.
-                            sw = File.CreateText("D://" + fileName);
-                            File.SetAttributes("D://" + fileName, FileAttributes.Normal);
+                            sw = File.CreateText(Path.GetTempPath() + fileName);
+                            File.SetAttributes(Path.GetTempPath() + fileName, FileAttributes.Normal);
                             if (sw == null) return;
                             for (int i = 0; i < dlg.DrawingShapes.NumberOfShapes(); i++)
                             {
@@ -421,8 +421,8 @@ namespace ZALVOVEX.Dentistry.Patient
                             sw.Flush();
                             sw.Close();
                             if (string.IsNullOrEmpty(imagePath)) imagePath = _folder_Hosting_FTP + fileName;
-                            // The temporary file on D: is left in place after the upload.
-                            wc.UploadFile(imagePath, "STOR", "D://" + fileName);
+                            // The temporary file is left in place after the upload.
+                            wc.UploadFile(imagePath, "STOR", Path.GetTempPath() + fileName);
                         }
                     }
                     else

@@ -7,6 +7,7 @@ using DevExpress.XtraTab;
 using Xunit;
 using ZALVOVEX.Dentistry.Patient;
 using ZALVOVEX.SQLDatabases;
+using ZALVOVEX.Utilities;
 
 namespace Dentistry.Tests.Patient
 {
@@ -325,6 +326,52 @@ namespace Dentistry.Tests.Patient
             });
             Ui.Click(form, "btn_Print_Labo_Click");
             Assert.Equal("Đinh Công Sơn | Labo Việt Mỹ | Răng sứ Zirconia", printed);
+            Close(form);
+        }
+
+        [Fact]
+        public void ToothChartDrawing_IsKeptOnTheFtpImageStore_ReadAgainAndRemoved()
+        {
+            long id = NewPatient("Lý Thị Hồng", "0912000999");
+            string file = Scalar("select Value from t_config_server where Script = 'ImageFolder_Hosting'") + "Chart" + id + ".txt";
+            var ftp = new System.Net.WebClient { Credentials = new System.Net.NetworkCredential(
+                Scalar("select Value from t_config_server where Script = 'ImageFolder_Hosting_User'").ToString(),
+                Scalar("select Value from t_config_server where Script = 'ImageFolder_Hosting_Pass'").ToString()) };
+            var form = Open(id);
+            ShowTab(form, "tab_KeHoach");
+            Ui.Click(form, "btn_Add_Plan_Click");
+            var plan = Ui.Get<GridView>(form, "gridView_Plan");
+            plan.FocusedColumn = plan.Columns.ColumnByFieldName("Tooth");
+            Ui.WhenShown<frm_ChartTooth>(d =>
+            {
+                ((CheckEdit)d.Controls.Find("check_11", true)[0]).Checked = true;
+                Ui.Call(d, "picture_Chart_MouseDown", d, new MouseEventArgs(MouseButtons.Left, 1, 40, 25, 0));
+                Ui.Call(d, "picture_Chart_MouseMove", d, new MouseEventArgs(MouseButtons.Left, 0, 40, 25, 0));
+                Ui.Call(d, "picture_Chart_MouseUp", d, new MouseEventArgs(MouseButtons.Left, 1, 40, 25, 0));
+                Ui.Click(d, "btn_Save_Click");
+            });
+            // the plan row's tooth button (frm_Patient.15) keeps the drawing on the store
+            Ui.Call(form, "repositoryItemButton_Operation_Plan_ButtonClick", form, null);
+            Assert.Equal("11", Scalar("select Tooth from t_patient_plan where PatientID = " + id));
+            Assert.Equal("40,25 3 255,255,0,0 1", ftp.DownloadString(file).Trim());
+            Close(form);
+
+            form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            string shown = null;
+            Ui.WhenShown<frm_ChartTooth>(d =>
+            {
+                Shape shape = d.DrawingShapes.NumberOfShapes() == 1 ? d.DrawingShapes.GetShape(0) : null;
+                shown = shape == null ? "" : shape.Location.X + "," + shape.Location.Y;
+                Ui.Click(d, "btn_XoaHinh_Click");
+                Ui.Click(d, "btn_Save_Click");
+            });
+            // the visit's tooth button (frm_Patient.7) reads it back, and an emptied drawing removes it
+            Ui.Call(form, "rButton_ViTriRang_ButtonClick", form, null);
+            Assert.Equal("40,25", shown);
+            Assert.Throws<System.Net.WebException>(() => ftp.DownloadString(file));
+            Assert.Equal(DBNull.Value, Scalar("select ImageChartFileName from t_patient where PatientID = " + id));
             Close(form);
         }
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using System.IO;
-using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -15,7 +13,7 @@ namespace Dentistry.Tests.Services
     /// <summary>
     /// The program's senders (007 Utils) reach the outside services' stand-ins with the data given,
     /// and the answers read as the screens read them: refusals, the invoice draft, and the jobs
-    /// whose screens are not in the build yet (005 frm_Patient's images, 008 frm_DonThuocQG), and
+    /// whose screens are not in the build yet (008 frm_DonThuocQG), and
     /// the cloud image store through 004's CloudSyncApi.
     /// </summary>
     public class OutsideServicesTests
@@ -113,29 +111,6 @@ namespace Dentistry.Tests.Services
             Assert.True(quota.IsEnabled);
             Assert.InRange(quota.UsedBytes, image.Length, quota.LimitBytes);
             Assert.Equal(file, LastRecord("images")["file"]);
-        }
-
-        [Fact]
-        public void PatientImage_IsUploadedToTheFtpStoreAndReadBack()
-        {
-            // As frm_Patient.15 keeps a file on the store and frm_Patient.7 reads and deletes it.
-            string folder = Config("t_config_server", "ImageFolder_Hosting");
-            string file = DateTime.Now.Ticks + ".jpg";
-            string local = Path.Combine(Path.GetTempPath(), file);
-            byte[] image = Encoding.ASCII.GetBytes("image bytes " + file);
-            File.WriteAllBytes(local, image);
-            using (WebClient wc = new WebClient())
-            {
-                wc.Credentials = new NetworkCredential(Config("t_config_server", "ImageFolder_Hosting_User"), Config("t_config_server", "ImageFolder_Hosting_Pass"));
-                wc.UploadFile(folder + file, "STOR", local);
-                Assert.Equal(image, wc.DownloadData(folder + file));
-                FtpWebRequest delete = (FtpWebRequest)WebRequest.Create(folder + file);
-                delete.Credentials = wc.Credentials;
-                delete.Method = WebRequestMethods.Ftp.DeleteFile;
-                delete.GetResponse().Close();
-                Assert.Throws<WebException>(() => wc.DownloadData(folder + file));
-            }
-            File.Delete(local);
         }
     }
 }
