@@ -861,9 +861,9 @@ namespace ZALVOVEX.Dentistry.Patient
         }
         private global::System.String _LoaiHinhThu;
 
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public Nullable<global::System.Decimal> Money
+        public global::System.Decimal Money
         {
             get
             {
@@ -876,7 +876,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 ReportPropertyChanged("Money");
             }
         }
-        private Nullable<global::System.Decimal> _Money;
+        private global::System.Decimal _Money;
 
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]

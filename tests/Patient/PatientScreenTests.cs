@@ -161,6 +161,16 @@ namespace Dentistry.Tests.Patient
             view = Ui.Get<GridView>(form, "gridView_LanKham");
             Assert.Equal("Nhổ răng khôn", view.GetDataRow(0)["OperationDesc"]);
             Assert.Equal(300000m, Convert.ToDecimal(view.GetDataRow(0)["HasCost"]));
+            string printed = null;
+            Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmExaminationCosts_Prescriptions>(p =>
+            {
+                var ds = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsPatient>(p, "_dsParent");
+                DataTable head = ds.ExaminationCostsPatient, lines = ds.ExaminationCostsPatient_All;
+                printed = head.Rows.Count > 0 && lines.Rows.Count > 0 ? head.Rows[0]["PatientName"] + " | " + lines.Rows[0]["Service"] : "";
+                p.Close();
+            });
+            Ui.Click(form, "btn_Print_Exam_Click");
+            Assert.Equal("ĐỖ THU HÀ | Nhổ răng khôn", printed);
             Close(form);
         }
 
