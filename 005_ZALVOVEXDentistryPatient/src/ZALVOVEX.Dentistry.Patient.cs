@@ -12,7 +12,9 @@ using ZALVOVEX.Dentistry.Patient.Properties;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Data;
+using System.IO;
 using ZALVOVEX.Utilities;
+using ZALVOVEX.Separate;
 using ZALVOVEX.SQLDatabases;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraGrid.Columns;
@@ -100,6 +102,132 @@ namespace ZALVOVEX.Dentistry.Patient{
 				Rectangle area = e.MarginBounds;
 				float scale = Math.Min((float)area.Width / image.Width, (float)area.Height / image.Height);
 				e.Graphics.DrawImage(image, area.X, area.Y, image.Width * scale, image.Height * scale);
+			}
+		}
+
+		/// <summary>
+		/// Every selected file is checked before anything is saved. One bad type, one unreadable
+		/// file or one oversized file rejects the whole batch with nothing written.
+		/// </summary>
+		private void btn_Add_Image_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				OpenFileDialog openDlg = new OpenFileDialog();
+				openDlg.Filter = "Tất cả (*.*)|*.*|Jpeg (*.jpg)|*.jpg|Png (*.png)|*.png|Gif (*.gif)|*.gif";
+				openDlg.CheckFileExists = true;
+				openDlg.Multiselect = true;
+				if (DialogResult.OK == openDlg.ShowDialog())
+				{
+					t_patient_image ent;
+					List<t_patient_image> ents = new List<t_patient_image>();
+
+					foreach (string filename in openDlg.FileNames)
+					{
+						// Split('.')[1] takes the text after the dot. A file with no extension
+						// gives an empty string from GetExtension, so index 1 throws and the error
+						// handler reports it.
+						if (!Utils.TestTypeFile("jpg,png,gif", Path.GetExtension(filename).Split(new char[] { '.' })[1]))
+						{
+							Utils.ShowMessageBox_Error("Tập tin '" + filename + "' không đúng, vui lòng chọn tập tin hình ảnh có phần mở rộng là '.pjg, .png, .gif'.", CatchObject._messageBoxTitle);
+							return;
+						}
+						var imgBytes = Utils.ReadFileByteArray(filename);
+						if (imgBytes == null) return;
+						// The size is checked against the bytes actually read, not the size
+						// reported on disk.
+						if (imgBytes.Length > Variable._size_Image_Bytes)
+						{
+							Utils.ShowMessageBox_Error("Tập tin hình ảnh quá lớn, vui lòng chọn hình ảnh có kích thước không vượt quá '" + Variable._size_Image_Bytes_String + "'.", CatchObject._messageBoxTitle);
+							return;
+						}
+						ent = new t_patient_image();
+						ent.EmployeeID = Variable._userLogin.EmployeeID;
+						ent.PatientID = recordPatient.PatientID;
+						ent.CreateDate = DateTime.Now;
+						ent.Description = Path.GetFileName(filename);
+						ent.Image = imgBytes;
+						// This screen's t_patient_image has Type and Ext, which must not be null (Ext as the
+						// customer delete reads it: the file's extension).
+						ent.Type = "";
+						ent.Ext = Path.GetExtension(filename);
+						ents.Add(ent);
+					}
+					// Each image is saved one at a time so it gets its ImageID before its grid row
+					// is added. If a later save fails, the earlier images stay saved and shown.
+					foreach (t_patient_image imgEnt in ents)
+					{
+						DataLinq.entities.t_patient_image.AddObject(imgEnt);
+						DataLinq.entities.SaveChanges();
+
+						tableSourceHinhAnh.Rows.Add(new object[] { imgEnt.ImageID, imgEnt.Image, imgEnt.Description, imgEnt.t_employee.EmployeeName, imgEnt.CreateDate
+						});
+					}
+
+					// Selects the last row, assuming new images are added at the end of the view.
+					layoutView_Images.SelectRow(layoutView_Images.RowCount - 1);
+					layoutView_Images.FocusedRowHandle = layoutView_Images.RowCount - 1;
+					tab_HinhAnh.Text = " " + _header_Image + " (" + layoutView_Images.RowCount + ") ";
+				}
+			}
+			catch (Exception ex)
+			{
+				Utils.ShowMessageBox_ErrorCode("btn_Add_Image_Click", ex);
+			}
+		}
+
+		/// <summary>
+		/// Deletes every selected image. The data rows are collected first, because removing rows
+		/// from the table changes the view's row handles while the loop is running.
+		/// </summary>
+		private void btn_Del_Image_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				if (layoutView_Images.SelectedRowsCount == 0)
+				{
+					Utils.ShowMessageBox_Warning("Không có hình ảnh nào được chọn.", CatchObject._messageBoxTitle);
+					return;
+				}
+
+				if (DevExpress.XtraEditors.XtraMessageBox.Show(
+					"Bạn thật sự muốn xóa hình ảnh đang chọn?", CatchObject._messageBoxTitle
+					, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) return;
+
+				// The wait dialog is closed on both the success path and the error path, so it
+				// never stays open after a failure.
+				Utils.Show_WaitDialogForm(layoutView_Images.SelectedRowsCount, 2, "Vui lòng chờ...", "Đang xóa hình ảnh", new Size(160, 50));
+				t_patient_image ent;
+				List<DataRow> rows = new List<DataRow>();
+				foreach (int rowHandle in layoutView_Images.GetSelectedRows())
+				{
+					DataRow row = layoutView_Images.GetDataRow(rowHandle);
+					rows.Add(row);
+				}
+				foreach (DataRow row in rows)
+				{
+					long id = long.Parse(row[0].ToString());
+					// If the image is not found, ent is null and DeleteObject throws. The catch
+					// block closes the wait dialog and reports the error, leaving any images
+					// already deleted as they are.
+					ent = DataLinq.entities.t_patient_image.Where(f => f.ImageID == id).FirstOrDefault();
+					DataLinq.entities.t_patient_image.DeleteObject(ent);
+					DataLinq.entities.SaveChanges();
+
+					// Each row is removed right after its own delete is saved, so after a partial
+					// failure the grid matches the database.
+					tableSourceHinhAnh.Rows.Remove(row);
+
+					Function.WriteUserLog("Xóa hình ảnh: " + ent.Description);
+				}
+				layoutView_Images.SelectRow(layoutView_Images.FocusedRowHandle);
+				tab_HinhAnh.Text = " " + _header_Image + " (" + layoutView_Images.RowCount + ") ";
+				Utils.Close_WaitDialogForm();
+			}
+			catch (Exception ex)
+			{
+				Utils.Close_WaitDialogForm();
+				Utils.ShowMessageBox_ErrorCode("btn_Del_Image_Click", ex);
 			}
 		}
 

@@ -57,6 +57,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.btn_Add_Image.TabIndex = 0;
             this.btn_Add_Image.Text = "Thêm";
             this.btn_Add_Image.ToolTip = "Thêm hình ảnh cho khách hàng";
+            this.btn_Add_Image.Click += new System.EventHandler(this.btn_Add_Image_Click);
             this.btn_View_Image.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
             this.btn_View_Image.Appearance.Options.UseFont = true;
             this.btn_View_Image.Image = global::ZALVOVEX.Dentistry.Patient.Properties.Resources.view;
@@ -76,6 +77,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.btn_Del_Image.TabIndex = 2;
             this.btn_Del_Image.Text = "Xóa";
             this.btn_Del_Image.ToolTip = "Xóa hình ảnh đang chọn";
+            this.btn_Del_Image.Click += new System.EventHandler(this.btn_Del_Image_Click);
             this.layoutControlGroup5.CustomizationFormText = "layoutControlGroup5";
             this.layoutControlGroup5.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
             this.layoutControlGroup5.GroupBordersVisible = false;

@@ -386,6 +386,41 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void Image_IsAddedFromAFile_SeenAgain_AndDeleted()
+        {
+            long id = NewPatient("Đỗ Thị Mai", "0912000888");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rang" + id + ".png");
+            using (var bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            byte[] bytes = System.IO.File.ReadAllBytes(file);
+            var form = Open(id);
+            ShowTab(form, "tab_HinhAnh");
+            // Mono's OpenFileDialog is a form (CommonDialog.DialogForm) of its own: type the file's name, press Open
+            var dialogForm = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
+            typeof(Ui).GetMethod("WhenShown").MakeGenericMethod(dialogForm).Invoke(null, new object[] { (Action<Form>)(d =>
+            {
+                object dialog = Ui.Get<object>(d, "owner");
+                Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+            }) });
+            Ui.Get<SimpleButton>(form, "btn_Add_Image").PerformClick();
+            Assert.Equal(bytes, (byte[])Scalar("select Image from t_patient_image where PatientID = " + id));
+            Assert.Equal(" Hình ảnh (1) ", Ui.Get<XtraTabPage>(form, "tab_HinhAnh").Text);
+            Close(form);
+
+            form = Open(id);
+            ShowTab(form, "tab_HinhAnh");
+            var images = Ui.Get<DataTable>(form, "tableSourceHinhAnh");
+            Assert.Equal("rang" + id + ".png", Assert.Single(images.Select())["Description_Image"]);
+            Ui.Get<DevExpress.XtraGrid.Views.Layout.LayoutView>(form, "layoutView_Images").SelectRow(0);
+            Ui.Answer(DialogResult.Yes);
+            Ui.Get<SimpleButton>(form, "btn_Del_Image").PerformClick();
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_patient_image where PatientID = " + id)));
+            Assert.Empty(images.Rows);
+            Assert.Equal(" Hình ảnh (0) ", Ui.Get<XtraTabPage>(form, "tab_HinhAnh").Text);
+            Close(form);
+        }
+
+        [Fact]
         public void FixMaterial_RecountsTheQuantityIssuedFromEachReceipt()
         {
             TestSession.LogIn();
