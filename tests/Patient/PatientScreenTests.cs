@@ -8,6 +8,7 @@ using Xunit;
 using ZALVOVEX.Dentistry.Patient;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Utilities;
+using Dentistry.Tests.Services;
 
 namespace Dentistry.Tests.Patient
 {
@@ -343,10 +344,9 @@ namespace Dentistry.Tests.Patient
         public void ToothChartDrawing_IsKeptOnTheFtpImageStore_ReadAgainAndRemoved()
         {
             long id = NewPatient("Lý Thị Hồng", "0912000999");
-            string file = Scalar("select Value from t_config_server where Script = 'ImageFolder_Hosting'") + "Chart" + id + ".txt";
+            string file = StandIns.Config("t_config_server", "ImageFolder_Hosting") + "Chart" + id + ".txt";
             var ftp = new System.Net.WebClient { Credentials = new System.Net.NetworkCredential(
-                Scalar("select Value from t_config_server where Script = 'ImageFolder_Hosting_User'").ToString(),
-                Scalar("select Value from t_config_server where Script = 'ImageFolder_Hosting_Pass'").ToString()) };
+                StandIns.Config("t_config_server", "ImageFolder_Hosting_User"), StandIns.Config("t_config_server", "ImageFolder_Hosting_Pass")) };
             var form = Open(id);
             ShowTab(form, "tab_KeHoach");
             Ui.Click(form, "btn_Add_Plan_Click");
