@@ -35,4 +35,5 @@ echo "User name and password: see README.md (Logging in)."
 echo
 
 cd "$(dirname "$MAIN_EXE")"
-exec mono "$MAIN_EXE"
+# The clinic's regional settings (vi-VN), as on its Windows machines; Mono takes them from LANG.
+LANG=vi_VN.UTF-8 exec mono "$MAIN_EXE"
