@@ -113,12 +113,14 @@ namespace ZALVOVEX.Dentistry.General
                     // fall inside the range.
                     var endMonthYear = beginMonthYear.AddDays(DateTime.DaysInMonth(beginMonthYear.Year, beginMonthYear.Month) - 1);
 
-                    // The wait dialog and the grid layout are only prepared when at least one
-                    // matching record exists. Otherwise the grid is just left cleared.
+                    // The period list always shows the chosen month's period (none for a month
+                    // without salaries, so that nothing of another month is printed or deleted).
+                    // The wait dialog is only shown when at least one matching record exists.
+                    // Otherwise the grid is just left cleared.
+                    RenderSalaryForm();
                     if (DataLinq.entities.t_salary.Where(a => a.MonthYear >= beginMonthYear && a.MonthYear <= endMonthYear && (branchID_TheoKy <= 0 || a.t_employee.t_employeet_branch_set.Any(b => b.BranchID == branchID_TheoKy))).Count() > 0)
                     {
                         Utils.Show_WaitDialogForm(DataLinq.entities.t_salary.Count(), "Vui lòng chờ...", "Đang nhập thông tin của từng nhân viên trong tháng " + beginMonthYear.ToString("MM/yyyy"), new Size(160, 50));
-                        RenderSalaryForm();
                         // The projection pulls only the columns the grid needs, in a single query,
                         // before the rows are added one by one.
                         foreach (var salaryObj in DataLinq.entities.t_salary.Where(a => (a.MonthYear >= beginMonthYear && a.MonthYear <= endMonthYear) && (branchID_TheoKy <= 0 || a.t_employee.t_employeet_branch_set.Any(b => b.BranchID == branchID_TheoKy)))
@@ -173,6 +175,11 @@ namespace ZALVOVEX.Dentistry.General
         }
 
         private void btn_LamMoi_Ky_Click(object sender, EventArgs e)
+        {
+            BindingSalaryForMonthPayment();
+        }
+
+        private void date_Thang_EditValueChanged(object sender, EventArgs e)
         {
             BindingSalaryForMonthPayment();
         }

@@ -228,6 +228,7 @@ namespace ZALVOVEX.Dentistry.General
 
                     //- Contructor values.
                     date_Nam.DateTime = DateTime.Now;
+                    date_Thang.DateTime = DateTime.Now;
                     // A single-branch setup, or a "local" or "home" app mode, pins both tabs to
                     // the user's own branch and hides both branch pickers. This applies to
                     // administrators too, because the admin branch below is an else-if.
@@ -317,11 +318,12 @@ namespace ZALVOVEX.Dentistry.General
                     this.listBox_KyLuong.SelectedIndexChanged += new EventHandler(listBox_KyLuong_SelectedIndexChanged);
                     Utils.Gridview_CreateEvent_Fillter(new GridView[] { gridView_Employee, gridView_ChiLuong, gridView_LuongNVTheoKy });
 
-                    // The branch handlers are attached last, after FillLookUpEdit_SelectedIndex
-                    // has already set the initial value. That initial selection therefore never
-                    // triggers a reload through these handlers.
+                    // The branch and month handlers are attached last, after FillLookUpEdit_SelectedIndex
+                    // and the month above have set the initial values. That initial selection
+                    // therefore never triggers a reload through these handlers.
                     lookUp_ChiNhanh.EditValueChanged += new EventHandler(lookUp_ChiNhanh_EditValueChanged);
                     lookUp_ChiNhanh_TheoKy.EditValueChanged += new EventHandler(lookUp_ChiNhanh_TheoKy_EditValueChanged);
+                    date_Thang.EditValueChanged += new EventHandler(date_Thang_EditValueChanged);
                 }));
             }
             catch (Exception error)

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Xunit;
 using ZALVOVEX.Dentistry.General;
 
@@ -11,7 +12,8 @@ namespace Dentistry.Tests.General
     /// <summary>
     /// The payroll screen (frm_Salary): a month's salary computed for an employee in its dialog
     /// (wage, standard and worked days, deduction per day missed) is saved with its net pay and
-    /// listed for the employee.
+    /// listed for the employee; its payslip shows what was stored; the periods tab lists a month's
+    /// salaries and prints them.
     /// </summary>
     public class SalaryTests
     {
@@ -55,6 +57,123 @@ namespace Dentistry.Tests.General
                 GridView months = Ui.Get<GridView>(form, "gridView_ChiLuong");
                 Assert.Equal(7800000m, Convert.ToDecimal(months.GetRowCellValue(months.RowCount - 1, "TotalRecieve")));
             }
+        }
+
+        [Fact]
+        public void Payslip_ShowsTheNetPayAndDebtTheScreenStored()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long employeeID = Employee("Phiếu lương " + tag);
+            // As the salary dialog stores a month: wage 8,000,000, an allowance line of 600,000,
+            // 600,000 taken off for days missed, a discount of 100,000, insurance 640,000 + 120,000:
+            // 7,340,000 net, of which 5,000,000 paid.
+            long salaryID = GeneralData.Exec("INSERT INTO t_salary (EmployeeID, MonthYear, PrimaryWage, HasPay, SoTienTruLuong, TienChietKhauTheoBoPhan, TienDalneroCap, DongBHXH, DongBHYT, TienThucLanh) VALUES (@p0, @p1, 8000000, 5000000, 600000, 100000, 600000, 640000, 120000, 7340000)",
+                employeeID, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1));
+            GeneralData.Exec("INSERT INTO t_salary_add_sub (SalaryID, Comment, Type, PlusCash) VALUES (@p0, 'Phụ cấp ăn trưa', 0, 600000)", salaryID);
+
+            using (frm_Salary form = OpenSalaries())
+            {
+                GridView employees = Ui.Get<GridView>(form, "gridView_Employee");
+                Until(() => Enumerable.Range(0, employees.RowCount).Any(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID));
+                employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).First(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID);
+                GridView months = Ui.Get<GridView>(form, "gridView_ChiLuong");
+                Until(() => months.RowCount == 1);
+                months.ClearSelection();
+                months.SelectRow(0);
+
+                string slip = null;
+                GeneralData.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmSalaryInPhieu>(dialog => { slip = Printed(dialog); dialog.Close(); });
+                Ui.Get<SimpleButton>(form, "btn_InPhieuLuong").PerformClick();
+                GeneralData.Check();
+
+                Assert.Contains("Thực nhận: " + Money(7340000), slip);
+                Assert.Contains("Còn lại: " + Money(2340000), slip);
+                Assert.Contains("Tiền trừ (ngày nghỉ)", slip);
+                Assert.Contains("BHYT", slip);
+            }
+        }
+
+        [Fact]
+        public void SalaryPeriods_OfThePickedMonth_AreListedAndPrinted()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DateTime thisMonth = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            string[] names = { "Kỳ lương A " + tag, "Kỳ lương B " + tag };
+            foreach (string name in names)
+                GeneralData.Exec("INSERT INTO t_salary (EmployeeID, MonthYear, PrimaryWage, HasPay, TienThucLanh) VALUES (@p0, @p1, 6000000, 0, 6000000)", Employee(name), thisMonth);
+
+            using (frm_Salary form = OpenSalaries())
+            {
+                Ui.Get<XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Ui.Get<XtraTabPage>(form, "tab_CacKy");
+                GridView view = Ui.Get<GridView>(form, "gridView_LuongNVTheoKy");
+                ListBoxControl periods = Ui.Get<ListBoxControl>(form, "listBox_KyLuong");
+                DateEdit month = Ui.Get<DateEdit>(form, "date_Thang");
+
+                // "Xem" lists the month the tab opens on, this one.
+                Ui.Get<SimpleButton>(form, "btn_LamMoi_Ky").PerformClick();
+                Until(() => names.All(n => Listed(view).Contains(n)));
+
+                // Picking a month without salaries empties the list and leaves no period to print;
+                // picking this month again lists its salaries.
+                month.DateTime = new DateTime(thisMonth.Year, thisMonth.Month == 6 ? 7 : 6, 1);
+                Until(() => !Listed(view).Intersect(names).Any() && periods.ItemCount == 0);
+                month.DateTime = thisMonth;
+                Until(() => names.All(n => Listed(view).Contains(n)) && periods.ItemCount == 1);
+                periods.SelectedIndex = 0;
+
+                string printed = null;
+                GeneralData.WhenShown<ZALVOVEX.Dentistry.Report.frmSalary>(dialog => { printed = Printed(dialog); dialog.Close(); });
+                Ui.Get<SimpleButton>(form, "btn_InKyLuong").PerformClick();
+                GeneralData.Check();
+
+                Assert.Contains("Kỳ tính lương: " + thisMonth.ToString("MM/yyyy"), printed);
+                Assert.Contains(names[0], printed);
+                Assert.Contains(names[1], printed);
+            }
+        }
+
+        /// <summary>An employee of branch 9, as the administration screen adds one.</summary>
+        static long Employee(string name)
+        {
+            long employeeID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, StatusWork, DisplayAll) VALUES (@p0, @p1, 'Đang làm', 1)", "NV" + GeneralData.Digits(), name);
+            GeneralData.Exec("INSERT INTO t_employeet_branch_set (EmployeeID, BranchID) VALUES (@p0, 9)", employeeID);
+            return employeeID;
+        }
+
+        /// <summary>The payroll screen as the main window opens it, after the login.</summary>
+        static frm_Salary OpenSalaries()
+        {
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.OK);
+            DataLinq.entities = new Entities(ZALVOVEX.Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
+            return Ui.Show(new frm_Salary());
+        }
+
+        /// <summary>Lets the screen run what it queued until the condition holds (at most 20 s).</summary>
+        static void Until(Func<bool> condition)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(20); !condition(); System.Threading.Thread.Sleep(20))
+            {
+                Assert.True(DateTime.Now < end, "The screen did not get there in time (messages: " + string.Join(" | ", Ui.Messages) + ")");
+                Application.DoEvents();
+            }
+        }
+
+        static string[] Listed(GridView view)
+        {
+            return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, "EmployeeName"))).ToArray();
+        }
+
+        /// <summary>The text of the pages a print screen's viewer shows.</summary>
+        static string Printed(Form screen)
+        {
+            return string.Join("\n", Ui.Get<ZALVOVEX.Dentistry.Report.Form.ucReport>(screen, "ucReport").P_PrintBarManager.PrintControl.PrintingSystem.Document.Pages.SelectMany(p => p.Items).Select(i => i.Text));
+        }
+
+        /// <summary>An amount as the payroll prints write it.</summary>
+        static string Money(decimal value)
+        {
+            return value.ToString(ZALVOVEX.Separate.Variable._report_format_money);
         }
     }
 }

@@ -49,19 +49,18 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 _dsMain.Clear();
                 t_salary salary = DataLinq.entities.t_salary.FirstOrDefault(a => a.SalaryID == salaryID);
                 if (salary == null) return;
-                decimal congThem = 0, truLuong = 0;
+                // The allowance lines: the payroll screen writes an amount taken off as a negative one (Type 0).
                 foreach (t_salary_add_sub item in DataLinq.entities.t_salary_add_sub.Where(a => a.SalaryID == salaryID).OrderBy(a => a.Type).ToList())
-                {
-                    DataSet.dsMain.SalaryAddSubRow r = _dsMain.SalaryAddSub.NewSalaryAddSubRow();
-                    r.SalaryID = salaryID;
-                    r.TypeName = item.Type == 0 ? "Cộng" : "Trừ";
-                    r.Comment = item.Comment;
-                    r.PlusCash = UtilsReport.Helpers.Money(item.PlusCash, true);
-                    _dsMain.SalaryAddSub.AddSalaryAddSubRow(r);
-                    if (item.Type == 0) congThem += item.PlusCash; else truLuong += item.PlusCash;
-                }
-                // What the employee receives: the wage with the additions, less what is taken off.
-                decimal totalReceive = salary.PrimaryWage + congThem - truLuong;
+                    AddLine(item.Type == 0 && item.PlusCash >= 0 ? "Cộng" : "Trừ", item.Comment, Math.Abs(item.PlusCash));
+                // The other amounts the payroll screen (frm_Salary) counts into the net pay.
+                if (salary.SoTienCongLuong > 0) AddLine("Cộng", "Tiền cộng (tăng ca)", salary.SoTienCongLuong.Value);
+                if (salary.SoTienTruLuong > 0) AddLine("Trừ", "Tiền trừ (ngày nghỉ)", salary.SoTienTruLuong.Value);
+                if (salary.TienChietKhauTheoBoPhan > 0) AddLine("Cộng", "Chiết khấu", salary.TienChietKhauTheoBoPhan.Value);
+                if (salary.DongBHXH > 0) AddLine("Trừ", "BHXH", salary.DongBHXH.Value);
+                if (salary.DongBHYT > 0) AddLine("Trừ", "BHYT", salary.DongBHYT.Value);
+                // What the employee receives and is still owed: the net pay the payroll screen
+                // computed and stored, and what of it was not paid, as that screen lists them.
+                decimal totalReceive = salary.TienThucLanh ?? 0;
                 DataSet.dsMain.PaySalaryRow row = _dsMain.PaySalary.NewPaySalaryRow();
                 row.SalaryID = salaryID;
                 row.EmployeeCode = salary.t_employee.EmployeeCode;
@@ -70,7 +69,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 row.PrimaryWage = UtilsReport.Helpers.Money(salary.PrimaryWage, true);
                 row.TotalReceive = UtilsReport.Helpers.Money(totalReceive, true);
                 row.HasPay = UtilsReport.Helpers.Money(salary.HasPay, true);
-                row.Debt = UtilsReport.Helpers.Money(totalReceive - salary.HasPay, true);
+                row.Debt = UtilsReport.Helpers.Money(salary.TienThucLanh.HasValue ? totalReceive - salary.HasPay : 0, true);
                 row.DatePay = salary.DatePay.HasValue ? salary.DatePay.Value.ToString("dd/MM/yyyy") : "";
                 row.Notes = salary.Notes;
                 _dsMain.PaySalary.AddPaySalaryRow(row);
@@ -101,6 +100,17 @@ namespace ZALVOVEX.Dentistry.Report.Form
             {
                 Utils.ShowMessageBox_ErrorCode("Print", ex);
             }
+        }
+
+        /// <summary>A line of the slip's table of amounts added and taken off.</summary>
+        private void AddLine(string typeName, string comment, decimal plusCash)
+        {
+            DataSet.dsMain.SalaryAddSubRow r = _dsMain.SalaryAddSub.NewSalaryAddSubRow();
+            r.SalaryID = salaryID;
+            r.TypeName = typeName;
+            r.Comment = comment;
+            r.PlusCash = UtilsReport.Helpers.Money(plusCash, true);
+            _dsMain.SalaryAddSub.AddSalaryAddSubRow(r);
         }
 
         #region Windows Form Designer generated code
