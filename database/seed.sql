@@ -50,7 +50,16 @@ INSERT INTO t_config_invoice (Script, Value, Description, BranchID) VALUES
   ('Viettel_UserName', 'dentistry', 'E-invoice user', 9),
   ('Viettel_Password', 'dentistry', 'E-invoice password', 9),
   ('Viettel_PostResult_Login', '",3,access_token', 'Login answer split on ", token at piece 3', 9),
-  ('Viettel_PostResult_Post', '",13,invoiceNo', 'Issue answer split on ", invoice number at piece 13', 9);
+  ('Viettel_PostResult_Post', '",13,invoiceNo', 'Issue answer split on ", invoice number at piece 13', 9),
+-- The seller's settings that issuing an invoice reads (frm_HoaDon.4 btn_KetNoiXuat_Click), as the
+-- invoice settings tab ("Lưu thông tin hoá đơn") saves them; none given but the country code.
+  ('Viettel_SellerFaxNumber', '', 'Seller fax number', 9),
+  ('Viettel_SellerEmail', '', 'Seller email', 9),
+  ('Viettel_SellerBankName', '', 'Seller bank', 9),
+  ('Viettel_SellerBankAccount', '', 'Seller bank account', 9),
+  ('Viettel_SellerCityName', '', 'Seller city', 9),
+  ('Viettel_SellerCountryCode', '84', 'Seller country code (Viet Nam)', 9),
+  ('Viettel_SellerWebsite', '', 'Seller website', 9);
 
 INSERT INTO t_config_donthuoc (Script, Value, Description, BranchID) VALUES
   ('LinkAPI_CSKCB', 'http://127.0.0.1:8750/donthuoc/login-clinic', 'National prescriptions: clinic login', 9),

@@ -96,8 +96,6 @@ namespace Dentistry.Tests.Services
         [Fact]
         public void EInvoice_IsIssuedWithTheServicesNumberThenItsPdfSaved()
         {
-            foreach (string script in new[] { "SellerFaxNumber", "SellerEmail", "SellerBankName", "SellerBankAccount", "SellerCityName", "SellerCountryCode", "SellerWebsite" })
-                GeneralData.Exec("INSERT INTO t_config_invoice (Script, Value, BranchID) SELECT @p0, '', 9 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM t_config_invoice WHERE Script = @p0 AND BranchID = 9)", "Viettel_" + script);
             long patientID = GeneralData.Patient("Phạm Minh Châu");
             long invoiceID = GeneralData.Exec("INSERT INTO t_invoice_viettel (PatientID, BranchID, EmployeeID, CreateDate, Status, GeneralInvoiceInfo_transactionUuid, GeneralInvoiceInfo_invoiceType, GeneralInvoiceInfo_templateCode, GeneralInvoiceInfo_invoiceSeries, GeneralInvoiceInfo_invoiceIssuedDate, GeneralInvoiceInfo_currencyCode, GeneralInvoiceInfo_paymentStatus, SellerInfo_sellerLegalName, SellerInfo_sellerTaxCode, SellerInfo_sellerAddressLine, BuyerInfo_buyerName, Payments_paymentMethodName, SummarizeInfo_totalAmountWithoutTax, SummarizeInfo_totalTaxAmount, SummarizeInfo_totalAmountWithTax, SummarizeInfo_totalAmountWithTaxInWords) " +
                 "VALUES (@p0, 9, 1, NOW(), '', @p1, 1, '1/001', 'K24TAA', NOW(), 'VND', 1, 'Nha khoa Ánh Dương', '0312345678', 'Hà Nội', 'Phạm Minh Châu', 'TM', 300000, 0, 300000, 'Ba trăm nghìn đồng')", patientID, Guid.NewGuid().ToString());
