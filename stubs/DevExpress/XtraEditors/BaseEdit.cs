@@ -185,17 +185,24 @@ namespace DevExpress.XtraEditors
         /// <summary>True while the hosted control is being updated from EditValue (its change events are then not user input).</summary>
         protected bool IsUpdatingInner { get { return updating > 0; } }
 
-        /// <summary>Takes a value typed or chosen in the hosted control: marks the editor modified and raises Modified.</summary>
+        /// <summary>
+        /// Takes a value typed or chosen in the hosted control. The first change since the editor
+        /// was last validated marks it modified and raises Modified before the value is taken.
+        /// </summary>
         protected void SetValueFromUser(object value)
         {
             if (updating > 0) return;
             if (properties.ReadOnly || InplaceReadOnly) { RefreshInner(); return; }
-            if (ChangeEditValue(value, true))
+            if (Equals(editValue, value)) return;
+            object before = editValue;
+            if (!IsModified)
             {
                 IsModified = true;
                 properties.RaiseModified(this);
                 if (Modified != null) Modified(this, EventArgs.Empty);
             }
+            // A Modified handler that set the value has changed what the hosted control shows.
+            ChangeEditValue(value, Equals(editValue, before));
         }
 
         /// <summary>Changes the value: EditValueChanging may cancel (the control then shows the old value again); returns whether the value changed.</summary>
@@ -248,6 +255,7 @@ namespace DevExpress.XtraEditors
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this); }
         protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); properties.RaiseValidating(this, e); }
+        protected override void OnValidated(EventArgs e) { IsModified = false; base.OnValidated(e); }
 
         protected override void Dispose(bool disposing)
         {

@@ -67,6 +67,8 @@ namespace DevExpress.XtraEditors
             else if (CheckState == CheckState.Checked) next = Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
             else next = CheckState == CheckState.Indeterminate ? CheckState.Unchecked : CheckState.Checked;
             SetValueFromUser(Properties.GetValue(next));
+            // The box does not check itself (AutoCheck off): it shows the value taken.
+            RefreshInner();
         }
 
         protected override void ApplyProperties()

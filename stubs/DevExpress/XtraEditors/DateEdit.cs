@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.DateEdit: a date editor hosting a DateTimePicker with a check box; EditValue is a DateTime, or null when unchecked/empty.
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Win;
@@ -73,8 +74,26 @@ namespace DevExpress.XtraEditors
             if (IsUpdatingInner) return;
             if (!picker.Checked) { SetValueFromUser(null); return; }
             DateTime chosen = picker.Value;
-            if (EditValue is DateTime) chosen = chosen.Date + ((DateTime)EditValue).TimeOfDay;
+            if (EditValue is DateTime)
+            {
+                // The picker edits the parts its format shows (a date, a time of day or both); the
+                // value keeps the others.
+                DateTime old = (DateTime)EditValue;
+                string format = Properties.DateFormat;
+                chosen = (Shows(format, "dMy") ? chosen.Date : old.Date) + (Shows(format, "Hhms") ? chosen.TimeOfDay : old.TimeOfDay);
+            }
             SetValueFromUser(chosen);
+        }
+
+        /// <summary>Whether a date format (or a one-letter standard format) shows any of the given parts.</summary>
+        static bool Shows(string format, string parts)
+        {
+            if (format.Length == 1)
+            {
+                try { format = CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(format[0])[0]; }
+                catch (FormatException) { }
+            }
+            return format.IndexOfAny(parts.ToCharArray()) >= 0;
         }
 
         protected override void ApplyProperties()
@@ -83,6 +102,7 @@ namespace DevExpress.XtraEditors
             if (picker != null)
             {
                 picker.CustomFormat = Properties.DateFormat;
+                picker.Invalidate();
                 picker.ShowCheckBox = Properties.AllowNullInput != DefaultBoolean.False;
                 picker.Enabled = !Properties.ReadOnly;
             }

@@ -1,5 +1,6 @@
-// Stand-in for DevExpress.XtraEditors.LookUpEditBase: a lookup hosting a ComboBox of the rows' display texts; EditValue is the chosen row's ValueMember value and setting it selects the row.
+// Stand-in for DevExpress.XtraEditors.LookUpEditBase: a lookup hosting a ComboBox of the rows' display texts (NullText while no row is chosen); EditValue is the chosen row's ValueMember value and setting it selects the row.
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -52,7 +53,8 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreateInnerControl()
         {
-            var combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+            var combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, DrawMode = DrawMode.OwnerDrawFixed };
+            combo.DrawItem += (s, e) => DrawRow(combo, e);
             combo.SelectedIndexChanged += (s, e) =>
             {
                 if (IsUpdatingInner) return;
@@ -62,6 +64,17 @@ namespace DevExpress.XtraEditors
             combo.DropDown += (s, e) => { if (!IsPopupOpen) OnPopupOpened(); };
             combo.DropDownClosed += (s, e) => OnPopupClosed(PopupCloseMode.Normal, EditValue, false);
             return combo;
+        }
+
+        /// <summary>Draws a row's text; the edit box with no row chosen shows the NullText.</summary>
+        void DrawRow(ComboBox combo, DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            string text = e.Index >= 0 && e.Index < combo.Items.Count ? combo.GetItemText(combo.Items[e.Index])
+                : (e.State & DrawItemState.ComboBoxEdit) != 0 ? Properties.NullText : "";
+            TextRenderer.DrawText(e.Graphics, text, e.Font, e.Bounds, combo.Enabled ? e.ForeColor : SystemColors.GrayText,
+                TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            e.DrawFocusRectangle();
         }
 
         protected override bool OpenPopup()

@@ -1,5 +1,6 @@
-// Stand-in for DevExpress.XtraEditors.TextEdit: a text editor hosting a TextBox; with a Numeric mask its EditValue is a decimal shown in the mask's format.
+// Stand-in for DevExpress.XtraEditors.TextEdit: a text editor hosting a TextBox (NullText / NullValuePrompt shown over it while empty); with a Numeric mask its EditValue is a decimal shown in the mask's format.
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
@@ -9,6 +10,8 @@ namespace DevExpress.XtraEditors
 {
     public class TextEdit : BaseEdit
     {
+        Label nullLabel;
+
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
         public override string Text
@@ -57,7 +60,39 @@ namespace DevExpress.XtraEditors
             var box = new TextBox { Multiline = multiline, AcceptsReturn = multiline, BorderStyle = BorderStyle.Fixed3D };
             if (multiline) box.ScrollBars = ScrollBars.Vertical;
             box.TextChanged += (s, e) => { if (!IsUpdatingInner) SetValueFromUser(ParseText(box.Text)); };
+            box.GotFocus += (s, e) => ShowNullText(box);
+            box.LostFocus += (s, e) => ShowNullText(box);
             return box;
+        }
+
+        /// <summary>
+        /// Shows over the empty, unfocused text box the NullValuePrompt (grayed, while editable) or,
+        /// for a null value, the NullText; the text box itself stays empty.
+        /// </summary>
+        void ShowNullText(TextBox box)
+        {
+            var p = Properties;
+            bool isNull = EditValue == null || EditValue is DBNull;
+            string prompt = p.NullValuePrompt ?? "";
+            bool showPrompt = prompt.Length > 0 && !p.ReadOnly && (isNull || (p.NullValuePromptShowForEmptyValue && "".Equals(EditValue)));
+            string text = box.Focused ? "" : showPrompt ? prompt : isNull ? p.NullText : "";
+            if (text.Length == 0)
+            {
+                if (nullLabel != null) nullLabel.Visible = false;
+                return;
+            }
+            if (nullLabel == null)
+            {
+                nullLabel = new Label { Dock = DockStyle.Fill, UseMnemonic = false, AutoEllipsis = true };
+                nullLabel.MouseDown += (s, e) => box.Focus();
+                box.Controls.Add(nullLabel);
+            }
+            nullLabel.Text = text;
+            nullLabel.Font = box.Font;
+            nullLabel.BackColor = box.BackColor;
+            nullLabel.ForeColor = showPrompt ? SystemColors.GrayText : box.ForeColor;
+            nullLabel.TextAlign = box.Multiline ? ContentAlignment.TopLeft : ContentAlignment.MiddleLeft;
+            nullLabel.Visible = true;
         }
 
         /// <summary>The value of a typed text: a decimal (null when blank) under a Numeric mask, else the text itself.</summary>
@@ -89,6 +124,7 @@ namespace DevExpress.XtraEditors
         protected override void UpdateInnerControl()
         {
             string text = Properties.GetDisplayText(EditValue);
+            if (InnerControl is TextBox) ShowNullText((TextBox)InnerControl);
             if (InnerControl.Text == text) return;
             InnerControl.Text = text;
             var box = InnerControl as TextBoxBase;

@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors.Repository
         char passwordChar;
         bool useSystemPasswordChar;
         CharacterCasing characterCasing;
+        string nullValuePrompt;
 
         public RepositoryItemTextEdit()
         {
@@ -22,10 +23,15 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName { get { return "TextEdit"; } }
         public MaskProperties Mask { get { return mask; } }
         public DefaultBoolean AllowNullInput { get; set; }
-        public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ValidateOnEnterKey { get; set; }
         public bool HideSelection { get; set; }
+
+        public string NullValuePrompt
+        {
+            get { return nullValuePrompt; }
+            set { nullValuePrompt = value; OnPropertiesChanged(); }
+        }
 
         public int MaxLength
         {
