@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
+using System.Xml.Linq;
 using Dentistry.Tests.General;
 using Xunit;
 using ZALVOVEX.Utilities;
@@ -87,6 +89,27 @@ namespace Dentistry.Tests
             using (var db = new ZALVOVEX.Dentistry.General.Entities(Model("Entities_General")))
                 Check(db, new ZALVOVEX.Dentistry.General.t_branch { EmployeeID = 1 }, b => b.BranchID, (b, n) => b.BranchName = n,
                     n => db.t_branch.Where(b => b.BranchName == n || b.BranchID == 0).OrderByDescending(b => b.BranchID).Take(1).Select(b => b.t_employee.EmployeeName).Single());
+        }
+
+        /// <summary>
+        /// Every association a part's model declares has its association set: a navigation over
+        /// one without its set, or saving an entity it relates, fails ("does not match any
+        /// relationship defined in the conceptual model").
+        /// </summary>
+        [Fact]
+        public void EveryAssociation_HasItsSet()
+        {
+            var missing = new List<string>();
+            foreach (Type context in new[] { typeof(ZALVOVEX.Dentistry.Management.Entities), typeof(ZALVOVEX.Dentistry.Definition.Entities), typeof(ZALVOVEX.Dentistry.Report.dentistryEntities),
+                                             typeof(ZALVOVEX.Dentistry.General.Entities), typeof(ZALVOVEX.Dentistry.Patient.Entities), typeof(ZALVOVEX.Dentistry.Main.Entities) })
+                foreach (string model in context.Assembly.GetManifestResourceNames().Where(n => n.EndsWith(".csdl")))
+                {
+                    XDocument csdl = XDocument.Load(context.Assembly.GetManifestResourceStream(model));
+                    XNamespace edm = csdl.Root.Name.Namespace;
+                    var sets = csdl.Descendants(edm + "AssociationSet").Select(a => ((string)a.Attribute("Association")).Replace("dentistryModel.", ""));
+                    missing.AddRange(csdl.Root.Elements(edm + "Association").Select(a => (string)a.Attribute("Name")).Except(sets).Select(a => model + ": " + a));
+                }
+            Assert.Empty(missing);
         }
     }
 }

@@ -64,7 +64,7 @@ namespace ModelGen
         }
 
         // SSDL store type (a type of the provider manifest) and its facets.
-        public static XElement StoreProperty(string name, Type t, bool nullable, bool shortString, bool identity)
+        public static XElement StoreProperty(string name, Type t, bool nullable, bool shortString, bool identity, bool computed = false)
         {
             var p = new XElement(Ssdl + "Property", new XAttribute("Name", name));
             string type; int? maxLen = null; bool dec = false;
@@ -88,6 +88,7 @@ namespace ModelGen
             if (dec) { p.Add(new XAttribute("Precision", 18)); p.Add(new XAttribute("Scale", 2)); }
             p.Add(new XAttribute("Nullable", nullable ? "true" : "false"));
             if (identity) p.Add(new XAttribute("StoreGeneratedPattern", "Identity"));
+            else if (computed) p.Add(new XAttribute("StoreGeneratedPattern", "Computed"));
             return p;
         }
 
@@ -147,7 +148,9 @@ namespace ModelGen
             return new XDocument(new XDeclaration("1.0", "utf-8", null), schema);
         }
 
-        public XDocument Storage(ISet<string> keysSetByCode)
+        // setByDatabase: "table.column" of the columns the database fills (columns-set-by-database.txt),
+        // which Entity Framework leaves out of its INSERTs and UPDATEs and reads back (Computed).
+        public XDocument Storage(ISet<string> keysSetByCode, IDictionary<string, string> setByDatabase)
         {
             var container = new XElement(Ssdl + "EntityContainer", new XAttribute("Name", StoreContainer));
             foreach (EntityInfo t in Types)
@@ -160,7 +163,7 @@ namespace ModelGen
                 var et = new XElement(Ssdl + "EntityType", new XAttribute("Name", t.Name),
                     new XElement(Ssdl + "Key", t.Props.Where(p => p.Key).Select(p => new XElement(Ssdl + "PropertyRef", new XAttribute("Name", p.Name)))));
                 foreach (ScalarProp p in t.Props)
-                    et.Add(StoreProperty(p.Name, p.ClrType, p.Nullable, IsShortString(p), IsIdentity(t, p, keysSetByCode)));
+                    et.Add(StoreProperty(p.Name, p.ClrType, p.Nullable, IsShortString(p), IsIdentity(t, p, keysSetByCode), setByDatabase.ContainsKey(t.Name + "." + p.Name)));
                 foreach (RelInfo r in IndependentColumns(t))
                     if (t.Prop(r.Column) == null && !et.Elements(Ssdl + "Property").Any(x => (string)x.Attribute("Name") == r.Column))
                         et.Add(StoreProperty(r.Column, r.Principal.Type.SingleKey.ClrType, true, true, false));
@@ -191,11 +194,11 @@ namespace ModelGen
             return new XDocument(new XDeclaration("1.0", "utf-8", null), new XElement(Msl + "Mapping", new XAttribute("Space", "C-S"), ecm));
         }
 
-        public void Write(string dir, ISet<string> keysSetByCode)
+        public void Write(string dir, ISet<string> keysSetByCode, IDictionary<string, string> setByDatabase)
         {
             Directory.CreateDirectory(dir);
             Save(Conceptual(), Path.Combine(dir, part.ModelName + ".csdl"));
-            Save(Storage(keysSetByCode), Path.Combine(dir, part.ModelName + ".ssdl"));
+            Save(Storage(keysSetByCode, setByDatabase), Path.Combine(dir, part.ModelName + ".ssdl"));
             Save(Mapping(), Path.Combine(dir, part.ModelName + ".msl"));
         }
 

@@ -35,8 +35,11 @@ namespace ModelGen
                 {
                     Relations.LoadOverrides(ConfigFile("fkcolumns.txt"));
                     var keysSetByCode = new HashSet<string>(ReadList(ConfigFile("keys-set-by-code.txt")));
+                    // "table.column DEFAULT" lines: columns the database fills
+                    var setByDatabase = ReadList(ConfigFile("columns-set-by-database.txt")).Select(l => l.Split(new[] { ' ', '\t' }, 2))
+                        .ToDictionary(f => f[0], f => f[1].Trim());
                     string schemaFile = null;
-                    var schema = new SchemaWriter();
+                    var schema = new SchemaWriter { SetByDatabase = setByDatabase };
                     for (int i = 1; i < args.Length; i++)
                     {
                         if (args[i] == "--schema") { schemaFile = args[++i]; continue; }
@@ -45,7 +48,7 @@ namespace ModelGen
                         Relations.Warnings.Clear();
                         var model = new ModelWriter(part);
                         string dir = Path.Combine(fd[0], "Model");
-                        model.Write(dir, keysSetByCode);
+                        model.Write(dir, keysSetByCode, setByDatabase);
                         Console.WriteLine(part.ModelName + ": container " + part.ContainerName + ", " + model.Types.Count + " entity sets ("
                             + part.Sets.Count + " from the context), " + model.Rels.Count(r => r.Mapped) + " of " + model.Rels.Count + " associations mapped -> " + dir);
                         foreach (string w in Relations.Warnings) Console.WriteLine("  warning: " + w);
@@ -54,7 +57,7 @@ namespace ModelGen
                                 Console.WriteLine("  " + r.Name + ": " + r.Dependent.Type.Name + "." + (r.Column ?? "?") + " -> " + r.Principal.Type.Name + "."
                                     + (r.Principal.Type.SingleKey != null ? r.Principal.Type.SingleKey.Name : "?")
                                     + (r.Mapped ? (r.FkMapped ? " (FK)" : " (independent)") : " (no AssociationSet)"));
-                        schema.Add(part, model, model.Storage(keysSetByCode));
+                        schema.Add(part, model, model.Storage(keysSetByCode, setByDatabase));
                     }
                     if (schemaFile != null)
                     {
@@ -74,7 +77,8 @@ namespace ModelGen
             }
         }
 
-        // fkcolumns.txt and keys-set-by-code.txt are copied beside modelgen.exe by the build.
+        // fkcolumns.txt, keys-set-by-code.txt and columns-set-by-database.txt are copied beside
+        // modelgen.exe by the build.
         static string ConfigFile(string name)
         {
             return Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), name);

@@ -1,7 +1,8 @@
 // Writes database/schema.sql: one CREATE TABLE for each table that any part's model names, with
 // the union of all parts' columns for it (the widest type where parts differ; NOT NULL only where
 // every part that has the column says so, with a DEFAULT so that rows written by a part, or by raw
-// SQL, that does not set the column still go in), its key, AUTO_INCREMENT on identity keys, utf8mb4.
+// SQL, that does not set the column still go in; the columns the database fills get the DEFAULT that
+// columns-set-by-database.txt gives them), its key, AUTO_INCREMENT on identity keys, utf8mb4.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -34,6 +35,8 @@ namespace ModelGen
 
         readonly Dictionary<string, Table> tables = new Dictionary<string, Table>();
         public List<string> Warnings = new List<string>();
+        // "table.column" -> DEFAULT of the columns the database fills (columns-set-by-database.txt).
+        public IDictionary<string, string> SetByDatabase = new Dictionary<string, string>();
 
         // Numeric types from narrowest to widest, then the others.
         static readonly string[] Numeric = { "tinyint(1)", "tinyint", "tinyint unsigned", "smallint", "int", "bigint", "decimal(18,2)", "float", "double" };
@@ -120,10 +123,11 @@ namespace ModelGen
                 foreach (Column c in t.Columns)
                 {
                     string type = Widest(t, c);
-                    string line = "  `" + c.Name + "` " + type;
+                    string line = "  `" + c.Name + "` " + type, byDatabase;
+                    SetByDatabase.TryGetValue(t.Name + "." + c.Name, out byDatabase);
                     if (c.Key) line += " NOT NULL" + (c.Identity && t.Key.Count == 1 ? " AUTO_INCREMENT" : "");
-                    else if (c.Nullable) line += " NULL";
-                    else line += " NOT NULL DEFAULT " + Default(type);
+                    else if (c.Nullable) line += " NULL" + (byDatabase != null ? " DEFAULT " + byDatabase : "");
+                    else line += " NOT NULL DEFAULT " + (byDatabase ?? Default(type));
                     lines.Add(line);
                 }
                 lines.Add("  PRIMARY KEY (" + string.Join(", ", t.Key.Select(k => "`" + k + "`")) + ")");

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -172,6 +173,29 @@ namespace Dentistry.Tests.Patient
             });
             Ui.Click(form, "btn_Print_Exam_Click");
             Assert.Equal("ĐỖ THU HÀ | Nhổ răng khôn", printed);
+            Close(form);
+        }
+
+        [Fact]
+        public void Visit_IsDeletedWithItsService()
+        {
+            long id = NewPatient("Phan Văn Lực", "0912000777");
+            Scalar("insert into t_examination (PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, DebtCost, Money) values (" + id + ", 9, now(), now(), 'Cạo vôi răng', '', 300000, 300000, 0)");
+            long examID = Convert.ToInt64(Scalar("select ExaminationID from t_examination where PatientID = " + id));
+            Scalar("insert into t_examination_oper (ExaminationID, OperationDesc, Number, UnitPrice) values (" + examID + ", 'Cạo vôi răng', 1, 300000)");
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            var view = Ui.Get<GridView>(form, "gridView_LanKham");
+            view.FocusedRowHandle = 0;
+            view.SelectRow(0);
+
+            Ui.Answer(DialogResult.Yes);
+            Ui.Get<SimpleButton>(form, "btn_Del_LanKham").PerformClick();
+
+            Assert.StartsWith("Bạn thật sự muốn xóa các quá trình điều trị đang chọn", Ui.Messages.Single());
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_examination where ExaminationID = " + examID)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_examination_oper where ExaminationID = " + examID)));
+            Assert.Equal(0, view.RowCount);
             Close(form);
         }
 
