@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraScheduler;
 using DevExpress.XtraTab;
 using Xunit;
 using ZALVOVEX.Dentistry.General;
@@ -12,7 +16,8 @@ namespace Dentistry.Tests.General
     /// <summary>
     /// The appointment book (frm_Appointments): an appointment booked on the doctors' day calendar
     /// for a patient and a time is saved and shows on the calendar when the screen is reopened;
-    /// the booking dialog refuses an appointment without a patient.
+    /// the booking dialog refuses an appointment without a patient; on a first start the calendar
+    /// shows the day's appointments.
     /// </summary>
     public class AppointmentTests
     {
@@ -67,6 +72,40 @@ namespace Dentistry.Tests.General
                 DataRow shown = Ui.Get<DataTable>(form, "tableAppointment_MoiNgay").Rows.Cast<DataRow>().Single(r => Convert.ToInt64(r["AppointmentsID"]) == appID);
                 Assert.Equal(doctorID, Convert.ToInt64(shown["EmployeeID"]));
                 Assert.Equal(day.AddHours(9), shown["BeginTime"]);
+            }
+        }
+
+        [Fact]
+        public void Calendar_OnAFirstStart_ShowsTodaysAppointments()
+        {
+            // A first start has only the settings file the program ships beside itself (006's
+            // configDefault.xml, which the build copies beside the program and its tests).
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "configDefault.xml");
+            string beside = Path.Combine(Application.StartupPath, "configDefault.xml");
+            string kept = File.Exists(beside) ? File.ReadAllText(beside) : null;
+            File.Copy(shipped, beside, true);
+            try
+            {
+                long patientID = GeneralData.Patient("Hẹn hôm nay " + Guid.NewGuid().ToString("N").Substring(0, 6));
+                long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Status, Content, CreateDate, EmployeeIDCreate, BranchID) VALUES (@p0, 1, @p1, @p2, 'UnFinished', 'Khám định kỳ', NOW(), 1, 9)",
+                    patientID, DateTime.Today.AddHours(9), DateTime.Today.AddHours(9.5));
+                GeneralData.LogIn();
+                Ui.Answer(DialogResult.OK);
+
+                using (frm_Appointments form = Ui.Show(new frm_Appointments()))
+                {
+                    // The appointments the calendar's storage holds, which its timeline draws.
+                    IList<Appointment> calendar = Ui.Get<IList<Appointment>>(Ui.Get<SchedulerStorage>(form, "schedulerStorage1").Appointments, "Items");
+                    Func<bool> shown = () => calendar.Any(a => a.Description == appID.ToString());
+                    for (DateTime end = DateTime.Now.AddSeconds(10); !shown() && DateTime.Now < end; Thread.Sleep(20))
+                        Application.DoEvents();
+                    Assert.True(shown());
+                }
+            }
+            finally
+            {
+                if (kept != null) File.WriteAllText(beside, kept);
+                else File.Delete(beside);
             }
         }
     }
