@@ -517,6 +517,13 @@ mặc định hoặc thiết lập rỗng ở những mục liên quan?", CatchO
                                     SQLDatabases.ExcuteQuery.ExcNonQuery("update t_benhan_temp set EmployeeID_BSDT = null WHERE EmployeeID_BSDT = " + tempEmp.EmployeeID, CatchObject._connectionString_Store);
 
                                     SQLDatabases.ExcuteQuery.ExcNonQuery("update t_benhan_temp set EmployeeID_DaiDienCSKCB = null WHERE EmployeeID_DaiDienCSKCB = " + tempEmp.EmployeeID, CatchObject._connectionString_Store);
+
+                                    // The branch rows the SQL above removed may still be tracked by
+                                    // the context (those of an employee added on this screen): it
+                                    // forgets them, so that deleting the employee below does not
+                                    // delete them a second time.
+                                    foreach (t_employeet_branch_set item in tempEmp.t_employeet_branch_set.ToList())
+                                        DataLinq.entities.Detach(item);
                                     
                                     // The user account is looked up after the raw SQL updates, but
                                     // it comes from the entity context, which those SQL statements

@@ -1,13 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
 using MySql.Data.MySqlClient;
 using Xunit;
 using ZALVOVEX.Dentistry.Main;
+using ZALVOVEX.Dentistry.Management;
+using ZALVOVEX.Dentistry.Management.User;
 using ZALVOVEX.Separate;
 
 namespace Dentistry.Tests.Main
@@ -49,6 +55,15 @@ namespace Dentistry.Tests.Main
             finally { Close(main); }
         }
 
+        static void Exec(string sql)
+        {
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            {
+                conn.Open();
+                new MySqlCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
         [Fact]
         public void UserOfTwoBranches_ChoosesOne_AndTheMainWindowShowsIt()
         {
@@ -78,6 +93,78 @@ namespace Dentistry.Tests.Main
                     new MySqlCommand("delete from t_user_branch_set where UserID = 50; delete from t_user_log where EmployeeID = 1 and Content like '%bacsi_haichinhanh%';" +
                                      "delete from t_user_login where UserName = 'bacsi_haichinhanh'; delete from t_users where UserID = 50; delete from t_branch where BranchID = 2;", conn).ExecuteNonQuery();
                 }
+            }
+        }
+
+        /// <summary>Logs the user out of the main window and logs in the given one (password 123).</summary>
+        static void LogInAgain(frm_MdiMain main, string userName)
+        {
+            Ui.Answer(DialogResult.OK);
+            Ui.WhenShown<frm_Login_Client>(login => TestSession.Fill(login, userName, "123"));
+            Ui.Get<BarItem>(main, "bar_Logout").PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Opens the Administration screen with its large button and clicks a link of one of its groups.</summary>
+        static frm_Managenent Administration(frm_MdiMain main, string group, string item)
+        {
+            Ui.Get<BarItem>(main, "barLarge_QuanTri").PerformClick();
+            frm_Managenent admin = Ui.Get<frm_Managenent>(main, "_dlg_Management");
+            NavBarControl bar = Ui.Get<NavBarControl>(admin, "navBar_Main");
+            bar.ActiveGroup = Ui.Get<NavBarGroup>(admin, group);
+            Application.DoEvents();
+            if (item != null)
+                bar.Controls.OfType<Button>().Single(b => b.Tag is NavBarItemLink && ((NavBarItemLink)b.Tag).Item.Name == item).PerformClick();
+            return admin;
+        }
+
+        [Fact]
+        public void UserOfAKind_SeesTheScreensOfItsRights_AndOfARightGivenToIt()
+        {
+            Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, BirthDay, Sex, StatusWork) values (9201, 'NV09201', 'Đào Thị Tân', '1995-01-01', 0, 'Đang làm')");
+            frm_MdiMain main = Start();
+            try
+            {
+                Ui.WhenShown<frm_AddEdit_User>(f =>
+                {
+                    LookUpEdit employee = Ui.Get<LookUpEdit>(f, "lookUp_Emp");
+                    employee.ItemIndex = ((DataTable)employee.Properties.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => r["EmployeeName"].ToString() == "Đào Thị Tân");
+                    Ui.Get<TextEdit>(f, "txt_UserName").Text = "letan";
+                    Ui.Get<ComboBoxEdit>(f, "cbb_Right").Text = "Lễ tân - Thu ngân";
+                    Ui.Get<SimpleButton>(f, "btn_Save").PerformClick();
+                });
+                Administration(main, "navBarGroup_User", "navBarItem_User_New");
+
+                LogInAgain(main, "letan");
+                Assert.Equal("Đào Thị Tân (Lễ tân - Thu ngân)", Ui.Get<BarStaticItem>(main, "bar_NameAccount").Caption);
+                foreach (string screen in new[] { "barLarge_BenhNhan", "barLarge_LichHen", "barLarge_ThuChi" })
+                    Assert.True(Ui.Get<BarItem>(main, screen).Visibility == BarItemVisibility.Always, screen);
+                foreach (string screen in new[] { "barLarge_VatLieu", "barLarge_TinhLuong", "barLarge_QuanTri" })
+                    Assert.True(Ui.Get<BarItem>(main, screen).Visibility == BarItemVisibility.Never, screen);
+
+                // The administrator gives the receptionist the warehouse screen.
+                LogInAgain(main, "admin");
+                frm_Managenent admin = Administration(main, "navBarGroup_User", null);
+                GridView users = Ui.Get<GridView>(Ui.Get<ucl_UserList>(admin, "ucl_User"), "gridView1");
+                users.FocusedRowHandle = users.LocateByValue("UserName", "letan");
+                Ui.WhenShown<frm_Set_Right>(f =>
+                {
+                    ListBoxControl rights = Ui.Get<ListBoxControl>(f, "listBoxControl1");
+                    rights.SetSelected(Enumerable.Range(0, rights.ItemCount).Single(i => Convert.ToInt32(rights.GetItemValue(i)) == 1550), true);
+                    Ui.Get<SimpleButton>(f, "btn_Add").PerformClick();
+                    Ui.Get<SimpleButton>(f, "btn_Save").PerformClick();
+                });
+                Administration(main, "navBarGroup_User", "navBarItem_User_SetRight");
+
+                LogInAgain(main, "letan");
+                Assert.True(Ui.Get<BarItem>(main, "barLarge_VatLieu").Visibility == BarItemVisibility.Always);
+                Assert.True(Ui.Get<BarItem>(main, "barLarge_QuanTri").Visibility == BarItemVisibility.Never);
+            }
+            finally
+            {
+                Close(main);
+                Exec("delete from t_user_right_set where UserID in (select UserID from t_users where EmployeeID = 9201); delete from t_user_branch_set where UserID in (select UserID from t_users where EmployeeID = 9201);" +
+                     "delete from t_user_log where EmployeeID = 9201 or (EmployeeID = 1 and Content like '%letan%'); delete from t_user_login where UserName = 'letan'; delete from t_users where EmployeeID = 9201; delete from t_employee where EmployeeID = 9201;");
             }
         }
 

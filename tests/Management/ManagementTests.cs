@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Net;
 using System.Threading;
@@ -6,8 +7,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraTab;
 using MySql.Data.MySqlClient;
+using Dentistry.Tests.General;
 using Xunit;
+using ZALVOVEX.Dentistry.General;
 using ZALVOVEX.Dentistry.Management;
 using ZALVOVEX.Dentistry.Management.DentalInfo;
 using ZALVOVEX.Dentistry.Management.Employee;
@@ -19,7 +24,8 @@ namespace Dentistry.Tests.Management
     /// <summary>
     /// The Administration screen (001 frm_Managenent) as the main window opens it after the login:
     /// its navigation links clicked, its dialogs answered, the data read back from the database.
-    /// The rows made here (IDs 9101 and 9102, and the names below) are removed afterwards.
+    /// The rows made here (ID 9101 and the names below) are removed afterwards, and the seed's rows
+    /// they change are put back.
     /// </summary>
     [Collection("CatchObject")]
     public class ManagementTests : IDisposable
@@ -30,16 +36,16 @@ namespace Dentistry.Tests.Management
         public void Dispose()
         {
             if (form != null) form.Dispose();
-            Exec("delete from t_user_right_set where RightID in (9101, 9102)");
+            Exec("delete from t_user_right_set where UserID in (select UserID from t_users where EmployeeID = 9101)");
             Exec("delete from t_user_branch_set where UserID in (select UserID from t_users where EmployeeID = 9101)");
             Exec("delete from t_users where EmployeeID = 9101");
+            Exec("delete from t_employeet_branch_set where EmployeeID in (select EmployeeID from t_employee where EmployeeName like 'Phạm Thị H%')");
             Exec("delete from t_employee where EmployeeID = 9101 or EmployeeName like 'Phạm Thị H%'");
-            Exec("delete from t_right where RightID in (9101, 9102)");
             Exec("delete from t_branch where BranchName like 'Chi nhánh Quận _'");
             Exec("update t_branch set BranchName = 'Chi nhánh chính' where BranchID = 9");
-            Exec("delete from t_dental_info where ID = 1");
+            Exec("update t_dental_info set DentalName = 'Nha khoa' where ID = 1");
             Exec("delete from t_user_log where Content = 'Đăng nhập, tên máy (MAY01)'");
-            Exec("delete from t_config_server where Script = 'CloudSync_Enabled'");
+            Exec("delete from t_config_server where Script = 'CloudSync_Enabled' or Script like 'PhieuThu\\_%'");
             if (cloudUrl != null) Exec("update t_config_server set Value = '" + cloudUrl + "' where Script = 'CloudSync_ServerUrl'");
         }
 
@@ -71,22 +77,52 @@ namespace Dentistry.Tests.Management
             Link("navBarGroup_Employee", "navBarItem_Emp_Edit");
             Assert.Equal("Phạm Thị Hồng", Scalar("select EmployeeName from t_employee where EmployeeID = " + id));
 
-            // The new employee's branch rows (branch 9 is ticked for a new employee) are still
-            // tracked by the screen's context, which the deletion's SQL bypasses: a refresh first.
-            Link("navBarGroup_Employee", "navBarItem_Refresh");
-            list = Ui.Get<ucl_EmpList>(form, "ucl_Employee");
-            GridView emps = Ui.Get<GridView>(list, "gridView1");
-            emps.FocusedRowHandle = emps.LocateByValue("EmployeeID", id);
             Link("navBarGroup_Employee", "navBarItem_Emp_Del");
             Assert.Null(Scalar("select EmployeeID from t_employee where EmployeeID = " + id));
             Assert.DoesNotContain("Phạm Thị Hồng", Column(list, "EmployeeName"));
+
+            // The screen saves again after the deletion.
+            Ui.WhenShown<frm_AddEdit_Employee>(f => { Ui.Get<TextEdit>(f, "txt_FullName").Text = "Phạm Thị Huệ"; Ui.Get<SimpleButton>(f, "btn_Save").PerformClick(); });
+            Link("navBarGroup_Employee", "navBarItem_Emp_New");
+            Assert.NotNull(Scalar("select EmployeeID from t_employee where EmployeeName = 'Phạm Thị Huệ'"));
+            Assert.Contains("Phạm Thị Huệ", Column(list, "EmployeeName"));
         }
 
         [Fact]
-        public void UserList_AddsAUserSetsItsRightsAndResetsItsPassword()
+        public void DoctorAdded_IsListedForAnAppointment()
+        {
+            Open();
+            Ui.WhenShown<frm_AddEdit_Employee>(f =>
+            {
+                Ui.Get<TextEdit>(f, "txt_FullName").Text = "Phạm Thị Hạnh";
+                Ui.Get<CheckEdit>(f, "check_DisplayDoctorList").Checked = true;
+                Ui.Get<SimpleButton>(f, "btn_Save").PerformClick();
+            });
+            Link("navBarGroup_Employee", "navBarItem_Emp_New");
+            int doctor = Convert.ToInt32(Scalar("select EmployeeID from t_employee where EmployeeName = 'Phạm Thị Hạnh'"));
+
+            GeneralData.LogIn();
+            using (frm_Appointments book = Ui.Show(new frm_Appointments()))
+            {
+                Ui.Get<XtraTabControl>(book, "xtraTabControl1").SelectedTabPageIndex = 1;
+                string picked = null;
+                GeneralData.WhenShown<frm_Appointments_AddEdit_New>(dialog =>
+                {
+                    LookUpEdit doctors = Ui.Get<LookUpEdit>(dialog, "lookUp_BacSi");
+                    DataRow listed = ((DataTable)doctors.Properties.DataSource).Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["EmployeeID"]) == doctor);
+                    doctors.EditValue = listed["EmployeeID"];
+                    picked = listed["EmployeeName_LichHen"] + " | " + doctors.Text;
+                });
+                Ui.Get<SimpleButton>(book, "btn_Add").PerformClick();
+                GeneralData.Check();
+                Assert.Equal("Phạm Thị Hạnh | Phạm Thị Hạnh", picked);
+            }
+        }
+
+        [Fact]
+        public void UserList_AddsAUserWithTheRightsOfItsKind_SetsItsRightsAndResetsItsPassword()
         {
             Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, BirthDay, Sex) values (9101, 'NV09101', 'Lê Thị Kế', '1990-01-01', 0)");
-            Exec("insert into t_right (RightID, RightName, QuanLy) values (9101, 'Xem bệnh nhân', 1), (9102, 'Xoá bệnh nhân', 0)");
             Open();
 
             Ui.WhenShown<frm_AddEdit_User>(f =>
@@ -94,18 +130,20 @@ namespace Dentistry.Tests.Management
                 LookUpEdit employee = Ui.Get<LookUpEdit>(f, "lookUp_Emp");
                 employee.ItemIndex = ((System.Data.DataTable)employee.Properties.DataSource).Rows.Cast<System.Data.DataRow>().ToList().FindIndex(r => r["EmployeeName"].ToString() == "Lê Thị Kế");
                 Ui.Get<TextEdit>(f, "txt_UserName").Text = "KeToan";
-                Ui.Get<ComboBoxEdit>(f, "cbb_Right").Text = "Quản lý";
-                Ui.Click(f, "btn_Save_Click");
+                Ui.Get<ComboBoxEdit>(f, "cbb_Right").Text = "Kế toán - Nhân sự";
+                Ui.Get<SimpleButton>(f, "btn_Save").PerformClick();
             });
             Link("navBarGroup_User", "navBarItem_User_New");
-            object userID = Scalar("select UserID from t_users where UserName = 'ketoan' and EmployeeID = 9101 and RightKind = 'QuanLy'");
+            object userID = Scalar("select UserID from t_users where UserName = 'ketoan' and EmployeeID = 9101 and RightKind = 'KeToan'");
             Assert.NotNull(userID);
-            Assert.Equal("9101", Rights(userID));
+            // The rights of its kind in the rights catalogue: the salary screen's among them.
+            Assert.Contains("2500", Rights(userID).Split(','));
+            Assert.Equal(Convert.ToString(Scalar("select group_concat(RightID order by RightID) from t_right where KeToan = 1")), Rights(userID));
 
-            Ui.WhenShown<frm_Set_Right>(f => { Ui.Click(f, "btn_AddAll_Click"); Ui.Click(f, "btn_Save_Click"); });
+            Ui.WhenShown<frm_Set_Right>(f => { Ui.Get<SimpleButton>(f, "btn_AddAll").PerformClick(); Ui.Get<SimpleButton>(f, "btn_Save").PerformClick(); });
             Link("navBarGroup_User", "navBarItem_User_SetRight");
-            Assert.Equal("9101,9102", Rights(userID));
-            Assert.Equal(2, Ui.Get<GridView>(Ui.Get<ucl_UserList>(form, "ucl_User"), "gridView2").RowCount);
+            Assert.Equal(Convert.ToString(Scalar("select group_concat(RightID order by RightID) from t_right")), Rights(userID));
+            Assert.Equal(Convert.ToInt32(Scalar("select count(*) from t_right")), Ui.Get<GridView>(Ui.Get<ucl_UserList>(form, "ucl_User"), "gridView2").RowCount);
 
             Exec("update t_users set Password = 'a?b#' where UserID = " + userID);
             Link("navBarGroup_User", "navBarItem_Refresh");
@@ -132,18 +170,38 @@ namespace Dentistry.Tests.Management
         }
 
         [Fact]
-        public void ClinicInfo_IsEditedAndSaved()
+        public void ClinicName_SavedOnTheScreen_HeadsAPrintedReport()
         {
-            Exec("insert into t_dental_info (ID, DentalName) values (1, 'Nha khoa')");
             Open();
             Ui.Get<NavBarControl>(form, "navBar_Main").ActiveGroup = Ui.Get<NavBarGroup>(form, "navBarGroup_Info");
             Pump();
 
             ucl_Dental dental = Ui.Get<ucl_Dental>(form, "ucl_DentalInfo");
             Ui.Get<TextEdit>(dental, "txt_DentalName").Text = "Nha khoa Ánh Dương";
-            Ui.Click(dental, "btn_Update_Click");
-
+            Ui.Get<SimpleButton>(dental, "btn_Update").PerformClick();
+            Assert.Equal("Đã cập nhật thông tin phòng khám.", Ui.Messages.Last());
             Assert.Equal("Nha khoa Ánh Dương", Scalar("select DentalName from t_dental_info where ID = 1"));
+
+            using (var report = Ui.Show(new ZALVOVEX.Dentistry.Report.frmLabo()))
+            {
+                Ui.Get<SimpleButton>(report, "button_Print").PerformClick();
+                PrintingSystem printed = Ui.Get<ZALVOVEX.Dentistry.Report.Form.ucReport>(report, "ucReport").P_PrintBarManager.PrintControl.PrintingSystem;
+                Assert.Contains("Nha khoa Ánh Dương", printed.Document.Pages.SelectMany(p => p.Items).Select(i => i.Text));
+            }
+        }
+
+        [Fact]
+        public void ReceiptSettings_AreSaved()
+        {
+            Open();
+            Link("navBarGroup_Info", "navBarItem_Dental_Config");
+            ucl_Config config = Ui.Get<ucl_Config>(form, "ucl_Config");
+
+            Ui.Get<TextEdit>(config, "txt_TieuDe").Text = "PHIẾU THU TIỀN";
+            Ui.Get<SimpleButton>(config, "btn_Save_PhieuThu").PerformClick();
+
+            Assert.Equal("Thiết lập này đã được lưu..", Ui.Messages.Last());
+            Assert.Equal("PHIẾU THU TIỀN", Setting("PhieuThu_TieuDeA4"));
         }
 
         [Fact]

@@ -17,16 +17,15 @@ namespace Dentistry.Tests.Report
     [Collection("CatchObject")]
     public class ReportsAddedTests
     {
+        static string clinic;
+
         static void OpenReports()
         {
             TestSession.LogIn();
             Ui.Answer(DialogResult.OK);
             DataLinq.entities = new dentistryEntities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Report"));
-            if (!DataLinq.entities.t_dental_info.Any())
-            {
-                DataLinq.entities.AddTot_dental_info(new t_dental_info { DentalName = "NHA KHOA THỬ NGHIỆM" });
-                DataLinq.entities.SaveChanges();
-            }
+            // The clinic of the seed (its one t_dental_info row) heads the letterheads.
+            clinic = DataLinq.entities.t_dental_info.First().DentalName;
             CatchObject._branchID_HeaderReport = 1;
         }
 
@@ -56,7 +55,7 @@ namespace Dentistry.Tests.Report
 
             string text = Printed(new rLabo { branchID = 9, DataSource = ds });
 
-            Assert.Contains("NHA KHOA THỬ NGHIỆM", text);
+            Assert.Contains(clinic, text);
             Assert.Contains("Chi nhánh: Chi nhánh chính", text);
             Assert.Contains("Nguyễn Văn An", text);
             Assert.Contains("Trần Thị Bình", text);
@@ -77,7 +76,7 @@ namespace Dentistry.Tests.Report
             string text = Printed(new rMaterial { _Excel = true, DataSource = ds });
 
             Assert.Contains("Composite A2", text);
-            Assert.DoesNotContain("NHA KHOA THỬ NGHIỆM", text);
+            Assert.DoesNotContain(clinic, text);
         }
 
         [Fact]
