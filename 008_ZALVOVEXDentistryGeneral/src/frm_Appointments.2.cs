@@ -256,10 +256,10 @@ namespace ZALVOVEX.Dentistry.General
 
                         // The storage is cleared before the reload so appointments are not
                         // duplicated when this runs again.
-                        schedulerStorage1.Appointments.Clear();
+                        schedulerStorage.Appointments.Clear();
                         foreach (t_appointment appointment in DataLinq.GetAppointments(branchID, dateBegin, dateEnd))
                         {
-                            Appointment apm = schedulerStorage1.CreateAppointment();
+                            Appointment apm = schedulerStorage.CreateAppointment();
                             apm.End = appointment.EndTime;
                             apm.Start = appointment.BeginTime;
                             // ResourceId is the employee ID, so each appointment shows on that
@@ -273,7 +273,7 @@ namespace ZALVOVEX.Dentistry.General
                             // string on any failure, so a broken record shows as a blank
                             // appointment rather than stopping the load.
                             apm.Subject = ConstructorContent(appointment);
-                            schedulerStorage1.Appointments.Add(apm);
+                            schedulerStorage.Appointments.Add(apm);
                             // DoEvents keeps the window responsive while many appointments are
                             // added. It also lets other events run in the middle of this loop,
                             // including another refresh that clears the storage.

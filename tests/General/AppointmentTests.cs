@@ -1,12 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraScheduler;
 using DevExpress.XtraTab;
 using Xunit;
 using ZALVOVEX.Dentistry.General;
@@ -94,9 +92,9 @@ namespace Dentistry.Tests.General
 
                 using (frm_Appointments form = Ui.Show(new frm_Appointments()))
                 {
-                    // The appointments the calendar's storage holds, which its timeline draws.
-                    IList<Appointment> calendar = Ui.Get<IList<Appointment>>(Ui.Get<SchedulerStorage>(form, "schedulerStorage1").Appointments, "Items");
-                    Func<bool> shown = () => calendar.Any(a => a.Description == appID.ToString());
+                    // The book opens on its multi-day calendar, which draws the rows of tableAppointment.
+                    DataTable calendar = Ui.Get<DataTable>(form, "tableAppointment");
+                    Func<bool> shown = () => calendar.Rows.Cast<DataRow>().Any(r => Convert.ToInt64(r["AppointmentsID"]) == appID);
                     for (DateTime end = DateTime.Now.AddSeconds(10); !shown() && DateTime.Now < end; Thread.Sleep(20))
                         Application.DoEvents();
                     Assert.True(shown());
