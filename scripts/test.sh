@@ -34,7 +34,9 @@ trap clean_up EXIT
 
 start_mariadb
 start_display
-start_services 0 "$SERVICES_RUN/services"
+# The update check's stand-in publishes a build only while a test puts one at this path.
+export DENTISTRY_SERVICES_RELEASE="$SERVICES_RUN/release/ZALVOVEX.Dentistry.Main.exe"
+start_services 0 "$SERVICES_RUN/services" "$DENTISTRY_SERVICES_RELEASE"
 start_ftp "$(free_port)" "$SERVICES_RUN/ftp-images" "$SERVICES_RUN/ftp"
 
 db_admin -e "DROP DATABASE IF EXISTS \`${DENTISTRY_DB_NAME}\`;"

@@ -207,6 +207,8 @@ namespace ZALVOVEX.Dentistry.Main
                     SetCatchObject();
                     SetRightUser();
                     ChooseBranchUser();
+                    // Thoát on the branch chooser has closed the main window: the login stops here.
+                    if (this.IsDisposed) return;
                     WriteLogLogin(false);
 
                     // Any wait dialog still open from login is closed before the function wait

@@ -37,6 +37,8 @@ namespace ZALVOVEX.Dentistry.Main
 
                 // Lựa chọn chi nhánh làm việc
                 ChooseBranchUser();
+                // Thoát on the branch chooser has closed the main window: the login stops here.
+                if (this.IsDisposed) return;
 
                 // Ghi nhật ký đăng nhập
                 WriteLogLogin(true);

@@ -324,11 +324,12 @@ namespace ZALVOVEX.Dentistry.Main
                 // t_config_server. A local_server package reads it from the "Server/" subfolder
                 // under that address. The stored value must already end with a separator, because
                 // the parts are joined with no slash added.
-                System.IO.StreamReader reader = new System.IO.StreamReader(fileTXT.OpenRead(item.Value + package_type + "check_update.txt"));
                 // Splits only on CRLF, so a file with bare LF line endings comes back as a single
                 // element. Split never returns an empty array, so the count check always passes.
-                // Only element 0 is used, as the update marker.
-                string[] arrayStrings = reader.ReadToEnd().Split(new[] { "\r\n" }, StringSplitOptions.None);
+                // Only element 0 is used, as the update marker. The reader is closed once read.
+                string[] arrayStrings;
+                using (System.IO.StreamReader reader = new System.IO.StreamReader(fileTXT.OpenRead(item.Value + package_type + "check_update.txt")))
+                    arrayStrings = reader.ReadToEnd().Split(new[] { "\r\n" }, StringSplitOptions.None);
                 if (arrayStrings != null && arrayStrings.Count() > 0)
                 {
                     string mgs = "";

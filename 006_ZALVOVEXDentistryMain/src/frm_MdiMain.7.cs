@@ -215,7 +215,6 @@ namespace ZALVOVEX.Dentistry.Main
                                 frm_ChooseBranch dlg = new frm_ChooseBranch();
                                 if (dlg.ShowDialog() != DialogResult.OK)
                                 {
-                                    this.WindowState = FormWindowState.Minimized;
                                     this.Close();
                                 }
                             }
@@ -265,7 +264,7 @@ namespace ZALVOVEX.Dentistry.Main
 
         /// <summary>
         /// Sets every menu item handled here back to Always, e.g. before rights are applied for
-        /// another user; barLarge_HoaDon and the mobile items are not touched.
+        /// another user; the mobile items are not touched.
         /// </summary>
         private void RestoreRightUser()
         {
@@ -338,6 +337,9 @@ namespace ZALVOVEX.Dentistry.Main
 
                 //Form bán đơn thuốc
                 barLarge_DonThuocQG.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+
+                //Form HOA DON
+                barLarge_HoaDon.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
 
                 //Cấu hình cho từng người dùng
                 //=======================================================================End

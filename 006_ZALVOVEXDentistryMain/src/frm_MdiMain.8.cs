@@ -154,10 +154,12 @@ namespace ZALVOVEX.Dentistry.Main
                 // Packages of type "local_server" read the check file from the "Server/" subfolder
                 // of the configured address.
                 if (Variable._package_type == "local_server") local = "Server/";
-                StreamReader JStream = new StreamReader(req.OpenRead(_config.Value + local + @"check_update.txt"));
                 // The file is split on CRLF. Its first line is the version token that is compared
-                // with the stored one, and any other value counts as a newer version.
-                String[] DataLine = JStream.ReadToEnd().Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                // with the stored one, and any other value counts as a newer version. The reader is
+                // closed once read, which frees the connection to the update server.
+                String[] DataLine;
+                using (StreamReader JStream = new StreamReader(req.OpenRead(_config.Value + local + @"check_update.txt")))
+                    DataLine = JStream.ReadToEnd().Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 if (DataLine != null && DataLine.Count() > 0)
                 {
                     DefaultSettings _info = Function.LoadDefaultSettings();

@@ -326,6 +326,9 @@ namespace ZALVOVEX.Dentistry.Main
                         }
                 }
                 #endregion
+                // A login that closed the main window (Đóng, Thoát on the branch chooser) ends the
+                // load here, so that the program ends as when the window is closed.
+                if (this.IsDisposed) return;
                 Text = Text = "QUẢN LÝ NHA KHOA I-DENTAL PRO+ [Phiên Bản NET 2 - Đã Kích Hoạt Bản Quyền] v5.3.0";
                 // Other forms read this shared title, so it is stored after the caption has been
                 // set.

@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 using Xunit;
 using ZALVOVEX.Dentistry.Main;
@@ -52,13 +55,7 @@ namespace Dentistry.Tests.Main
         [Fact]
         public void UserOfTwoBranches_ChoosesOne_AndTheMainWindowShowsIt()
         {
-            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
-            {
-                conn.Open();
-                new MySqlCommand("insert into t_branch (BranchID, BranchName, Address, Phone, `Primary`) values (2, 'Chi nhánh hai', '', '', 0);" +
-                                 "insert into t_users (UserID, UserName, Password, EmployeeID, RightKind, LoginBranchID) values (50, 'bacsi_haichinhanh', '1?2#3@', 1, 'Treatment', 2);" +
-                                 "insert into t_user_branch_set (UserID, BranchID) values (50, 9), (50, 2);", conn).ExecuteNonQuery();
-            }
+            AddUserOfTwoBranches(50, "bacsi_haichinhanh");
             try
             {
                 Ui.WhenShown<frm_ChooseBranch>(dlg => Ui.Click(dlg, "btn_Choose_Click"));
@@ -70,15 +67,7 @@ namespace Dentistry.Tests.Main
                 }
                 finally { Close(main); }
             }
-            finally
-            {
-                using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
-                {
-                    conn.Open();
-                    new MySqlCommand("delete from t_user_branch_set where UserID = 50; delete from t_user_log where EmployeeID = 1 and Content like '%bacsi_haichinhanh%';" +
-                                     "delete from t_user_login where UserName = 'bacsi_haichinhanh'; delete from t_users where UserID = 50; delete from t_branch where BranchID = 2;", conn).ExecuteNonQuery();
-                }
-            }
+            finally { RemoveUserOfTwoBranches(50, "bacsi_haichinhanh"); }
         }
 
         /// <summary>The menu items and large buttons that open a screen, with the screen each opens.</summary>
@@ -138,6 +127,208 @@ namespace Dentistry.Tests.Main
                 Assert.Empty(Ui.Messages.Where(m => m != "Bạn thật sự muốn thoát khỏi người dùng này?"));
             }
             finally { Close(main); }
+        }
+
+        [Fact]
+        public void LogOutAndInThreeTimes_ThenUpdate_AnswersAtOnce()
+        {
+            // The update server's stand-in publishes a build while this one stands (scripts/test.sh).
+            string release = Environment.GetEnvironmentVariable("DENTISTRY_SERVICES_RELEASE");
+            Directory.CreateDirectory(Path.GetDirectoryName(release));
+            File.WriteAllText(release, "");
+            // No to every question: not now to the update each login offers, and not Cancel to the logout.
+            Ui.Answer(DialogResult.No);
+            Ui.WhenShown<frm_Login_Client>(login => TestSession.Fill(login, "admin", "123"));
+            frm_MdiMain main = Ui.Show(new frm_MdiMain());
+            try
+            {
+                for (int i = 1; i <= 3; i++)
+                {
+                    Stopwatch watch = Stopwatch.StartNew();
+                    Ui.WhenShown<frm_Login_Client>(login => TestSession.Fill(login, "admin", "123"));
+                    Ui.Get<BarItem>(main, "bar_Logout").PerformClick();
+                    Assert.True(watch.Elapsed.TotalSeconds < 30, "login " + (i + 1) + " took " + watch.Elapsed);
+                }
+
+                Ui.Answer(DialogResult.No);
+                Stopwatch update = Stopwatch.StartNew();
+                Ui.Get<BarItem>(main, "bar_Update_Version").PerformClick();
+                Assert.True(update.Elapsed.TotalSeconds < 30, "Cập nhật took " + update.Elapsed);
+                Assert.StartsWith("Để cập nhật phiên bản mới diễn ra thành công", Assert.Single(Ui.Messages));
+            }
+            finally
+            {
+                File.Delete(release);
+                Close(main);
+            }
+        }
+
+        [Fact]
+        public void AdministratorAfterACashier_SeesTheInvoicesButton()
+        {
+            // A cashier (Lễ tân - Thu ngân) without the invoices right (2920).
+            Exec("insert into t_users (UserID, UserName, Password, EmployeeID, RightKind, LoginBranchID) values (52, 'thungan_hoadon', '1?2#3@', 1, 'Recipients', 9);" +
+                 "insert into t_user_branch_set (UserID, BranchID) values (52, 9);");
+            try
+            {
+                frm_MdiMain main = Start("thungan_hoadon", "123");
+                try
+                {
+                    BarItem invoices = Ui.Get<BarItem>(main, "barLarge_HoaDon");
+                    Assert.Equal(BarItemVisibility.Never, invoices.Visibility);
+
+                    Ui.WhenShown<frm_Login_Client>(login => TestSession.Fill(login, "admin", "123"));
+                    Ui.Get<BarItem>(main, "bar_Logout").PerformClick();
+
+                    Assert.Equal(BarItemVisibility.Always, invoices.Visibility);
+                    invoices.PerformClick();
+                    Assert.True(Until(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "frm_HoaDon" && f.Visible)));
+                }
+                finally { Close(main); }
+            }
+            finally
+            {
+                Exec("delete from t_user_branch_set where UserID = 52; delete from t_user_log where EmployeeID = 1 and Content like '%thungan_hoadon%';" +
+                     "delete from t_user_login where UserName = 'thungan_hoadon'; delete from t_users where UserID = 52;");
+            }
+        }
+
+        /// <summary>
+        /// Thoát on the branch chooser ends the program: the built program, started as scripts/start.sh
+        /// starts it (mono, this display, the test database as the login remembers it for a user of two
+        /// branches), is pressed with xdotool, and its process has to end as it does when its window closes.
+        /// </summary>
+        [Fact]
+        public void ThoatOnTheBranchChooser_EndsTheProgram()
+        {
+            AddUserOfTwoBranches(51, "bacsi_thoat");
+            string folder = Path.Combine(Path.GetTempPath(), "dentistry_program_" + Guid.NewGuid().ToString("N"));
+            Process program = null;
+            StringBuilder output = new StringBuilder();
+            try
+            {
+                // The program as built beside the tests, in a folder of its own, where its login finds the user.
+                Directory.CreateDirectory(folder);
+                foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Where(f => f.EndsWith(".dll") || f.EndsWith(".exe") || f.EndsWith(".config")))
+                    File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+                File.WriteAllText(Path.Combine(folder, "dbConfig.cfg"), "UserName bacsi_thoat\r\n?????Password 1?2#3@\r\n?????Code " + TestDatabase.AccessCode + "\r\n");
+
+                HashSet<string> before = new HashSet<string>(VisibleWindows());
+                ProcessStartInfo start = new ProcessStartInfo("mono", "ZALVOVEX.Dentistry.Main.exe")
+                { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+                program = Process.Start(start);
+                program.OutputDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                program.ErrorDataReceived += (s, e) => { lock (output) output.AppendLine(e.Data); };
+                program.BeginOutputReadLine();
+                program.BeginErrorReadLine();
+
+                Press(Window("Đăng nhập", before, program, output));
+                Press(Window("Thoát", before, program, output));
+
+                Assert.True(program.WaitForExit(60000), "The program still runs after Thoát: " + string.Join(", ", VisibleWindows().Except(before).Select(WindowName)));
+                program.WaitForExit();
+                Assert.True(program.ExitCode == 0, "The program ended with " + program.ExitCode + ": " + output);
+            }
+            finally
+            {
+                if (program != null && !program.HasExited) program.Kill();
+                Directory.Delete(folder, true);
+                RemoveUserOfTwoBranches(51, "bacsi_thoat");
+            }
+        }
+
+        [Fact]
+        public void ThoatOnTheBranchChooser_AfterALogOut_StopsTheLogin()
+        {
+            AddUserOfTwoBranches(51, "bacsi_thoat");
+            try
+            {
+                frm_MdiMain main = Start();
+                try
+                {
+                    Ui.WhenShown<frm_Login_Client>(login => TestSession.Fill(login, "bacsi_thoat", "123"));
+                    Ui.WhenShown<frm_ChooseBranch>(dlg => Ui.Get<SimpleButton>(dlg, "btn_Exit").PerformClick());
+                    Ui.Get<BarItem>(main, "bar_Logout").PerformClick();
+
+                    Assert.True(main.IsDisposed);
+                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is WaitFormFunc && f.Visible);
+                    Assert.Equal(new[] { "Bạn thật sự muốn thoát khỏi người dùng này?" }, Ui.Messages);
+                }
+                finally { Close(main); }
+            }
+            finally { RemoveUserOfTwoBranches(51, "bacsi_thoat"); }
+        }
+
+        static void AddUserOfTwoBranches(int userID, string userName)
+        {
+            Exec("insert into t_branch (BranchID, BranchName, Address, Phone, `Primary`) values (2, 'Chi nhánh hai', '', '', 0);" +
+                 "insert into t_users (UserID, UserName, Password, EmployeeID, RightKind, LoginBranchID) values (" + userID + ", '" + userName + "', '1?2#3@', 1, 'Treatment', 2);" +
+                 "insert into t_user_branch_set (UserID, BranchID) values (" + userID + ", 9), (" + userID + ", 2);");
+        }
+
+        static void RemoveUserOfTwoBranches(int userID, string userName)
+        {
+            Exec("delete from t_user_branch_set where UserID = " + userID + "; delete from t_user_log where EmployeeID = 1 and Content like '%" + userName + "%';" +
+                 "delete from t_user_login where UserName = '" + userName + "'; delete from t_users where UserID = " + userID + "; delete from t_branch where BranchID = 2;");
+        }
+
+        static void Exec(string sql)
+        {
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            {
+                conn.Open();
+                new MySqlCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        static bool Until(Func<bool> condition)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(20); !condition(); System.Threading.Thread.Sleep(20))
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+            }
+            return true;
+        }
+
+        static string[] VisibleWindows()
+        {
+            return XDoTool("search --onlyvisible --name .").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        /// <summary>The new visible window (a form or control of the program) with the given text.</summary>
+        static string Window(string text, HashSet<string> before, Process program, StringBuilder output)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(120); DateTime.Now < end; System.Threading.Thread.Sleep(500))
+            {
+                if (program.HasExited) throw new Xunit.Sdk.XunitException("The program ended before showing " + text + ": " + output);
+                string window = VisibleWindows().Where(w => !before.Contains(w)).FirstOrDefault(w => WindowName(w) == text);
+                if (window != null) return window;
+            }
+            throw new Xunit.Sdk.XunitException("The program showed no " + text + ": " + output);
+        }
+
+        static void Press(string window)
+        {
+            XDoTool("mousemove --window " + window + " 10 10 click 1");
+        }
+
+        static string WindowName(string window)
+        {
+            return XDoTool("getwindowname " + window).Trim();
+        }
+
+        static string XDoTool(string arguments)
+        {
+            ProcessStartInfo start = new ProcessStartInfo("xdotool", arguments)
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, StandardOutputEncoding = Encoding.UTF8 };
+            using (Process xdotool = Process.Start(start))
+            {
+                string text = xdotool.StandardOutput.ReadToEnd();
+                xdotool.StandardError.ReadToEnd();
+                xdotool.WaitForExit();
+                return text;
+            }
         }
 
         [Fact]
