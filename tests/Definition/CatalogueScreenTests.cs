@@ -100,7 +100,6 @@ namespace Dentistry.Tests.Definition
         {
             frm_Country form = Ui.Show(new frm_Country());
             TreeList tree = Ui.Get<TreeList>(form, "treeList1");
-            Application.DoEvents();
             tree.FocusedNode = tree.Nodes[0];
             Ui.WhenShown<frm_Country_AddEdit>(d => { Set(d, "txt_Name", "Lào"); Save(d); });
             Ui.Click(form, "btn_Add_Click");
@@ -173,7 +172,6 @@ namespace Dentistry.Tests.Definition
         {
             Sql("insert into t_material_unit (UnitID, UnitName) values (9302, 'Viên')");
             frm_Prescriptions_Template form = Ui.Show(new frm_Prescriptions_Template());
-            Application.DoEvents();
             Ui.WhenShown<frm_Pharmacy_AddEdit_Group>(d => { Set(d, "txt_Name", "Kháng sinh"); Save(d); });
             Ui.Click(form, "btn_Add_NhomVatLieu_Click");
             Assert.Equal(1, Count("t_pharmacy_group", "PharmacyGroupName = 'Kháng sinh'"));
@@ -185,7 +183,7 @@ namespace Dentistry.Tests.Definition
             Ui.WhenShown<frm_Prescriptions_Template_AddEdit>(d =>
             {
                 Set(d, "txt_Name", "Nhổ răng");
-                Application.DoEvents();
+                Ui.Settle(d);
                 Ui.Get<System.Data.DataTable>(d, "tableSourcePharmacy").Rows.Add(1, "Amoxicillin 500mg", 10, 9302, "Uống sau ăn", "", "");
                 Save(d);
             });

@@ -63,7 +63,7 @@ namespace Dentistry.Tests.Definition
         static void Fill(Form d, string store, int branchID, string slColumn, float sl, decimal? price)
         {
             Ui.Get<LookUpEdit>(d, store).EditValue = branchID;
-            Application.DoEvents();
+            Ui.Settle(d);
             GridView search = Ui.Get<GridView>(d, "gridView_Vatlieu_Search");
             int handle = Enumerable.Range(0, search.RowCount).First(h => search.GetRowCellValue(h, "MaterialID_Left").ToString() == "9201");
             search.ClearSelection();

@@ -22,7 +22,7 @@ namespace Dentistry.Tests.General
             form.Appointments_LoadForm();
             Ui.Get<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 1;
             Ui.Get<DateEdit>(form, "date_Ngay_MoiNgay").DateTime = day;
-            Application.DoEvents();
+            Ui.Settle(form);
             return form;
         }
 

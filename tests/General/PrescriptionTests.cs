@@ -30,22 +30,25 @@ namespace Dentistry.Tests.General
 
             using (frm_DonThuocQG form = Ui.Show(new frm_DonThuocQG()))
             {
-                Application.DoEvents();
                 GridView list = Ui.Get<GridView>(form, "gridView_DonThuoc");
                 int row = Enumerable.Range(0, list.RowCount).Single(i => Convert.ToInt64(list.GetRowCellValue(i, "PrescriptionsID")) == prescriptionID);
                 Assert.Equal("Đơn thuốc " + tag, list.GetRowCellValue(row, "PatientName"));
 
                 GeneralData.WhenShown<ZALVOVEX.Dentistry.Genaral.frm_DonThuocQG_AddEdit>(dialog =>
                 {
-                    for (int i = 0; i < 10; i++) Application.DoEvents();
+                    // The dialog fills itself once shown (jf, queued by its Load); what it says of
+                    // the prescription code's type (read from configDefault.xml beside the test
+                    // host, which every test run on this machine shares) is no part of this check.
+                    Ui.WaitFor(() => dialog.tableSourcePharmacy != null, "the prescription dialog's deferred load");
+                    Ui.Messages.Clear();
                     Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
                     Assert.Equal("Chẩn đoán chưa được nhập, vui lòng nhập lại.", Ui.Messages.Single());
                 });
                 Ui.Click(form, "btn_Add_DonThuoc_Click");
                 GeneralData.Check();
 
-                list.ClearSelection();
-                list.SelectRow(row);
+                // The list selects one row, the focused one (no multiple selection).
+                list.FocusedRowHandle = row;
                 Ui.Click(form, "btn_Del_DonThuoc_Click");
             }
             Assert.Equal(0L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_examination_prescriptions WHERE PrescriptionsID = @p0", prescriptionID)));
@@ -71,8 +74,7 @@ namespace Dentistry.Tests.General
 
                 GridView list = Ui.Get<GridView>(form, "gridView_DonThuoc");
                 int row = Enumerable.Range(0, list.RowCount).Single(i => Convert.ToInt64(list.GetRowCellValue(i, "PrescriptionsID")) == prescriptionID);
-                list.ClearSelection();
-                list.SelectRow(row);
+                list.FocusedRowHandle = row;
                 Ui.Click(form, "btn_GuiDonLienThong_Click");
 
                 Assert.Equal("Gửi liên thông đơn thuốc thành công!", Ui.Messages.Last());

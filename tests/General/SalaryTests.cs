@@ -28,7 +28,6 @@ namespace Dentistry.Tests.General
 
             using (frm_Salary form = Ui.Show(new frm_Salary()))
             {
-                Application.DoEvents();
                 GridView employees = Ui.Get<GridView>(form, "gridView_Employee");
                 int row = Enumerable.Range(0, employees.RowCount).First(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID);
                 employees.FocusedRowHandle = row;
@@ -36,7 +35,7 @@ namespace Dentistry.Tests.General
                 employees.SelectRow(row);
                 // The screen loads the employee's periods (and a fresh context) after the focus
                 // change, queued as a user's next click would find it done.
-                Application.DoEvents();
+                Ui.Settle(form);
 
                 GeneralData.WhenShown<frm_Salary_AddEdit>(dialog =>
                 {
@@ -48,7 +47,7 @@ namespace Dentistry.Tests.General
                 });
                 Ui.Click(form, "btn_Add_Salary_Click");
                 GeneralData.Check();
-                Application.DoEvents();
+                Ui.Settle(form);
 
                 Assert.Equal(7800000m, Convert.ToDecimal(GeneralData.Scalar("SELECT TienThucLanh FROM t_salary WHERE EmployeeID = @p0", employeeID)));
                 Assert.Equal(200000m, Convert.ToDecimal(GeneralData.Scalar("SELECT SoTienTruLuong FROM t_salary WHERE EmployeeID = @p0", employeeID)));

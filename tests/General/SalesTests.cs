@@ -86,12 +86,7 @@ namespace Dentistry.Tests.General
                         sheets.Items.Add("Khach");
                         sheets.SelectedIndex = 0;
                         Ui.Click(dialog, "btn_Import_Click");
-                        for (int i = 0; i < 400 && !Ui.Messages.Contains("Đã lấy dữ liệu hoàn tất"); i++)
-                        {
-                            Application.DoEvents();
-                            System.Threading.Thread.Sleep(50);
-                        }
-                        Assert.Contains("Đã lấy dữ liệu hoàn tất", Ui.Messages);
+                        Ui.WaitFor(() => Ui.Messages.Contains("Đã lấy dữ liệu hoàn tất"), "the import's end");
                         dialog.Close();
                     });
                     Ui.Click(form, "btn_Import_Click");

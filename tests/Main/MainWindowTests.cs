@@ -113,7 +113,7 @@ namespace Dentistry.Tests.Main
                 {
                     Ui.Answer(DialogResult.OK);
                     Ui.Get<BarItem>(main, screen.Key).PerformClick();
-                    Application.DoEvents();
+                    Ui.Settle(main);
                     if (!Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == screen.Value && f.Visible) || Ui.Messages.Count > 0)
                         failed.Add(screen.Key + " -> " + screen.Value + " " + string.Join(" | ", Ui.Messages));
                 }
@@ -130,7 +130,7 @@ namespace Dentistry.Tests.Main
             {
                 Ui.WhenShown<frm_Login_Client>(login => TestSession.Fill(login, "admin", "123"));
                 Ui.Get<BarItem>(main, "bar_Logout").PerformClick();
-                Application.DoEvents();
+                Ui.Settle(main);
 
                 Assert.True(main.Visible);
                 Assert.Equal("admin", Variable._userLogin.UserName);

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Net;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -122,11 +121,11 @@ namespace Dentistry.Tests.Management
             Exec("insert into t_user_log (ActionDate, EmployeeID, Content) values (NOW(), 1, 'Đăng nhập, tên máy (MAY01)')");
             Open();
             Ui.Get<NavBarControl>(form, "navBar_Main").ActiveGroup = Ui.Get<NavBarGroup>(form, "navBarGroup_ViewLog");
-            Pump();
+            Ui.Settle(form);
 
             ucl_Log log = Ui.Get<ucl_Log>(form, "ucl_Log");
             Ui.Click(log, "btn_LamMoi_Click");
-            Pump();
+            Ui.Settle(form);
 
             Assert.Contains("Đăng nhập, tên máy (MAY01)", Column(log, "Content"));
         }
@@ -137,7 +136,7 @@ namespace Dentistry.Tests.Management
             Exec("insert into t_dental_info (ID, DentalName) values (1, 'Nha khoa')");
             Open();
             Ui.Get<NavBarControl>(form, "navBar_Main").ActiveGroup = Ui.Get<NavBarGroup>(form, "navBarGroup_Info");
-            Pump();
+            Ui.Settle(form);
 
             ucl_Dental dental = Ui.Get<ucl_Dental>(form, "ucl_DentalInfo");
             Ui.Get<TextEdit>(dental, "txt_DentalName").Text = "Nha khoa Ánh Dương";
@@ -214,8 +213,8 @@ namespace Dentistry.Tests.Management
                 Ui.WhenShown<ZALVOVEX.Separate.CloudSync.frm_CloudSync>(f =>
                 {
                     LabelControl status = Ui.Get<LabelControl>(f, "lbl_Status");
-                    for (DateTime end = DateTime.Now.AddSeconds(20); !status.Text.StartsWith("Đã") && DateTime.Now < end; Thread.Sleep(20))
-                        Application.DoEvents();
+                    try { Ui.WaitFor(() => status.Text.StartsWith("Đã"), "the upload's result"); }
+                    catch (TimeoutException) { }   // the check below shows what the window said
                     sync = status.Text;
                     f.Close();
                 });
@@ -243,7 +242,6 @@ namespace Dentistry.Tests.Management
             TestSession.LogIn();
             Ui.Answer(DialogResult.Yes);
             form = Ui.Show(new frm_Managenent());
-            Pump();
         }
 
         /// <summary>Clicks a link of a group of the navigation bar, the group opened first.</summary>
@@ -251,18 +249,9 @@ namespace Dentistry.Tests.Management
         {
             NavBarControl bar = Ui.Get<NavBarControl>(form, "navBar_Main");
             bar.ActiveGroup = Ui.Get<NavBarGroup>(form, group);
-            Pump();
+            Ui.Settle(form);
             bar.Controls.OfType<Button>().Single(b => b.Tag is NavBarItemLink && ((NavBarItemLink)b.Tag).Item.Name == item).PerformClick();
-            Pump();
-        }
-
-        static void Pump()
-        {
-            for (int i = 0; i < 20; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
+            Ui.Settle(form);
         }
 
         static string[] Column(UserControl panel, string field)

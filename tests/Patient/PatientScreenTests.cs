@@ -56,7 +56,7 @@ namespace Dentistry.Tests.Patient
         static void ShowTab(frm_Patient form, string tab)
         {
             Ui.Get<XtraTabControl>(form, "tab_main").SelectedTabPage = Ui.Get<XtraTabPage>(form, tab);
-            Application.DoEvents();
+            Ui.Settle(form);
         }
 
         static void Close(frm_Patient form)

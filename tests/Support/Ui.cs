@@ -107,12 +107,39 @@ namespace Dentistry.Tests
             timer.Start();
         }
 
-        /// <summary>Shows a screen as the program does (created, shown, its Load run) and lets it settle.</summary>
+        /// <summary>Shows a screen as the program does (created, shown, its Load run) and waits for the work its Load queued.</summary>
         public static T Show<T>(T form) where T : Form
         {
             form.Show();
-            Application.DoEvents();
+            Settle(form);
             return form;
+        }
+
+        /// <summary>
+        /// Runs the UI thread's messages (Application.DoEvents) until condition holds; fails with
+        /// what was awaited when it does not hold within the timeout, so that a slow machine only
+        /// makes a test slower.
+        /// </summary>
+        public static void WaitFor(Func<bool> condition, string what, int seconds = 30)
+        {
+            for (DateTime end = DateTime.UtcNow.AddSeconds(seconds); !condition(); System.Threading.Thread.Sleep(10))
+            {
+                if (DateTime.UtcNow > end) throw new TimeoutException("Waited " + seconds + " s for " + what + ".");
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>
+        /// Waits until the work queued so far on the UI thread has run: the loads and refreshes the
+        /// screens defer with BeginInvoke (from a Load, a focus change ...). A marker queued behind
+        /// them on control has run (or control is gone).
+        /// </summary>
+        public static void Settle(Control control)
+        {
+            if (control.IsDisposed || !control.IsHandleCreated) return;
+            bool done = false;
+            control.BeginInvoke((Action)(() => done = true));
+            WaitFor(() => done || control.IsDisposed, "the work queued on " + (control.Name != "" ? control.Name : control.GetType().Name));
         }
     }
 }
