@@ -50,6 +50,9 @@ namespace ModelGen
             foreach (RelInfo r in Rels) Relations.SetMapping(r);
         }
 
+        /// <summary>table.column of the decimals stored without fraction (whole-number-decimals.txt).</summary>
+        public static ISet<string> WholeNumberDecimals = new HashSet<string>();
+
         public static bool IsIdentity(EntityInfo e, ScalarProp p, ISet<string> keysSetByCode)
         {
             return p.Key && e.SingleKey == p && !keysSetByCode.Contains(e.Name)
@@ -160,7 +163,11 @@ namespace ModelGen
                 var et = new XElement(Ssdl + "EntityType", new XAttribute("Name", t.Name),
                     new XElement(Ssdl + "Key", t.Props.Where(p => p.Key).Select(p => new XElement(Ssdl + "PropertyRef", new XAttribute("Name", p.Name)))));
                 foreach (ScalarProp p in t.Props)
-                    et.Add(StoreProperty(p.Name, p.ClrType, p.Nullable, IsShortString(p), IsIdentity(t, p, keysSetByCode)));
+                {
+                    XElement sp = StoreProperty(p.Name, p.ClrType, p.Nullable, IsShortString(p), IsIdentity(t, p, keysSetByCode));
+                    if (sp.Attribute("Scale") != null && WholeNumberDecimals.Contains(t.Name + "." + p.Name)) sp.SetAttributeValue("Scale", 0);
+                    et.Add(sp);
+                }
                 foreach (RelInfo r in IndependentColumns(t))
                     if (t.Prop(r.Column) == null && !et.Elements(Ssdl + "Property").Any(x => (string)x.Attribute("Name") == r.Column))
                         et.Add(StoreProperty(r.Column, r.Principal.Type.SingleKey.ClrType, true, true, false));

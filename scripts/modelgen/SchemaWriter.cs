@@ -36,7 +36,7 @@ namespace ModelGen
         public List<string> Warnings = new List<string>();
 
         // Numeric types from narrowest to widest, then the others.
-        static readonly string[] Numeric = { "tinyint(1)", "tinyint", "tinyint unsigned", "smallint", "int", "bigint", "decimal(18,2)", "float", "double" };
+        static readonly string[] Numeric = { "tinyint(1)", "tinyint", "tinyint unsigned", "smallint", "int", "bigint", "decimal(18,0)", "decimal(18,2)", "float", "double" };
 
         static string Ddl(XElement p)
         {
