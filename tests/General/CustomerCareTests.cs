@@ -28,13 +28,35 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
-        public void BirthdayList_ShowsTodaysBirthdays()
+        public void BirthdayList_ShowsACustomerAddedWithTodaysBirthday()
         {
-            string name = "Sinh nhật " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            GeneralData.Patient(name, new DateTime(1990, DateTime.Today.Month, DateTime.Today.Day).ToString("yyyy-MM-dd"));
+            string code = "KH" + GeneralData.Digits();
+            DateTime born = new DateTime(1990, DateTime.Today.Month, DateTime.Today.Day);
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            // The customer is added on the customers screen, whose dialog keeps the birthday as
+            // text in the clinic's format (dd/MM/yyyy).
+            using (Form main = new Form { IsMdiContainer = true })
+            {
+                main.Show();
+                ZALVOVEX.Dentistry.Patient.frm_Patient patients = Ui.Show(new ZALVOVEX.Dentistry.Patient.frm_Patient { MdiParent = main });
+                GeneralData.WhenShown<ZALVOVEX.Dentistry.Patient.frm_Patient_AddEdit>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_MaBN").Text = code;
+                    Ui.Get<TextEdit>(dialog, "txt_FullName").Text = "Sinh nhật " + code;
+                    Ui.Get<TextEdit>(dialog, "txt_DiDong").Text = "0901000000";
+                    Ui.Get<CheckEdit>(dialog, "check_NgaySinh").Checked = true;
+                    Ui.Get<DateEdit>(dialog, "date_NamSinh").DateTime = born;
+                    Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
+                });
+                Ui.Get<SimpleButton>(patients, "btn_Add_Patient").PerformClick();
+                GeneralData.Check();
+            }
+            long patientID = Convert.ToInt64(GeneralData.Scalar("SELECT PatientID FROM t_patient WHERE PatientCode = @p0", code));
+            Assert.Equal(born.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), GeneralData.Scalar("SELECT BirthDay FROM t_patient WHERE PatientID = @p0", patientID));
 
             using (frm_CSKH form = Open())
-                Assert.Contains(Rows(Ui.Get<GridView>(form, "gridView_DSKH")), r => r["PatientName"].ToString() == name);
+                Assert.Contains(Rows(Ui.Get<GridView>(form, "gridView_DSKH")), r => Convert.ToInt64(r["PatientID"]) == patientID);
             Assert.Empty(Ui.Messages);
         }
 

@@ -44,9 +44,10 @@ namespace Dentistry.Tests.General
 
         /// <summary>
         /// A patient of branch 9 with a name made unique by the caller; its code and its old
-        /// creation date keep it out of the numbering the screens give new patients.
+        /// creation date keep it out of the numbering the screens give new patients. The birthday
+        /// is text as the customer dialog writes it (dd/MM/yyyy).
         /// </summary>
-        public static long Patient(string name, string birthDay = "1990-05-05", string mobile = "0901000000")
+        public static long Patient(string name, string birthDay = "25/05/1990", string mobile = "0901000000")
         {
             return Exec("INSERT INTO t_patient (PatientCode, PatientName, Sex, BirthDay, Mobile, Address, BranchID, CreateDate, EmployeeIDCreate) VALUES (@p0, @p1, 1, @p2, @p3, 'Hà Nội', 9, '2000-01-01', 1)",
                 "BN" + Digits(), name, birthDay, mobile);

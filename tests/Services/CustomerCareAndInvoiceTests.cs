@@ -22,7 +22,7 @@ namespace Dentistry.Tests.Services
         /// <summary>Customer care with its appointment list on tomorrow's appointment of a new patient.</summary>
         static frm_CSKH CustomerCareOn(string name, string mobile)
         {
-            long patientID = GeneralData.Patient(name, "1990-05-05", mobile);
+            long patientID = GeneralData.Patient(name, "25/05/1990", mobile);
             DateTime begin = DateTime.Today.AddDays(1).AddHours(9);
             GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, EmployeeIDCreate, BeginTime, EndTime, Status, Content, CreateDate, BranchID) VALUES (@p0, 1, 1, @p1, @p2, 'UnFinished', 'Tái khám', NOW(), 9)",
                 patientID, begin, begin.AddMinutes(30));
