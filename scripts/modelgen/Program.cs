@@ -38,6 +38,7 @@ namespace ModelGen
                     // "table.column DEFAULT" lines: columns the database fills
                     var setByDatabase = ReadList(ConfigFile("columns-set-by-database.txt")).Select(l => l.Split(new[] { ' ', '\t' }, 2))
                         .ToDictionary(f => f[0], f => f[1].Trim());
+                    ModelWriter.WholeNumberDecimals = new HashSet<string>(ReadList(ConfigFile("whole-number-decimals.txt")));
                     string schemaFile = null;
                     var schema = new SchemaWriter { SetByDatabase = setByDatabase };
                     for (int i = 1; i < args.Length; i++)
@@ -77,8 +78,8 @@ namespace ModelGen
             }
         }
 
-        // fkcolumns.txt, keys-set-by-code.txt and columns-set-by-database.txt are copied beside
-        // modelgen.exe by the build.
+        // fkcolumns.txt, keys-set-by-code.txt, columns-set-by-database.txt and
+        // whole-number-decimals.txt are copied beside modelgen.exe by the build.
         static string ConfigFile(string name)
         {
             return Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), name);
