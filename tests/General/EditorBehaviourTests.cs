@@ -141,7 +141,7 @@ namespace Dentistry.Tests.General
                 SetTime(Ui.Get<DateEdit>(form, "date_Time_Begin"), 7, 0);
                 SetTime(Ui.Get<DateEdit>(form, "date_Time_End"), 21, 0);
                 Ui.Get<SimpleButton>(form, "btn_Save_Time").PerformClick();
-                AppointmentStorage calendar = Ui.Get<SchedulerStorage>(form, "schedulerStorage1").Appointments;
+                AppointmentStorage calendar = Ui.Get<SchedulerStorage>(form, "schedulerStorage").Appointments;
                 Assert.True(UserInput.WaitFor(() => Ui.Get<IList<Appointment>>(calendar, "Items").Any(a => a.Description == appID.ToString())),
                     "the calendar does not show the appointment at 19:00 (messages: " + string.Join(" | ", Ui.Messages) + ")");
             }
