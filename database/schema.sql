@@ -932,7 +932,7 @@ CREATE TABLE `t_examination_prescriptions_diseasetreatment_set` (
 -- models: Entities_Report, Entities_General, Entities_Patient
 CREATE TABLE `t_examination_prescriptions_pharmacy` (
   `CachDung` longtext NULL,
-  `ExamPharmacyID` bigint NOT NULL,
+  `ExamPharmacyID` bigint NOT NULL AUTO_INCREMENT,
   `HoatChat` longtext NULL,
   `PharmacyCode` varchar(255) NULL,
   `PharmacyName` longtext NOT NULL DEFAULT '',
@@ -2232,7 +2232,7 @@ CREATE TABLE `t_prescriptions_template` (
 
 -- models: Entities_Report, Entities_Management, Entities_Definition, Entities_General, Entities_Patient
 CREATE TABLE `t_prescriptions_template_set` (
-  `TempPharmacyID` int NOT NULL,
+  `TempPharmacyID` int NOT NULL AUTO_INCREMENT,
   `PrescriptionsTemplateID` int NOT NULL,
   `MaterialID` int NOT NULL DEFAULT 0,
   `PharmacyUnitID` int NOT NULL DEFAULT 0,

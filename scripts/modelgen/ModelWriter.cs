@@ -50,9 +50,12 @@ namespace ModelGen
             foreach (RelInfo r in Rels) Relations.SetMapping(r);
         }
 
+        /// <summary>Key columns of keys of several columns that the database numbers (keys-numbered-by-database.txt: table.column).</summary>
+        public static ISet<string> NumberedKeys = new HashSet<string>();
+
         public static bool IsIdentity(EntityInfo e, ScalarProp p, ISet<string> keysSetByCode)
         {
-            return p.Key && e.SingleKey == p && !keysSetByCode.Contains(e.Name)
+            return p.Key && ((e.SingleKey == p && !keysSetByCode.Contains(e.Name)) || NumberedKeys.Contains(e.Name + "." + p.Name))
                 && (p.ClrType == typeof(int) || p.ClrType == typeof(long) || p.ClrType == typeof(short));
         }
 

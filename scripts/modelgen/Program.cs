@@ -35,6 +35,7 @@ namespace ModelGen
                 {
                     Relations.LoadOverrides(ConfigFile("fkcolumns.txt"));
                     var keysSetByCode = new HashSet<string>(ReadList(ConfigFile("keys-set-by-code.txt")));
+                    ModelWriter.NumberedKeys = new HashSet<string>(ReadList(ConfigFile("keys-numbered-by-database.txt")));
                     string schemaFile = null;
                     var schema = new SchemaWriter();
                     for (int i = 1; i < args.Length; i++)
@@ -74,7 +75,7 @@ namespace ModelGen
             }
         }
 
-        // fkcolumns.txt and keys-set-by-code.txt are copied beside modelgen.exe by the build.
+        // fkcolumns.txt, keys-set-by-code.txt and keys-numbered-by-database.txt are copied beside modelgen.exe by the build.
         static string ConfigFile(string name)
         {
             return Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), name);

@@ -121,7 +121,7 @@ namespace ModelGen
                 {
                     string type = Widest(t, c);
                     string line = "  `" + c.Name + "` " + type;
-                    if (c.Key) line += " NOT NULL" + (c.Identity && t.Key.Count == 1 ? " AUTO_INCREMENT" : "");
+                    if (c.Key) line += " NOT NULL" + (c.Identity ? " AUTO_INCREMENT" : "");
                     else if (c.Nullable) line += " NULL";
                     else line += " NOT NULL DEFAULT " + Default(type);
                     lines.Add(line);
