@@ -182,16 +182,17 @@ namespace Dentistry.Tests.Definition
             Ui.Click(form, "btn_Add_VatLieu_Click");
             Assert.Equal(1, Count("t_pharmacy p join t_pharmacy_group g on g.PharmacyGroupID = p.PharmacyGroupID", "PharmacyName = 'Amoxicillin 500mg' and PharmacyGroupName = 'Kháng sinh' and UnitID = 9302"));
 
+            Sql("insert into t_pharmacy (PharmacyName, UnitID, Notes) values ('Paracetamol 500mg', 9302, 'Uống sau ăn')");
             Ui.WhenShown<frm_Prescriptions_Template_AddEdit>(d =>
             {
                 Set(d, "txt_Name", "Nhổ răng");
-                Application.DoEvents();
-                Ui.Get<System.Data.DataTable>(d, "tableSourcePharmacy").Rows.Add(1, "Amoxicillin 500mg", 10, 9302, "Uống sau ăn", "", "");
+                PrescriptionDrugs.Add(d, "Amoxicillin 5", "10");
+                PrescriptionDrugs.Add(d, "Paracetamol 5", "6");
                 Save(d);
             });
             Ui.Click(form, "btn_Add_NhomMau_Click");
-            Assert.Equal(1, Count("t_prescriptions_template_set s join t_prescriptions_template t on t.PrescriptionsTemplateID = s.PrescriptionsTemplateID",
-                "PrescriptionsTemplateName = 'Nhổ răng' and PharmacyName = 'Amoxicillin 500mg' and SumNumber = 10 and CachDung = 'Uống sau ăn'"));
+            Assert.Equal("Amoxicillin 500mg 10 9302 | Paracetamol 500mg 6 9302 Uống sau ăn", ExcuteQuery.ExcScalar("select group_concat(concat_ws(' ', PharmacyName, SumNumber, PharmacyUnitID, nullif(CachDung, '')) order by TempPharmacyID separator ' | ') " +
+                "from t_prescriptions_template_set s join t_prescriptions_template t on t.PrescriptionsTemplateID = s.PrescriptionsTemplateID where PrescriptionsTemplateName = 'Nhổ răng'", TestDatabase.StoreConnectionString));
             Assert.Empty(Ui.Messages);
             form.Dispose();
         }

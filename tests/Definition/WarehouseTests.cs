@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using MySql.Data.MySqlClient;
 using Xunit;
@@ -12,8 +13,9 @@ using ZALVOVEX.SQLDatabases;
 namespace Dentistry.Tests.Definition
 {
     /// <summary>
-    /// The warehouse screen (frm_Material, "KHO VẬT TƯ") on the test database: a receipt, an
-    /// issue and a transfer through its own dialogs, and the stock it then shows. The unit, group,
+    /// The warehouse screen (frm_Material, "KHO VẬT TƯ") on the test database: a receipt (its
+    /// quantity and price typed into the cells), an issue and a transfer through its own dialogs,
+    /// and the stock it then shows. The unit, group,
     /// material and second branch it needs have IDs from 9201 on and are removed afterwards.
     /// </summary>
     [Collection("CatchObject")]
@@ -56,6 +58,7 @@ namespace Dentistry.Tests.Definition
             Assert.Empty(Ui.Messages.Where(m => !m.Contains("Bạn thật sự muốn")));
             Assert.Equal(2.0, Convert.ToDouble(Scalar("select sum(d.SL_Nhap - d.SL_Xuat) from t_material_added_detail d join t_material_added a on a.AddedID = d.AddedID where d.MaterialID = 9201 and a.BranchID = 9202")));
             Assert.Equal(3.0, Convert.ToDouble(Scalar("select sum(SL) from t_material_export where MaterialID = 9201")));
+            Assert.Equal(5000m, Convert.ToDecimal(Scalar("select Gia from t_material_added_detail d join t_material_added a on a.AddedID = d.AddedID where d.MaterialID = 9201 and a.BranchID = 9 and a.TranferID is null")));
             form.Dispose();
         }
 
@@ -70,10 +73,15 @@ namespace Dentistry.Tests.Definition
             search.FocusedRowHandle = handle;
             search.SelectRow(handle);
             Ui.Click(d, "btn_Add_ToTemp_Click");
-            DataRow row = Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows[0];
-            row[slColumn] = sl;
-            if (price.HasValue) row["Gia"] = price.Value;
-            Ui.Call(d, "btn_Save_Click", Ui.Get<SimpleButton>(d, "btn_Save"), EventArgs.Empty);
+            if (price.HasValue)
+            {
+                // a receipt's quantity and price are typed into their cells
+                GridView list = Ui.Get<GridView>(d, "gridView_Vatlieu_Thuoc");
+                UserInput.TypeInCell(list, 0, Ui.Get<GridColumn>(d, "SL_Right"), sl.ToString());
+                UserInput.TypeInCell(list, 0, Ui.Get<GridColumn>(d, "Gia_Right"), price.Value.ToString("0"));
+            }
+            else Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows[0][slColumn] = sl;
+            Ui.Get<SimpleButton>(d, "btn_Save").PerformClick();
             if (d.Visible) d.DialogResult = DialogResult.Cancel;
         }
 

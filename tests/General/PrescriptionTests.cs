@@ -13,8 +13,9 @@ namespace Dentistry.Tests.General
     /// <summary>
     /// The national prescriptions screen (frm_DonThuocQG): today's prescriptions are listed and one
     /// is deleted; the prescription dialog refuses a prescription without a diagnosis; a
-    /// prescription is sent, after the doctor's login on the settings tab, to the national
-    /// system's stand-in with its patient, diagnosis and drugs, and is marked as sent.
+    /// prescription written in the dialog, its two drugs typed into its drug list, is sent, after
+    /// the doctor's login on the settings tab, to the national system's stand-in with its patient,
+    /// diagnosis and drugs, and is marked as sent.
     /// </summary>
     public class PrescriptionTests
     {
@@ -56,16 +57,29 @@ namespace Dentistry.Tests.General
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             long patientID = GeneralData.Patient("Liên thông " + tag);
-            long prescriptionID = GeneralData.Exec("INSERT INTO t_examination_prescriptions (PatientID, EmployeeID, DateEstablished, BranchID, MaDon, ChanDoan, HinhThucDieuTri) VALUES (@p0, 1, NOW(), 9, @p1, '[K02] Sâu răng - Viêm tủy', 1)",
-                patientID, "QG" + tag);
             long unitID = GeneralData.Exec("INSERT INTO t_material_unit (UnitName) VALUES ('Viên')");
-            GeneralData.Exec("INSERT INTO t_examination_prescriptions_pharmacy (ExamPharmacyID, PrescriptionsID, PharmacyCode, PharmacyName, HoatChat, PharmacyUnitID, SumNumber, CachDung) VALUES (1, @p0, 'T01', 'Amoxicillin 500mg', 'Amoxicillin', @p1, 10, 'Uống')",
-                prescriptionID, unitID);
+            GeneralData.Exec("INSERT INTO t_pharmacy (PharmacyCode, PharmacyName, HoatChat, UnitID, Notes) VALUES (@p0, @p1, 'Amoxicillin', @p2, 'Uống'), (@p3, @p4, 'Paracetamol', @p2, 'Uống khi sốt')",
+                "T" + tag, "Amoxicillin QG" + tag, unitID, "P" + tag, "Paracetamol QG" + tag);
             GeneralData.LogIn();
             Ui.Answer(DialogResult.Yes);
 
             using (frm_DonThuocQG form = Ui.Show(new frm_DonThuocQG()))
             {
+                // the prescription is written in the screen's dialog, its two drugs typed into the drug list
+                GeneralData.WhenShown<ZALVOVEX.Dentistry.Genaral.frm_DonThuocQG_AddEdit>(dialog =>
+                {
+                    Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan").EditValue = patientID;
+                    Ui.Get<LookUpEdit>(dialog, "lookUp_BacSi").EditValue = 1;
+                    Ui.Get<TextEdit>(dialog, "txt_MaDon").Text = "QG" + tag;
+                    Ui.Get<MemoEdit>(dialog, "rich_ChanDoan").Text = "[K02] Sâu răng - Viêm tủy";
+                    PrescriptionDrugs.Add(dialog, "Amoxicillin QG", "10");
+                    PrescriptionDrugs.Add(dialog, "Paracetamol QG", "6");
+                    Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
+                });
+                Ui.Get<SimpleButton>(form, "btn_Add_DonThuoc").PerformClick();
+                GeneralData.Check();
+                long prescriptionID = Convert.ToInt64(GeneralData.Scalar("SELECT PrescriptionsID FROM t_examination_prescriptions WHERE MaDon = @p0", "QG" + tag));
+
                 Ui.Click(form, "btn_LayToken_BS_Click");
                 Assert.Equal("Đăng nhập đến hệ thống thành công và đã lưu Token Access!", Ui.Messages.Last());
 
@@ -78,15 +92,14 @@ namespace Dentistry.Tests.General
                 Assert.Equal("Gửi liên thông đơn thuốc thành công!", Ui.Messages.Last());
                 Assert.Equal("Đã liên thông", list.GetRowCellValue(row, "TrangThaiLienThong"));
             }
-            Assert.Equal("Đã liên thông", GeneralData.Scalar("SELECT TrangThaiLienThong FROM t_examination_prescriptions WHERE PrescriptionsID = @p0", prescriptionID));
+            Assert.Equal("Đã liên thông", GeneralData.Scalar("SELECT TrangThaiLienThong FROM t_examination_prescriptions WHERE MaDon = @p0", "QG" + tag));
             var received = LastRecord("prescriptions");
             Assert.Equal("QG" + tag, received["ma_don_thuoc"]);
             var sent = (IDictionary)received["prescription"];
             Assert.Equal("Liên thông " + tag, sent["ho_ten_benh_nhan"]);
             Assert.Equal("K02", ((IDictionary)((IList)sent["chan_doan"])[0])["ma_chan_doan"]);
-            IDictionary drug = (IDictionary)((IList)sent["thong_tin_don_thuoc"])[0];
-            Assert.Equal("Amoxicillin 500mg", drug["ten_thuoc"]);
-            Assert.Equal(10, drug["so_luong"]);
+            var drugs = ((IList)sent["thong_tin_don_thuoc"]).Cast<IDictionary>().ToList();
+            Assert.Equal(new[] { "Amoxicillin QG" + tag + " 10", "Paracetamol QG" + tag + " 6" }, drugs.Select(d => d["ten_thuoc"] + " " + d["so_luong"]));
         }
     }
 }

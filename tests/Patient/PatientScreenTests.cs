@@ -211,6 +211,7 @@ namespace Dentistry.Tests.Patient
             long id = NewPatient("Ngô Thanh Tâm", "0912000555");
             Scalar("insert into t_material_unit (UnitName) values ('Viên')");
             string unitID = Scalar("select max(UnitID) from t_material_unit").ToString();
+            Scalar("insert into t_pharmacy (PharmacyCode, PharmacyName, UnitID, HoatChat, Notes) values ('AUG625', 'Augmentin 625mg', " + unitID + ", 'Amoxicillin', 'Ngày 2 lần'), ('EFF500', 'Efferalgan 500mg', " + unitID + ", 'Paracetamol', 'Khi đau')");
             var form = Open(id);
             ShowTab(form, "tab_DonThuoc");
             Ui.WhenShown<frm_Prescriptions_AddEdit>(d =>
@@ -218,18 +219,20 @@ namespace Dentistry.Tests.Patient
                 Ui.Get<ComboBoxEdit>(d, "cbb_Type_MaDon").SelectedIndex = 4;
                 Ui.Get<LookUpEdit>(d, "lookUp_BacSi").EditValue = 1;
                 Ui.Get<MemoEdit>(d, "rich_ChanDoan").Text = "Viêm lợi";
-                d.tableSourcePharmacy.Rows.Add("1", "Amoxicillin 500mg", "10", unitID, "Ngày 2 lần", "AMO500", "Amoxicillin");
-                Ui.Click(d, "btn_Save_Click");
+                PrescriptionDrugs.Add(d, "Augmen", "10");
+                PrescriptionDrugs.Add(d, "Efferal", "6");
+                Ui.Get<SimpleButton>(d, "btn_Save").PerformClick();
             });
-            Ui.Click(form, "btn_Add_DonThuoc_Click");
+            Ui.Get<SimpleButton>(form, "btn_Add_DonThuoc").PerformClick();
             Assert.Equal("Viêm lợi", Scalar("select ChanDoan from t_examination_prescriptions where PatientID = " + id));
-            Assert.Equal("Amoxicillin 500mg", Scalar("select p.PharmacyName from t_examination_prescriptions_pharmacy p join t_examination_prescriptions e on e.PrescriptionsID = p.PrescriptionsID where e.PatientID = " + id));
+            Assert.Equal("1 Augmentin 625mg 10 Ngày 2 lần | 2 Efferalgan 500mg 6 Khi đau", Scalar("select group_concat(concat_ws(' ', p.STT, p.PharmacyName, p.SumNumber, p.CachDung) order by p.STT separator ' | ') from t_examination_prescriptions_pharmacy p join t_examination_prescriptions e on e.PrescriptionsID = p.PrescriptionsID where e.PatientID = " + id));
+            Assert.Empty(Ui.Messages);
             Close(form);
 
             form = Open(id);
             ShowTab(form, "tab_DonThuoc");
             Assert.Equal("Viêm lợi", Ui.Get<GridView>(form, "gridView_DonThuoc").GetDataRow(0)["ChanDoan"]);
-            Assert.Equal("Amoxicillin 500mg", Ui.Get<GridView>(form, "gridView_Vatlieu_Thuoc").GetDataRow(0)["TenHieuThuoc"]);
+            Assert.Equal("Augmentin 625mg", Ui.Get<GridView>(form, "gridView_Vatlieu_Thuoc").GetDataRow(0)["TenHieuThuoc"]);
             string printed = null;
             Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmExamination_Prescriptions>(p =>
             {
@@ -239,7 +242,7 @@ namespace Dentistry.Tests.Patient
                 p.Close();
             });
             Ui.Click(form, "btn_Print_Click");
-            Assert.Equal("Ngô Thanh Tâm | Viêm lợi | Amoxicillin 500mg | 10 Viên", printed);
+            Assert.Equal("Ngô Thanh Tâm | Viêm lợi | Augmentin 625mg | 10 Viên", printed);
             Close(form);
         }
 

@@ -34,6 +34,11 @@ namespace DevExpress.XtraEditors
 
         NumericUpDown Spinner { get { return InnerControl as NumericUpDown; } }
 
+        public override void SelectAll()
+        {
+            if (Spinner != null) Spinner.Select(0, Spinner.Text.Length);
+        }
+
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemSpinEdit();

@@ -150,7 +150,7 @@ namespace DevExpress.XtraGrid
             {
                 var columns = view.GetVisibleColumns();
                 text.AppendLine(string.Join(options.Separator, columns.ConvertAll(c => Csv(c.GetCaption()))));
-                for (int i = 0; i < view.RowCount; i++)
+                for (int i = 0; i < view.DataRowCount; i++)
                     text.AppendLine(string.Join(options.Separator, columns.ConvertAll(c => Csv(view.GetRowCellDisplayText(i, c)))));
             }
             File.WriteAllText(filePath, text.ToString(), options.Encoding);
@@ -185,7 +185,7 @@ namespace DevExpress.XtraGrid
                 html.Append("<tr>");
                 foreach (var column in columns) html.Append("<th>").Append(Html(column.GetCaption())).Append("</th>");
                 html.Append("</tr>\n");
-                for (int i = 0; i < view.RowCount; i++)
+                for (int i = 0; i < view.DataRowCount; i++)
                 {
                     html.Append("<tr>");
                     foreach (var column in columns) html.Append("<td>").Append(Html(view.GetRowCellDisplayText(i, column))).Append("</td>");

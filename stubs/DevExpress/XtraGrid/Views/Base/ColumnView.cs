@@ -40,6 +40,7 @@ namespace DevExpress.XtraGrid.Views.Base
         GridColumn focusedColumn;
         string activeFilterString = "", findFilterText = "";
         bool rowModified;
+        object newRow;
         DataGridView grid;
         int syncing;
         bool layoutDirty = true, refreshPosted, quietRebuild;
@@ -97,16 +98,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>The number of rows shown (after filtering).</summary>
         public override int RowCount { get { EnsureRows(); return rows.Count; } }
-        public int DataRowCount { get { return RowCount; } }
+        public int DataRowCount { get { EnsureRows(); return rows.Count; } }
 
         public bool IsDataRow(int rowHandle) { EnsureRows(); return rowHandle >= 0 && rowHandle < rows.Count; }
         public bool IsValidRowHandle(int rowHandle) { return IsDataRow(rowHandle) || IsNewItemRow(rowHandle); }
         public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
         public bool IsGroupRow(int rowHandle) { return false; }
 
+        /// <summary>The row object behind a row handle; the new item row's handle gives the new row while it is edited.</summary>
         public override object GetRow(int rowHandle)
         {
-            return IsDataRow(rowHandle) ? rows[rowHandle] : null;
+            return IsDataRow(rowHandle) ? rows[rowHandle] : IsNewItemRow(rowHandle) ? newRow : null;
         }
 
         /// <summary>The DataRow behind a row handle (null for sources that are not DataTables).</summary>
@@ -150,7 +152,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle)
         {
-            if (grid != null && rowHandle >= 0 && rowHandle < grid.RowCount) grid.InvalidateRow(rowHandle);
+            int rowIndex = IsNewItemRow(rowHandle) ? rows.Count : rowHandle;
+            if (grid != null && rowIndex >= 0 && rowIndex < grid.RowCount) grid.InvalidateRow(rowIndex);
         }
 
         public void PopulateColumns()
@@ -172,6 +175,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void SetDataSource(object dataSource, string dataMember)
         {
             HideEditor();
+            CancelNewRow();
             if (watched != null) watched.ListChanged -= OnSourceListChanged;
             source = dataSource == null ? null : ListSourceHelper.GetList(dataSource, dataMember);
             props = source == null ? new PropertyDescriptorCollection(null) : ListSourceHelper.GetProperties(dataSource, source);
@@ -215,9 +219,10 @@ namespace DevExpress.XtraGrid.Views.Base
             int oldHandle = focusedRowHandle, oldCount = rows.Count;
             object oldIdentity = focusedIdentity;
             var list = new List<object>();
+            object newIdentity = newRow != null ? ListSourceHelper.Identity(newRow) : null;
             if (source != null)
                 foreach (object row in source)
-                    if (PassesFilter(row)) list.Add(row);
+                    if (!Equals(ListSourceHelper.Identity(row), newIdentity) && PassesFilter(row)) list.Add(row);
             rows = Sort(list);
             var index = new Dictionary<object, int>();
             for (int i = 0; i < rows.Count; i++) index[ListSourceHelper.Identity(rows[i])] = i;
@@ -500,7 +505,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void SetFocusedRow(int handle, bool fromUser)
         {
             EnsureRows();
-            if (handle != GridControl.NewItemRowHandle || !ShowNewItemRow)
+            if (handle != GridControl.NewItemRowHandle || !NewItemRowInGrid)
             {
                 if (rows.Count == 0 || handle == GridControl.InvalidRowHandle) handle = GridControl.InvalidRowHandle;
                 else if (handle >= rows.Count) handle = rows.Count - 1;
@@ -536,8 +541,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
-        public void MoveNext() { if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle + 1; }
+        public void MoveLast() { FocusedRowHandle = DataRowCount - 1; }
+        public void MoveNext() { if (FocusedRowHandle < DataRowCount - 1) FocusedRowHandle = FocusedRowHandle + 1; }
         public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
 
         /// <summary>The selected row handles in ascending order (the focused row when multi-select is off).</summary>
@@ -614,57 +619,75 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal bool ShowNewItemRow { get { return NewItemRowShown && optionsBehavior.Editable && !optionsBehavior.ReadOnly; } }
 
+        /// <summary>Whether the grid shows a last row for the new item row (shown by the options, or holding a new row being edited).</summary>
+        internal bool NewItemRowInGrid { get { return ShowNewItemRow || newRow != null; } }
+
         protected virtual bool NewItemRowShown { get { return false; } }
 
-        /// <summary>Adds a row to the data source, focuses it and raises InitNewRow.</summary>
+        /// <summary>Creates a new row, focuses it (the new item row's handle) and raises InitNewRow; the row goes into the data source when it is left or UpdateCurrentRow is called.</summary>
         public void AddNewRow()
         {
             CloseEditor();
             if (!ValidateFocusedRow()) return;
-            object created = CreateSourceRow();
-            if (created == null) return;
-            rowsDirty = true;
-            EnsureRows();
-            int handle = IndexOfIdentity(ListSourceHelper.Identity(created));
-            if (handle < 0) return;
             int prev = focusedRowHandle;
-            SetFocusCore(handle);
-            if (optionsSelection.MultiSelect) { selection.Clear(); selection.Add(focusedIdentity); }
-            rowModified = true;
+            if (!StartNewRow()) return;
+            SetFocusCore(GridControl.NewItemRowHandle);
             RefreshGrid();
-            if (prev != handle) OnFocusedRowChanged(prev, handle);
-            OnInitNewRow(handle);
+            if (prev != focusedRowHandle) OnFocusedRowChanged(prev, focusedRowHandle);
+            OnInitNewRow(GridControl.NewItemRowHandle);
         }
 
         protected virtual void OnInitNewRow(int rowHandle)
         {
         }
 
-        object CreateSourceRow()
+        /// <summary>Makes the new row, not yet in the data source: a DataView's new row view, an IBindingList's new item (still to be ended), or an element of the list's type.</summary>
+        bool StartNewRow()
         {
             var view = source as DataView;
-            if (view != null)
-            {
-                DataRow row = view.Table.NewRow();
-                view.Table.Rows.Add(row);
-                return row;
-            }
             var bindingList = source as IBindingList;
-            if (bindingList != null && bindingList.AllowNew)
+            if (view != null) newRow = view.AddNew();
+            else if (bindingList != null && bindingList.AllowNew) newRow = bindingList.AddNew();
+            else
             {
-                object item = bindingList.AddNew();
-                var cancelAdd = bindingList as ICancelAddNew;
-                if (cancelAdd != null) cancelAdd.EndNew(bindingList.IndexOf(item));
-                return item;
+                if (source == null || source.IsFixedSize || source.IsReadOnly) return false;
+                Type type = source.GetType().GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>))
+                    .Select(i => i.GetGenericArguments()[0]).FirstOrDefault();
+                if (type == null || type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null) return false;
+                newRow = Activator.CreateInstance(type);
             }
-            if (source == null || source.IsFixedSize || source.IsReadOnly) return null;
-            Type type = source.GetType().GetInterfaces().Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>))
-                .Select(i => i.GetGenericArguments()[0]).FirstOrDefault();
-            if (type == null || type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null) return null;
-            object created = Activator.CreateInstance(type);
-            source.Add(created);
             rowsDirty = true;
-            return created;
+            return newRow != null;
+        }
+
+        /// <summary>Puts the new row into the data source (where its constraints are checked) and focuses it as a data row.</summary>
+        void EndNewRow()
+        {
+            object row = newRow;
+            var rowView = row as DataRowView;
+            var cancelAdd = source as ICancelAddNew;
+            if (rowView != null) rowView.EndEdit();
+            else if (source is IBindingList) { if (cancelAdd != null) cancelAdd.EndNew(source.IndexOf(row)); }
+            else source.Add(row);
+            newRow = null;
+            rowsDirty = true;
+            EnsureRows();
+            int handle = IndexOfIdentity(ListSourceHelper.Identity(row));
+            SetFocusCore(handle >= 0 ? handle : GridControl.NewItemRowHandle);
+        }
+
+        /// <summary>Drops the new row without putting it into the data source.</summary>
+        void CancelNewRow()
+        {
+            if (newRow == null) return;
+            object row = newRow;
+            newRow = null;
+            var rowView = row as DataRowView;
+            var cancelAdd = source as ICancelAddNew;
+            if (rowView != null) rowView.CancelEdit();
+            else if (source is IBindingList && cancelAdd != null) cancelAdd.CancelNew(source.IndexOf(row));
+            else if (source is IBindingList) source.Remove(row);
+            rowsDirty = true;
         }
 
         public void DeleteRow(int rowHandle)
@@ -672,6 +695,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = GetRow(rowHandle);
             if (row == null) return;
             if (rowHandle == focusedRowHandle) { HideEditor(); rowModified = false; }
+            if (IsNewItemRow(rowHandle)) { CancelNewRow(); RefreshGrid(); return; }
             var dataRow = ListSourceHelper.AsDataRow(row);
             if (dataRow != null) dataRow.Delete();
             else if (source != null && !source.IsFixedSize) source.Remove(row);
@@ -696,17 +720,29 @@ namespace DevExpress.XtraGrid.Views.Base
             return ValidateFocusedRow();
         }
 
+        /// <summary>Validates the focused row when it was modified or is a new row (ValidateRow); a valid new row then goes into the data source. A refused row, or one the source refuses, raises InvalidRowException.</summary>
         bool ValidateFocusedRow()
         {
-            if (!rowModified || focusedRowHandle < 0 || focusedRowHandle >= rows.Count) { rowModified = false; return true; }
-            var e = new ValidateRowEventArgs(focusedRowHandle, rows[focusedRowHandle]);
+            bool isNew = IsNewItemRow(focusedRowHandle) && newRow != null;
+            if (!isNew && (!rowModified || focusedRowHandle < 0 || focusedRowHandle >= rows.Count)) { rowModified = false; return true; }
+            var e = new ValidateRowEventArgs(focusedRowHandle, GetRow(focusedRowHandle));
             if (ValidateRow != null) ValidateRow(this, e);
+            if (e.Valid && isNew)
+            {
+                try { EndNewRow(); }
+                catch (Exception ex) when (ex is DataException || ex is ArgumentException || ex is InvalidOperationException)
+                {
+                    e.Valid = false;
+                    e.ErrorText = ex.Message;
+                }
+            }
             if (e.Valid) { rowModified = false; return true; }
             var invalid = new InvalidRowExceptionEventArgs(e.RowHandle, e.Row, string.IsNullOrEmpty(e.ErrorText) ? "Invalid row." : e.ErrorText);
             if (InvalidRowException != null) InvalidRowException(this, invalid);
             switch (invalid.ExceptionMode)
             {
                 case XtraEditors.Controls.ExceptionMode.Ignore:
+                    if (isNew) CancelNewRow();
                     rowModified = false;
                     return true;
                 case XtraEditors.Controls.ExceptionMode.ThrowException:
@@ -757,7 +793,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return column != null && optionsBehavior.Editable && column.OptionsColumn.AllowEdit && column.OptionsColumn.AllowFocus;
         }
 
-        /// <summary>Opens the focused cell's editor (the column's ColumnEdit) over the cell, unless ShowingEditor cancels; on the new item row it first adds a row.</summary>
+        /// <summary>Opens the focused cell's editor (the column's ColumnEdit, which the editor's Tag names) over the cell, unless ShowingEditor cancels; on the new item row the row is created when the editor's value first changes.</summary>
         public void ShowEditor()
         {
             if (activeEditor != null || grid == null) return;
@@ -767,12 +803,12 @@ namespace DevExpress.XtraGrid.Views.Base
             var cancel = new CancelEventArgs();
             if (ShowingEditor != null) ShowingEditor(this, cancel);
             if (cancel.Cancel) return;
-            if (IsNewItemRow(focusedRowHandle)) { AddNewRow(); if (!IsDataRow(focusedRowHandle)) return; }
             RepositoryItem item = column.RealColumnEdit;
             BaseEdit editor = item != null ? item.CreateEditor() : new TextEdit();
             object value = GetRowCellValue(focusedRowHandle, column);
             editor.EditValue = value is DBNull ? null : value;
             if (item != null) editor.UseRepositoryItem(item);
+            editor.Tag = item;
             editor.InplaceType = true;
             editor.InplaceReadOnly = column.OptionsColumn.ReadOnly || optionsBehavior.ReadOnly;
             editorRowHandle = focusedRowHandle;
@@ -780,25 +816,33 @@ namespace DevExpress.XtraGrid.Views.Base
             editorModified = false;
             editor.EditValueChanged += OnEditorValueChanged;
             editor.KeyDown += OnEditorKeyDown;
+            TakeEditorKeys(editor);
             editor.Leave += OnEditorLeave;
             int columnIndex = GridColumnIndex(column);
             if (columnIndex < 0) { editor.Dispose(); return; }
-            Rectangle bounds = grid.GetCellDisplayRectangle(columnIndex, focusedRowHandle, false);
+            int rowIndex = IsNewItemRow(focusedRowHandle) ? rows.Count : focusedRowHandle;
+            Rectangle bounds = grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
             if (bounds.IsEmpty)
             {
-                try { grid.FirstDisplayedScrollingRowIndex = focusedRowHandle; } catch (InvalidOperationException) { }
-                bounds = grid.GetCellDisplayRectangle(columnIndex, focusedRowHandle, false);
+                try { grid.FirstDisplayedScrollingRowIndex = rowIndex; } catch (InvalidOperationException) { }
+                bounds = grid.GetCellDisplayRectangle(columnIndex, rowIndex, false);
             }
             editor.Bounds = bounds;
             activeEditor = editor;
             grid.Controls.Add(editor);
             editor.Focus();
+            editor.SelectAll();
             if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
         }
 
         void OnEditorValueChanged(object sender, EventArgs e)
         {
             if (sender != activeEditor) return;
+            if (IsNewItemRow(editorRowHandle) && newRow == null)
+            {
+                if (!StartNewRow()) return;
+                OnInitNewRow(editorRowHandle);
+            }
             editorModified = true;
             if (CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(editorRowHandle, editorColumn, activeEditor.EditValue));
         }
@@ -810,9 +854,18 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (e.KeyCode == Keys.Escape) { HideEditor(); FocusGridSafely(); e.Handled = true; }
         }
 
+        /// <summary>Enter and Esc typed in the editor reach its KeyDown (the grid's keys), not the dialog keys of the controls around it.</summary>
+        void TakeEditorKeys(Control control)
+        {
+            control.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Escape || (e.KeyCode == Keys.Enter && !(activeEditor is MemoEdit))) e.IsInputKey = true; };
+            foreach (Control child in control.Controls) TakeEditorKeys(child);
+        }
+
+        /// <summary>Focus left the editor: its value is posted at once, the editor closed once the focus change is done.</summary>
         void OnEditorLeave(object sender, EventArgs e)
         {
             if (sender != activeEditor) return;
+            PostEditor();
             if (grid != null && grid.IsHandleCreated) grid.BeginInvoke(new Action(() => { if (activeEditor == sender) CloseEditor(); }));
             else CloseEditor();
         }
@@ -828,7 +881,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (activeEditor == null || !editorModified) return;
             editorModified = false;
             object value = activeEditor.EditValue;
-            if (IsDataRow(editorRowHandle)) { SetRowCellValue(editorRowHandle, editorColumn, value); rowModified = true; }
+            if (GetRow(editorRowHandle) != null) { SetRowCellValue(editorRowHandle, editorColumn, value); rowModified = true; }
         }
 
         public void CloseEditor()
@@ -1055,7 +1108,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (layoutDirty) RebuildGridColumns();
                 ApplyGridOptions(grid);
-                int count = grid.Columns.Count == 0 ? 0 : rows.Count + (ShowNewItemRow ? 1 : 0);
+                int count = grid.Columns.Count == 0 ? 0 : rows.Count + (NewItemRowInGrid ? 1 : 0);
                 if (grid.RowCount != count) grid.RowCount = count;
                 SyncCurrentCell();
                 SyncSelection();
@@ -1143,7 +1196,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             EnsureRows();
             if (rowIndex >= 0 && rowIndex < rows.Count) return rowIndex;
-            if (rowIndex == rows.Count && ShowNewItemRow) return GridControl.NewItemRowHandle;
+            if (rowIndex == rows.Count && NewItemRowInGrid) return GridControl.NewItemRowHandle;
             return GridControl.InvalidRowHandle;
         }
 
@@ -1186,11 +1239,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         object GetGridCellValue(int rowIndex, GridColumn column)
         {
-            if (column == null || rowIndex < 0 || rowIndex >= rows.Count) return null;
-            object row = rows[rowIndex];
+            int handle = HandleOfGridRow(rowIndex);
+            object row = GetRow(handle);
+            if (column == null || row == null) return null;
             RepositoryItem edit = column.RealColumnEdit;
             if (edit is RepositoryItemCheckEdit || edit is RepositoryItemPictureEdit) return edit.GetCellValue(GetRowValue(row, column));
-            return GetDisplayText(row, rowIndex, column);
+            return GetDisplayText(row, handle, column);
         }
 
         void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
@@ -1272,6 +1326,13 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 ShowEditor();
                 if (activeEditor != null) e.Handled = true;
+            }
+            else if (IsNewItemRow(focusedRowHandle) && newRow != null && (e.KeyCode == Keys.Down || e.KeyCode == Keys.Escape))
+            {
+                // Down leaves the new row (it goes into the data source) for a fresh new item row; Esc drops it.
+                if (e.KeyCode == Keys.Escape) { CancelNewRow(); RefreshGrid(); }
+                else if (UpdateCurrentRow() && ShowNewItemRow) FocusedRowHandle = GridControl.NewItemRowHandle;
+                e.Handled = true;
             }
         }
 

@@ -149,6 +149,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         protected override bool NewItemRowShown { get { return OptionsView.NewItemRowPosition != NewItemRowPosition.None; } }
+
+        /// <summary>The rows shown, counting the new item row when it is shown at the bottom, or when it holds a new row while hidden.</summary>
+        public override int RowCount
+        {
+            get { return DataRowCount + ((OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom && ShowNewItemRow) || (!ShowNewItemRow && NewItemRowInGrid) ? 1 : 0); }
+        }
         protected override bool FooterShown { get { return OptionsView.ShowFooter; } }
 
         protected override bool AllowSortBy(GridColumn column)
