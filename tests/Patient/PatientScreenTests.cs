@@ -393,7 +393,11 @@ namespace Dentistry.Tests.Patient
         {
             long id = NewPatient("Đỗ Thị Mai", "0912000888");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rang" + id + ".png");
-            using (var bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            using (var bmp = new System.Drawing.Bitmap(8, 8))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bmp)) g.Clear(System.Drawing.Color.Red);
+                bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
             byte[] bytes = System.IO.File.ReadAllBytes(file);
             var form = Open(id);
             ShowTab(form, "tab_HinhAnh");
@@ -408,19 +412,38 @@ namespace Dentistry.Tests.Patient
             Ui.Get<SimpleButton>(form, "btn_Add_Image").PerformClick();
             Assert.Equal(bytes, (byte[])Scalar("select Image from t_patient_image where PatientID = " + id));
             Assert.Equal(" Hình ảnh (1) ", Ui.Get<XtraTabPage>(form, "tab_HinhAnh").Text);
+            // the tab shows the image it added
+            var images = Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridControl_Images");
+            UserInput.WaitFor(() => Shows(images, System.Drawing.Color.Red), "the added image on the images tab");
             Close(form);
 
             form = Open(id);
             ShowTab(form, "tab_HinhAnh");
-            var images = Ui.Get<DataTable>(form, "tableSourceHinhAnh");
-            Assert.Equal("rang" + id + ".png", Assert.Single(images.Select())["Description_Image"]);
+            var rows = Ui.Get<DataTable>(form, "tableSourceHinhAnh");
+            Assert.Equal("rang" + id + ".png", Assert.Single(rows.Select())["Description_Image"]);
             Ui.Get<DevExpress.XtraGrid.Views.Layout.LayoutView>(form, "layoutView_Images").SelectRow(0);
             Ui.Answer(DialogResult.Yes);
             Ui.Get<SimpleButton>(form, "btn_Del_Image").PerformClick();
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_patient_image where PatientID = " + id)));
-            Assert.Empty(images.Rows);
+            Assert.Empty(rows.Rows);
             Assert.Equal(" Hình ảnh (0) ", Ui.Get<XtraTabPage>(form, "tab_HinhAnh").Text);
             Close(form);
+        }
+
+        /// <summary>Whether a control or a control shown in it, each drawn as the screen shows it, has a pixel of a colour.</summary>
+        static bool Shows(Control control, System.Drawing.Color colour)
+        {
+            if (!control.Visible || control.Width == 0 || control.Height == 0) return false;
+            using (var shot = new System.Drawing.Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(shot, new System.Drawing.Rectangle(System.Drawing.Point.Empty, control.Size));
+                for (int x = 0; x < shot.Width; x++)
+                    for (int y = 0; y < shot.Height; y++)
+                        if (shot.GetPixel(x, y).ToArgb() == colour.ToArgb()) return true;
+            }
+            foreach (Control child in control.Controls)
+                if (Shows(child, colour)) return true;
+            return false;
         }
 
         [Fact]

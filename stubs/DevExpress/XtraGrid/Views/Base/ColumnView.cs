@@ -909,7 +909,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- columns ------------------------------------------------------------------------
 
-        internal List<GridColumn> GetVisibleColumns()
+        /// <summary>The columns shown, in their order (LayoutView: the fields of its card).</summary>
+        internal virtual List<GridColumn> GetVisibleColumns()
         {
             return columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => columns.IndexOf(c)).ToList();
         }

@@ -1,5 +1,9 @@
-// Stand-in for DevExpress.XtraGrid.Views.Layout.LayoutView: a card view; the stand-in reuses ColumnView's rows, focus and selection and shows the records as table rows.
+// Stand-in for DevExpress.XtraGrid.Views.Layout.LayoutView: a card view; the stand-in reuses ColumnView's rows, focus and selection and shows each record's card as a table row: the fields of the template card (not its hidden items) as columns, drawn by their editors (a picture field shows its image), the row as tall as the card's tallest field.
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout.Utils;
 
@@ -26,7 +30,13 @@ namespace DevExpress.XtraGrid.Views.Layout
         public LayoutViewOptionsHeaderPanel OptionsHeaderPanel { get { return optionsHeaderPanel; } }
         public LayoutViewOptionsItemText OptionsItemText { get { return optionsItemText; } }
         public LayoutViewOptionsCustomization OptionsCustomization { get { return optionsCustomization; } }
-        public LayoutViewCard TemplateCard { get; set; }
+        LayoutViewCard templateCard;
+
+        public LayoutViewCard TemplateCard
+        {
+            get { return templateCard; }
+            set { templateCard = value; OnColumnChanged(null, true); }
+        }
         public BaseItemCollection HiddenItems { get { return hiddenItems; } }
         public Size CardMinSize { get; set; }
         public int CardHorzInterval { get; set; }
@@ -34,6 +44,21 @@ namespace DevExpress.XtraGrid.Views.Layout
         public int DetailHeight { get; set; }
         public bool DetailAutoHeight { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
+
+        /// <summary>The columns whose fields are on the template card and not hidden, in the card's order.</summary>
+        internal override List<GridColumn> GetVisibleColumns()
+        {
+            if (templateCard == null) return base.GetVisibleColumns();
+            var fields = templateCard.Items.Where(item => !hiddenItems.Contains(item)).ToList();
+            return Columns.OfType<LayoutViewColumn>().Where(c => fields.Contains(c.LayoutViewField)).OrderBy(c => fields.IndexOf(c.LayoutViewField)).Cast<GridColumn>().ToList();
+        }
+
+        protected override void ApplyGridOptions(DataGridView grid)
+        {
+            base.ApplyGridOptions(grid);
+            int height = GetVisibleColumns().OfType<LayoutViewColumn>().Select(c => c.LayoutViewField.Size.Height).DefaultIfEmpty(0).Max();
+            if (height > grid.RowTemplate.Height) grid.RowTemplate.Height = height;
+        }
 
         protected override ColumnViewOptionsView CreateOptionsView() { return new LayoutViewOptionsView(); }
         protected override ColumnViewOptionsBehavior CreateOptionsBehavior() { return new LayoutViewOptionsBehavior(); }
