@@ -122,6 +122,56 @@ namespace Dentistry.Tests.Main
             finally { Close(main); }
         }
 
+        /// <summary>The controls of a window and of the controls in it, all levels down.</summary>
+        static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in AllControls(child)) yield return inner;
+            }
+        }
+
+        [Fact]
+        public void MessagesPopup_Opens_AndMarkingAnAppointmentCalledStoresIt()
+        {
+            long patientID;
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            {
+                conn.Open();
+                var insert = new MySqlCommand("insert into t_patient (PatientCode, PatientName, Sex, Mobile, Address, BranchID, CreateDate, EmployeeIDCreate) values ('KHTB01', 'Hoàng Thị Nhắc', 0, '0912000999', 'Huế', 9, now(), 1)", conn);
+                insert.ExecuteNonQuery();
+                patientID = insert.LastInsertedId;
+                new MySqlCommand("insert into t_appointment (PatientID, EmployeeID, EmployeeIDCreate, BeginTime, EndTime, Status, Content, CreateDate, BranchID) values (" + patientID + ", 1, 1, now(), now(), 'UnFinished', 'Tái khám', now(), 9)", conn).ExecuteNonQuery();
+            }
+            frm_MdiMain main = Start();
+            try
+            {
+                // the status bar's messages editor: its button drops the messages down
+                var popup = Ui.Get<DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit>(main, "popup_Message");
+                // the window as large as the screen, as the clinic's screens show it (its bars then have room for every item)
+                main.Bounds = Screen.PrimaryScreen.WorkingArea;
+                UserInput.WaitFor(() => AllControls(main).OfType<DevExpress.XtraEditors.PopupContainerEdit>().Any(e => e.Properties == popup && e.Visible), "the messages editor on the bar");
+                var editor = AllControls(main).OfType<DevExpress.XtraEditors.PopupContainerEdit>().Single(e => e.Properties == popup && e.Visible);
+                Button button = AllControls(editor).OfType<Button>().Single();
+                UserInput.Click(button, new System.Drawing.Point(button.Width / 2, button.Height / 2));
+                UserInput.WaitFor(() => popup.PopupControl.Visible && popup.PopupControl.OwnerEdit == editor, "the messages dropped down");
+
+                // today's appointments: the customer's "called" box is ticked
+                var today = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(main, "gridView_HenHomNay");
+                int row = Enumerable.Range(0, today.RowCount).Single(i => Convert.ToString(today.GetRowCellValue(i, "PatientName")) == "Hoàng Thị Nhắc");
+                Ui.Answer(DialogResult.No);
+                UserInput.ClickCell(today, row, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(main, "CallToday"));
+                Assert.Equal(new[] { "Bạn có muốn ghi thông tin cuộc gọi vào lịch sử CSKH không?" }, Ui.Messages);
+                using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+                {
+                    conn.Open();
+                    Assert.Equal(1, Convert.ToInt32(new MySqlCommand("select CallToday from t_appointment where PatientID = " + patientID, conn).ExecuteScalar()));
+                }
+            }
+            finally { Close(main); }
+        }
+
         [Fact]
         public void LogOut_AndLogInAgain()
         {
