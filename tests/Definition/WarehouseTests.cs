@@ -1,10 +1,12 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using ExcelDataReader;
 using MySql.Data.MySqlClient;
 using Xunit;
 using ZALVOVEX.Dentistry.Definition;
@@ -15,7 +17,7 @@ namespace Dentistry.Tests.Definition
     /// <summary>
     /// The warehouse screen (frm_Material, "KHO VẬT TƯ") on the test database: a receipt (its
     /// quantity and price typed into the cells), an issue and a transfer through its own dialogs,
-    /// and the stock it then shows. The unit, group,
+    /// the stock it then shows, and the stock list exported as a workbook. The unit, group,
     /// material and second branch it needs have IDs from 9201 on and are removed afterwards.
     /// </summary>
     [Collection("CatchObject")]
@@ -60,6 +62,44 @@ namespace Dentistry.Tests.Definition
             Assert.Equal(3.0, Convert.ToDouble(Scalar("select sum(SL) from t_material_export where MaterialID = 9201")));
             Assert.Equal(5000m, Convert.ToDecimal(Scalar("select Gia from t_material_added_detail d join t_material_added a on a.AddedID = d.AddedID where d.MaterialID = 9201 and a.BranchID = 9 and a.TranferID is null")));
             form.Dispose();
+        }
+
+        [Fact]
+        public void StockList_ExportedWithXuat_IsAWorkbook()
+        {
+            Sql("insert into t_material_added (AddedCode, BranchID) values ('NK9201', 9)");
+            Sql("insert into t_material_added_detail (AddedID, MaterialID, SL_Nhap, Gia) select AddedID, 9201, 4, 1000 from t_material_added where AddedCode = 'NK9201'");
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            Ui.Get<LookUpEdit>(form, "lookUp_Khoa_Kho").EditValue = 9;
+            Stock(form);
+            string file = Path.Combine(Path.GetTempPath(), "kho_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            // Mono's SaveFileDialog is a form (CommonDialog.DialogForm) of its own: type the file's name, press Save
+            var dialogForm = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
+            typeof(Ui).GetMethod("WhenShown").MakeGenericMethod(dialogForm).Invoke(null, new object[] { (Action<Form>)(d =>
+            {
+                object dialog = Ui.Get<object>(d, "owner");
+                Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+            }) });
+            Ui.Get<SimpleButton>(form, "btn_Excel_Kho").PerformClick();
+            form.Dispose();
+
+            var rows = new System.Collections.Generic.List<object[]>();
+            using (var stream = File.OpenRead(file))
+            using (var reader = ExcelReaderFactory.CreateOpenXmlReader(stream))
+                while (reader.Read())
+                {
+                    var values = new object[reader.FieldCount];
+                    for (int i = 0; i < values.Length; i++) values[i] = reader.GetValue(i);
+                    rows.Add(values);
+                }
+            var header = rows[0].Select(Convert.ToString).ToList();
+            object[] composite = rows.Single(r => Convert.ToString(r[header.IndexOf("Tên vật tư")]) == "Composite");
+            Assert.Equal(4.0, Convert.ToDouble(composite[header.IndexOf("Tồn kho")]));
+            File.Delete(file);
+            Assert.Empty(Ui.Messages);
         }
 
         /// <summary>In a receipt, issue or transfer dialog: the store, the material added to the list with a quantity (and a price), then saved.</summary>

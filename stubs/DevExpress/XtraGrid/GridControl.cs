@@ -1,13 +1,20 @@
-// Stand-in for DevExpress.XtraGrid.GridControl: hosts a DataGridView that shows its main view over DataSource (DataTable/DataView/DataSet member, IList, BindingSource or any sequence, materialised); exports the shown data as an HTML table or CSV.
+// Stand-in for DevExpress.XtraGrid.GridControl: hosts a DataGridView that shows its main view over DataSource (DataTable/DataView/DataSet member, IList, BindingSource or any sequence, materialised); exports the shown data as an Excel workbook (xls, xlsx, through NPOI), an HTML table or CSV.
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.XtraEditors.Container;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
+using NPOI.HSSF.UserModel;
+using IRow = NPOI.SS.UserModel.IRow;
+using ISheet = NPOI.SS.UserModel.ISheet;
+using IWorkbook = NPOI.SS.UserModel.IWorkbook;
+using NPOI.XSSF.UserModel;
 
 namespace DevExpress.XtraGrid
 {
@@ -131,9 +138,13 @@ namespace DevExpress.XtraGrid
             if (mainView != null) mainView.RefreshData();
         }
 
-        /// <summary>Writes the shown rows (visible columns, captions, display texts) as an HTML table, which spreadsheet programs open.</summary>
-        public void ExportToXls(string filePath) { WriteHtml(filePath); }
-        public void ExportToXlsx(string filePath) { WriteHtml(filePath); }
+        /// <summary>Writes the shown rows as an Excel 97-2003 workbook (see WriteWorkbook).</summary>
+        public void ExportToXls(string filePath) { WriteWorkbook(filePath, new HSSFWorkbook()); }
+
+        /// <summary>Writes the shown rows as an Excel 2007 workbook (see WriteWorkbook).</summary>
+        public void ExportToXlsx(string filePath) { WriteWorkbook(filePath, new XSSFWorkbook()); }
+
+        /// <summary>Writes the shown rows (visible columns, captions, display texts) as an HTML table.</summary>
         public void ExportToHtml(string filePath) { WriteHtml(filePath); }
 
         public void ExportToCsv(string filePath)
@@ -173,6 +184,34 @@ namespace DevExpress.XtraGrid
         static string Html(string value)
         {
             return (value ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;");
+        }
+
+        /// <summary>One sheet: a row of the visible columns' captions, then a row for each shown row: numbers as numbers, other cells as the text they show.</summary>
+        void WriteWorkbook(string filePath, IWorkbook book)
+        {
+            var view = mainView as ColumnView;
+            ISheet sheet = book.CreateSheet("Sheet1");
+            if (view != null)
+            {
+                var columns = view.GetVisibleColumns();
+                IRow header = sheet.CreateRow(0);
+                for (int c = 0; c < columns.Count; c++) header.CreateCell(c).SetCellValue(columns[c].GetCaption());
+                for (int i = 0; i < view.DataRowCount; i++)
+                {
+                    IRow row = sheet.CreateRow(i + 1);
+                    for (int c = 0; c < columns.Count; c++)
+                    {
+                        object value = view.GetRowCellValue(i, columns[c]);
+                        RepositoryItem edit = columns[c].RealColumnEdit;
+                        bool shownByEditor = edit is RepositoryItemLookUpEditBase || edit is RepositoryItemCheckedComboBoxEdit || edit is RepositoryItemCheckEdit;
+                        if (!ListSourceHelper.IsNull(value) && ListSourceHelper.IsNumeric(value.GetType()) && !shownByEditor)
+                            row.CreateCell(c).SetCellValue(Convert.ToDouble(value));
+                        else
+                            row.CreateCell(c).SetCellValue(view.GetRowCellDisplayText(i, columns[c]));
+                    }
+                }
+            }
+            using (var stream = new FileStream(filePath, FileMode.Create, FileAccess.Write)) book.Write(stream);
         }
 
         void WriteHtml(string filePath)
