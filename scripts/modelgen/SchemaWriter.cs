@@ -125,7 +125,7 @@ namespace ModelGen
                     string type = Widest(t, c);
                     string line = "  `" + c.Name + "` " + type, byDatabase;
                     SetByDatabase.TryGetValue(t.Name + "." + c.Name, out byDatabase);
-                    if (c.Key) line += " NOT NULL" + (c.Identity && t.Key.Count == 1 ? " AUTO_INCREMENT" : "");
+                    if (c.Key) line += " NOT NULL" + (c.Identity ? " AUTO_INCREMENT" : "");
                     else if (c.Nullable) line += " NULL" + (byDatabase != null ? " DEFAULT " + byDatabase : "");
                     else line += " NOT NULL DEFAULT " + (byDatabase ?? Default(type));
                     lines.Add(line);

@@ -142,8 +142,8 @@ namespace Dentistry.Tests.General
                 SetTime(Ui.Get<DateEdit>(form, "date_Time_End"), 21, 0);
                 Ui.Get<SimpleButton>(form, "btn_Save_Time").PerformClick();
                 AppointmentStorage calendar = Ui.Get<SchedulerStorage>(form, "schedulerStorage").Appointments;
-                Assert.True(UserInput.WaitFor(() => Ui.Get<IList<Appointment>>(calendar, "Items").Any(a => a.Description == appID.ToString())),
-                    "the calendar does not show the appointment at 19:00 (messages: " + string.Join(" | ", Ui.Messages) + ")");
+                Ui.WaitFor(() => Ui.Get<IList<Appointment>>(calendar, "Items").Any(a => a.Description == appID.ToString()),
+                    "the appointment at 19:00 on the calendar");
             }
         }
 
@@ -272,7 +272,7 @@ namespace Dentistry.Tests.General
                 Assert.Equal("", key.Text);
 
                 box.Focus();
-                Assert.True(UserInput.WaitFor(() => !prompt.Visible), "the prompt stays over the focused box");
+                Ui.WaitFor(() => !prompt.Visible, "the prompt to leave the focused box");
             }
         }
     }

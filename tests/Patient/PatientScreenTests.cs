@@ -235,6 +235,7 @@ namespace Dentistry.Tests.Patient
             long id = NewPatient("Ngô Thanh Tâm", "0912000555");
             Scalar("insert into t_material_unit (UnitName) values ('Viên')");
             string unitID = Scalar("select max(UnitID) from t_material_unit").ToString();
+            Scalar("insert into t_pharmacy (PharmacyCode, PharmacyName, UnitID, HoatChat, Notes) values ('AUG625', 'Augmentin 625mg', " + unitID + ", 'Amoxicillin', 'Ngày 2 lần'), ('EFF500', 'Efferalgan 500mg', " + unitID + ", 'Paracetamol', 'Khi đau')");
             var form = Open(id);
             ShowTab(form, "tab_DonThuoc");
             Ui.WhenShown<frm_Prescriptions_AddEdit>(d =>
@@ -242,18 +243,20 @@ namespace Dentistry.Tests.Patient
                 Ui.Get<ComboBoxEdit>(d, "cbb_Type_MaDon").SelectedIndex = 4;
                 Ui.Get<LookUpEdit>(d, "lookUp_BacSi").EditValue = 1;
                 Ui.Get<MemoEdit>(d, "rich_ChanDoan").Text = "Viêm lợi";
-                d.tableSourcePharmacy.Rows.Add("1", "Amoxicillin 500mg", "10", unitID, "Ngày 2 lần", "AMO500", "Amoxicillin");
-                Ui.Click(d, "btn_Save_Click");
+                PrescriptionDrugs.Add(d, "Augmen", "10");
+                PrescriptionDrugs.Add(d, "Efferal", "6");
+                Ui.Get<SimpleButton>(d, "btn_Save").PerformClick();
             });
-            Ui.Click(form, "btn_Add_DonThuoc_Click");
+            Ui.Get<SimpleButton>(form, "btn_Add_DonThuoc").PerformClick();
             Assert.Equal("Viêm lợi", Scalar("select ChanDoan from t_examination_prescriptions where PatientID = " + id));
-            Assert.Equal("Amoxicillin 500mg", Scalar("select p.PharmacyName from t_examination_prescriptions_pharmacy p join t_examination_prescriptions e on e.PrescriptionsID = p.PrescriptionsID where e.PatientID = " + id));
+            Assert.Equal("1 Augmentin 625mg 10 Ngày 2 lần | 2 Efferalgan 500mg 6 Khi đau", Scalar("select group_concat(concat_ws(' ', p.STT, p.PharmacyName, p.SumNumber, p.CachDung) order by p.STT separator ' | ') from t_examination_prescriptions_pharmacy p join t_examination_prescriptions e on e.PrescriptionsID = p.PrescriptionsID where e.PatientID = " + id));
+            Assert.Empty(Ui.Messages);
             Close(form);
 
             form = Open(id);
             ShowTab(form, "tab_DonThuoc");
             Assert.Equal("Viêm lợi", Ui.Get<GridView>(form, "gridView_DonThuoc").GetDataRow(0)["ChanDoan"]);
-            Assert.Equal("Amoxicillin 500mg", Ui.Get<GridView>(form, "gridView_Vatlieu_Thuoc").GetDataRow(0)["TenHieuThuoc"]);
+            Assert.Equal("Augmentin 625mg", Ui.Get<GridView>(form, "gridView_Vatlieu_Thuoc").GetDataRow(0)["TenHieuThuoc"]);
             string printed = null;
             Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmExamination_Prescriptions>(p =>
             {
@@ -263,7 +266,7 @@ namespace Dentistry.Tests.Patient
                 p.Close();
             });
             Ui.Click(form, "btn_Print_Click");
-            Assert.Equal("Ngô Thanh Tâm | Viêm lợi | Amoxicillin 500mg | 10 Viên", printed);
+            Assert.Equal("Ngô Thanh Tâm | Viêm lợi | Augmentin 625mg | 10 Viên", printed);
             Close(form);
         }
 
@@ -414,7 +417,11 @@ namespace Dentistry.Tests.Patient
         {
             long id = NewPatient("Đỗ Thị Mai", "0912000888");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rang" + id + ".png");
-            using (var bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            using (var bmp = new System.Drawing.Bitmap(8, 8))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bmp)) g.Clear(System.Drawing.Color.Red);
+                bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
             byte[] bytes = System.IO.File.ReadAllBytes(file);
             var form = Open(id);
             ShowTab(form, "tab_HinhAnh");
@@ -429,19 +436,38 @@ namespace Dentistry.Tests.Patient
             Ui.Get<SimpleButton>(form, "btn_Add_Image").PerformClick();
             Assert.Equal(bytes, (byte[])Scalar("select Image from t_patient_image where PatientID = " + id));
             Assert.Equal(" Hình ảnh (1) ", Ui.Get<XtraTabPage>(form, "tab_HinhAnh").Text);
+            // the tab shows the image it added
+            var images = Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridControl_Images");
+            Ui.WaitFor(() => Shows(images, System.Drawing.Color.Red), "the added image on the images tab");
             Close(form);
 
             form = Open(id);
             ShowTab(form, "tab_HinhAnh");
-            var images = Ui.Get<DataTable>(form, "tableSourceHinhAnh");
-            Assert.Equal("rang" + id + ".png", Assert.Single(images.Select())["Description_Image"]);
+            var rows = Ui.Get<DataTable>(form, "tableSourceHinhAnh");
+            Assert.Equal("rang" + id + ".png", Assert.Single(rows.Select())["Description_Image"]);
             Ui.Get<DevExpress.XtraGrid.Views.Layout.LayoutView>(form, "layoutView_Images").SelectRow(0);
             Ui.Answer(DialogResult.Yes);
             Ui.Get<SimpleButton>(form, "btn_Del_Image").PerformClick();
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_patient_image where PatientID = " + id)));
-            Assert.Empty(images.Rows);
+            Assert.Empty(rows.Rows);
             Assert.Equal(" Hình ảnh (0) ", Ui.Get<XtraTabPage>(form, "tab_HinhAnh").Text);
             Close(form);
+        }
+
+        /// <summary>Whether a control or a control shown in it, each drawn as the screen shows it, has a pixel of a colour.</summary>
+        static bool Shows(Control control, System.Drawing.Color colour)
+        {
+            if (!control.Visible || control.Width == 0 || control.Height == 0) return false;
+            using (var shot = new System.Drawing.Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(shot, new System.Drawing.Rectangle(System.Drawing.Point.Empty, control.Size));
+                for (int x = 0; x < shot.Width; x++)
+                    for (int y = 0; y < shot.Height; y++)
+                        if (shot.GetPixel(x, y).ToArgb() == colour.ToArgb()) return true;
+            }
+            foreach (Control child in control.Controls)
+                if (Shows(child, colour)) return true;
+            return false;
         }
 
         [Fact]
