@@ -237,6 +237,7 @@ namespace ZALVOVEX.Dentistry.Patient
             ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cbb_type_search.Properties).TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             ((System.Windows.Forms.Control)cbb_type_search).Size = new System.Drawing.Size(146, 26);
             ((System.Windows.Forms.Control)cbb_type_search).TabIndex = 0;
+            cbb_type_search.SelectedIndexChanged += new System.EventHandler(cbb_type_search_SelectedIndexChanged);
             ((DevExpress.XtraEditors.BaseEdit)txt_TextFind).EditValue = "";
             ((DevExpress.XtraEditors.BaseEdit)txt_TextFind).EnterMoveNextControl = true;
             ((System.Windows.Forms.Control)txt_TextFind).Location = new System.Drawing.Point(262, 4);

@@ -181,6 +181,32 @@ namespace ZALVOVEX.Dentistry.Patient
             ReleaseMemory.FlushMemory();
         }
 
+        private void cbb_type_search_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                switch (cbb_type_search.SelectedIndex)
+                {
+                    // The types btn_Find_Click reads: 0 and 2 search by a text, 1 (visit date) and
+                    // 3 (creation date) by a date range.
+                    case 0:
+                    case 2:
+                        txt_TextFind.Visible = true;
+                        panel_date.Visible = false;
+                        txt_TextFind.Text = "";
+                        txt_TextFind.Focus();
+                        break;
+                    case 1:
+                    case 3:
+                        txt_TextFind.Visible = false;
+                        panel_date.Visible = true;
+                        dateEdit_Begin.Focus();
+                        break;
+                }
+            }
+            catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("cbb_type_search_SelectedIndexChanged", ex); }
+        }
+
         private void txt_TextFind_KeyDown(object sender, KeyEventArgs e)
         {
             try

@@ -423,10 +423,11 @@ namespace ZALVOVEX.Dentistry.Patient
             this.Tooth.AppearanceHeader.Options.UseTextOptions = true;
             this.Tooth.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.Tooth.Caption = "Vị trí răng";
+            this.Tooth.ColumnEdit = this.rButton_ViTriRang;
             this.Tooth.FieldName = "Tooth";
             this.Tooth.Name = "Tooth";
-            this.Tooth.OptionsColumn.AllowEdit = false;
-            this.Tooth.OptionsColumn.AllowFocus = false;
+            this.Tooth.OptionsColumn.ReadOnly = true;
+            this.Tooth.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowForFocusedCell;
             this.Tooth.ToolTip = "(Nhấn phím Dấu cách để mở bảng)";
             this.Tooth.Visible = true;
             this.Tooth.VisibleIndex = 3;

@@ -209,7 +209,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 #endregion
 
                 #region Tìm kiếm
-                cbb_type_search.Properties.Items.AddRange("Tên, mã, SĐT khách hàng,Ngày khám,Địa chỉ, email,Ngày tạo hồ sơ".Split(','));
+                cbb_type_search.Properties.Items.AddRange(new object[] { "Tên, mã, SĐT khách hàng", "Ngày khám", "Địa chỉ, email", "Ngày tạo hồ sơ" });
                 cbb_type_search.SelectedIndex = 0;
                 cbb_Data_MacDinh.Properties.Items.AddRange("KH khám trong ngày,KH tạo mới trong ngày,Tất cả khách hàng".Split(','));
                 cbb_NamSinh_HienThi.Properties.Items.AddRange("Năm sinh,Tuổi".Split(','));
@@ -309,6 +309,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 cbb_Data_MacDinh.SelectedIndexChanged += new EventHandler(cbb_Data_MacDinh_SelectedIndexChanged);
                 gridView_LanKham.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_LanKham_CellValueChanged);
                 gridControl_LanKham.ProcessGridKey += new KeyEventHandler(gridControl_LanKham_ProcessGridKey);
+                repositoryItemButton_Operation.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repositoryItemButton_Operation_ButtonClick);
                 rButton_ViTriRang.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(rButton_ViTriRang_ButtonClick);
                 rPopupContainer_Doctors.Popup += new EventHandler(rPopupContainer_Doctors_Popup);
                 rPopupContainer_Doctors.CloseUp += new DevExpress.XtraEditors.Controls.CloseUpEventHandler(rPopupContainer_Doctors_CloseUp);
