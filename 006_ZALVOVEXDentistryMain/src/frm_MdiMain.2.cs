@@ -242,6 +242,7 @@ namespace ZALVOVEX.Dentistry.Main
                             //Create _dlg_Patient
                             _dlg_Patient = new frm_Patient();
                             _dlg_Patient.MdiParent = this;
+                            _dlg_Patient.FormClosing += new FormClosingEventHandler(_dlg_Patient_FormClosing);
                             SetLocationChildWindow(_dlg_Patient);
                         }
 
@@ -396,6 +397,7 @@ namespace ZALVOVEX.Dentistry.Main
                         {
                             _dlg_Patient = new frm_Patient();
                             _dlg_Patient.MdiParent = this;
+                            _dlg_Patient.FormClosing += new FormClosingEventHandler(_dlg_Patient_FormClosing);
                             SetLocationChildWindow(_dlg_Patient);
                         }
 

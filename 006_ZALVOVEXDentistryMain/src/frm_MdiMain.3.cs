@@ -79,10 +79,9 @@ namespace ZALVOVEX.Dentistry.Main
                     // Mở cửa sổ khách hàng (Opened)
                     if (Variable._rightIDs.Contains(950))
                     {
-                        // Unlike the other windows, the patient window gets no FormClosing handler
-                        // here, in either branch.
                         _dlg_Patient = new frm_Patient();
                         _dlg_Patient.MdiParent = this;
+                        _dlg_Patient.FormClosing += new FormClosingEventHandler(_dlg_Patient_FormClosing);
                         SetLocationChildWindow(_dlg_Patient);
                     }
                     // Mở cửa sổ lịch hẹn (Opened)
@@ -243,6 +242,7 @@ namespace ZALVOVEX.Dentistry.Main
                         // Mở cửa sổ khách hàng (Opened)
                         _dlg_Patient = new frm_Patient();
                         _dlg_Patient.MdiParent = this;
+                        _dlg_Patient.FormClosing += new FormClosingEventHandler(_dlg_Patient_FormClosing);
                         SetLocationChildWindow(_dlg_Patient);
                     }
                     if (barLarge_LichHen.Visibility == DevExpress.XtraBars.BarItemVisibility.Always)

@@ -401,9 +401,8 @@ namespace ZALVOVEX.Dentistry.Main
         #region Bottom Menu - Chức năng
 
         /// <summary>
-        /// Unlike this one, the other bottom-menu windows below cancel their own close and only
-        /// hide, so they are built once and reused. This handler attaches no close handler, so a
-        /// window closed by the user is disposed and the field stays non-null.
+        /// Like the other bottom-menu windows below, the customer window cancels its own close and
+        /// only hides (_dlg_Patient_FormClosing), so it is built once and reused.
         /// </summary>
         private void barLarge_BenhNhan_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -417,6 +416,7 @@ namespace ZALVOVEX.Dentistry.Main
 
                     _dlg_Patient = new ZALVOVEX.Dentistry.Patient.frm_Patient();
                     _dlg_Patient.MdiParent = this;
+                    _dlg_Patient.FormClosing += new FormClosingEventHandler(_dlg_Patient_FormClosing);
 
                     this.SetLocationChildWindow(_dlg_Patient);
                     _dlg_Patient.Show();
@@ -477,6 +477,12 @@ namespace ZALVOVEX.Dentistry.Main
         private void _dlg_Appointments_FormClosing(object sender, FormClosingEventArgs e)
         {
             _dlg_Appointments.Hide();
+            e.Cancel = true;
+        }
+
+        private void _dlg_Patient_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            _dlg_Patient.Hide();
             e.Cancel = true;
         }
 
