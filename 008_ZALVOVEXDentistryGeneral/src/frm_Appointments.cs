@@ -329,7 +329,7 @@ namespace ZALVOVEX.Dentistry.General
                 BindingEmployees();                
                 // The change handlers are attached only after the date and doctor have their start
                 // values. Attaching them earlier would fire a reload during construction.
-                date_Ngay_MoiNgay.KeyDown += new KeyEventHandler(date_KeyDown);
+                date_Ngay_MoiNgay.KeyDown += new KeyEventHandler(date_Ngay_MoiNgay_KeyDown);
                 lookUp_BacSi_MoiNgay.EditValueChanged += new EventHandler(lookUp_BacSi_MoiNgay_EditValueChanged);
                 date_Ngay_MoiNgay.EditValueChanged += new EventHandler(date_Ngay_MoiNgay_EditValueChanged);
 

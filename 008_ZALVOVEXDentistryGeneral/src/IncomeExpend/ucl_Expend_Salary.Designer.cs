@@ -349,6 +349,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
             this.gridView_ChiLuong.OptionsView.ShowViewCaption = true;
             this.gridView_ChiLuong.RowHeight = 24;
             this.gridView_ChiLuong.ViewCaption = "Các kỳ chi lương";
+            this.gridView_ChiLuong.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView_ChiLuong_CustomDrawCell);
             // 
             // SalaryID
             // 
