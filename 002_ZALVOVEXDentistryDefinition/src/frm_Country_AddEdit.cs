@@ -55,6 +55,8 @@ namespace ZALVOVEX.Dentistry.Definition
         {
             try
             {
+                groupBox1.Text = "Tên " + typeSet;
+                txt_Name.Text = typeName;
             }
             catch (Exception ex)
             {

@@ -463,7 +463,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     "EmployeeName",
                     "SumPrice_Tranfer",
                     "TranferKhoa",
-                    "Notes_Added"
+                    "Notes"
                 });
 
                 tableSourceTranfer.Columns["DateTranfer"].DataType = typeof(DateTime);

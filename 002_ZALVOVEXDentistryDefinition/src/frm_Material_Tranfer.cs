@@ -161,6 +161,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 recordMaterialTranfer_Temp.EmployeeID = Convert.ToInt32(lookUp_BacSi.EditValue);
                 recordMaterialTranfer_Temp.TranferFromBranchID = Convert.ToInt32(lookUp_TuKhoa.EditValue);
                 recordMaterialTranfer_Temp.TranferToBranchID = Convert.ToInt32(lookUp_DenKhoa.EditValue);
+                recordMaterialTranfer_Temp.Notes = memo_GhiChu.Text.Trim();
 
                 // The button's name, not a flag, decides whether a slip is printed.
                 if (((SimpleButton)sender).Name == "btn_SavePrint") this.isPrint = true;
