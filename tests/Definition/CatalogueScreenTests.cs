@@ -122,6 +122,26 @@ namespace Dentistry.Tests.Definition
         }
 
         [Fact]
+        public void CountryDialog_ShowsTheNameItEdits()
+        {
+            Sql("insert into t_country (CountryName) values ('Cam-pu-chia')");
+            frm_Country form = Ui.Show(new frm_Country());
+            TreeList tree = Ui.Get<TreeList>(form, "treeList1");
+            WaitFor(() => tree.Nodes.Count > 0 && tree.Nodes[0].Nodes.Count > 0);
+            tree.FocusedNode = tree.Nodes[0].Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().First(n => n.GetValue("DisplayText").ToString() == "Cam-pu-chia");
+            string shown = null;
+            Ui.WhenShown<frm_Country_AddEdit>(d =>
+            {
+                shown = Ui.Get<GroupBox>(d, "groupBox1").Text + " | " + Ui.Get<TextEdit>(d, "txt_Name").Text;
+                d.DialogResult = DialogResult.Cancel;
+            });
+            Ui.Get<SimpleButton>(form, "btn_Edit").PerformClick();
+            Assert.Equal("Tên quốc gia | Cam-pu-chia", shown);
+            form.Dispose();
+            Sql("delete from t_country where CountryName = 'Cam-pu-chia'");
+        }
+
+        [Fact]
         public void LaboPartner_AddsAPartnerAndItsPriceLine()
         {
             frm_LaboPartner form = Ui.Show(new frm_LaboPartner());
@@ -232,6 +252,12 @@ namespace Dentistry.Tests.Definition
             view.ClearSelection();
             view.FocusedRowHandle = handle;
             view.SelectRow(handle);
+        }
+
+        static void WaitFor(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < end) Application.DoEvents();
         }
 
         static int Count(string table, string where)

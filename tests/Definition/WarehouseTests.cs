@@ -59,8 +59,111 @@ namespace Dentistry.Tests.Definition
             form.Dispose();
         }
 
-        /// <summary>In a receipt, issue or transfer dialog: the store, the material added to the list with a quantity (and a price), then saved.</summary>
-        static void Fill(Form d, string store, int branchID, string slColumn, float sl, decimal? price)
+        [Fact]
+        public void ReceiptsTab_FindsAddsEditsRecountsPrintsAndDeletes()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            GridView receipts = Ui.Get<GridView>(form, "gridView_CacLanNhap");
+
+            Ui.WhenShown<frm_Material_Import>(d => { Ui.Get<MemoEdit>(d, "memo_GhiChu").Text = "Lô tháng 2"; Fill(d, "lookUp_Khoa", 9, "SL_Nhap", 10, 5000m); });
+            Press(form, "tab_NhapVatLieu", "btn_Add_CacLanNhap");
+            string code = receipts.GetFocusedRowCellValue("AddedCode").ToString();
+            long addedID = Convert.ToInt64(Scalar("select AddedID from t_material_added where AddedCode = '" + code + "'"));
+
+            Ui.Get<TextEdit>(form, "txt_MaLanNhap").Text = code;
+            Press(form, "tab_NhapVatLieu", "btn_Find_CacLanNhap");
+            Assert.Equal(1, receipts.RowCount);
+            Assert.Equal("Lô tháng 2", receipts.GetRowCellValue(0, "Notes_Added"));
+            Select(receipts, 0);
+
+            Ui.WhenShown<frm_Material_Import>(d =>
+            {
+                WaitFor(() => Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc") != null && Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows.Count == 1);
+                Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows[0]["SL_Nhap"] = 12;
+                Ui.Get<SimpleButton>(d, "btn_Save").PerformClick();
+            });
+            Press(form, "tab_NhapVatLieu", "btn_Edit_CacLanNhap");
+            Assert.Equal(12.0, Convert.ToDouble(Scalar("select SL_Nhap from t_material_added_detail where AddedID = " + addedID)));
+
+            // an issued quantity counted wrong is counted again from the issues (none)
+            Sql("update t_material_added_detail set SL_Xuat = 4 where AddedID = " + addedID);
+            Press(form, "tab_NhapVatLieu", "btn_Find_CacLanNhap");
+            Select(receipts, 0);
+            Press(form, "tab_NhapVatLieu", "btn_TinhLaiSLXuat");
+            Assert.Equal(0.0, Convert.ToDouble(Scalar("select SL_Xuat from t_material_added_detail where AddedID = " + addedID)));
+
+            string slip = null;
+            Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmInPhieu_VatTu>(p =>
+            {
+                var ds = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsPatient>(p, "_dsParent");
+                DataTable head = ds.Patient_XuatVatTu, lines = ds.Patient_XuatVatTu_Detail;
+                slip = head.Rows.Count == 1 && lines.Rows.Count == 1
+                    ? head.Rows[0]["SoPhieu"] + " | " + head.Rows[0]["GhiChu"] + " | " + lines.Rows[0]["TenVT"] + " | " + lines.Rows[0]["SL"] : "";
+                p.Close();
+            });
+            Press(form, "tab_NhapVatLieu", "btn_Print_Nhap");
+            Assert.Equal(code + " | Lô tháng 2 | Composite | 12", slip);
+
+            Press(form, "tab_NhapVatLieu", "btn_Del_CacLanNhap");
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_material_added where AddedID = " + addedID)));
+            Assert.Equal(0, receipts.RowCount);
+            Assert.Empty(Ui.Messages.Where(m => !m.Contains("Bạn thật sự muốn")));
+            form.Dispose();
+        }
+
+        [Fact]
+        public void Transfer_KeepsItsNote_OnItsSlipAndInTheList()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            Ui.WhenShown<frm_Material_Import>(d => Fill(d, "lookUp_Khoa", 9, "SL_Nhap", 10, 5000m));
+            Press(form, "tab_NhapVatLieu", "btn_Add_CacLanNhap");
+
+            string slip = null;
+            Ui.WhenShown<frm_Material_Tranfer>(d =>
+            {
+                Ui.Get<LookUpEdit>(d, "lookUp_DenKhoa").EditValue = 9202;
+                Ui.Get<MemoEdit>(d, "memo_GhiChu").Text = "Gửi chi nhánh 2 dùng tuần sau";
+                Fill(d, "lookUp_TuKhoa", 9, "SL", 2, null, "btn_SavePrint");
+            });
+            Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmInPhieu_VatTu>(p =>
+            {
+                var ds = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsPatient>(p, "_dsParent");
+                slip = ds.Patient_XuatVatTu.Rows.Count == 1 ? ds.Patient_XuatVatTu.Rows[0]["GhiChu"].ToString() : "";
+                p.Close();
+            });
+            Press(form, "tab_ChuyenVT", "btn_Chuyen");
+            Assert.Equal("Gửi chi nhánh 2 dùng tuần sau", slip);
+            Assert.Equal("Gửi chi nhánh 2 dùng tuần sau", Ui.Get<GridView>(form, "gridView_Chuyen").GetFocusedRowCellValue("Notes"));
+            Assert.Empty(Ui.Messages.Where(m => !m.Contains("Bạn thật sự muốn")));
+            form.Dispose();
+        }
+
+        /// <summary>Brings a tab of the screen to the front and presses one of its buttons.</summary>
+        static void Press(Form form, string tab, string button)
+        {
+            Ui.Get<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(form, tab);
+            Ui.Get<SimpleButton>(form, button).PerformClick();
+        }
+
+        static void Select(GridView view, int handle)
+        {
+            view.ClearSelection();
+            view.FocusedRowHandle = handle;
+            view.SelectRow(handle);
+        }
+
+        static void WaitFor(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < end) Application.DoEvents();
+        }
+
+        /// <summary>In a receipt, issue or transfer dialog: the store, the material added to the list with a quantity (and a price), then saved (or saved and printed).</summary>
+        static void Fill(Form d, string store, int branchID, string slColumn, float sl, decimal? price, string save = "btn_Save")
         {
             Ui.Get<LookUpEdit>(d, store).EditValue = branchID;
             Application.DoEvents();
@@ -73,7 +176,7 @@ namespace Dentistry.Tests.Definition
             DataRow row = Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows[0];
             row[slColumn] = sl;
             if (price.HasValue) row["Gia"] = price.Value;
-            Ui.Call(d, "btn_Save_Click", Ui.Get<SimpleButton>(d, "btn_Save"), EventArgs.Empty);
+            Ui.Click(d, "btn_Save_Click", save);
             if (d.Visible) d.DialogResult = DialogResult.Cancel;
         }
 

@@ -27,6 +27,25 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void DayCalendar_EnterInItsDate_ShowsTheDayAgain()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long patientID = GeneralData.Patient("Lịch hẹn " + tag);
+            DateTime day = DateTime.Today.AddDays(3);
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.OK);
+            using (frm_Appointments form = OpenDayCalendar(day))
+            {
+                // booked meanwhile at another desk
+                long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Status, Content, BranchID) VALUES (@p0, 1, @p1, @p2, 'UnFinished', 'Khám', 9)",
+                    patientID, day.AddHours(14), day.AddHours(14.5));
+                Ui.Call(form, "date_Ngay_MoiNgay_KeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Contains(Ui.Get<DataTable>(form, "tableAppointment_MoiNgay").Rows.Cast<DataRow>(), r => Convert.ToInt64(r["AppointmentsID"]) == appID);
+                Assert.Empty(Ui.Messages);
+            }
+        }
+
+        [Fact]
         public void Appointment_BookedForAPatientAndATime_ShowsAfterReopening()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -46,7 +65,7 @@ namespace Dentistry.Tests.General
 
                     Ui.Get<LookUpEdit>(dialog, "lookUp_BacSi").EditValue = (int)doctorID;
                     Ui.Get<TextEdit>(dialog, "txt_Search").Text = "Lịch hẹn " + tag;
-                    Ui.Call(dialog, "FillPatient");
+                    Ui.Click(dialog, "btn_Search_Click");
                     LookUpEdit patients = Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan");
                     patients.EditValue = patientID;
                     patients.ClosePopup();

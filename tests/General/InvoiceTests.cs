@@ -51,7 +51,7 @@ namespace Dentistry.Tests.General
                     GridView filter = Ui.Get<GridView>(dialog, "gridView_Filter");
                     filter.ClearFindFilter();
                     filter.FocusedRowHandle = Enumerable.Range(0, filter.RowCount).First(i => filter.GetRowCellValue(i, "OperationName").ToString() == service);
-                    Ui.Call(dialog, "GetSearchFilterOperation_Kham", filter.FocusedRowHandle);
+                    Ui.Call(dialog, "gridView_Filter_KeyDown", new KeyEventArgs(Keys.Return));
                     Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
                 });
                 Ui.Click(form, "btn_Add_HoaDon_Click");

@@ -19,7 +19,7 @@ namespace Dentistry.Tests.Main
     public class MainWindowTests
     {
         /// <summary>Starts the main window, logging in through the login it opens.</summary>
-        static frm_MdiMain Start(string userName = "admin", string password = "123")
+        internal static frm_MdiMain Start(string userName = "admin", string password = "123")
         {
             Ui.Answer(DialogResult.OK);
             Ui.WhenShown<frm_Login_Client>(login => TestSession.Fill(login, userName, password));
@@ -27,7 +27,7 @@ namespace Dentistry.Tests.Main
             return main;
         }
 
-        static void Close(frm_MdiMain main)
+        internal static void Close(frm_MdiMain main)
         {
             Ui.Answer(DialogResult.OK);
             main.Close();

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
@@ -8,7 +10,9 @@ using Xunit;
 using ZALVOVEX.Dentistry.Patient;
 using ZALVOVEX.SQLDatabases;
 using ZALVOVEX.Utilities;
+using Dentistry.Tests.Main;
 using Dentistry.Tests.Services;
+using ZALVOVEX.Dentistry.Main;
 
 namespace Dentistry.Tests.Patient
 {
@@ -66,25 +70,60 @@ namespace Dentistry.Tests.Patient
             main.Close();
         }
 
+        /// <summary>Picks, in the search type list, the type whose text names the given word.</summary>
+        static void SearchType(frm_Patient form, string word)
+        {
+            ComboBoxEdit types = Ui.Get<ComboBoxEdit>(form, "cbb_type_search");
+            types.SelectedIndex = types.Properties.Items.IndexOf(types.Properties.Items.First(i => i.ToString().Contains(word)));
+        }
+
         [Fact]
-        public void CustomerList_ShowsPatients_AndSearchFindsByNameOrPhone()
+        public void CustomerScreen_FindsByNameByPhoneAndByVisitDate_AndOpensAgainAfterClosing()
         {
             NewPatient("Trần Thị Bích", "0912000111");
-            NewPatient("Lê Văn Cường", "0912000222");
-            var form = Open(0);
-            var view = Ui.Get<GridView>(form, "gridView_BenhNhan");
-            Assert.True(view.RowCount >= 2);
+            long id = NewPatient("Lê Văn Cường", "0912000222");
+            Scalar("insert into t_examination (PatientID, ExaminationDate, BranchID, WorkDesc, OperationDesc, Money) values (" + id + ", '2001-02-03 10:00:00', 9, '', '', 0)");
+            frm_MdiMain main = MainWindowTests.Start();
+            try
+            {
+                BarItem open = Ui.Get<BarItem>(main, "barLarge_BenhNhan");
+                open.PerformClick();
+                var form = Ui.Get<frm_Patient>(main, "_dlg_Patient");
+                var view = Ui.Get<GridView>(form, "gridView_BenhNhan");
+                var text = Ui.Get<TextEdit>(form, "txt_TextFind");
+                var dates = Ui.Get<Control>(form, "panel_date");
+                Assert.True(view.RowCount >= 2);
 
-            Ui.Get<TextEdit>(form, "txt_TextFind").Text = "Bích";
-            Ui.Call(form, "btn_Find_Click", null, EventArgs.Empty);
-            Assert.Equal(1, view.RowCount);
-            Assert.Equal("Trần Thị Bích", view.GetDataRow(0)["PatientName"]);
+                text.Text = "Bích";
+                Ui.Click(form, "btn_Find_Click");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("Trần Thị Bích", view.GetDataRow(0)["PatientName"]);
 
-            Ui.Get<TextEdit>(form, "txt_TextFind").Text = "0912000222";
-            Ui.Call(form, "btn_Find_Click", null, EventArgs.Empty);
-            Assert.Equal(1, view.RowCount);
-            Assert.Equal("Lê Văn Cường", view.GetDataRow(0)["PatientName"]);
-            Close(form);
+                SearchType(form, "SĐT");
+                Assert.True(text.Visible && !dates.Visible, "the text box shows, no date range over it");
+                text.Text = "0912000222";
+                Ui.Click(form, "btn_Find_Click");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("Lê Văn Cường", view.GetDataRow(0)["PatientName"]);
+
+                SearchType(form, "Ngày khám");
+                Assert.True(dates.Visible && !text.Visible, "the date range shows");
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2001, 2, 3);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2001, 2, 3, 23, 59, 59);
+                Ui.Click(form, "btn_Find_Click");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal("Lê Văn Cường", view.GetDataRow(0)["PatientName"]);
+
+                Assert.Empty(Ui.Messages);
+
+                // "Đóng", then the large button again
+                Ui.Click(form, "btn_Exit_Click");
+                Assert.False(form.Visible);
+                open.PerformClick();
+                Assert.Empty(Ui.Messages);
+                Assert.True(Ui.Get<frm_Patient>(main, "_dlg_Patient").Visible);
+            }
+            finally { MainWindowTests.Close(main); }
         }
 
         [Fact]
@@ -147,7 +186,7 @@ namespace Dentistry.Tests.Patient
                 d.sumMoney = 500000;
                 Ui.Click(d, "btn_Save_Click");
             });
-            Ui.Call(form, "repositoryItemButton_Operation_ButtonClick", form, null);
+            Ui.Click(form, "repositoryItemButton_Operation_ButtonClick");
             view.FocusedColumn = view.Columns.ColumnByFieldName("HasCost");
             view.SetRowCellValue(0, view.FocusedColumn, 300000m);
 
@@ -284,7 +323,7 @@ namespace Dentistry.Tests.Patient
                 Ui.Get<LookUpEdit>(d, "lookUp_BacSi").ItemIndex = 1;
                 Ui.Get<MemoEdit>(d, "memo_Content").Text = "Tái khám sau nhổ răng";
                 // "Lưu và in" (btn_Print) runs the save handler and asks for the slip
-                Ui.Call(d, "btn_Save_Click", Ui.Get<SimpleButton>(d, "btn_Print"), EventArgs.Empty);
+                Ui.Get<SimpleButton>(d, "btn_Print").PerformClick();
                 if (d.Visible) d.Close();
             });
             Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmAppointment_Phieu>(p =>
@@ -350,18 +389,16 @@ namespace Dentistry.Tests.Patient
             var form = Open(id);
             ShowTab(form, "tab_KeHoach");
             Ui.Click(form, "btn_Add_Plan_Click");
-            var plan = Ui.Get<GridView>(form, "gridView_Plan");
-            plan.FocusedColumn = plan.Columns.ColumnByFieldName("Tooth");
             Ui.WhenShown<frm_ChartTooth>(d =>
             {
                 ((CheckEdit)d.Controls.Find("check_11", true)[0]).Checked = true;
-                Ui.Call(d, "picture_Chart_MouseDown", d, new MouseEventArgs(MouseButtons.Left, 1, 40, 25, 0));
-                Ui.Call(d, "picture_Chart_MouseMove", d, new MouseEventArgs(MouseButtons.Left, 0, 40, 25, 0));
-                Ui.Call(d, "picture_Chart_MouseUp", d, new MouseEventArgs(MouseButtons.Left, 1, 40, 25, 0));
+                Ui.Call(d, "picture_Chart_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, 25, 0));
+                Ui.Call(d, "picture_Chart_MouseMove", new MouseEventArgs(MouseButtons.Left, 0, 40, 25, 0));
+                Ui.Call(d, "picture_Chart_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 40, 25, 0));
                 Ui.Click(d, "btn_Save_Click");
             });
             // the plan row's tooth button (frm_Patient.15) keeps the drawing on the store
-            Ui.Call(form, "repositoryItemButton_Operation_Plan_ButtonClick", form, null);
+            Ui.Click(form, "repositoryItemButton_Operation_Plan_ButtonClick", "repositoryItemButton_DVT");
             Assert.Equal("11", Scalar("select Tooth from t_patient_plan where PatientID = " + id));
             Assert.Equal("40,25 3 255,255,0,0 1", ftp.DownloadString(file).Trim());
             Close(form);
@@ -378,7 +415,7 @@ namespace Dentistry.Tests.Patient
                 Ui.Click(d, "btn_Save_Click");
             });
             // the visit's tooth button (frm_Patient.7) reads it back, and an emptied drawing removes it
-            Ui.Call(form, "rButton_ViTriRang_ButtonClick", form, null);
+            Ui.Click(form, "rButton_ViTriRang_ButtonClick");
             Assert.Equal("40,25", shown);
             Assert.Throws<System.Net.WebException>(() => ftp.DownloadString(file));
             Assert.Equal(DBNull.Value, Scalar("select ImageChartFileName from t_patient where PatientID = " + id));

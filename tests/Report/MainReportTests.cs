@@ -51,5 +51,26 @@ namespace Dentistry.Tests.Report
             Assert.Equal("", string.Join("\n", failed));
             hub.Close();
         }
+
+        [Fact]
+        public void EmployeeListButton_ListsTheEmployees()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.OK);
+            ZALVOVEX.SQLDatabases.ExcuteQuery.ExcScalar("insert into t_employee (EmployeeCode, EmployeeName, Sex, StatusWork) values ('NV9501', 'Trịnh Văn Báo Cáo', 1, 'Đang làm')", TestDatabase.StoreConnectionString);
+            var hub = Ui.Show(new frm_Main_Report());
+            string[] listed = null;
+            Ui.WhenShown<frmEmployee>(f =>
+            {
+                Ui.Get<SimpleButton>(f, "button_Print").PerformClick();
+                listed = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsMain>(f, "_dsMain").Employee.Select(r => r.EmployeeName).ToArray();
+                f.Close();
+            });
+            Ui.Get<SimpleButton>(hub, "btn_DSNhanVien").PerformClick();
+            Assert.Contains("Trịnh Văn Báo Cáo", listed ?? new string[0]);
+            Assert.Empty(Ui.Messages);
+            hub.Close();
+            ZALVOVEX.SQLDatabases.ExcuteQuery.ExcScalar("delete from t_employee where EmployeeCode = 'NV9501'", TestDatabase.StoreConnectionString);
+        }
     }
 }

@@ -9,7 +9,8 @@ namespace Dentistry.Tests
 {
     /// <summary>
     /// Drives the program's screens as a user would, under the test display: reads their controls,
-    /// runs their handlers, answers their message boxes and the dialogs they open modally.
+    /// presses the controls their code joined to a handler, answers their message boxes and the
+    /// dialogs they open modally.
     /// </summary>
     public static class Ui
     {
@@ -50,26 +51,226 @@ namespace Dentistry.Tests
             throw new MissingMemberException(owner.GetType().Name, name);
         }
 
-        /// <summary>Runs a method of a screen (a handler: Call(form, "btn_Save_Click", null, EventArgs.Empty)).</summary>
-        public static object Call(object owner, string name, params object[] args)
+        /// <summary>
+        /// Presses the control that the screen's code joined to the handler: finds, among the
+        /// screen's components (its fields, its controls, their editors' properties, bar items, grid
+        /// views, repository items ...), the one whose event has the handler in its invocation list,
+        /// and raises that event through the control itself, as a user's press does: a button's or
+        /// bar item's PerformClick, the button of a ButtonEdit or of a grid column's in-cell editor.
+        /// Fails where no control is joined to the handler, or where the control cannot be pressed.
+        /// Of several controls joined to one handler it presses the one named by control, else the
+        /// one the handler is named after, else the first.
+        /// </summary>
+        public static void Click(object owner, string handler, string control = null)
         {
-            args = args ?? new object[] { null };
-            for (Type t = owner.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethods(Any | BindingFlags.DeclaredOnly).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
-                if (m != null)
-                {
-                    try { return m.Invoke(m.IsStatic ? null : owner, args); }
-                    catch (TargetInvocationException ex) { throw ex.InnerException; }
-                }
-            }
-            throw new MissingMethodException(owner.GetType().Name, name);
+            Joint joint = FindJoint(owner, handler, control);
+            if (!Press(joint)) Raise(joint, EventArgs.Empty);
         }
 
-        /// <summary>Runs a click handler with the arguments WinForms gives it.</summary>
-        public static void Click(object owner, string handler)
+        /// <summary>
+        /// Raises, through the control joined to the handler (see Click), the event with the given
+        /// data (a MouseEventArgs, a KeyEventArgs ...), by the control's own raiser (its On/Raise
+        /// method of that event). A sender given before the data, as a handler takes it, is ignored:
+        /// the sender is the control. With no data it presses the control, as Click does.
+        /// </summary>
+        public static void Call(object owner, string handler, params object[] args)
         {
-            Call(owner, handler, owner, EventArgs.Empty);
+            EventArgs e = (args ?? new object[0]).OfType<EventArgs>().LastOrDefault();
+            Joint joint = FindJoint(owner, handler, null);
+            if (e == null && Press(joint)) return;
+            Raise(joint, e ?? EventArgs.Empty);
+        }
+
+        /// <summary>A component of a screen, one of its events, and the name it goes by.</summary>
+        sealed class Joint
+        {
+            public object Owner;
+            public object Component;
+            public EventInfo Event;
+            public string Name;
+            public override string ToString() { return Name + "." + Event.Name; }
+        }
+
+        static Joint FindJoint(object owner, string handler, string control)
+        {
+            if (!owner.GetType().GetMethods(Any).Any(m => m.Name == handler))
+                throw new MissingMethodException(owner.GetType().Name, handler);
+            List<Joint> found = new List<Joint>();
+            foreach (KeyValuePair<object, string> component in Components(owner))
+                foreach (EventInfo ev in component.Key.GetType().GetEvents(Any))
+                {
+                    Delegate d = Handlers(component.Key, ev);
+                    if (d != null && d.GetInvocationList().Any(x => x.Target == owner && x.Method.Name == handler))
+                        found.Add(new Joint { Owner = owner, Component = component.Key, Event = ev, Name = component.Value });
+                }
+            if (found.Count == 0)
+                throw new InvalidOperationException(owner.GetType().Name + "." + handler + " is joined to no control of the screen: no event of its components has it in its invocation list.");
+            if (control != null)
+                return found.FirstOrDefault(j => j.Name == control)
+                    ?? throw new InvalidOperationException(owner.GetType().Name + "." + handler + " is not joined to " + control + " but to " + string.Join(", ", found) + ".");
+            return found.FirstOrDefault(j => handler.StartsWith(j.Name + "_", StringComparison.Ordinal)) ?? found[0];
+        }
+
+        /// <summary>The owner, its fields' values, its controls (all levels), editors' properties and grids' views, each once, with a name.</summary>
+        static IEnumerable<KeyValuePair<object, string>> Components(object owner)
+        {
+            var seen = new HashSet<object>(new ReferenceComparer());
+            var queue = new Queue<KeyValuePair<object, string>>();
+            Action<object, string> add = (o, name) =>
+            {
+                if (o == null || o is string || o is Delegate || o.GetType().IsValueType || !seen.Add(o)) return;
+                queue.Enqueue(new KeyValuePair<object, string>(o, name));
+            };
+            add(owner, "this");
+            for (Type t = owner.GetType(); t != null && t.Assembly != typeof(Form).Assembly && t.Assembly != typeof(BaseEdit).Assembly; t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(Any | BindingFlags.DeclaredOnly))
+                    if (!f.IsStatic) add(f.GetValue(owner), f.Name);
+            while (queue.Count > 0)
+            {
+                KeyValuePair<object, string> item = queue.Dequeue();
+                yield return item;
+                var control = item.Key as Control;
+                if (control != null)
+                    foreach (Control child in control.Controls) add(child, child.Name);
+                var edit = item.Key as BaseEdit;
+                if (edit != null) add(edit.Properties, edit.Name + ".Properties");
+                var grid = item.Key as DevExpress.XtraGrid.GridControl;
+                if (grid != null)
+                {
+                    add(grid.MainView, grid.Name + ".MainView");
+                    foreach (object view in grid.Views) add(view, grid.Name + ".Views");
+                }
+            }
+        }
+
+        sealed class ReferenceComparer : IEqualityComparer<object>
+        {
+            bool IEqualityComparer<object>.Equals(object a, object b) { return ReferenceEquals(a, b); }
+            int IEqualityComparer<object>.GetHashCode(object o) { return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(o); }
+        }
+
+        /// <summary>
+        /// The delegate an event of a component holds: a field-like event's own field, or, for the
+        /// WinForms events kept in Component.Events, the entry under the event's key (the static
+        /// field that names it, e.g. ClickEvent or EventClick).
+        /// </summary>
+        static Delegate Handlers(object component, EventInfo ev)
+        {
+            for (Type t = component.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ev.Name, Any | BindingFlags.DeclaredOnly);
+                if (f != null && !f.IsStatic && typeof(Delegate).IsAssignableFrom(f.FieldType)) return (Delegate)f.GetValue(component);
+            }
+            if (!(component is System.ComponentModel.Component)) return null;
+            var list = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", Any).GetValue(component);
+            for (Type t = component.GetType(); t != null; t = t.BaseType)
+                foreach (string keyName in new[] { ev.Name + "Event", "Event" + ev.Name })
+                {
+                    FieldInfo key = t.GetField(keyName, Any | BindingFlags.DeclaredOnly);
+                    if (key != null && key.IsStatic && list[key.GetValue(null)] != null) return list[key.GetValue(null)];
+                }
+            return null;
+        }
+
+        /// <summary>Presses the control as a click does; false for events that are no press.</summary>
+        static bool Press(Joint joint)
+        {
+            string ev = joint.Event.Name;
+            var item = joint.Component as DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit;
+            var edit = joint.Component as ButtonEdit;
+            if ((item != null || edit != null) && (ev == "ButtonClick" || ev == "ButtonPressed"))
+            {
+                if (edit == null) edit = InCellEditor(joint, item);
+                else Reachable(edit, joint);
+                if (!edit.Visible || !edit.Enabled) throw new InvalidOperationException(joint + ": the editor is hidden or disabled.");
+                DevExpress.XtraEditors.Controls.EditorButton button = edit.Properties.Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().FirstOrDefault(b => b.Visible && b.Enabled);
+                if (button == null) throw new InvalidOperationException(joint + ": the editor shows no button to press.");
+                edit.PerformClick(button);
+                return true;
+            }
+            if (ev != "Click" && ev != "ItemClick") return false;
+            MethodInfo perform = joint.Component.GetType().GetMethod("PerformClick", Type.EmptyTypes);
+            if (perform == null) return false;
+            var control = joint.Component as Control;
+            if (control != null)
+            {
+                Reachable(control, joint);
+                if (!control.CanSelect) throw new InvalidOperationException(joint + ": the control is hidden or disabled, a click does nothing.");
+            }
+            var bar = joint.Component as DevExpress.XtraBars.BarItem;
+            if (bar != null && (!bar.Enabled || bar.Visibility == DevExpress.XtraBars.BarItemVisibility.Never))
+                throw new InvalidOperationException(joint + ": the bar item is hidden or disabled, a click does nothing.");
+            Invoke(perform, joint.Component);
+            return true;
+        }
+
+        /// <summary>
+        /// The in-cell editor of the grid column whose ColumnEdit is the repository item, opened on
+        /// the view's focused row as a click on the cell opens it.
+        /// </summary>
+        static ButtonEdit InCellEditor(Joint joint, DevExpress.XtraEditors.Repository.RepositoryItem item)
+        {
+            foreach (KeyValuePair<object, string> component in Components(joint.Owner))
+            {
+                var view = component.Key as DevExpress.XtraGrid.Views.Base.ColumnView;
+                if (view == null) continue;
+                DevExpress.XtraGrid.Columns.GridColumn column = view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().FirstOrDefault(c => c.ColumnEdit == item);
+                if (column == null) continue;
+                if (!column.Visible) throw new InvalidOperationException(joint + ": its column " + column.Name + " is hidden.");
+                Reachable(view.GridControl, joint);
+                view.CloseEditor();
+                view.FocusedColumn = column;
+                view.ShowEditor();
+                var edit = view.ActiveEditor as ButtonEdit;
+                if (edit == null) throw new InvalidOperationException(joint + ": the editor of column " + column.Name + " does not open on row " + view.FocusedRowHandle + ".");
+                return edit;
+            }
+            throw new InvalidOperationException(joint + " is the ColumnEdit of no grid column: no cell shows its button.");
+        }
+
+        /// <summary>Raises the event by the component's own raiser (On&lt;Event&gt; or Raise&lt;Event&gt;) with the data given.</summary>
+        static void Raise(Joint joint, EventArgs e)
+        {
+            var control = joint.Component as Control;
+            var view = joint.Component as DevExpress.XtraGrid.Views.Base.BaseView;
+            if (view != null) control = view.GridControl;
+            if (control != null)
+            {
+                Reachable(control, joint);
+                if (!control.Visible || !control.Enabled) throw new InvalidOperationException(joint + ": the control is hidden or disabled.");
+            }
+            for (Type t = joint.Component.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo raiser = t.GetMethods(Any | BindingFlags.DeclaredOnly).FirstOrDefault(m =>
+                    (m.Name == "On" + joint.Event.Name || m.Name == "Raise" + joint.Event.Name) && m.GetParameters().Length == 1
+                    && m.GetParameters()[0].ParameterType.IsInstanceOfType(e));
+                if (raiser != null) { Invoke(raiser, joint.Component, e); return; }
+            }
+            throw new InvalidOperationException(joint + ": the component has no raiser of the event taking " + e.GetType().Name + ".");
+        }
+
+        /// <summary>
+        /// A control a user can reach: on a shown form, its tab pages brought to the front as a
+        /// user's click on their tabs does.
+        /// </summary>
+        static void Reachable(Control control, Joint joint)
+        {
+            if (control == null) throw new InvalidOperationException(joint + ": the view is in no grid control.");
+            for (Control c = control; c != null; c = c.Parent)
+            {
+                var page = c as TabPage;
+                var tabs = page == null ? null : page.Parent as TabControl;
+                if (tabs != null && tabs.SelectedTab != page) tabs.SelectedTab = page;
+            }
+            Form form = control.FindForm();
+            if (form == null || !form.Visible)
+                throw new InvalidOperationException(joint + ": the control is on no shown form.");
+        }
+
+        static void Invoke(MethodInfo method, object target, params object[] args)
+        {
+            try { method.Invoke(target, args); }
+            catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
         }
 
         /// <summary>
