@@ -126,7 +126,7 @@ namespace Dentistry.Tests.Definition
             Sql("insert into t_country (CountryName) values ('Cam-pu-chia')");
             frm_Country form = Ui.Show(new frm_Country());
             TreeList tree = Ui.Get<TreeList>(form, "treeList1");
-            WaitFor(() => tree.Nodes.Count > 0 && tree.Nodes[0].Nodes.Count > 0);
+            Ui.WaitFor(() => tree.Nodes.Count > 0 && tree.Nodes[0].Nodes.Count > 0, "the country tree");
             tree.FocusedNode = tree.Nodes[0].Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().First(n => n.GetValue("DisplayText").ToString() == "Cam-pu-chia");
             string shown = null;
             Ui.WhenShown<frm_Country_AddEdit>(d =>
@@ -252,12 +252,6 @@ namespace Dentistry.Tests.Definition
             view.ClearSelection();
             view.FocusedRowHandle = handle;
             view.SelectRow(handle);
-        }
-
-        static void WaitFor(Func<bool> condition)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!condition() && DateTime.Now < end) Application.DoEvents();
         }
 
         static int Count(string table, string where)

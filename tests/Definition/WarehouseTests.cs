@@ -75,14 +75,7 @@ namespace Dentistry.Tests.Definition
             Ui.Get<LookUpEdit>(form, "lookUp_Khoa_Kho").EditValue = 9;
             Stock(form);
             string file = Path.Combine(Path.GetTempPath(), "kho_" + Guid.NewGuid().ToString("N") + ".xlsx");
-            // Mono's SaveFileDialog is a form (CommonDialog.DialogForm) of its own: type the file's name, press Save
-            var dialogForm = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
-            typeof(Ui).GetMethod("WhenShown").MakeGenericMethod(dialogForm).Invoke(null, new object[] { (Action<Form>)(d =>
-            {
-                object dialog = Ui.Get<object>(d, "owner");
-                Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
-            }) });
+            Ui.WhenFileDialogShown(file);
             Ui.Get<SimpleButton>(form, "btn_Excel_Kho").PerformClick();
             form.Dispose();
 

@@ -461,14 +461,7 @@ namespace Dentistry.Tests.Patient
             byte[] bytes = System.IO.File.ReadAllBytes(file);
             var form = Open(id);
             ShowTab(form, "tab_HinhAnh");
-            // Mono's OpenFileDialog is a form (CommonDialog.DialogForm) of its own: type the file's name, press Open
-            var dialogForm = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
-            typeof(Ui).GetMethod("WhenShown").MakeGenericMethod(dialogForm).Invoke(null, new object[] { (Action<Form>)(d =>
-            {
-                object dialog = Ui.Get<object>(d, "owner");
-                Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
-                Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
-            }) });
+            Ui.WhenFileDialogShown(file);
             Ui.Get<SimpleButton>(form, "btn_Add_Image").PerformClick();
             Assert.Equal(bytes, (byte[])Scalar("select Image from t_patient_image where PatientID = " + id));
             Assert.Equal(" Hình ảnh (1) ", Ui.Get<XtraTabPage>(form, "tab_HinhAnh").Text);

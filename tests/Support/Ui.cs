@@ -293,6 +293,21 @@ namespace Dentistry.Tests
         }
 
         /// <summary>
+        /// The next time an open or save file dialog shows (under Mono a form of its own,
+        /// CommonDialog.DialogForm), types the file's name into it and presses its Open/Save button.
+        /// </summary>
+        public static void WhenFileDialogShown(string file)
+        {
+            Type dialogForm = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm");
+            typeof(Ui).GetMethod("WhenShown").MakeGenericMethod(dialogForm).Invoke(null, new object[] { (Action<Form>)(d =>
+            {
+                object dialog = Get<object>(d, "owner");
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+            }) });
+        }
+
+        /// <summary>
         /// A dialog that act did not close (its save refused what the test typed) is closed after a
         /// while, so that the test fails on its checks instead of waiting for a user.
         /// </summary>
