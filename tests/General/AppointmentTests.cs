@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
@@ -113,10 +112,7 @@ namespace Dentistry.Tests.General
                 {
                     // The book opens on its multi-day calendar, which draws the rows of tableAppointment.
                     DataTable calendar = Ui.Get<DataTable>(form, "tableAppointment");
-                    Func<bool> shown = () => calendar.Rows.Cast<DataRow>().Any(r => Convert.ToInt64(r["AppointmentsID"]) == appID);
-                    for (DateTime end = DateTime.Now.AddSeconds(10); !shown() && DateTime.Now < end; Thread.Sleep(20))
-                        Application.DoEvents();
-                    Assert.True(shown());
+                    Ui.WaitFor(() => calendar.Rows.Cast<DataRow>().Any(r => Convert.ToInt64(r["AppointmentsID"]) == appID), "today's appointment on the calendar");
                 }
             }
             finally

@@ -73,10 +73,10 @@ namespace Dentistry.Tests.General
             using (frm_Salary form = OpenSalaries())
             {
                 GridView employees = Ui.Get<GridView>(form, "gridView_Employee");
-                Until(() => Enumerable.Range(0, employees.RowCount).Any(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID));
+                Ui.WaitFor(() => Enumerable.Range(0, employees.RowCount).Any(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID), "the employee in the list");
                 employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).First(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID);
                 GridView months = Ui.Get<GridView>(form, "gridView_ChiLuong");
-                Until(() => months.RowCount == 1);
+                Ui.WaitFor(() => months.RowCount == 1, "the employee's salary month");
                 months.ClearSelection();
                 months.SelectRow(0);
 
@@ -110,14 +110,14 @@ namespace Dentistry.Tests.General
 
                 // "Xem" lists the month the tab opens on, this one.
                 Ui.Get<SimpleButton>(form, "btn_LamMoi_Ky").PerformClick();
-                Until(() => names.All(n => Listed(view).Contains(n)));
+                Ui.WaitFor(() => names.All(n => Listed(view).Contains(n)), "the month's salaries");
 
                 // Picking a month without salaries empties the list and leaves no period to print;
                 // picking this month again lists its salaries.
                 month.DateTime = new DateTime(thisMonth.Year, thisMonth.Month == 6 ? 7 : 6, 1);
-                Until(() => !Listed(view).Intersect(names).Any() && periods.ItemCount == 0);
+                Ui.WaitFor(() => !Listed(view).Intersect(names).Any() && periods.ItemCount == 0, "an empty month");
                 month.DateTime = thisMonth;
-                Until(() => names.All(n => Listed(view).Contains(n)) && periods.ItemCount == 1);
+                Ui.WaitFor(() => names.All(n => Listed(view).Contains(n)) && periods.ItemCount == 1, "the month's salaries and its period");
                 periods.SelectedIndex = 0;
 
                 string printed = null;
@@ -146,16 +146,6 @@ namespace Dentistry.Tests.General
             Ui.Answer(DialogResult.OK);
             DataLinq.entities = new Entities(ZALVOVEX.Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
             return Ui.Show(new frm_Salary());
-        }
-
-        /// <summary>Lets the screen run what it queued until the condition holds (at most 20 s).</summary>
-        static void Until(Func<bool> condition)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(20); !condition(); System.Threading.Thread.Sleep(20))
-            {
-                Assert.True(DateTime.Now < end, "The screen did not get there in time (messages: " + string.Join(" | ", Ui.Messages) + ")");
-                Application.DoEvents();
-            }
         }
 
         static string[] Listed(GridView view)

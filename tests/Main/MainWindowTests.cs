@@ -318,7 +318,7 @@ namespace Dentistry.Tests.Main
 
                     Assert.Equal(BarItemVisibility.Always, invoices.Visibility);
                     invoices.PerformClick();
-                    Assert.True(Until(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "frm_HoaDon" && f.Visible)));
+                    Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "frm_HoaDon" && f.Visible), "the invoices screen");
                 }
                 finally { Close(main); }
             }
@@ -406,16 +406,6 @@ namespace Dentistry.Tests.Main
         {
             Exec("delete from t_user_branch_set where UserID = " + userID + "; delete from t_user_log where EmployeeID = 1 and Content like '%" + userName + "%';" +
                  "delete from t_user_login where UserName = '" + userName + "'; delete from t_users where UserID = " + userID + "; delete from t_branch where BranchID = 2;");
-        }
-
-        static bool Until(Func<bool> condition)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(20); !condition(); System.Threading.Thread.Sleep(20))
-            {
-                if (DateTime.Now > end) return false;
-                Application.DoEvents();
-            }
-            return true;
         }
 
         static string[] VisibleWindows()

@@ -340,7 +340,7 @@ namespace Dentistry.Tests
         {
             for (DateTime end = DateTime.UtcNow.AddSeconds(seconds); !condition(); System.Threading.Thread.Sleep(10))
             {
-                if (DateTime.UtcNow > end) throw new TimeoutException("Waited " + seconds + " s for " + what + ".");
+                if (DateTime.UtcNow > end) throw new TimeoutException("Waited " + seconds + " s for " + what + " (messages: " + string.Join(" | ", Messages) + ").");
                 Application.DoEvents();
             }
         }
