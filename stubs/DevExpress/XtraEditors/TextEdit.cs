@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.TextEdit: a text editor hosting a TextBox (NullText / NullValuePrompt shown over it while empty); with a Numeric mask its EditValue is a decimal shown in the mask's format.
+// Stand-in for DevExpress.XtraEditors.TextEdit: a text editor hosting a TextBox (NullText / NullValuePrompt shown over it while empty); with a Numeric mask its EditValue is a decimal shown in the mask's format; with a RegEx mask typing puts in the pattern's literals.
 using System;
 using System.Drawing;
 using System.Globalization;
@@ -59,7 +59,17 @@ namespace DevExpress.XtraEditors
         {
             var box = new TextBox { Multiline = multiline, AcceptsReturn = multiline, BorderStyle = BorderStyle.Fixed3D };
             if (multiline) box.ScrollBars = ScrollBars.Vertical;
-            box.TextChanged += (s, e) => { if (!IsUpdatingInner) SetValueFromUser(ParseText(box.Text)); };
+            string shown = "";
+            box.TextChanged += (s, e) =>
+            {
+                string before = shown;
+                shown = box.Text;
+                if (IsUpdatingInner) return;
+                // Typing at the end of the text gets the literals a RegEx mask requires.
+                string typed = box.Text.Length > before.Length && box.Text.StartsWith(before, StringComparison.Ordinal) ? Properties.Mask.InsertLiterals(box.Text) : box.Text;
+                if (typed != box.Text) { box.Text = typed; box.SelectionStart = typed.Length; }
+                else SetValueFromUser(ParseText(box.Text));
+            };
             box.GotFocus += (s, e) => ShowNullText(box);
             box.LostFocus += (s, e) => ShowNullText(box);
             return box;
