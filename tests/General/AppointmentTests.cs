@@ -14,7 +14,7 @@ namespace Dentistry.Tests.General
     /// The appointment book (frm_Appointments): an appointment booked on the doctors' day calendar
     /// for a patient and a time is saved and shows on the calendar when the screen is reopened;
     /// the booking dialog refuses an appointment without a patient; on a first start the calendar
-    /// shows the day's appointments.
+    /// shows the day's appointments; a consultation is booked with a phone typed into its masked box.
     /// </summary>
     public class AppointmentTests
     {
@@ -120,6 +120,32 @@ namespace Dentistry.Tests.General
                 if (kept != null) File.WriteAllText(beside, kept);
                 else File.Delete(beside);
             }
+        }
+
+        [Fact]
+        public void Consultation_BookedWithATenDigitPhoneTyped_IsSaved()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long doctorID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, EmployeeName_LichHen, StatusWork, DisplayAll, DisplayDoctorList, HienThiLichHen) VALUES (@p0, @p1, @p1, 'Đang làm', 1, 1, 1)",
+                "NV" + GeneralData.Digits(), "Tư vấn " + tag);
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.OK);
+            using (frm_Appointments form = Ui.Show(new frm_Appointments()))
+            {
+                form.Appointments_LoadForm();
+                Ui.Get<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 3;
+                GeneralData.WhenShown<frm_Appointments_AddEdit_TuVan>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_FullName").Text = "Khách tư vấn " + tag;
+                    Ui.Get<LookUpEdit>(dialog, "lookUp_BacSi").EditValue = (int)doctorID;
+                    Ui.Get<TextEdit>(dialog, "txt_DiDong").Focus();
+                    UserInput.Type(dialog, "0911000005");
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_Click");
+                GeneralData.Check();
+            }
+            Assert.Equal("0911000005", GeneralData.Scalar("SELECT Mobile FROM t_appointment_new WHERE PatientName = @p0", "Khách tư vấn " + tag));
         }
     }
 }

@@ -15,7 +15,8 @@ namespace Dentistry.Tests.General
 {
     /// <summary>
     /// The sales screen (frm_SaleCTV): a strategy group is added through its dialog (which refuses
-    /// a group without a name) and deleted; a workbook of prospects is imported into a group.
+    /// a group without a name) and deleted; a workbook of prospects is imported into a group; a
+    /// prospect added with a phone typed into its masked box keeps the whole number.
     /// </summary>
     public class SalesTests
     {
@@ -101,6 +102,29 @@ namespace Dentistry.Tests.General
             {
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void Prospect_AddedWithAPhoneTypedInItsMaskedBox_KeepsTheWholeNumber()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long groupID = GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, 9, 1, NOW())",
+                "G" + tag, "Nhóm " + tag, DateTime.Today.AddHours(8), DateTime.Today.AddHours(20));
+            using (frm_SaleCTV form = Open())
+            {
+                GridView groups = Ui.Get<GridView>(form, "gridView_Group");
+                groups.FocusedRowHandle = Row(groups, "GroupID", groupID);
+                GeneralData.WhenShown<frm_SaleCTV_Sale_AddEdit>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_FullName").Text = "Cộng tác " + tag;
+                    Ui.Get<TextEdit>(dialog, "txt_DiDong").Focus();
+                    UserInput.Type(dialog, "0911000004");
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_Customer_Click");
+                GeneralData.Check();
+            }
+            Assert.Equal("0911000004", GeneralData.Scalar("SELECT Mobile1 FROM t_sale_detail WHERE GroupID = @p0", groupID));
         }
     }
 }

@@ -167,6 +167,25 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void NewCustomer_WithThePhoneOfACustomerOfTheBranch_IsWarned()
+        {
+            NewPatient("Đỗ Thị Hoa", "0912000333");
+            var form = Open(0);
+            Ui.WhenShown<frm_Patient_AddEdit>(d =>
+            {
+                Ui.Get<TextEdit>(d, "txt_MaBN").Text = "KH-DVH-01";
+                Ui.Get<TextEdit>(d, "txt_FullName").Text = "Đỗ Văn Hải";
+                Ui.Get<TextEdit>(d, "txt_DiDong").Focus();
+                UserInput.Type(d, "0912000333");
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Add_Patient_Click");
+            Assert.Contains(Ui.Messages, m => m.StartsWith("Lưu ý: SĐT '0912000333' bạn vừa nhập đã được sử dụng cho Tên khách hàng 'Đỗ Thị Hoa'"));
+            Assert.Equal("0912000333", Scalar("select Mobile from t_patient where PatientName = 'Đỗ Văn Hải'"));
+            Close(form);
+        }
+
+        [Fact]
         public void Visit_WithProcedureAndPayment_IsSavedAndSeenAgain()
         {
             long id = NewPatient("Đỗ Thu Hà", "0912000333");
