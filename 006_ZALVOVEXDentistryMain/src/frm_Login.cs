@@ -150,6 +150,7 @@ namespace ZALVOVEX.Dentistry.Main
                     }
                     else
                     {
+                        Variable._rightIDs = null;
                         Variable._userBranchIDs = null;
                     }
 

@@ -1,7 +1,12 @@
+using System;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Dentistry.Tests.General;
 using MySql.Data.MySqlClient;
 using Xunit;
+using ZALVOVEX.Dentistry.General;
 using ZALVOVEX.Dentistry.Main;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
@@ -127,6 +132,34 @@ namespace Dentistry.Tests.Main
                     new MySqlCommand("delete from t_users where UserName = 'letan_doimatkhau'", conn).ExecuteNonQuery();
                 }
             }
+        }
+
+        [Fact]
+        public void AdministratorAfterADoctorSeeingHisOwnAppointments_ListsEveryAppointment()
+        {
+            // A doctor who sees only his own appointments (right 1160), and an appointment of another doctor.
+            long userID = GeneralData.Exec("INSERT INTO t_users (UserName, Password, EmployeeID, RightKind, LoginBranchID) VALUES ('bacsi_1160', '1?2#3@', 1, 'Treatment', 9)");
+            GeneralData.Exec("INSERT INTO t_user_right_set (UserID, RightID) VALUES (@p0, 1160)", userID);
+            long doctorID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, StatusWork) VALUES (@p0, 'Bác sĩ khác', 'Đang làm')", "NV" + GeneralData.Digits());
+            DateTime day = DateTime.Today.AddDays(4);
+            long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Status, Content, BranchID) VALUES (@p0, @p1, @p2, @p3, 'UnFinished', 'Khám', 9)",
+                GeneralData.Patient("Hẹn bác sĩ khác " + GeneralData.Digits()), doctorID, day.AddHours(9), day.AddHours(9.5));
+            try
+            {
+                Assert.Null(TestSession.LogIn("bacsi_1160", "123"));
+                GeneralData.LogIn();
+                Ui.Answer(DialogResult.OK);
+                using (frm_Appointments form = Ui.Show(new frm_Appointments()))
+                {
+                    form.Appointments_LoadForm();
+                    Ui.Get<CheckEdit>(form, "check_Ngay_DanhSach").Checked = true;
+                    Ui.Get<DateEdit>(form, "date_Begin_DanhSach").DateTime = day;
+                    Ui.Get<DateEdit>(form, "date_End_DanhSach").DateTime = day.AddDays(1);
+                    Ui.Click(form, "btn_LamMoi_DanhSach_Click");
+                    Assert.Contains(Ui.Get<DataTable>(form, "tableAppointment_DanhSach").Rows.Cast<DataRow>(), r => Convert.ToInt64(r[0]) == appID);
+                }
+            }
+            finally { GeneralData.Exec("DELETE FROM t_user_right_set WHERE UserID = @p0; DELETE FROM t_users WHERE UserID = @p0", userID); }
         }
     }
 }

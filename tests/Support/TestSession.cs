@@ -18,9 +18,6 @@ namespace Dentistry.Tests
     {
         public static void LogIn()
         {
-            // As at the program's start: an administrator's login keeps the rights list it finds
-            // (null at a start), so another test's user must not lend it theirs.
-            Variable._rightIDs = null;
             string error = LogIn("admin", "123");
             if (error != null)
                 throw new InvalidOperationException("The login refused the seed's administrator: " + error);
