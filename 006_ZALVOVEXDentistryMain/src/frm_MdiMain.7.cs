@@ -193,7 +193,6 @@ namespace ZALVOVEX.Dentistry.Main
                                 // Close is called here but execution carries on in this method, so
                                 // the branch label and the employee filter below still run for a
                                 // user with no branch.
-                                this.WindowState = FormWindowState.Minimized;
                                 this.Close();
                             }
                             else if (countBranch == 1)

@@ -329,15 +329,32 @@ namespace Dentistry.Tests.Main
             }
         }
 
-        /// <summary>
-        /// Thoát on the branch chooser ends the program: the built program, started as scripts/start.sh
-        /// starts it (mono, this display, the test database as the login remembers it for a user of two
-        /// branches), is pressed with xdotool, and its process has to end as it does when its window closes.
-        /// </summary>
+        /// <summary>Thoát on the branch chooser of a user of two branches ends the program.</summary>
         [Fact]
         public void ThoatOnTheBranchChooser_EndsTheProgram()
         {
             AddUserOfTwoBranches(51, "bacsi_thoat");
+            try { RunUntilItEnds("bacsi_thoat", "Đăng nhập", "Thoát"); }
+            finally { RemoveUserOfTwoBranches(51, "bacsi_thoat"); }
+        }
+
+        /// <summary>A user of no branch, where there are two, is told so, and OK ends the program.</summary>
+        [Fact]
+        public void UserOfNoBranch_IsToldSo_AndTheProgramEnds()
+        {
+            AddUserOfTwoBranches(53, "bacsi_khongchinhanh");
+            Exec("delete from t_user_branch_set where UserID = 53");
+            try { RunUntilItEnds("bacsi_khongchinhanh", "Đăng nhập", "OK"); }
+            finally { RemoveUserOfTwoBranches(53, "bacsi_khongchinhanh"); }
+        }
+
+        /// <summary>
+        /// Runs the built program as a process of its own, as scripts/start.sh starts it (mono, this
+        /// display, the test database as the login remembers it for the user), presses the windows of
+        /// the texts one after the other with xdotool, and its process has to end with exit code 0.
+        /// </summary>
+        static void RunUntilItEnds(string userName, params string[] presses)
+        {
             string folder = Path.Combine(Path.GetTempPath(), "dentistry_program_" + Guid.NewGuid().ToString("N"));
             Process program = null;
             StringBuilder output = new StringBuilder();
@@ -347,7 +364,7 @@ namespace Dentistry.Tests.Main
                 Directory.CreateDirectory(folder);
                 foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory).Where(f => f.EndsWith(".dll") || f.EndsWith(".exe") || f.EndsWith(".config")))
                     File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
-                File.WriteAllText(Path.Combine(folder, "dbConfig.cfg"), "UserName bacsi_thoat\r\n?????Password 1?2#3@\r\n?????Code " + TestDatabase.AccessCode + "\r\n");
+                File.WriteAllText(Path.Combine(folder, "dbConfig.cfg"), "UserName " + userName + "\r\n?????Password 1?2#3@\r\n?????Code " + TestDatabase.AccessCode + "\r\n");
 
                 HashSet<string> before = new HashSet<string>(VisibleWindows());
                 ProcessStartInfo start = new ProcessStartInfo("mono", "ZALVOVEX.Dentistry.Main.exe")
@@ -358,10 +375,10 @@ namespace Dentistry.Tests.Main
                 program.BeginOutputReadLine();
                 program.BeginErrorReadLine();
 
-                Press(Window("Đăng nhập", before, program, output));
-                Press(Window("Thoát", before, program, output));
+                foreach (string text in presses)
+                    Press(Window(text, before, program, output));
 
-                Assert.True(program.WaitForExit(60000), "The program still runs after Thoát: " + string.Join(", ", VisibleWindows().Except(before).Select(WindowName)));
+                Assert.True(program.WaitForExit(60000), "The program still runs after " + presses.Last() + ": " + string.Join(", ", VisibleWindows().Except(before).Select(WindowName)));
                 program.WaitForExit();
                 Assert.True(program.ExitCode == 0, "The program ended with " + program.ExitCode + ": " + output);
             }
@@ -369,7 +386,6 @@ namespace Dentistry.Tests.Main
             {
                 if (program != null && !program.HasExited) program.Kill();
                 Directory.Delete(folder, true);
-                RemoveUserOfTwoBranches(51, "bacsi_thoat");
             }
         }
 
