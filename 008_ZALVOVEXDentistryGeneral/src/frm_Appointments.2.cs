@@ -248,11 +248,10 @@ namespace ZALVOVEX.Dentistry.General
                 {
                     try
                     {
-                        // Both ends take the date from date_TuNgay and only the hour and minute
-                        // from the two time pickers, so the query covers one day. If the end time
-                        // is earlier than the begin time, the range is inverted.
+                        // The begin takes the date of date_TuNgay, the end that of date_DenNgay,
+                        // each with the hour and minute of its time picker.
                         DateTime dateBegin = new DateTime(date_TuNgay.DateTime.Year, date_TuNgay.DateTime.Month, date_TuNgay.DateTime.Day, date_Time_Begin.DateTime.Hour, date_Time_Begin.DateTime.Minute, 0);
-                        DateTime dateEnd = new DateTime(date_TuNgay.DateTime.Year, date_TuNgay.DateTime.Month, date_TuNgay.DateTime.Day, date_Time_End.DateTime.Hour, date_Time_End.DateTime.Minute, 0);
+                        DateTime dateEnd = new DateTime(date_DenNgay.DateTime.Year, date_DenNgay.DateTime.Month, date_DenNgay.DateTime.Day, date_Time_End.DateTime.Hour, date_Time_End.DateTime.Minute, 0);
 
                         // The storage is cleared before the reload so appointments are not
                         // duplicated when this runs again.

@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraScheduler;
 using DevExpress.XtraTab;
 using Xunit;
 using ZALVOVEX.Dentistry.General;
@@ -44,6 +46,26 @@ namespace Dentistry.Tests.General
                 Ui.Call(form, "date_Ngay_MoiNgay_KeyDown", new KeyEventArgs(Keys.Return));
                 Assert.Contains(Ui.Get<DataTable>(form, "tableAppointment_MoiNgay").Rows.Cast<DataRow>(), r => Convert.ToInt64(r["AppointmentsID"]) == appID);
                 Assert.Empty(Ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void MultiDayCalendar_ShowsAnAppointmentOfItsSecondDay()
+        {
+            DateTime from = DateTime.Today.AddDays(10);
+            long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Status, Content, BranchID) VALUES (@p0, 1, @p1, @p2, 'UnFinished', 'Khám', 9)",
+                GeneralData.Patient("Nhiều ngày " + GeneralData.Digits()), from.AddDays(1).AddHours(10), from.AddDays(1).AddHours(10.5));
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.OK);
+            using (frm_Appointments form = Ui.Show(new frm_Appointments()))
+            {
+                form.Appointments_LoadForm();
+                Ui.Get<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 0;
+                Ui.Get<DateEdit>(form, "date_TuNgay").DateTime = from;
+                Ui.Get<DateEdit>(form, "date_DenNgay").DateTime = from.AddDays(7).AddHours(23);
+                Ui.Click(form, "btn_LamMoi_Click");
+                AppointmentStorage calendar = Ui.Get<SchedulerStorage>(form, "schedulerStorage").Appointments;
+                Ui.WaitFor(() => Ui.Get<IList<Appointment>>(calendar, "Items").Any(a => a.Description == appID.ToString()), "the appointment of the second day on the calendar");
             }
         }
 
