@@ -298,3 +298,17 @@ INSERT INTO t_config_server (Script, Value, Description) VALUES
   ('AllowEnterChanDoanICDnotList', 'True', 'A diagnosis (ICD code, name) not in the list may be typed'),
   ('AllowInsertChanDoanICD', 'False', 'A typed diagnosis not in the list is saved to it'),
   ('AllowInsertDanhMucBenhAn', 'False', 'Medical record entries are saved to their lists');
+
+-- Settings that no screen adds. The appointment book's display switches (008 frm_Appointments.2.cs
+-- Appointments_LoadForm, off when missing): the blocks of the day calendar show the customer's code,
+-- name, phone, the content, the note and the time. The day limits of the configuration (ucl_Config.5.cs
+-- "Lưu" updates these rows only; 0 limits nothing): revenue seen, materials received and issued edited.
+INSERT INTO t_config_server (Script, Value, Description) VALUES
+  ('Appointment_MaBN', 'True', 'An appointment block shows the customer code'),
+  ('Appointment_HoTenBN', 'True', 'An appointment block shows the customer name'),
+  ('Appointment_SDT', 'True', 'An appointment block shows the mobile number'),
+  ('Appointment_NoiDung', 'True', 'An appointment block shows the content'),
+  ('Appointment_GhiChu', 'True', 'An appointment block shows the note'),
+  ('Appointment_GioHen', 'True', 'An appointment block shows the time'),
+  ('SoNgayXemDoanhThu', '0', 'Days back a user may see revenue; 0 = no limit'),
+  ('SoNgaySuaNhapVatLieu', '0', 'Days a user may edit a material receipt or issue; 0 = no limit');

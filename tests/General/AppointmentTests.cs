@@ -50,6 +50,24 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void DayCalendar_ABlockShowsTheCustomersNameAndTime()
+        {
+            string name = "Khối lịch " + GeneralData.Digits();
+            DateTime day = DateTime.Today.AddDays(6);
+            long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Status, Content, BranchID) VALUES (@p0, 1, @p1, @p2, 'UnFinished', 'Khám', 9)",
+                GeneralData.Patient(name), day.AddHours(15), day.AddHours(15.5));
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.OK);
+            using (frm_Appointments form = OpenDayCalendar(day))
+            {
+                Ui.Click(form, "btn_LamMoi_MoiNgay_Click");
+                string block = Ui.Get<DataTable>(form, "tableAppointment_MoiNgay").Rows.Find(appID)["SubjectContent"].ToString();
+                Assert.Contains(name, block);
+                Assert.Contains("15:00 - 15:30", block);
+            }
+        }
+
+        [Fact]
         public void MultiDayCalendar_ShowsAnAppointmentOfItsSecondDay()
         {
             DateTime from = DateTime.Today.AddDays(10);

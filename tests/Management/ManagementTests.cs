@@ -45,6 +45,7 @@ namespace Dentistry.Tests.Management
             Exec("update t_dental_info set DentalName = 'Nha khoa' where ID = 1");
             Exec("delete from t_user_log where Content = 'Đăng nhập, tên máy (MAY01)'");
             Exec("delete from t_config_server where Script = 'CloudSync_Enabled' or Script like 'PhieuThu\\_%'");
+            Exec("update t_config_server set Value = '0' where Script = 'SoNgayXemDoanhThu'");
             if (cloudUrl != null) Exec("update t_config_server set Value = '" + cloudUrl + "' where Script = 'CloudSync_ServerUrl'");
         }
 
@@ -201,6 +202,21 @@ namespace Dentistry.Tests.Management
 
             Assert.Equal("Thiết lập này đã được lưu..", Ui.Messages.Last());
             Assert.Equal("PHIẾU THU TIỀN", Setting("PhieuThu_TieuDeA4"));
+        }
+
+        [Fact]
+        public void RevenueDays_AreSavedAndReadBack()
+        {
+            Open();
+            Link("navBarGroup_Info", "navBarItem_Dental_Config");
+            Ui.Get<TextEdit>(Ui.Get<ucl_Config>(form, "ucl_Config"), "txt_SoNgayDoanhThu").Text = "7";
+            Ui.Click(Ui.Get<ucl_Config>(form, "ucl_Config"), "btn_NgayXemDoanhThu_Click");
+            Assert.Equal("7", Setting("SoNgayXemDoanhThu"));
+
+            form.Dispose();
+            Open();
+            Link("navBarGroup_Info", "navBarItem_Dental_Config");
+            Assert.Equal("7", Ui.Get<TextEdit>(Ui.Get<ucl_Config>(form, "ucl_Config"), "txt_SoNgayDoanhThu").Text);
         }
 
         [Fact]
