@@ -59,6 +59,34 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void SalaryPayDate_TickedWithTheMouse_IsStoredAsToday()
+        {
+            long employeeID = Employee("Ngày chi " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            using (frm_Salary form = OpenSalaries())
+            {
+                GridView employees = Ui.Get<GridView>(form, "gridView_Employee");
+                Ui.WaitFor(() => Enumerable.Range(0, employees.RowCount).Any(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID), "the employee in the list");
+                int row = Enumerable.Range(0, employees.RowCount).First(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID);
+                employees.FocusedRowHandle = row;
+                employees.ClearSelection();
+                employees.SelectRow(row);
+                Ui.Settle(form);
+
+                GeneralData.WhenShown<frm_Salary_AddEdit>(dialog =>
+                {
+                    // The check box at the left of the "Ngày chi" picker.
+                    DateTimePicker payDate = UserInput.Inner<DateTimePicker>(Ui.Get<DateEdit>(dialog, "date_NgayChiTra"));
+                    UserInput.Click(payDate, new System.Drawing.Point(10, payDate.Height / 2));
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_Salary_Click");
+                GeneralData.Check();
+            }
+            object paid = GeneralData.Scalar("SELECT DatePay FROM t_salary WHERE EmployeeID = @p0", employeeID);
+            Assert.Equal(DateTime.Today, paid is DateTime ? ((DateTime)paid).Date : (DateTime?)null);
+        }
+
+        [Fact]
         public void Payslip_ShowsTheNetPayAndDebtTheScreenStored()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);

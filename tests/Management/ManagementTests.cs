@@ -225,6 +225,24 @@ namespace Dentistry.Tests.Management
         }
 
         [Fact]
+        public void NewBranch_OpeningDateLeftEmpty_ShowsNoDateAndIsSavedEmpty()
+        {
+            Open();
+            int drawn = -1;
+            Ui.WhenShown<frm_AddEdit_Branch>(f =>
+            {
+                DateTimePicker opening = UserInput.Inner<DateTimePicker>(Ui.Get<DateEdit>(f, "date_NgayMoCua"));
+                drawn = UserInput.DrawnPixels(opening, new System.Drawing.Rectangle(4, 4, opening.Width - 30, opening.Height - 8));
+                Ui.Get<TextEdit>(f, "txt_TenChiNhanh").Text = "Chi nhánh Quận 4";
+                Ui.Click(f, "btn_Save_Click");
+            });
+            Link("navBarGroup_Info", "navBarItem_Dental_Add");
+
+            Assert.True(drawn == 0, "the empty opening date shows a date");
+            Assert.Equal(DBNull.Value, Scalar("select DateOpen from t_branch where BranchName = 'Chi nhánh Quận 4'"));
+        }
+
+        [Fact]
         public void RequiredFieldLeftEmpty_IsRefused()
         {
             Open();

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.DateEdit: a date editor hosting a DateTimePicker with a check box; EditValue is a DateTime, or null when unchecked/empty.
+// Stand-in for DevExpress.XtraEditors.DateEdit: a date editor hosting a DateTimePicker with a check box; EditValue is a DateTime, or null when unchecked/empty (the box then shows nothing).
 using System;
 using System.Globalization;
 using System.Windows.Forms;
@@ -52,6 +52,9 @@ namespace DevExpress.XtraEditors
         {
             var picker = new DateTimePicker { Format = DateTimePickerFormat.Custom, ShowCheckBox = true, Checked = false };
             picker.ValueChanged += (s, e) => OnPickerChanged(picker);
+            // Mono's picker ticks its check box (a click on it, the space key, its drop-down) without ValueChanged.
+            picker.MouseDown += (s, e) => OnPickerChecked(picker);
+            picker.KeyPress += (s, e) => OnPickerChecked(picker);
             picker.DropDown += (s, e) => { if (!IsPopupOpen) OnPopupOpened(); };
             picker.CloseUp += (s, e) => OnPopupClosed(DevExpress.XtraEditors.Controls.PopupCloseMode.Normal, EditValue, false);
             return picker;
@@ -85,6 +88,14 @@ namespace DevExpress.XtraEditors
             SetValueFromUser(chosen);
         }
 
+        /// <summary>A tick makes the date the picker shows the value; clearing it empties the value.</summary>
+        void OnPickerChecked(DateTimePicker picker)
+        {
+            if (picker.Checked == (EditValue is DateTime)) return;
+            OnPickerChanged(picker);
+            RefreshInner();
+        }
+
         /// <summary>Whether a date format (or a one-letter standard format) shows any of the given parts.</summary>
         static bool Shows(string format, string parts)
         {
@@ -101,7 +112,6 @@ namespace DevExpress.XtraEditors
             var picker = Picker;
             if (picker != null)
             {
-                picker.CustomFormat = Properties.DateFormat;
                 picker.Invalidate();
                 picker.ShowCheckBox = Properties.AllowNullInput != DefaultBoolean.False;
                 picker.Enabled = !Properties.ReadOnly;
@@ -120,10 +130,14 @@ namespace DevExpress.XtraEditors
                 if (value > DateTimePicker.MaximumDateTime) value = DateTimePicker.MaximumDateTime;
                 picker.Value = value;
                 picker.Checked = true;
+                picker.CustomFormat = Properties.DateFormat;
             }
             else
             {
+                // No value shows an empty box; a tick or the drop-down starts from today.
+                picker.Value = DateTime.Today;
                 picker.Checked = false;
+                picker.CustomFormat = " ";
             }
         }
 
