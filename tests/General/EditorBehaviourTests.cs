@@ -228,6 +228,8 @@ namespace Dentistry.Tests.General
                 {
                     CheckBox full = UserInput.Inner<CheckBox>(Ui.Get<CheckEdit>(dialog, "check_NgaySinh"));
                     DateTimePicker birth = UserInput.Inner<DateTimePicker>(Ui.Get<DateEdit>(dialog, "date_NamSinh"));
+                    birth.Checked = true;
+                    birth.Value = new DateTime(1990, 5, 17);
                     UserInput.Click(full);
                     Assert.True(full.Checked, "no tick after the click");
                     Assert.Equal("dd/MM/yyyy", birth.CustomFormat);
@@ -237,8 +239,6 @@ namespace Dentistry.Tests.General
                     UserInput.Key(full, Keys.Space);
                     Assert.True(full.Checked, "no tick after the space key");
 
-                    birth.Checked = true;
-                    birth.Value = new DateTime(1990, 5, 17);
                     Ui.Get<TextEdit>(dialog, "txt_MaBN").Text = code;
                     Ui.Get<TextEdit>(dialog, "txt_FullName").Text = "Ngày sinh đủ";
                     Ui.Get<TextEdit>(dialog, "txt_DiDong").Text = "0913000111";

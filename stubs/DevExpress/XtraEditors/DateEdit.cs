@@ -75,7 +75,7 @@ namespace DevExpress.XtraEditors
         void OnPickerChanged(DateTimePicker picker)
         {
             if (IsUpdatingInner) return;
-            if (!picker.Checked) { SetValueFromUser(null); return; }
+            if (!picker.Checked) { SetValueFromUser(null); RefreshInner(); return; }
             DateTime chosen = picker.Value;
             if (EditValue is DateTime)
             {
@@ -86,14 +86,13 @@ namespace DevExpress.XtraEditors
                 chosen = (Shows(format, "dMy") ? chosen.Date : old.Date) + (Shows(format, "Hhms") ? chosen.TimeOfDay : old.TimeOfDay);
             }
             SetValueFromUser(chosen);
+            RefreshInner();
         }
 
         /// <summary>A tick makes the date the picker shows the value; clearing it empties the value.</summary>
         void OnPickerChecked(DateTimePicker picker)
         {
-            if (picker.Checked == (EditValue is DateTime)) return;
-            OnPickerChanged(picker);
-            RefreshInner();
+            if (picker.Checked != (EditValue is DateTime)) OnPickerChanged(picker);
         }
 
         /// <summary>Whether a date format (or a one-letter standard format) shows any of the given parts.</summary>
