@@ -309,6 +309,32 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void MaterialsUsedInAVisit_AreStoredWithTheVisit()
+        {
+            long id = NewPatient("Trịnh Văn Vật", "0912000123");
+            Scalar("insert into t_examination (PatientID, ExaminationDate, BranchID, WorkDesc, OperationDesc, Money) values (" + id + ", '2024-04-02 09:00:00', 9, '', '', 0)");
+            long examID = Convert.ToInt64(Scalar("select ExaminationID from t_examination where PatientID = " + id));
+            Scalar("insert into t_material_unit (UnitName) values ('Tuýp')");
+            Scalar("insert into t_material (MaterialCode, MaterialName, UnitID) select 'VT" + id + "', 'Gel bôi tê', max(UnitID) from t_material_unit");
+            int materialID = Convert.ToInt32(Scalar("select MaterialID from t_material where MaterialCode = 'VT" + id + "'"));
+            Scalar("insert into t_material_added (AddedCode, BranchID, DateAdded) values ('NK" + id + "', 9, now())");
+            Scalar("insert into t_material_added_detail (AddedID, MaterialID, SL_Nhap, SL_Xuat, Gia, Empty) select AddedID, " + materialID + ", 5, 0, 20000, 0 from t_material_added where AddedCode = 'NK" + id + "'");
+            var form = Open(id);
+            ShowTab(form, "tab_VatLieu");
+            Ui.WhenShown<frm_VatTu_AddEdit>(d =>
+            {
+                Ui.Get<LookUpEdit>(d, "lookUp_LanKham").EditValue = examID;
+                Ui.Click(d, "btn_Add_Click");
+                Ui.Get<GridView>(d, "gridView_VatTu").SetRowCellValue(0, "MaterialID", materialID);
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Add_VatTu_Click");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(examID, Convert.ToInt64(Scalar("select ID_Exam from t_examination_material where PatientID = " + id)));
+            Close(form);
+        }
+
+        [Fact]
         public void TreatmentPlan_IsSavedAndSeenAgain()
         {
             long id = NewPatient("Hoàng Mai Anh", "0912000666");
