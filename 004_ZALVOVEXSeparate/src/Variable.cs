@@ -57,7 +57,7 @@ namespace ZALVOVEX.Separate
         /// The first entry reuses _rightKind_Admin, so it matches RightKind comparisons against
         /// that constant.
         /// </summary>
-        public static string[] _rights_Type = { _rightKind_Admin, "Quản lý", "Bác sĩ - Phụ tá", "Lễ tân - Thu ngân", "Kế toán - Nhân sự", "Thủ kho vật tư","Chăm sóc khác hàng","Marketing - Sale" };
+        public static string[] _rights_Type = { _rightKind_Admin, "QuanLy", "Treatment", "Recipients", "KeToan", "ThuKho","CSKH","Sale" };
         /// <summary>
         /// Null until login fills it, so code that runs earlier must check for null.
         /// </summary>

@@ -117,5 +117,27 @@ namespace Dentistry.Tests.Report
             }
             finally { Clear(); }
         }
+
+        [Fact]
+        public void EmployeeList_FilteredByTheDoctorsKind_ListsTheDoctors()
+        {
+            try
+            {
+                TestSession.LogIn();
+                Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, Sex, StatusWork) values (9601, 'NV9601', 'Lâm Văn Nha', 1, 'Đang làm'), (9602, 'NV9602', 'Tạ Thị Tiếp', 0, 'Đang làm');"
+                    + "insert into t_users (UserName, Password, EmployeeID, RightKind) values ('bs9601', '', 9601, 'Treatment'), ('lt9602', '', 9602, 'Recipients')");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmEmployee());
+                var rights = Ui.Get<LookUpEdit>(form, "lookUpEdit_Rights");
+                var kinds = (System.Data.DataTable)rights.Properties.DataSource;
+                rights.ItemIndex = Enumerable.Range(0, kinds.Rows.Count).First(i => (string)kinds.Rows[i]["RightKindName"] == "Bác sĩ - Phụ tá");
+                Ui.Click(form, "button_Print_Click");
+                string text = PreviewText(form);
+                Assert.Contains("Lâm Văn Nha", text);
+                Assert.DoesNotContain("Tạ Thị Tiếp", text);
+                form.Close();
+            }
+            finally { Exec("delete from t_users where EmployeeID in (9601, 9602); delete from t_employee where EmployeeID in (9601, 9602)"); }
+        }
     }
 }
