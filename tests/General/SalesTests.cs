@@ -102,5 +102,36 @@ namespace Dentistry.Tests.General
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void Import_WithNoFileChosen_SaysThereIsNoDataAndTheProgramGoesOn()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long groupID = GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, 9, 1, NOW())",
+                "G" + tag, "Nhóm " + tag, DateTime.Today.AddHours(8), DateTime.Today.AddHours(20));
+            // The failure the import notes on the trace: Mono's OleDb objects throw "not implemented"
+            // when made and again when finalized, which ends the program (the test host lives on).
+            var trace = new StringWriter();
+            var listener = new System.Diagnostics.TextWriterTraceListener(trace);
+            System.Diagnostics.Trace.Listeners.Add(listener);
+            try
+            {
+                using (frm_SaleCTV form = Open())
+                {
+                    GridView groups = Ui.Get<GridView>(form, "gridView_Group");
+                    groups.FocusedRowHandle = Row(groups, "GroupID", groupID);
+                    GeneralData.WhenShown<frm_SaleCTV_Import>(dialog =>
+                    {
+                        Ui.Click(dialog, "btn_Import_Click");
+                        Ui.WaitFor(() => Ui.Messages.Contains("Không có dữ liệu"), "the import's message");
+                        dialog.Close();
+                    });
+                    Ui.Click(form, "btn_Import_Click");
+                    GeneralData.Check();
+                }
+            }
+            finally { System.Diagnostics.Trace.Listeners.Remove(listener); }
+            Assert.DoesNotContain("OleDb", trace.ToString());
+        }
     }
 }

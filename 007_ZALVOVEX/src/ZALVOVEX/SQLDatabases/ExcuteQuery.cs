@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using System.Data.OleDb;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -131,14 +130,6 @@ namespace ZALVOVEX.SQLDatabases
             try
             {
                 string file = WorkbookPath(connectionString);
-                if (file == null)
-                {
-                    using (OleDbConnection conn = new OleDbConnection(connectionString))
-                    {
-                        conn.Open();
-                        return conn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
-                    }
-                }
 
                 DataTable table = new DataTable("Tables");
                 table.Columns.Add("TABLE_CATALOG");
@@ -171,14 +162,6 @@ namespace ZALVOVEX.SQLDatabases
             try
             {
                 string file = WorkbookPath(connectionString);
-                if (file == null)
-                {
-                    using (OleDbConnection conn = new OleDbConnection(connectionString))
-                    {
-                        conn.Open();
-                        return conn.GetOleDbSchemaTable(OleDbSchemaGuid.Columns, new object[] { null, null, tableName, null });
-                    }
-                }
 
                 DataTable sheet = ReadSheet(file, tableName, HasHeaderRow(connectionString));
                 DataTable table = new DataTable("Columns");
@@ -199,22 +182,13 @@ namespace ZALVOVEX.SQLDatabases
         /// <summary>
         /// Runs a one-value query on the workbook. The import screens ask
         /// "Select COUNT(*) AS TotalRow From [sheet$]", which gives the number of data rows (the
-        /// header row not counted). Other queries go to OLE DB, which only a Windows machine has.
+        /// header row not counted); other queries are not supported.
         /// </summary>
         public static object ExcOleScalar(string connectionString, string query)
         {
             try
             {
                 string file = WorkbookPath(connectionString);
-                if (file == null)
-                {
-                    using (OleDbConnection conn = new OleDbConnection(connectionString))
-                    using (OleDbCommand cmd = new OleDbCommand(query, conn))
-                    {
-                        conn.Open();
-                        return cmd.ExecuteScalar();
-                    }
-                }
 
                 Match count = Regex.Match(query, @"^\s*select\s+count\s*\(\s*\*\s*\)(\s+as\s+\w+)?\s+from\s+\[(?<sheet>[^\]]+)\]\s*$", RegexOptions.IgnoreCase);
                 if (!count.Success)
@@ -238,15 +212,6 @@ namespace ZALVOVEX.SQLDatabases
             try
             {
                 string file = WorkbookPath(connectionString);
-                if (file == null)
-                {
-                    OleDbConnection conn = new OleDbConnection(connectionString);
-                    string sheetName = tableName.EndsWith("$") ? tableName : tableName + "$";
-                    string sql = "Select " + string.Join(",", columnNames.Select(a => "[" + a + "]")) + " From [" + sheetName + "]";
-                    OleDbCommand cmd = new OleDbCommand(sql, conn);
-                    conn.Open();
-                    return cmd.ExecuteReader(CommandBehavior.CloseConnection);
-                }
 
                 DataTable sheet = ReadSheet(file, tableName, HasHeaderRow(connectionString));
                 DataTable chosen = new DataTable(sheet.TableName);
@@ -297,21 +262,20 @@ namespace ZALVOVEX.SQLDatabases
         }
 
         /// <summary>
-        /// The workbook file that an OLE DB connection string names ("Data Source=...xlsx"), or null
-        /// when it names something else.
+        /// The workbook file that an OLE DB connection string names ("Data Source=...xlsx"). One
+        /// that names no workbook (no file chosen) fails as the OLE DB open would: this host has none.
         /// </summary>
         private static string WorkbookPath(string connectionString)
         {
             DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
             builder.ConnectionString = connectionString;
             object source;
-            if (!builder.TryGetValue("Data Source", out source) || source == null)
-                return null;
-            string file = source.ToString();
+            builder.TryGetValue("Data Source", out source);
+            string file = Convert.ToString(source);
             string ext = Path.GetExtension(file).ToLower();
             if (ext == ".xls" || ext == ".xlsx" || ext == ".xlsm" || ext == ".xlsb")
                 return file;
-            return null;
+            throw new InvalidOperationException("Không mở được file Excel '" + file + "'.");
         }
 
         /// <summary>
