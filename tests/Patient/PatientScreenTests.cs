@@ -274,6 +274,9 @@ namespace Dentistry.Tests.Patient
             Scalar("insert into t_material_unit (UnitName) values ('Viên')");
             string unitID = Scalar("select max(UnitID) from t_material_unit").ToString();
             Scalar("insert into t_pharmacy (PharmacyCode, PharmacyName, UnitID, HoatChat, Notes) values ('AUG625', 'Augmentin 625mg', " + unitID + ", 'Amoxicillin', 'Ngày 2 lần'), ('EFF500', 'Efferalgan 500mg', " + unitID + ", 'Paracetamol', 'Khi đau')");
+            // The dialog opens on the kind of code chosen last (configDefault.xml beside the test
+            // host); the standard kind, where none was chosen, asks for settings the seed lacks.
+            Utils.UpdateXMLElement("frm_Prescriptions_AddEdit_cbb_Type_MaDon", "Tạo mã theo thứ tự (Nội bộ)", "configDefault.xml");
             var form = Open(id);
             ShowTab(form, "tab_DonThuoc");
             Ui.WhenShown<frm_Prescriptions_AddEdit>(d =>

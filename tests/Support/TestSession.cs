@@ -21,6 +21,10 @@ namespace Dentistry.Tests
             // As at the program's start: an administrator's login keeps the rights list it finds
             // (null at a start), so another test's user must not lend it theirs.
             Variable._rightIDs = null;
+            // The screens read the settings file the main window writes beside the program at its
+            // first start (defaultSettings.cfg): write it where no main window has run yet.
+            if (Function.LoadDefaultSettings() == null)
+                new frm_MdiMain().Dispose();
             string error = LogIn("admin", "123");
             if (error != null)
                 throw new InvalidOperationException("The login refused the seed's administrator: " + error);
