@@ -102,6 +102,25 @@ display_works() {
     [ -n "${display%%:*}" ] || [ -S "/tmp/.X11-unix/X${number}" ]
 }
 
+# The clinic's locale, under which the scripts run Mono (LANG): Mono takes from it the culture and
+# the system encoding, which falls back to ASCII where the locale is not generated (text read from
+# other programs, such as the backup's mysqldump, then loses every Vietnamese letter). It is made
+# with localedef (Debian's package locales) among the system's locales, or, where those cannot be
+# written, in a folder of its own named by LOCPATH.
+CLINIC_LOCALE=vi_VN.UTF-8
+locale_works() { [ "$(LC_ALL="$CLINIC_LOCALE" locale charmap 2>/dev/null)" = UTF-8 ]; }
+ensure_locale() {
+    locale_works && return 0
+    log "Generating the locale $CLINIC_LOCALE ..."
+    localedef -i vi_VN -f UTF-8 "$CLINIC_LOCALE" 2>/dev/null && locale_works && return 0
+    export LOCPATH="${TMPDIR:-/tmp}/dentistry-locale"
+    locale_works && return 0
+    mkdir -p "$LOCPATH"
+    localedef -i vi_VN -f UTF-8 "$LOCPATH/$CLINIC_LOCALE" && locale_works && return 0
+    log "The locale $CLINIC_LOCALE could not be made (is the package locales installed?)."
+    return 1
+}
+
 # Uses the current DISPLAY where it works; else starts Xvfb on :99, or, where :99 is taken by
 # another X server, on the first free display (Xvfb -displayfd). XVFB_PID is set when Xvfb was
 # started here.

@@ -36,4 +36,5 @@ echo
 
 cd "$(dirname "$MAIN_EXE")"
 # The clinic's regional settings (vi-VN), as on its Windows machines; Mono takes them from LANG.
-LANG=vi_VN.UTF-8 exec mono "$MAIN_EXE"
+ensure_locale
+LANG=$CLINIC_LOCALE exec mono "$MAIN_EXE"

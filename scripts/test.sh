@@ -54,7 +54,8 @@ dotnet build Dentistry.sln
 
 # The tests run the program under the clinic's regional settings (vi-VN: dates dd/MM/yyyy, numbers
 # 1.234,50), as its Windows machines do; Mono takes the culture from LANG.
-export LANG=vi_VN.UTF-8
+ensure_locale
+export LANG=$CLINIC_LOCALE
 
 # Mono's test host now and then dies as it starts (a crash of the runtime, before any test): then the
 # tests run once more on a fresh database. A failing test is not run again.

@@ -449,7 +449,7 @@ namespace Dentistry.Tests.Main
         }
 
         [Fact]
-        public void Backup_WritesADumpThroughMysqldump()
+        public void Backup_WritesADumpThroughMysqldump_KeepingItsVietnameseLetters()
         {
             string folder = Path.Combine(Path.GetTempPath(), "dentistry_backup_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -469,11 +469,12 @@ namespace Dentistry.Tests.Main
                 };
                 timer.Start();
                 Ui.Answer(DialogResult.OK);
-                Ui.Get<BarItem>(main, "bar_Backup").PerformClick();
+                Ui.Click(main, "bar_Backup_ItemClick");
 
                 Assert.Equal(new[] { "Đã thực hiện sao lưu dữ liệu thành công!" }, Ui.Messages);
                 string dump = File.ReadAllText(Directory.GetFiles(folder, "*Dentistry_*.sql").Single());
                 Assert.Contains("CREATE TABLE `t_users`", dump);
+                Assert.Contains("'Chi nhánh chính'", dump);
             }
             finally
             {
