@@ -18,6 +18,10 @@ namespace Dentistry.Tests
     {
         public static void LogIn()
         {
+            // The screens read the settings file the main window writes beside the program at its
+            // first start (defaultSettings.cfg): write it where no main window has run yet.
+            if (Function.LoadDefaultSettings() == null)
+                new frm_MdiMain().Dispose();
             string error = LogIn("admin", "123");
             if (error != null)
                 throw new InvalidOperationException("The login refused the seed's administrator: " + error);
