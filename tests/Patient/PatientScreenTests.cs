@@ -215,6 +215,32 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void VisitService_AnyRowOfTheSearchList_IsPickedWithTheMouse()
+        {
+            Scalar("insert into t_operation (OperationCode, OperationName, TotalCost) values ('DV9501', 'Trám răng sâu ngà', 150000), ('DV9502', 'Trám răng sữa', 120000), ('DV9503', 'Trám răng thẩm mỹ', 300000)");
+            long id = NewPatient("Kiều Văn Nam", "0912000444");
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            Ui.WhenShown<frm_Patient_ExamOper_AddEdit>(d =>
+            {
+                var services = Ui.Get<GridView>(d, "gridView_LanKham");
+                var list = Ui.Get<GridView>(d, "gridView_Filter");
+                if (services.RowCount == 0) Ui.Click(d, "btn_Add_Click");
+                UserInput.ClickCell(services, 0, services.Columns.ColumnByFieldName("OperationDesc"));
+                UserInput.Type(d, "Trám");
+                Ui.WaitFor(() => list.RowCount == 3, "the three services listed");
+                // the third one, under the mouse
+                UserInput.ClickCell(list, 2, list.Columns.ColumnByFieldName("OperationName"));
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "repositoryItemButton_Operation_ButtonClick");
+            long examID = Convert.ToInt64(Scalar("select ExaminationID from t_examination where PatientID = " + id));
+            Assert.Equal("Trám răng thẩm mỹ 300000.00", Scalar("select concat_ws(' ', OperationDesc, UnitPrice) from t_examination_oper where ExaminationID = " + examID));
+            Close(form);
+        }
+
+        [Fact]
         public void Visit_IsDeletedWithItsService()
         {
             long id = NewPatient("Phan Văn Lực", "0912000777");

@@ -1047,7 +1047,6 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellValueNeeded += OnCellValueNeeded;
             grid.CurrentCellChanged += OnCurrentCellChanged;
             grid.SelectionChanged += OnGridSelectionChanged;
-            grid.CellMouseClick += OnCellMouseClick;
             grid.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             grid.MouseDoubleClick += OnGridMouseDoubleClick;
             grid.MouseClick += OnGridMouseClick;
@@ -1072,7 +1071,6 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellValueNeeded -= OnCellValueNeeded;
             grid.CurrentCellChanged -= OnCurrentCellChanged;
             grid.SelectionChanged -= OnGridSelectionChanged;
-            grid.CellMouseClick -= OnCellMouseClick;
             grid.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
             grid.MouseDoubleClick -= OnGridMouseDoubleClick;
             grid.MouseClick -= OnGridMouseClick;
@@ -1272,13 +1270,14 @@ namespace DevExpress.XtraGrid.Views.Base
             if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
         }
 
-        void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        /// <summary>A click on a cell, taken from the grid's MouseClick: the DataGridView hit-tests its cells only after that, so the handlers may change the rows.</summary>
+        void OnCellMouseClick(MouseEventArgs e)
         {
-            if (e.RowIndex < 0) return;
-            int handle = HandleOfGridRow(e.RowIndex);
-            var column = GridColumnAt(e.ColumnIndex);
-            Point location = GridControl != null ? GridControl.PointToClient(Cursor.Position) : e.Location;
-            OnRowCellClick(handle, column, new MouseEventArgs(e.Button, e.Clicks, location.X, location.Y, e.Delta));
+            DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.Cell) return;
+            int handle = HandleOfGridRow(hit.RowIndex);
+            var column = GridColumnAt(hit.ColumnIndex);
+            OnRowCellClick(handle, column, ToControlArgs(e));
             if (e.Button != MouseButtons.Left || column == null || handle != focusedRowHandle || !CanEdit(column)) return;
             ShowEditor();
             var check = activeEditor as CheckEdit;
@@ -1303,7 +1302,11 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         void OnGridMouseDoubleClick(object sender, MouseEventArgs e) { RaiseDoubleClick(ToControlArgs(e)); }
-        void OnGridMouseClick(object sender, MouseEventArgs e) { RaiseClick(ToControlArgs(e)); }
+        void OnGridMouseClick(object sender, MouseEventArgs e)
+        {
+            RaiseClick(ToControlArgs(e));
+            if (grid != null) OnCellMouseClick(e);
+        }
         void OnGridMouseDown(object sender, MouseEventArgs e) { RaiseMouseDown(ToControlArgs(e)); }
 
         void OnGridMouseUp(object sender, MouseEventArgs e)
