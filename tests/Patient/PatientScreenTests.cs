@@ -218,7 +218,7 @@ namespace Dentistry.Tests.Patient
         public void VisitService_AnyRowOfTheSearchList_IsPickedWithTheMouse()
         {
             Scalar("insert into t_operation (OperationCode, OperationName, TotalCost) values ('DV9501', 'Trám răng sâu ngà', 150000), ('DV9502', 'Trám răng sữa', 120000), ('DV9503', 'Trám răng thẩm mỹ', 300000)");
-            long id = NewPatient("Kiều Văn Nam", "0912000444");
+            long id = NewPatient("Kiều Văn Nam", "0912001444");
             var form = Open(id);
             ShowTab(form, "tab_KhamDieuTri");
             Ui.Click(form, "btn_Add_LanKham_Click");
@@ -235,9 +235,45 @@ namespace Dentistry.Tests.Patient
                 Ui.Click(d, "btn_Save_Click");
             });
             Ui.Click(form, "repositoryItemButton_Operation_ButtonClick");
-            long examID = Convert.ToInt64(Scalar("select ExaminationID from t_examination where PatientID = " + id));
-            Assert.Equal("Trám răng thẩm mỹ 300000.00", Scalar("select concat_ws(' ', OperationDesc, UnitPrice) from t_examination_oper where ExaminationID = " + examID));
+            Assert.Equal("Trám răng thẩm mỹ 300000.00", General.GeneralData.Scalar("select concat_ws(' ', o.OperationDesc, o.UnitPrice) from t_examination_oper o join t_examination v on v.ExaminationID = o.ExaminationID where v.PatientID = @p0", id));
             Close(form);
+        }
+
+        [Fact]
+        public void VisitDoctor_IsPickedInItsCellsDropDown_AndReportedUnderThatDoctor()
+        {
+            NewDoctor();
+            long id = NewPatient("Tạ Minh Quân", "0912001555");
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            var view = Ui.Get<GridView>(form, "gridView_LanKham");
+            // "Y - Bác sĩ" is right of the shown columns: the grid's scroll bar pages there
+            var scroll = view.GridControl.Controls.OfType<DataGridView>().Single().Controls.OfType<HScrollBar>().Single();
+            UserInput.Click(scroll, new System.Drawing.Point(scroll.Width - 30, scroll.Height / 2));
+            UserInput.ClickCell(view, 0, view.Columns.ColumnByFieldName("EmployeeName"));
+            var editor = (PopupContainerEdit)view.ActiveEditor;
+            UserInput.Click(editor.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).Single());
+
+            var popup = Ui.Get<PopupContainerControl>(form, "popupContainer_Doctors");
+            var doctors = Ui.Get<CheckedListBoxControl>(form, "checkedList_BacSiChinh");
+            Control dropDown = popup.Parent;
+            Assert.True(dropDown.RectangleToScreen(dropDown.ClientRectangle).Contains(doctors.RectangleToScreen(doctors.ClientRectangle)), "the doctors' list shows whole in the drop-down");
+            var list = doctors.Controls.OfType<ListBox>().Single();
+            UserInput.Click(list, list.GetItemRectangle(Enumerable.Range(0, list.Items.Count).Single(i => list.GetItemText(list.Items[i]) == "Nguyễn Văn An")));
+            UserInput.Press(popup, Keys.Escape);
+
+            Assert.Equal("Nguyễn Văn An 1", General.GeneralData.Scalar("select concat_ws(' ', e.EmployeeName, x.`Key`) from t_examination_employee x join t_employee e on e.EmployeeID = x.EmployeeID join t_examination v on v.ExaminationID = x.ExaminationID where v.PatientID = @p0", id));
+            Assert.Equal("Nguyễn Văn An", view.GetDataRow(0)["EmployeeName"]);
+            Close(form);
+
+            // "Doanh thu theo Bác sĩ", today's visits
+            var report = Ui.Show(new ZALVOVEX.Dentistry.Report.frmPatientCosts_BacSi());
+            Ui.Click(report, "button_Print_Click");
+            var ds = Ui.Get<ZALVOVEX.Dentistry.Report.DataSet.dsPatient>(report, "_dsParent");
+            DataRow visit = ds.PatientCosts_DayAdmin_BS.Rows.Cast<DataRow>().Single(r => (string)r["PatientNameCode"] == "Tạ Minh Quân");
+            Assert.Equal("Nguyễn Văn An", ds.PatientCosts_DayAdmin_Sum_BacSi.Rows.Cast<DataRow>().Single(r => r["EmpID"].Equals(visit["EmpID"]))["EmpName"]);
+            report.Close();
         }
 
         [Fact]

@@ -22,6 +22,7 @@ namespace DevExpress.XtraEditors
             Point oldLocation = panel.Location;
             bool oldVisible = panel.Visible;
             panel.OwnerEdit = this;
+            panel.Location = Point.Empty;
             panel.Visible = true;
             ShowDropDownControl(panel, panel.Size, () =>
             {
