@@ -254,6 +254,11 @@ namespace ZALVOVEX.Dentistry.Main
                         else Variable._empForBranchs_Where += "," + item;
                     }
                 }
+                else
+                {
+                    // An administrator, or a single branch: no employee filter, as at the program's start.
+                    Variable._empForBranchs = null;
+                }
             }
             catch (Exception ex)
             {
