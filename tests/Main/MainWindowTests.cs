@@ -265,6 +265,54 @@ namespace Dentistry.Tests.Main
             finally { Close(main); }
         }
 
+        /// <summary>The main window's row of tabs, one per screen it shows.</summary>
+        static TabControl TabStrip(frm_MdiMain main)
+        {
+            return AllControls(main).OfType<TabControl>().Single(t => t.Parent == main);
+        }
+
+        [Fact]
+        public void ClickingATab_BringsItsScreenToTheFront()
+        {
+            frm_MdiMain main = Start();
+            try
+            {
+                // the window as large as the screen, as the clinic's screens show it
+                main.Bounds = Screen.PrimaryScreen.WorkingArea;
+                foreach (string item in new[] { "bar_QuocTich_ItemClick", "barDanToc_ItemClick", "bar_ChucVu_ItemClick" })
+                    Ui.Click(main, item);
+                Ui.Settle(main);
+                TabControl strip = TabStrip(main);
+                for (int tab = 0; tab < strip.TabCount; tab++)
+                {
+                    string text = strip.TabPages[tab].Text;
+                    UserInput.Click(strip, strip.GetTabRect(tab));
+                    Ui.WaitFor(() => main.ActiveMdiChild != null && main.ActiveMdiChild.Visible && main.ActiveMdiChild.Text == text, "the tab " + text + " brings its screen to the front");
+                }
+            }
+            finally { Close(main); }
+        }
+
+        [Fact]
+        public void AfterLogOutAndIn_TheTabsAreTheShownScreens()
+        {
+            frm_MdiMain main = Start();
+            try
+            {
+                foreach (string item in new[] { "barLarge_BenhNhan_ItemClick", "barLarge_LichHen_ItemClick", "bar_QuocTich_ItemClick" })
+                    Ui.Click(main, item);
+                LogInAgain(main, "admin");
+                foreach (string item in new[] { "barLarge_BenhNhan_ItemClick", "bar_ChucVu_ItemClick", "barLarge_LichHen_ItemClick" })
+                    Ui.Click(main, item);
+                // the appointments screen closed: its window stays, hidden
+                main.MdiChildren.Single(f => f.GetType().Name == "frm_Appointments" && f.Visible).Close();
+                Ui.Settle(main);
+                Assert.Equal(new[] { "frm_Function", "frm_Patient" }, main.MdiChildren.Where(f => f.Visible).Select(f => f.GetType().Name).OrderBy(n => n));
+                Assert.Equal(main.MdiChildren.Where(f => f.Visible).Select(f => f.Text).OrderBy(t => t), TabStrip(main).TabPages.Cast<TabPage>().Select(p => p.Text).OrderBy(t => t));
+            }
+            finally { Close(main); }
+        }
+
         [Fact]
         public void LogOutAndInThreeTimes_ThenUpdate_AnswersAtOnce()
         {

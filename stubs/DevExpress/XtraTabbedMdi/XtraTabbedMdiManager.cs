@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraTabbedMdi.XtraTabbedMdiManager: while MdiParent is set, the parent's MDI children are shown maximized with a row of tabs (one per child) to switch between them; set to null, they are plain MDI windows again.
+// Stand-in for DevExpress.XtraTabbedMdi.XtraTabbedMdiManager: while MdiParent is set, the parent's MDI children are shown maximized with a row of tabs (one per shown child; a hidden child has none) to switch between them; set to null, they are plain MDI windows again.
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -11,6 +11,7 @@ namespace DevExpress.XtraTabbedMdi
     {
         Form mdiParent;
         TabControl tabs;
+        MdiClient area;
         bool syncing;
 
         public XtraTabbedMdiManager()
@@ -61,6 +62,8 @@ namespace DevExpress.XtraTabbedMdi
             if (mdiParent == null) return;
             mdiParent.MdiChildActivate -= ParentMdiChildActivate;
             mdiParent.HandleCreated -= ParentHandleCreated;
+            if (area != null) area.Layout -= AreaLayout;
+            area = null;
             if (tabs != null)
             {
                 if (!mdiParent.IsDisposed) mdiParent.Controls.Remove(tabs);
@@ -90,6 +93,11 @@ namespace DevExpress.XtraTabbedMdi
             Sync();
         }
 
+        void AreaLayout(object sender, LayoutEventArgs e)
+        {
+            Sync();
+        }
+
         void ChildTextChanged(object sender, EventArgs e)
         {
             Sync();
@@ -111,7 +119,7 @@ namespace DevExpress.XtraTabbedMdi
             tabs.Visible = tabs.TabPages.Count > 0;
         }
 
-        /// <summary>Makes the tabs match the parent's open MDI children, maximizes the children and selects the active one.</summary>
+        /// <summary>Makes the tabs match the parent's shown MDI children, maximizes the children and selects the active one.</summary>
         void Sync()
         {
             if (syncing || mdiParent == null || !mdiParent.IsMdiContainer) return;
@@ -119,7 +127,15 @@ namespace DevExpress.XtraTabbedMdi
             try
             {
                 EnsureTabs();
-                Form[] children = mdiParent.MdiChildren.Where(c => !c.IsDisposed).ToArray();
+                // Showing or hiding a child lays out the MDI area (Mono raises no VisibleChanged when a maximized child hides).
+                MdiClient client = mdiParent.Controls.OfType<MdiClient>().FirstOrDefault();
+                if (client != area)
+                {
+                    if (area != null) area.Layout -= AreaLayout;
+                    area = client;
+                    if (area != null) area.Layout += AreaLayout;
+                }
+                Form[] children = mdiParent.MdiChildren.Where(c => !c.IsDisposed && c.Visible).ToArray();
                 foreach (TabPage page in tabs.TabPages.Cast<TabPage>().ToArray())
                 {
                     if (!children.Contains((Form)page.Tag))
@@ -136,7 +152,9 @@ namespace DevExpress.XtraTabbedMdi
                     {
                         page = new TabPage { Tag = child };
                         tabs.TabPages.Add(page);
+                        child.TextChanged -= ChildTextChanged;
                         child.TextChanged += ChildTextChanged;
+                        child.FormClosed -= ChildFormClosed;
                         child.FormClosed += ChildFormClosed;
                     }
                     page.Text = child.Text;
@@ -161,8 +179,9 @@ namespace DevExpress.XtraTabbedMdi
         {
             if (tabs != null) return;
             tabs = new TabControl { Dock = DockStyle.Top, TabStop = false };
-            // Only the tab headers show: the pages are empty and the windows stay in the MDI area.
-            tabs.Height = mdiParent.Font.Height + 12;
+            // The tab headers show over a thin band of the selected (empty) page; the windows stay in the MDI area.
+            // Mono leaves a page of no height where it was first laid out, over the headers, where it takes their clicks.
+            tabs.Height = mdiParent.Font.Height + 16;
             tabs.SelectedIndexChanged += TabsSelectedIndexChanged;
             tabs.MouseUp += TabsMouseUp;
             // Controls with higher indexes dock first: taking the lowest index of the docked bars
