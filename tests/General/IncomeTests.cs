@@ -88,7 +88,7 @@ namespace Dentistry.Tests.General
         {
             string name = "Thu KCB " + Guid.NewGuid().ToString("N").Substring(0, 6);
             long patientID = GeneralData.Patient(name);
-            GeneralData.Exec("INSERT INTO t_examination (PatientID, ExaminationDate, TotalCost, HasCost, EmployeeID, BranchID) VALUES (@p0, NOW(), 500000, 400000, 1, 9)", patientID);
+            GeneralData.Exec("INSERT INTO t_examination (PatientID, ExaminationDate, TotalCost, HasCost, EmployeeID, BranchID, WorkDesc, OperationDesc, Money) VALUES (@p0, NOW(), 500000, 400000, 1, 9, '', '', 0)", patientID);
             using (frm_Main_Income_Expend form = Open())
             {
                 ucl_Income_Patient view = Ui.Get<ucl_Income_Patient>(form, "ucl_Income_Patient");
