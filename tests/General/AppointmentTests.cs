@@ -20,6 +20,12 @@ namespace Dentistry.Tests.General
     /// </summary>
     public class AppointmentTests
     {
+        /// <summary>A pending examination appointment of branch 9 with the administrator's doctor (employee 1).</summary>
+        static long Appointment(long patientID, DateTime begin, DateTime end)
+        {
+            return GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Status, Content, BranchID) VALUES (@p0, 1, @p1, @p2, 'UnFinished', 'Khám', 9)", patientID, begin, end);
+        }
+
         static frm_Appointments OpenDayCalendar(DateTime day)
         {
             frm_Appointments form = Ui.Show(new frm_Appointments());
@@ -41,8 +47,7 @@ namespace Dentistry.Tests.General
             using (frm_Appointments form = OpenDayCalendar(day))
             {
                 // booked meanwhile at another desk
-                long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Status, Content, BranchID) VALUES (@p0, 1, @p1, @p2, 'UnFinished', 'Khám', 9)",
-                    patientID, day.AddHours(14), day.AddHours(14.5));
+                long appID = Appointment(patientID, day.AddHours(14), day.AddHours(14.5));
                 Ui.Call(form, "date_Ngay_MoiNgay_KeyDown", new KeyEventArgs(Keys.Return));
                 Assert.Contains(Ui.Get<DataTable>(form, "tableAppointment_MoiNgay").Rows.Cast<DataRow>(), r => Convert.ToInt64(r["AppointmentsID"]) == appID);
                 Assert.Empty(Ui.Messages);
@@ -54,8 +59,7 @@ namespace Dentistry.Tests.General
         {
             string name = "Khối lịch " + GeneralData.Digits();
             DateTime day = DateTime.Today.AddDays(6);
-            long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Status, Content, BranchID) VALUES (@p0, 1, @p1, @p2, 'UnFinished', 'Khám', 9)",
-                GeneralData.Patient(name), day.AddHours(15), day.AddHours(15.5));
+            long appID = Appointment(GeneralData.Patient(name), day.AddHours(15), day.AddHours(15.5));
             GeneralData.LogIn();
             Ui.Answer(DialogResult.OK);
             using (frm_Appointments form = OpenDayCalendar(day))
@@ -71,8 +75,7 @@ namespace Dentistry.Tests.General
         public void MultiDayCalendar_ShowsAnAppointmentOfItsSecondDay()
         {
             DateTime from = DateTime.Today.AddDays(10);
-            long appID = GeneralData.Exec("INSERT INTO t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Status, Content, BranchID) VALUES (@p0, 1, @p1, @p2, 'UnFinished', 'Khám', 9)",
-                GeneralData.Patient("Nhiều ngày " + GeneralData.Digits()), from.AddDays(1).AddHours(10), from.AddDays(1).AddHours(10.5));
+            long appID = Appointment(GeneralData.Patient("Nhiều ngày " + GeneralData.Digits()), from.AddDays(1).AddHours(10), from.AddDays(1).AddHours(10.5));
             GeneralData.LogIn();
             Ui.Answer(DialogResult.OK);
             using (frm_Appointments form = Ui.Show(new frm_Appointments()))

@@ -20,24 +20,10 @@ namespace Dentistry.Tests.General
         [Fact]
         public void SalaryMonth_ComputedForAnEmployee_IsSavedAndListed()
         {
-            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            long employeeID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, StatusWork, DisplayAll) VALUES (@p0, @p1, 'Đang làm', 1)", "NV" + GeneralData.Digits(), "Lương " + tag);
-            GeneralData.Exec("INSERT INTO t_employeet_branch_set (EmployeeID, BranchID) VALUES (@p0, 9)", employeeID);
-            GeneralData.LogIn();
-            Ui.Answer(DialogResult.OK);
-            // The main window's General screens, opened at login, leave the part's context set.
-            DataLinq.entities = new Entities(ZALVOVEX.Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
-
-            using (frm_Salary form = Ui.Show(new frm_Salary()))
+            long employeeID = Employee("Lương " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            using (frm_Salary form = OpenSalaries())
             {
-                GridView employees = Ui.Get<GridView>(form, "gridView_Employee");
-                int row = Enumerable.Range(0, employees.RowCount).First(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID);
-                employees.FocusedRowHandle = row;
-                employees.ClearSelection();
-                employees.SelectRow(row);
-                // The screen loads the employee's periods (and a fresh context) after the focus
-                // change, queued as a user's next click would find it done.
-                Ui.Settle(form);
+                ChooseEmployee(form, employeeID);
 
                 GeneralData.WhenShown<frm_Salary_AddEdit>(dialog =>
                 {
@@ -64,13 +50,7 @@ namespace Dentistry.Tests.General
             long employeeID = Employee("Ngày chi " + Guid.NewGuid().ToString("N").Substring(0, 6));
             using (frm_Salary form = OpenSalaries())
             {
-                GridView employees = Ui.Get<GridView>(form, "gridView_Employee");
-                Ui.WaitFor(() => Enumerable.Range(0, employees.RowCount).Any(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID), "the employee in the list");
-                int row = Enumerable.Range(0, employees.RowCount).First(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID);
-                employees.FocusedRowHandle = row;
-                employees.ClearSelection();
-                employees.SelectRow(row);
-                Ui.Settle(form);
+                ChooseEmployee(form, employeeID);
 
                 GeneralData.WhenShown<frm_Salary_AddEdit>(dialog =>
                 {
@@ -174,6 +154,23 @@ namespace Dentistry.Tests.General
             Ui.Answer(DialogResult.OK);
             DataLinq.entities = new Entities(ZALVOVEX.Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
             return Ui.Show(new frm_Salary());
+        }
+
+        /// <summary>
+        /// Focuses and selects the employee in the list, then waits for what the screen loads after
+        /// the focus change (the employee's periods and a fresh context), queued as a user's next
+        /// click would find it done.
+        /// </summary>
+        static void ChooseEmployee(frm_Salary form, long employeeID)
+        {
+            GridView employees = Ui.Get<GridView>(form, "gridView_Employee");
+            Func<int, bool> isEmployee = i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID;
+            Ui.WaitFor(() => Enumerable.Range(0, employees.RowCount).Any(isEmployee), "the employee in the list");
+            int row = Enumerable.Range(0, employees.RowCount).First(isEmployee);
+            employees.FocusedRowHandle = row;
+            employees.ClearSelection();
+            employees.SelectRow(row);
+            Ui.Settle(form);
         }
 
         static string[] Listed(GridView view)

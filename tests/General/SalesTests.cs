@@ -32,6 +32,13 @@ namespace Dentistry.Tests.General
             return Enumerable.Range(0, view.RowCount).First(i => view.GetRowCellValue(i, field).ToString() == value.ToString());
         }
 
+        /// <summary>A group of branch 9 running today, with the tag in its code and name.</summary>
+        static long Group(string tag)
+        {
+            return GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, 9, 1, NOW())",
+                "G" + tag, "Nhóm " + tag, DateTime.Today.AddHours(8), DateTime.Today.AddHours(20));
+        }
+
         [Fact]
         public void Group_AddedThroughItsDialog_ThenDeleted()
         {
@@ -62,8 +69,7 @@ namespace Dentistry.Tests.General
         public void Import_ReadsAWorkbookIntoTheGroupsProspects()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            long groupID = GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, 9, 1, NOW())",
-                "G" + tag, "Nhóm " + tag, DateTime.Today.AddHours(8), DateTime.Today.AddHours(20));
+            long groupID = Group(tag);
             string file = Path.Combine(Path.GetTempPath(), "sale_" + tag + ".xlsx");
             typeof(SpreadsheetImportTests).GetMethod("WriteWorkbook", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { file, "Khach", new[]
             {
@@ -108,8 +114,7 @@ namespace Dentistry.Tests.General
         public void Prospect_AddedWithAPhoneTypedInItsMaskedBox_KeepsTheWholeNumber()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            long groupID = GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, 9, 1, NOW())",
-                "G" + tag, "Nhóm " + tag, DateTime.Today.AddHours(8), DateTime.Today.AddHours(20));
+            long groupID = Group(tag);
             using (frm_SaleCTV form = Open())
             {
                 GridView groups = Ui.Get<GridView>(form, "gridView_Group");
@@ -131,8 +136,7 @@ namespace Dentistry.Tests.General
         public void Import_WithNoFileChosen_SaysThereIsNoDataAndTheProgramGoesOn()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            long groupID = GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, 9, 1, NOW())",
-                "G" + tag, "Nhóm " + tag, DateTime.Today.AddHours(8), DateTime.Today.AddHours(20));
+            long groupID = Group(tag);
             // The failure the import notes on the trace: Mono's OleDb objects throw "not implemented"
             // when made and again when finalized, which ends the program (the test host lives on).
             var trace = new StringWriter();
