@@ -31,7 +31,7 @@ namespace DevExpress.XtraGrid
 
         public string GetDisplayText(object value)
         {
-            if (value == null) return "";
+            if (value == null) return SummaryType == SummaryItemType.Custom ? string.Format(DisplayFormat, "") : "";
             if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
             try { return DisplayFormat.Contains("{") ? string.Format(DisplayFormat, value) : (value is IFormattable ? ((IFormattable)value).ToString(DisplayFormat, null) : Convert.ToString(value)); }
             catch (FormatException) { return Convert.ToString(value); }
