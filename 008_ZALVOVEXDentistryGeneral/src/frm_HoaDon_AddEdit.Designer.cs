@@ -463,7 +463,7 @@ namespace ZALVOVEX.Dentistry.General
             // cbb_HTTT
             // 
             this.cbb_HTTT.Properties.Items.AddRange(new object[] {"Tiền mặt", "Chuyển khoản", "Tiền mặt/Chuyển khoản", "TM", "CK", "TM/CK", "DTCN", "KHAC"});
-            this.cbb_HTTT.EditValue = "Tiền mặt";
+            this.cbb_HTTT.EditValue = "TM";
             this.cbb_HTTT.Name = "cbb_HTTT";
             this.cbb_HTTT.Location = new System.Drawing.Point(124, 108);
             this.cbb_HTTT.Size = new System.Drawing.Size(150, 22);

@@ -134,6 +134,54 @@ namespace Dentistry.Tests.Services
             }
         }
 
+        [Fact]
+        public void EInvoice_SavedWithTheDialogsDefaultPaymentMethod_IsIssuedWithTheCashCode()
+        {
+            string tag = GeneralData.Digits();
+            long patientID = GeneralData.Patient("Đỗ Thu Hà " + tag);
+            string service = "Trám răng " + tag;
+            GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName, ThueVAT) VALUES (@p0, @p1, 300000, 'Lần', 0)", "DV" + tag, service);
+
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            using (frm_HoaDon form = Ui.Show(new frm_HoaDon()))
+            {
+                // The payment method is left as the dialog shows it.
+                GeneralData.WhenShown<frm_HoaDon_AddEdit>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_Search").Text = Convert.ToString(GeneralData.Scalar("SELECT PatientCode FROM t_patient WHERE PatientID = @p0", patientID));
+                    Ui.Click(dialog, "btn_Search_Click");
+                    LookUpEdit patients = Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan");
+                    patients.EditValue = patientID;
+                    patients.ClosePopup();
+                    Ui.Get<TextEdit>(dialog, "txt_TenCongTy").Text = "Nha khoa Ánh Dương";
+                    Ui.Get<TextEdit>(dialog, "txt_MST_NguoiBan").Text = "0312345678";
+                    Ui.Get<TextEdit>(dialog, "txt_DiaChi_NguoiBan").Text = "Hà Nội";
+                    Ui.Get<TextEdit>(dialog, "txt_KyHieuMau").Text = "1/001";
+                    Ui.Get<TextEdit>(dialog, "txt_KyHieuHD").Text = "C24TAA";
+                    Ui.Click(dialog, "btn_Add_Click");
+                    GridView filter = Ui.Get<GridView>(dialog, "gridView_Filter");
+                    filter.ClearFindFilter();
+                    filter.FocusedRowHandle = Enumerable.Range(0, filter.RowCount).First(i => filter.GetRowCellValue(i, "OperationName").ToString() == service);
+                    Ui.Call(dialog, "gridView_Filter_KeyDown", new KeyEventArgs(Keys.Return));
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_HoaDon_Click");
+                GeneralData.Check();
+
+                Ui.Click(form, "cbb_Find_Click");
+                GridView list = Ui.Get<GridView>(form, "gridView_HoaDon");
+                list.ClearSelection();
+                list.SelectRow(Enumerable.Range(0, list.RowCount).Single(i => Convert.ToInt64(list.GetDataRow(i)["PatientID"]) == patientID));
+                Ui.Click(form, "btn_KetNoiXuat_Click");
+                Assert.Equal("Đã gửi lệnh Xuất và Phát hành hoá đơn thành công!", Ui.Messages.Last());
+            }
+
+            var invoice = (System.Collections.Generic.Dictionary<string, object>)LastRecord("invoices")["invoice"];
+            var payment = (System.Collections.Generic.Dictionary<string, object>)((System.Collections.Generic.List<object>)invoice["payments"]).Single();
+            Assert.Equal("1", payment["paymentMethod"]);
+        }
+
         /// <summary>Clicks OK on the folder dialog the screen opens next (its last folder is kept).</summary>
         static void AcceptFolderDialog(Form screen)
         {
