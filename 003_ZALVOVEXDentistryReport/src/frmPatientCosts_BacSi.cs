@@ -309,6 +309,7 @@ namespace ZALVOVEX.Dentistry.Report
                     countExam++;
 
                     var change = _dsParent.PatientCosts_DayAdmin_BS.NewPatientCosts_DayAdmin_BSRow();
+                    int oldBefore = countExamNew, newBefore = countExamBS;
                     // A patient is counted as new or returning only on their first visit in the
                     // result; later visits only set the "X" mark, so counters count patients, not
                     // visits.
@@ -396,11 +397,8 @@ namespace ZALVOVEX.Dentistry.Report
                     if (pEEObj == null)
                     {
                         pEEObj = _dsParent.PatientCosts_DayAdmin_Sum_BacSi.NewPatientCosts_DayAdmin_Sum_BacSiRow();
-                        // OldCount/NewCount take the running form-wide counters, not a per-visit
-                        // 1, so a doctor's totals also include patients counted for doctors met
-                        // earlier in the loop.
-                        pEEObj.OldCount = countExamNew;
-                        pEEObj.NewCount = countExamBS;                        
+                        pEEObj.OldCount = countExamNew - oldBefore;
+                        pEEObj.NewCount = countExamBS - newBefore;                        
                         pEEObj.SumTotal = item.TotalCost;
                         pEEObj.SumDiscount = item.DiscountCost;
                         pEEObj.SumSauGiamGia = change.SauGiamGia;
@@ -417,8 +415,8 @@ namespace ZALVOVEX.Dentistry.Report
                     }
                     else
                     {
-                        pEEObj.OldCount += countExamNew;
-                        pEEObj.NewCount += countExamBS;
+                        pEEObj.OldCount += countExamNew - oldBefore;
+                        pEEObj.NewCount += countExamBS - newBefore;
                         pEEObj.SumTotal += item.TotalCost;
                         pEEObj.SumDiscount += item.DiscountCost;
                         pEEObj.SumSauGiamGia += change.SauGiamGia;

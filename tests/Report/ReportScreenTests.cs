@@ -18,7 +18,7 @@ namespace Dentistry.Tests.Report
         /// <summary>Takes out what OneVisit and the tests put in, so that the other tests do not meet it.</summary>
         static void Clear()
         {
-            Exec("delete from t_labo where PatientID = 9001; delete from t_examination_oper where ExaminationID = 9001; delete from t_examination where ExaminationID = 9001; delete from t_patient where PatientID = 9001");
+            Exec("delete from t_labo where PatientID = 9001; delete from t_examination_oper where ExaminationID = 9001; delete from t_examination_employee where ExaminationID in (9001, 9002); delete from t_examination where ExaminationID in (9001, 9002); delete from t_patient where PatientID in (9001, 9002); delete from t_employee where EmployeeID = 9611");
         }
 
         /// <summary>A customer with a visit of 5 March 2024 and its two services (ids from 9000 up).</summary>
@@ -116,6 +116,50 @@ namespace Dentistry.Tests.Report
                 form.Close();
             }
             finally { Clear(); }
+        }
+
+        [Fact]
+        public void DoctorRevenue_TwoNewCustomersOfOneDoctor_ReadNoReturningAndTwoNew()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                Exec("insert into t_patient (PatientID, PatientCode, PatientName, BranchID, Sex, CreateDate, EmployeeIDCreate) values (9002, 'KH9002', 'Trần Thị Cúc', 9, 0, '2024-03-02 08:00:00', 1)");
+                Exec("insert into t_examination (ExaminationID, PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, HasCost, DebtCost, DiscountCost, Money) values (9002, 9002, 9, '2024-03-05 10:00:00', '2024-03-05 10:00:00', 'Cạo vôi răng', 'Cạo vôi', 100000, 100000, 0, 0, 100000)");
+                Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, Sex, StatusWork) values (9611, 'NV9611', 'Lâm Văn Nha', 1, 'Đang làm'); insert into t_examination_employee (ExaminationID, EmployeeID, `Key`) values (9001, 9611, 1), (9002, 9611, 1)");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmPatientCosts_BacSi());
+                Ui.Get<CheckEdit>(form, "check_Time").Checked = true;
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                Ui.Click(form, "button_Print_Click");
+                string text = PreviewText(form);
+                Assert.Contains("Bác sĩ\n\nKhách cũ\n\nKhách mới\n", text);
+                Assert.Contains("Lâm Văn Nha\n\n0\n\n2\n", text);
+                form.Close();
+            }
+            finally { Clear(); }
+        }
+
+        [Fact]
+        public void Receptionist_WithASevenDayLimit_CannotStartTheRevenueThirtyDaysBack()
+        {
+            Exec("insert into t_users (UserName, Password, EmployeeID, RightKind, LoginBranchID) values ('lt_7ngay', '1?2#3@', 1, 'Recipients', 9); update t_config_server set Value = '7' where Script = 'SoNgayXemDoanhThu'");
+            try
+            {
+                TestSession.LogIn();
+                Assert.Null(TestSession.LogIn("lt_7ngay", "123"));
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmPatientCosts());
+                var begin = Ui.Get<DateEdit>(form, "dateEdit_Begin");
+                // The day picked in the start date's calendar.
+                UserInput.Inner<DateTimePicker>(begin).Value = DateTime.Today.AddDays(-30);
+                Application.DoEvents();
+                Assert.Equal(DateTime.Today, begin.DateTime);
+                form.Close();
+            }
+            finally { Exec("update t_config_server set Value = '0' where Script = 'SoNgayXemDoanhThu'; delete from t_user_login where UserName = 'lt_7ngay'; delete from t_users where UserName = 'lt_7ngay'"); TestSession.LogIn(); }
         }
 
         [Fact]

@@ -336,13 +336,13 @@ namespace ZALVOVEX.Dentistry.Report
             xrTableCell2.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
             xrTableCell2.Name = "xrTableCell2";
             xrTableCell2.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
-            xrTableCell2.Text = "Khách mới";
+            xrTableCell2.Text = "Khách cũ";
             xrTableCell2.TextAlignment = TextAlignment.MiddleCenter;
             xrTableCell2.Weight = 0.6D;
             xrTableCell3.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
             xrTableCell3.Name = "xrTableCell3";
             xrTableCell3.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
-            xrTableCell3.Text = "Lượt khách";
+            xrTableCell3.Text = "Khách mới";
             xrTableCell3.TextAlignment = TextAlignment.MiddleCenter;
             xrTableCell3.Weight = 0.6D;
             xrTableCell4.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;

@@ -85,6 +85,8 @@ namespace DevExpress.XtraEditors
                 string format = Properties.DateFormat;
                 chosen = (Shows(format, "dMy") ? chosen.Date : old.Date) + (Shows(format, "Hhms") ? chosen.TimeOfDay : old.TimeOfDay);
             }
+            // A date before MinValue or after MaxValue (DateTime.MinValue: no bound) is not taken.
+            if (chosen.Date < Properties.MinValue.Date || (Properties.MaxValue != DateTime.MinValue && chosen.Date > Properties.MaxValue.Date)) { RefreshInner(); return; }
             SetValueFromUser(chosen);
             RefreshInner();
         }
