@@ -239,10 +239,10 @@ namespace ZALVOVEX.Dentistry.Definition
                         }
                     }
 
-                    gridView_CacLanNhap.ClearSelection();
-                    gridView_CacLanNhap.SelectRow(0);
-                    gridView_CacLanNhap.FocusedRowHandle = gridView_CacLanNhap.RowCount - 1;
-                    gridView_CacLanNhap.ViewCaption = ZALVOVEX.Utilities.Utils.ViewCaption_CountRow(gridView_CacLanNhap.RowCount, _header_Nhap);
+                    gridView_DeXuat.ClearSelection();
+                    gridView_DeXuat.SelectRow(0);
+                    gridView_DeXuat.FocusedRowHandle = gridView_DeXuat.RowCount - 1;
+                    gridView_DeXuat.ViewCaption = ZALVOVEX.Utilities.Utils.ViewCaption_CountRow(gridView_DeXuat.RowCount, _header_DeXuat);
 
                     BindingMaterial_DeXuat_Detail(gridView_DeXuat.FocusedRowHandle);
                     Function.WriteUserLog("Đề xuất nhập vật tư vào kho: Mã đề xuất (" + fMaterial_Propose.recordMaterialAdded.ProposeCode + ")");

@@ -177,6 +177,27 @@ namespace Dentistry.Tests.Definition
             form.Dispose();
         }
 
+        [Fact]
+        public void NewProposal_IsCountedAndShownWithItsLinesAndTotal()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            GridView proposals = Ui.Get<GridView>(form, "gridView_DeXuat");
+            string header = proposals.ViewCaption.Substring(0, proposals.ViewCaption.LastIndexOf(" ("));
+            Ui.WhenShown<frm_Material_Propose>(d => Fill(d, "lookUp_Khoa", 9, "SL_Nhap", 1, 1000m));
+            Ui.Click(form, "btn_Add_DeXuat_Click");
+            Ui.WhenShown<frm_Material_Propose>(d => Fill(d, "lookUp_Khoa", 9, "SL_Nhap", 2, 40000m));
+            Ui.Click(form, "btn_Add_DeXuat_Click");
+
+            Assert.Equal(header + " (" + proposals.RowCount + ")", proposals.ViewCaption);
+            DataTable lines = Ui.Get<DataTable>(form, "tableSourceDeXuat_Detail");
+            Assert.Equal("2 | 40000", lines.Rows.Count == 1 ? lines.Rows[0]["SL_Nhap"] + " | " + Convert.ToDecimal(lines.Rows[0]["Gia"]).ToString("0") : "");
+            Assert.Equal(80000m, Convert.ToDecimal(proposals.GetFocusedRowCellValue("SumPrice_DeXuat")));
+            Assert.Empty(Ui.Messages.Where(m => !m.Contains("Bạn thật sự muốn")));
+            form.Dispose();
+        }
+
         /// <summary>Brings a tab of the screen to the front and presses one of its buttons.</summary>
         static void Press(Form form, string tab, string button)
         {
@@ -238,6 +259,8 @@ namespace Dentistry.Tests.Definition
             Sql("delete from t_material_export where MaterialID = 9201");
             Sql("delete from t_material_export_parent where ID not in (select ID_Parent from t_material_export where ID_Parent is not null)");
             Sql("delete from t_material_tranfer_detail where MaterialID = 9201");
+            Sql("delete from t_material_propose_detail where MaterialID = 9201");
+            Sql("delete from t_material_propose where ProposeID not in (select ProposeID from t_material_propose_detail)");
             Sql("delete from t_material_added_detail where MaterialID = 9201");
             Sql("delete from t_material_added where AddedID not in (select AddedID from t_material_added_detail)");
             Sql("delete from t_material_tranfer where TranferID not in (select TranferID from t_material_tranfer_detail)");
