@@ -111,7 +111,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.SumPrice_DeXuat.OptionsColumn.AllowFocus = false;
             this.SumPrice_DeXuat.OptionsFilter.AutoFilterCondition = global::DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.SumPrice_DeXuat.Summary.AddRange(new global::DevExpress.XtraGrid.GridSummaryItem[] {
-            new global::DevExpress.XtraGrid.GridColumnSummaryItem(global::DevExpress.Data.SummaryItemType.Sum, "SumPrice_Added", "{0:n2}")});
+            new global::DevExpress.XtraGrid.GridColumnSummaryItem(global::DevExpress.Data.SummaryItemType.Sum, "SumPrice_DeXuat", "{0:n2}")});
             this.SumPrice_DeXuat.Visible = true;
             this.SumPrice_DeXuat.VisibleIndex = 4;
             this.SumPrice_DeXuat.Width = 120;

@@ -95,6 +95,7 @@ namespace Dentistry.Tests.Definition
             Assert.Empty(Ui.Messages);
         }
 
+        [Fact]
         public void ReceiptsTab_FindsAddsEditsRecountsPrintsAndDeletes()
         {
             TestSession.LogIn();
@@ -194,6 +195,8 @@ namespace Dentistry.Tests.Definition
             DataTable lines = Ui.Get<DataTable>(form, "tableSourceDeXuat_Detail");
             Assert.Equal("2 | 40000", lines.Rows.Count == 1 ? lines.Rows[0]["SL_Nhap"] + " | " + Convert.ToDecimal(lines.Rows[0]["Gia"]).ToString("0") : "");
             Assert.Equal(80000m, Convert.ToDecimal(proposals.GetFocusedRowCellValue("SumPrice_DeXuat")));
+            decimal total = Enumerable.Range(0, proposals.RowCount).Sum(r => Convert.ToDecimal(proposals.GetRowCellValue(r, "SumPrice_DeXuat")));
+            Assert.Equal(total.ToString("n2"), proposals.Columns["SumPrice_DeXuat"].SummaryText);
             Assert.Empty(Ui.Messages.Where(m => !m.Contains("Bạn thật sự muốn")));
             form.Dispose();
         }
