@@ -293,6 +293,45 @@ namespace Dentistry.Tests.Main
             finally { Close(main); }
         }
 
+        /// <summary>The active screen is the one of the tab text and fills the tabbed area, its own title bar out of sight.</summary>
+        static void AssertFillsTheArea(frm_MdiMain main, string text)
+        {
+            Ui.Settle(main);
+            MdiClient area = main.Controls.OfType<MdiClient>().Single();
+            Form screen = main.ActiveMdiChild;
+            Assert.Equal(text, screen.Text);
+            Assert.Equal(area.RectangleToScreen(area.ClientRectangle), screen.RectangleToScreen(screen.ClientRectangle));
+        }
+
+        [Fact]
+        public void EveryTab_ShowsItsScreenFillingTheArea()
+        {
+            frm_MdiMain main = Start();
+            try
+            {
+                // the window as large as the screen, as the clinic's screens show it
+                main.Bounds = Screen.PrimaryScreen.WorkingArea;
+                foreach (string item in new[] { "barLarge_BenhNhan_ItemClick", "barLarge_LichHen_ItemClick", "barLarge_QuanTri_ItemClick" })
+                    Ui.Click(main, item);
+                AssertFillsTheArea(main, "QUẢN TRỊ");
+                TabControl strip = TabStrip(main);
+                for (int tab = 0; tab < strip.TabCount; tab++)
+                {
+                    UserInput.Click(strip, strip.GetTabRect(tab));
+                    AssertFillsTheArea(main, strip.TabPages[tab].Text);
+                }
+                // QUẢN TRỊ closed: the appointments come to the front
+                main.MdiChildren.Single(f => f.GetType().Name == "frm_Managenent" && f.Visible).Close();
+                AssertFillsTheArea(main, "LỊCH HẸN");
+                for (int tab = 0; tab < strip.TabCount; tab++)
+                {
+                    UserInput.Click(strip, strip.GetTabRect(tab));
+                    AssertFillsTheArea(main, strip.TabPages[tab].Text);
+                }
+            }
+            finally { Close(main); }
+        }
+
         [Fact]
         public void AfterLogOutAndIn_TheTabsAreTheShownScreens()
         {
@@ -374,6 +413,40 @@ namespace Dentistry.Tests.Main
             {
                 Exec("delete from t_user_branch_set where UserID = 52; delete from t_user_log where EmployeeID = 1 and Content like '%thungan_hoadon%';" +
                      "delete from t_user_login where UserName = 'thungan_hoadon'; delete from t_users where UserID = 52;");
+            }
+        }
+
+        [Fact]
+        public void AdministratorAfterAReceptionist_TheLargeButtonsStandSideBySide()
+        {
+            Exec("insert into t_users (UserID, UserName, Password, EmployeeID, RightKind, LoginBranchID) values (54, 'letan_nutlon', '1?2#3@', 1, 'Recipients', 9);" +
+                 "insert into t_user_branch_set (UserID, BranchID) values (54, 9);");
+            try
+            {
+                frm_MdiMain main = Start("letan_nutlon", "123");
+                try
+                {
+                    // the window as large as the screen, as the clinic's screens show it
+                    main.Bounds = Screen.PrimaryScreen.WorkingArea;
+                    LogInAgain(main, "admin");
+                    Ui.Settle(main);
+
+                    ToolStripItem[] large = AllControls(main).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>())
+                        .Where(i => i.Placement == ToolStripItemPlacement.Main && i.Tag is BarItemLink && ((BarItemLink)i.Tag).Item is BarLargeButtonItem).ToArray();
+                    foreach (ToolStripItem button in large)
+                        foreach (ToolStripItem other in large.Where(o => o != button))
+                            Assert.False(button.Bounds.IntersectsWith(other.Bounds), ((BarItemLink)button.Tag).Item.Name + " " + button.Bounds + " overlaps " + ((BarItemLink)other.Tag).Item.Name + " " + other.Bounds);
+
+                    ToolStripItem salary = large.Single(i => ((BarItemLink)i.Tag).Item.Name == "barLarge_TinhLuong");
+                    UserInput.Click(salary.Owner, salary.Bounds);
+                    Assert.Equal("frm_Salary", main.ActiveMdiChild.GetType().Name);
+                }
+                finally { Close(main); }
+            }
+            finally
+            {
+                Exec("delete from t_user_branch_set where UserID = 54; delete from t_user_log where EmployeeID = 1 and Content like '%letan_nutlon%';" +
+                     "delete from t_user_login where UserName = 'letan_nutlon'; delete from t_users where UserID = 54;");
             }
         }
 

@@ -17,7 +17,7 @@ namespace Dentistry.Tests
     /// </summary>
     public static class UserInput
     {
-        const int WM_KEYDOWN = 0x100, WM_KEYUP = 0x101, WM_CHAR = 0x102, WM_LBUTTONDOWN = 0x201, WM_LBUTTONUP = 0x202, MK_LBUTTON = 1;
+        const int WM_KEYDOWN = 0x100, WM_KEYUP = 0x101, WM_CHAR = 0x102, WM_MOUSEMOVE = 0x200, WM_LBUTTONDOWN = 0x201, WM_LBUTTONUP = 0x202, MK_LBUTTON = 1;
         static readonly MethodInfo WndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
 
         /// <summary>A left click at a point of a control (its client coordinates), on the innermost control shown there.</summary>
@@ -30,6 +30,8 @@ namespace Dentistry.Tests
                 target = child;
             }
             IntPtr where = (IntPtr)((point.Y << 16) | (point.X & 0xFFFF));
+            // The mouse comes over the point before it presses (a tool strip presses the item it came over).
+            Send(target, WM_MOUSEMOVE, IntPtr.Zero, where);
             Send(target, WM_LBUTTONDOWN, (IntPtr)MK_LBUTTON, where);
             Send(target, WM_LBUTTONUP, IntPtr.Zero, where);
             Application.DoEvents();

@@ -70,6 +70,8 @@ namespace DevExpress.XtraBars
                 strip.AutoSize = false;
                 strip.Height = height;
             }
+            // Items shown or hidden while the form is hidden (a login) are laid out wrongly by some WinForms implementations: the strip lays them out again when shown.
+            strip.VisibleChanged += (s, e) => { if (strip.Visible) strip.PerformLayout(); };
             Strip = strip;
             return strip;
         }

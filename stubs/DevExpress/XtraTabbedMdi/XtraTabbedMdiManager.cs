@@ -164,6 +164,13 @@ namespace DevExpress.XtraTabbedMdi
                 // Maximizing a window may activate it: the window that was active stays active.
                 if (active != null && !active.IsDisposed && mdiParent.ActiveMdiChild != active)
                     active.Activate();
+                // Under Mono a child can report Maximized while drawn restored (maximized before it was shown, or while
+                // another was active): the active one that does not fill the area is restored and maximized again.
+                if (active != null && active.Visible && active.ClientSize != area.ClientSize)
+                {
+                    active.WindowState = FormWindowState.Normal;
+                    active.WindowState = FormWindowState.Maximized;
+                }
                 TabPage activePage = tabs.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == active);
                 if (activePage != null && tabs.SelectedTab != activePage)
                     tabs.SelectedTab = activePage;
