@@ -16,7 +16,8 @@ namespace Dentistry.Tests.General
     /// <summary>
     /// The sales screen (frm_SaleCTV): a strategy group is added through its dialog (which refuses
     /// a group without a name) and deleted; a workbook of prospects is imported into a group; a
-    /// prospect added with a phone typed into its masked box keeps the whole number.
+    /// prospect added with a phone typed into its masked box keeps the whole number; one saved as
+    /// Nam / Facebook opens with "Sửa" as Nam / Facebook and is stored unchanged.
     /// </summary>
     public class SalesTests
     {
@@ -130,6 +131,43 @@ namespace Dentistry.Tests.General
                 GeneralData.Check();
             }
             Assert.Equal("0911000004", GeneralData.Scalar("SELECT Mobile1 FROM t_sale_detail WHERE GroupID = @p0", groupID));
+        }
+
+        [Fact]
+        public void Prospect_SavedAsNamFacebook_OpensWithSuaAsNamFacebookAndIsStoredUnchanged()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long groupID = Group(tag);
+            string shown = null;
+            using (frm_SaleCTV form = Open())
+            {
+                GridView groups = Ui.Get<GridView>(form, "gridView_Group");
+                groups.FocusedRowHandle = Row(groups, "GroupID", groupID);
+                GeneralData.WhenShown<frm_SaleCTV_Sale_AddEdit>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_FullName").Text = "Cộng tác " + tag;
+                    Ui.Get<TextEdit>(dialog, "txt_DiDong").Focus();
+                    UserInput.Type(dialog, "0911000005");
+                    Ui.Get<ComboBoxEdit>(dialog, "cbb_GioiTinh").SelectedIndex = 1;
+                    Ui.Get<ComboBoxEdit>(dialog, "cbb_Nguon").SelectedIndex = 0;
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_Customer_Click");
+                GeneralData.Check();
+
+                GridView sales = Ui.Get<GridView>(form, "gridView_Sale");
+                sales.ClearSelection();
+                sales.SelectRow(Row(sales, "SaleID", GeneralData.Scalar("SELECT SaleID FROM t_sale_detail WHERE GroupID = @p0", groupID)));
+                GeneralData.WhenShown<frm_SaleCTV_Sale_AddEdit>(dialog =>
+                {
+                    shown = Ui.Get<ComboBoxEdit>(dialog, "cbb_GioiTinh").Text + " / " + Ui.Get<ComboBoxEdit>(dialog, "cbb_Nguon").Text;
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Edit_Customer_Click");
+                GeneralData.Check();
+            }
+            Assert.Equal("Nam / Facebook", shown);
+            Assert.Equal("1 / 0", GeneralData.Scalar("SELECT CONCAT(Sex, ' / ', SaleDirec) FROM t_sale_detail WHERE GroupID = @p0", groupID));
         }
 
         [Fact]

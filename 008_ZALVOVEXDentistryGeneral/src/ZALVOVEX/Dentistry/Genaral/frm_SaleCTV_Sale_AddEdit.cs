@@ -117,8 +117,8 @@ namespace ZALVOVEX.Dentistry.Genaral
                 {
                     txt_FullName.Text = recordSale.CustomerName;
                     txt_MaBN.Text = recordSale.PatientCode;
-                    if (recordSale.Sex) cbb_GioiTinh.SelectedIndex = 0;
-                    else cbb_GioiTinh.SelectedIndex = 1;
+                    if (recordSale.Sex) cbb_GioiTinh.SelectedIndex = 1;
+                    else cbb_GioiTinh.SelectedIndex = 0;
                     // BirthDay is stored as text. A 4-character value is a year alone, shown as 1
                     // January of that year with the full-date check left off. Anything longer is
                     // read as day/month/year, so "05/03/1990" becomes 5 March 1990 and turns the
@@ -161,9 +161,9 @@ namespace ZALVOVEX.Dentistry.Genaral
                     // Status is used directly as the item index, so the order of items in
                     // cbb_TrangThai must follow the stored status values.
                     cbb_TrangThai.SelectedIndex = Convert.ToInt32(recordSale.Status);
-                    // Item 0 of cbb_Nguon stands for no source, so a stored value n is shown at
-                    // index n + 1. The same shift is used for cbb_PhanLoaiData_Sale below.
-                    if (recordSale.SaleDirec != null) cbb_Nguon.SelectedIndex = Convert.ToInt32(recordSale.SaleDirec) + 1;
+                    // SaleDirec is the item index of cbb_Nguon. Item 0 of cbb_PhanLoaiData_Sale
+                    // stands for no classification, so a stored value n is shown at index n + 1.
+                    if (recordSale.SaleDirec != null) cbb_Nguon.SelectedIndex = Convert.ToInt32(recordSale.SaleDirec);
                     else cbb_Nguon.SelectedIndex = 0;
                     cbb_CustomerType.Text = recordSale.CustomerType;
                     date_Day.DateTime = recordSale.CreateDate;
