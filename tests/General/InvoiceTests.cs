@@ -21,7 +21,6 @@ namespace Dentistry.Tests.General
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             long patientID = GeneralData.Patient("Hoá đơn " + tag);
-            string code = Convert.ToString(GeneralData.Scalar("SELECT PatientCode FROM t_patient WHERE PatientID = @p0", patientID));
             string service = "Cạo vôi " + tag;
             GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName, ThueVAT) VALUES (@p0, @p1, 200000, 'Lần', 10)", "DV" + tag, service);
 
@@ -31,27 +30,12 @@ namespace Dentistry.Tests.General
             {
                 GeneralData.WhenShown<frm_HoaDon_AddEdit>(dialog =>
                 {
-                    Ui.Get<TextEdit>(dialog, "txt_Search").Text = code;
-                    Ui.Click(dialog, "btn_Search_Click");
-                    LookUpEdit patients = Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan");
-                    patients.EditValue = patientID;
-                    patients.ClosePopup();
+                    PickCustomer(dialog, patientID);
 
                     Ui.Click(dialog, "btn_Save_Click");
                     Assert.Equal("Bạn chưa nhập Tên công ty/HKD đơn vị xuất hoá đơn.", Ui.Messages.Single());
 
-                    Ui.Get<TextEdit>(dialog, "txt_TenCongTy").Text = "Nha khoa " + tag;
-                    Ui.Get<TextEdit>(dialog, "txt_MST_NguoiBan").Text = "0101234567";
-                    Ui.Get<TextEdit>(dialog, "txt_DiaChi_NguoiBan").Text = "Hà Nội";
-                    Ui.Get<TextEdit>(dialog, "txt_KyHieuMau").Text = "1/001";
-                    Ui.Get<TextEdit>(dialog, "txt_KyHieuHD").Text = "C24TAA";
-
-                    // A line: the added row takes the service picked from the price list.
-                    Ui.Click(dialog, "btn_Add_Click");
-                    GridView filter = Ui.Get<GridView>(dialog, "gridView_Filter");
-                    filter.ClearFindFilter();
-                    filter.FocusedRowHandle = Enumerable.Range(0, filter.RowCount).First(i => filter.GetRowCellValue(i, "OperationName").ToString() == service);
-                    Ui.Call(dialog, "gridView_Filter_KeyDown", new KeyEventArgs(Keys.Return));
+                    FillSellerAndLine(dialog, "Nha khoa " + tag, service);
                     Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
                 });
                 Ui.Click(form, "btn_Add_HoaDon_Click");
@@ -68,6 +52,31 @@ namespace Dentistry.Tests.General
                 Ui.Click(form, "btn_Del_HoaDon_Click");
                 Assert.Equal(0L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_invoice_viettel WHERE InvoiceID = @p0", invoiceID)));
             }
+        }
+
+        /// <summary>In the invoice dialog: the customer searched for by code and picked.</summary>
+        internal static void PickCustomer(Form dialog, long patientID)
+        {
+            Ui.Get<TextEdit>(dialog, "txt_Search").Text = Convert.ToString(GeneralData.Scalar("SELECT PatientCode FROM t_patient WHERE PatientID = @p0", patientID));
+            Ui.Click(dialog, "btn_Search_Click");
+            LookUpEdit patients = Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan");
+            patients.EditValue = patientID;
+            patients.ClosePopup();
+        }
+
+        /// <summary>In the invoice dialog: the seller's details, and a line whose added row takes the service picked from the price list.</summary>
+        internal static void FillSellerAndLine(Form dialog, string seller, string service)
+        {
+            Ui.Get<TextEdit>(dialog, "txt_TenCongTy").Text = seller;
+            Ui.Get<TextEdit>(dialog, "txt_MST_NguoiBan").Text = "0101234567";
+            Ui.Get<TextEdit>(dialog, "txt_DiaChi_NguoiBan").Text = "Hà Nội";
+            Ui.Get<TextEdit>(dialog, "txt_KyHieuMau").Text = "1/001";
+            Ui.Get<TextEdit>(dialog, "txt_KyHieuHD").Text = "C24TAA";
+            Ui.Click(dialog, "btn_Add_Click");
+            GridView filter = Ui.Get<GridView>(dialog, "gridView_Filter");
+            filter.ClearFindFilter();
+            filter.FocusedRowHandle = Enumerable.Range(0, filter.RowCount).First(i => filter.GetRowCellValue(i, "OperationName").ToString() == service);
+            Ui.Call(dialog, "gridView_Filter_KeyDown", new KeyEventArgs(Keys.Return));
         }
 
         static DataRow[] Rows(GridView view)

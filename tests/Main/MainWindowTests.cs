@@ -303,6 +303,17 @@ namespace Dentistry.Tests.Main
             Assert.Equal(area.RectangleToScreen(area.ClientRectangle), screen.RectangleToScreen(screen.ClientRectangle));
         }
 
+        /// <summary>A real click on each tab, each showing its screen filling the area.</summary>
+        static void ClickEachTab(frm_MdiMain main)
+        {
+            TabControl strip = TabStrip(main);
+            for (int tab = 0; tab < strip.TabCount; tab++)
+            {
+                UserInput.Click(strip, strip.GetTabRect(tab));
+                AssertFillsTheArea(main, strip.TabPages[tab].Text);
+            }
+        }
+
         [Fact]
         public void EveryTab_ShowsItsScreenFillingTheArea()
         {
@@ -314,20 +325,11 @@ namespace Dentistry.Tests.Main
                 foreach (string item in new[] { "barLarge_BenhNhan_ItemClick", "barLarge_LichHen_ItemClick", "barLarge_QuanTri_ItemClick" })
                     Ui.Click(main, item);
                 AssertFillsTheArea(main, "QUẢN TRỊ");
-                TabControl strip = TabStrip(main);
-                for (int tab = 0; tab < strip.TabCount; tab++)
-                {
-                    UserInput.Click(strip, strip.GetTabRect(tab));
-                    AssertFillsTheArea(main, strip.TabPages[tab].Text);
-                }
+                ClickEachTab(main);
                 // QUẢN TRỊ closed: the appointments come to the front
                 main.MdiChildren.Single(f => f.GetType().Name == "frm_Managenent" && f.Visible).Close();
                 AssertFillsTheArea(main, "LỊCH HẸN");
-                for (int tab = 0; tab < strip.TabCount; tab++)
-                {
-                    UserInput.Click(strip, strip.GetTabRect(tab));
-                    AssertFillsTheArea(main, strip.TabPages[tab].Text);
-                }
+                ClickEachTab(main);
             }
             finally { Close(main); }
         }

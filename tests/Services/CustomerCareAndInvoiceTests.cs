@@ -149,21 +149,8 @@ namespace Dentistry.Tests.Services
                 // The payment method is left as the dialog shows it.
                 GeneralData.WhenShown<frm_HoaDon_AddEdit>(dialog =>
                 {
-                    Ui.Get<TextEdit>(dialog, "txt_Search").Text = Convert.ToString(GeneralData.Scalar("SELECT PatientCode FROM t_patient WHERE PatientID = @p0", patientID));
-                    Ui.Click(dialog, "btn_Search_Click");
-                    LookUpEdit patients = Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan");
-                    patients.EditValue = patientID;
-                    patients.ClosePopup();
-                    Ui.Get<TextEdit>(dialog, "txt_TenCongTy").Text = "Nha khoa Ánh Dương";
-                    Ui.Get<TextEdit>(dialog, "txt_MST_NguoiBan").Text = "0312345678";
-                    Ui.Get<TextEdit>(dialog, "txt_DiaChi_NguoiBan").Text = "Hà Nội";
-                    Ui.Get<TextEdit>(dialog, "txt_KyHieuMau").Text = "1/001";
-                    Ui.Get<TextEdit>(dialog, "txt_KyHieuHD").Text = "C24TAA";
-                    Ui.Click(dialog, "btn_Add_Click");
-                    GridView filter = Ui.Get<GridView>(dialog, "gridView_Filter");
-                    filter.ClearFindFilter();
-                    filter.FocusedRowHandle = Enumerable.Range(0, filter.RowCount).First(i => filter.GetRowCellValue(i, "OperationName").ToString() == service);
-                    Ui.Call(dialog, "gridView_Filter_KeyDown", new KeyEventArgs(Keys.Return));
+                    InvoiceTests.PickCustomer(dialog, patientID);
+                    InvoiceTests.FillSellerAndLine(dialog, "Nha khoa Ánh Dương", service);
                     Ui.Click(dialog, "btn_Save_Click");
                 });
                 Ui.Click(form, "btn_Add_HoaDon_Click");
