@@ -189,7 +189,6 @@ namespace ZALVOVEX.Dentistry.General
             this.panel7.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel7.Size = new System.Drawing.Size(330, 70);
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(330, 22);
             // 
             // btn_LamMoi
             // 
@@ -486,9 +485,8 @@ namespace ZALVOVEX.Dentistry.General
             // panel1
             // 
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel1.Size = new System.Drawing.Size(900, 70);
+            this.panel1.Size = new System.Drawing.Size(900, 42);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(900, 22);
             // 
             // btn_Excel
             // 

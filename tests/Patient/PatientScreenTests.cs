@@ -39,7 +39,7 @@ namespace Dentistry.Tests.Patient
         }
 
         /// <summary>The customer screen opened in a main window, with the given customer listed and chosen.</summary>
-        static frm_Patient Open(long patientID)
+        internal static frm_Patient Open(long patientID)
         {
             TestSession.LogIn();
             Ui.Answer(DialogResult.Yes);
@@ -57,13 +57,13 @@ namespace Dentistry.Tests.Patient
 
         static void CatchObject_Focus(long patientID) { ZALVOVEX.Utilities.CatchObject._paIDViewFocus = patientID; }
 
-        static void ShowTab(frm_Patient form, string tab)
+        internal static void ShowTab(frm_Patient form, string tab)
         {
             Ui.Get<XtraTabControl>(form, "tab_main").SelectedTabPage = Ui.Get<XtraTabPage>(form, tab);
             Ui.Settle(form);
         }
 
-        static void Close(frm_Patient form)
+        internal static void Close(frm_Patient form)
         {
             Form main = form.MdiParent;
             form.Close();

@@ -3,11 +3,13 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using Xunit;
 using ZALVOVEX.Dentistry.Report;
 using ZALVOVEX.Dentistry.Report.Form;
 using ZALVOVEX.SQLDatabases;
+using Dentistry.Tests.Patient;
 
 namespace Dentistry.Tests.Report
 {
@@ -160,6 +162,38 @@ namespace Dentistry.Tests.Report
                 form.Close();
             }
             finally { Exec("update t_config_server set Value = '0' where Script = 'SoNgayXemDoanhThu'; delete from t_user_login where UserName = 'lt_7ngay'; delete from t_users where UserName = 'lt_7ngay'"); TestSession.LogIn(); }
+        }
+
+        [Fact]
+        public void VisitCosts_CollectorPickedOnTheVisitScreen_ShowsUnderNguoiThu()
+        {
+            try
+            {
+                OneVisit();
+                Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, Sex, StatusWork) values (9611, 'NV9611', 'Lâm Văn Nha', 1, 'Đang làm')");
+                // "Người thu" of the visit, picked in its cell's list on the customer screen
+                var visits = PatientScreenTests.Open(9001);
+                PatientScreenTests.ShowTab(visits, "tab_KhamDieuTri");
+                var view = Ui.Get<GridView>(visits, "gridView_LanKham");
+                // the column is right of the shown ones: the grid's scroll bar pages there
+                var scroll = view.GridControl.Controls.OfType<DataGridView>().Single().Controls.OfType<HScrollBar>().Single();
+                UserInput.Click(scroll, new System.Drawing.Point(scroll.Width - 30, scroll.Height / 2));
+                UserInput.ClickCell(view, 0, view.Columns.ColumnByFieldName("EmployeeName_Costs"));
+                var list = UserInput.Inner<ComboBox>((LookUpEdit)view.ActiveEditor);
+                list.SelectedIndex = list.Items.Cast<object>().Select(list.GetItemText).ToList().IndexOf("Lâm Văn Nha");
+                UserInput.Press(visits, Keys.Enter);
+                PatientScreenTests.Close(visits);
+
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmPatientCosts());
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                Ui.Click(form, "button_Print_Click");
+                var items = Preview(form).Document.Pages[0].Items;
+                Assert.Equal(items.Single(i => i.Text == "Người thu").Bounds.X, items.Single(i => i.Text == "Lâm Văn Nha").Bounds.X);
+                form.Close();
+            }
+            finally { Clear(); }
         }
 
         [Fact]

@@ -237,7 +237,7 @@ namespace ZALVOVEX.Dentistry.Report
             xrTableCell7.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
             xrTableCell7.Name = "xrTableCell7";
             xrTableCell7.Padding = new PaddingInfo(4, 4, 0, 0, 100F);
-            xrTableCell7.Text = "Bác sĩ";
+            xrTableCell7.Text = "Người thu";
             xrTableCell7.TextAlignment = TextAlignment.MiddleCenter;
             xrTableCell7.Weight = 1.1D;
             xrTableCell8.Borders = BorderSide.Top | BorderSide.Right | BorderSide.Bottom;
