@@ -485,7 +485,7 @@ namespace ZALVOVEX.Dentistry.General
             // panel1
             // 
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panel1.Size = new System.Drawing.Size(900, 42);
+            this.panel1.Size = new System.Drawing.Size(900, 70);
             this.panel1.Name = "panel1";
             // 
             // btn_Excel
