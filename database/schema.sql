@@ -1787,7 +1787,7 @@ CREATE TABLE `t_operation` (
   `OperationID` int NOT NULL AUTO_INCREMENT,
   `OperationCode` varchar(255) NULL,
   `OperationName` longtext NOT NULL DEFAULT '',
-  `TotalCost` decimal(18,2) NOT NULL DEFAULT 0,
+  `TotalCost` decimal(18,0) NOT NULL DEFAULT 0,
   `DiscountCost` decimal(18,2) NOT NULL DEFAULT 0,
   `SubLaboPercent` decimal(18,2) NOT NULL DEFAULT 0,
   `Notes` longtext NULL,

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Dentistry.Tests.General;
 using Xunit;
@@ -167,6 +168,39 @@ namespace Dentistry.Tests.Services
             var invoice = (System.Collections.Generic.Dictionary<string, object>)LastRecord("invoices")["invoice"];
             var payment = (System.Collections.Generic.Dictionary<string, object>)((System.Collections.Generic.List<object>)invoice["payments"]).Single();
             Assert.Equal("1", payment["paymentMethod"]);
+        }
+
+        [Fact]
+        public void EInvoice_WithAPriceListLine_SavedWithLuuVaXuat_IsIssuedWithWholeAmounts()
+        {
+            string tag = GeneralData.Digits();
+            long patientID = GeneralData.Patient("Vũ Ngọc Anh " + tag);
+            string service = "Tẩy trắng " + tag;
+            GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName, ThueVAT) VALUES (@p0, @p1, 300000, 'Lần', 10)", "DV" + tag, service);
+
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            using (frm_HoaDon form = Ui.Show(new frm_HoaDon()))
+            {
+                GeneralData.WhenShown<frm_HoaDon_AddEdit>(dialog =>
+                {
+                    InvoiceTests.PickCustomer(dialog, patientID);
+                    InvoiceTests.FillSellerAndLine(dialog, "Nha khoa Ánh Dương", service);
+                    Ui.Click(dialog, "btn_Add_Click");
+                    GridView lines = Ui.Get<GridView>(dialog, "gridView_Item");
+                    UserInput.TypeInCell(lines, 1, Ui.Get<GridColumn>(dialog, "ItemName"), "Khám " + tag);
+                    UserInput.TypeInCell(lines, 1, Ui.Get<GridColumn>(dialog, "UnitPrice"), "100000");
+                    Ui.Click(dialog, "btn_Save_Click", "btn_LuuXuat");
+                });
+                Ui.Click(form, "btn_Add_HoaDon_Click");
+                GeneralData.Check();
+                Assert.Equal("Đã gửi lệnh Xuất và Phát hành hoá đơn thành công!", Ui.Messages.Last());
+            }
+
+            var invoice = (System.Collections.Generic.Dictionary<string, object>)LastRecord("invoices")["invoice"];
+            var line = (System.Collections.Generic.Dictionary<string, object>)((System.Collections.Generic.List<object>)invoice["itemInfo"])[0];
+            Assert.Equal(300000, line["unitPrice"]);
+            Assert.Equal(30000, line["taxAmount"]);
         }
 
         /// <summary>Clicks OK on the folder dialog the screen opens next (its last folder is kept).</summary>
