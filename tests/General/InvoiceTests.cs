@@ -3,6 +3,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using ZALVOVEX.Dentistry.General;
@@ -54,6 +56,38 @@ namespace Dentistry.Tests.General
             }
         }
 
+        [Fact]
+        public void InvoiceLine_TypedWithTabBetweenCells_KeepsEachValueInItsCell()
+        {
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            using (frm_HoaDon form = Ui.Show(new frm_HoaDon()))
+            {
+                GeneralData.WhenShown<frm_HoaDon_AddEdit>(dialog =>
+                {
+                    Ui.Click(dialog, "btn_Add_Click");
+                    GridView lines = Ui.Get<GridView>(dialog, "gridView_Item");
+                    string boxes = Boxes(dialog);
+                    UserInput.ClickCell(lines, 0, Ui.Get<GridColumn>(dialog, "Quantity"));
+                    UserInput.Type(dialog, "2");
+                    UserInput.Press(dialog, Keys.Tab);
+                    UserInput.Type(dialog, "Lần");
+                    UserInput.Press(dialog, Keys.Tab);
+                    UserInput.Type(dialog, "150000");
+                    UserInput.Press(dialog, Keys.Tab);
+                    UserInput.Press(dialog, Keys.Shift | Keys.Tab);
+
+                    DataRow line = lines.GetDataRow(0);
+                    Assert.Equal("Lần", line["UnitName"]);
+                    Assert.Equal(new[] { 2m, 150000m, 300000m }, new[] { "Quantity", "UnitPrice", "ItemTotalAmountWithoutTax" }.Select(c => Convert.ToDecimal(line[c])));
+                    Assert.Equal(boxes, Boxes(dialog));
+                    Assert.Equal("UnitPrice", lines.FocusedColumn.FieldName);
+                });
+                Ui.Click(form, "btn_Add_HoaDon_Click");
+                GeneralData.Check();
+            }
+        }
+
         /// <summary>In the invoice dialog: the customer searched for by code and picked.</summary>
         internal static void PickCustomer(Form dialog, long patientID)
         {
@@ -77,6 +111,12 @@ namespace Dentistry.Tests.General
             filter.ClearFindFilter();
             filter.FocusedRowHandle = Enumerable.Range(0, filter.RowCount).First(i => filter.GetRowCellValue(i, "OperationName").ToString() == service);
             Ui.Call(dialog, "gridView_Filter_KeyDown", new KeyEventArgs(Keys.Return));
+        }
+
+        /// <summary>The texts of the dialog's boxes, outside its grids.</summary>
+        static string Boxes(Control control)
+        {
+            return string.Join("|", control.Controls.Cast<Control>().Select(c => c is GridControl ? "" : c is TextEdit ? c.Text : Boxes(c)));
         }
 
         static DataRow[] Rows(GridView view)

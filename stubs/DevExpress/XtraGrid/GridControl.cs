@@ -255,6 +255,14 @@ namespace DevExpress.XtraGrid
             if (grid.CanFocus) grid.Focus();
         }
 
+        /// <summary>Tab and Shift+Tab, from the grid or its cell editor, move the view's focused cell; only past the last (first) cell does the focus leave the grid.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            var view = mainView as ColumnView;
+            if ((keyData & ~Keys.Shift) == Keys.Tab && view != null && view.MoveFocusedCell((keyData & Keys.Shift) == 0)) return true;
+            return base.ProcessDialogKey(keyData);
+        }
+
         internal void RaiseProcessGridKey(KeyEventArgs e)
         {
             if (ProcessGridKey != null) ProcessGridKey(this, e);

@@ -870,6 +870,20 @@ namespace DevExpress.XtraGrid.Views.Base
             else CloseEditor();
         }
 
+        /// <summary>Tab and Shift+Tab: the edited value posted, the focus on the next (previous) cell of the rows, past a row's last cell the next row's first; false past the last (first) cell, where the focus leaves the grid.</summary>
+        internal bool MoveFocusedCell(bool forward)
+        {
+            var cells = GetVisibleColumns().Where(c => c.OptionsColumn.AllowFocus).ToList();
+            int index = cells.IndexOf(focusedColumn) + (forward ? 1 : -1), row = FocusedRowHandle;
+            if (index < 0 || index >= cells.Count) { row += forward ? 1 : -1; index = forward ? 0 : cells.Count - 1; }
+            if (cells.Count == 0 || !IsValidRowHandle(row)) return false;
+            CloseEditor();
+            FocusedRowHandle = row;
+            if (focusedRowHandle == row) FocusedColumn = cells[index];
+            FocusGridSafely();
+            return true;
+        }
+
         void FocusGridSafely()
         {
             if (grid != null && grid.CanFocus) grid.Focus();
@@ -1345,7 +1359,8 @@ namespace DevExpress.XtraGrid.Views.Base
             RaiseKeyPress(e);
             if (e.Handled || char.IsControl(e.KeyChar) || activeEditor != null || !CanEdit(focusedColumn)) return;
             ShowEditor();
-            var text = activeEditor != null ? activeEditor.InnerControl as TextBoxBase : null;
+            Control inner = activeEditor != null ? activeEditor.InnerControl : null;
+            var text = inner as TextBoxBase ?? (inner != null ? inner.Controls.OfType<TextBoxBase>().FirstOrDefault() : null);
             if (text != null && !text.ReadOnly)
             {
                 text.Text = e.KeyChar.ToString();
