@@ -63,6 +63,13 @@ namespace Dentistry.Tests.Patient
             Ui.Settle(form);
         }
 
+        /// <summary>Pages the grid right with its scroll bar, to the columns right of the shown ones.</summary>
+        internal static void PageRight(GridView view)
+        {
+            var scroll = view.GridControl.Controls.OfType<DataGridView>().Single().Controls.OfType<HScrollBar>().Single();
+            UserInput.Click(scroll, new System.Drawing.Point(scroll.Width - 30, scroll.Height / 2));
+        }
+
         internal static void Close(frm_Patient form)
         {
             Form main = form.MdiParent;
@@ -267,9 +274,8 @@ namespace Dentistry.Tests.Patient
             ShowTab(form, "tab_KhamDieuTri");
             Ui.Click(form, "btn_Add_LanKham_Click");
             var view = Ui.Get<GridView>(form, "gridView_LanKham");
-            // "Y - Bác sĩ" is right of the shown columns: the grid's scroll bar pages there
-            var scroll = view.GridControl.Controls.OfType<DataGridView>().Single().Controls.OfType<HScrollBar>().Single();
-            UserInput.Click(scroll, new System.Drawing.Point(scroll.Width - 30, scroll.Height / 2));
+            // "Y - Bác sĩ" is right of the shown columns
+            PageRight(view);
             UserInput.ClickCell(view, 0, view.Columns.ColumnByFieldName("EmployeeName"));
             var editor = (PopupContainerEdit)view.ActiveEditor;
             UserInput.Click(editor.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).Single());

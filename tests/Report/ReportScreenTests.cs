@@ -175,9 +175,8 @@ namespace Dentistry.Tests.Report
                 var visits = PatientScreenTests.Open(9001);
                 PatientScreenTests.ShowTab(visits, "tab_KhamDieuTri");
                 var view = Ui.Get<GridView>(visits, "gridView_LanKham");
-                // the column is right of the shown ones: the grid's scroll bar pages there
-                var scroll = view.GridControl.Controls.OfType<DataGridView>().Single().Controls.OfType<HScrollBar>().Single();
-                UserInput.Click(scroll, new System.Drawing.Point(scroll.Width - 30, scroll.Height / 2));
+                // the column is right of the shown ones
+                PatientScreenTests.PageRight(view);
                 UserInput.ClickCell(view, 0, view.Columns.ColumnByFieldName("EmployeeName_Costs"));
                 var list = UserInput.Inner<ComboBox>((LookUpEdit)view.ActiveEditor);
                 list.SelectedIndex = list.Items.Cast<object>().Select(list.GetItemText).ToList().IndexOf("Lâm Văn Nha");
