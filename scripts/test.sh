@@ -58,8 +58,9 @@ ensure_locale
 export LANG=$CLINIC_LOCALE
 
 # Mono's test host now and then dies as it starts (a crash of the runtime, before any test), or stops
-# answering: a test that has run 10 minutes (the longest takes about one) is taken for hung, and the
-# blame collector ends the host and names that test. Then the tests run once more on a fresh
+# answering (seen: a native crash in libgdiplus, GdipDeleteFont, whose crash report never ends): a
+# test that has run 10 minutes (the longest takes about one) is taken for hung, and the blame
+# collector ends the host and names that test. Then the tests run once more on a fresh
 # database. A failing test is not run again.
 run_tests() {
     dotnet test tests/Dentistry.Tests.csproj --no-build --blame-hang-timeout 10m --blame-hang-dump-type none "$@" 2>&1 | tee "$SERVICES_RUN/test.log"
