@@ -20,13 +20,22 @@ clean_up() {
     if [ -n "$XVFB_PID" ]; then
         kill "$XVFB_PID" 2>/dev/null || true
     fi
+    stop_stand_ins
+    rm -rf "$SERVICES_RUN"
+}
+stop_stand_ins() {
     if [ -n "$SERVICES_PID" ]; then
         kill "$SERVICES_PID" 2>/dev/null || true
     fi
     if [ -n "$FTP_PID_FILE" ] && [ -s "$FTP_PID_FILE" ]; then
         kill "$(cat "$FTP_PID_FILE")" 2>/dev/null || true
     fi
-    rm -rf "$SERVICES_RUN"
+}
+# The outside services' stand-ins of this run, with no data yet.
+start_stand_ins() {
+    rm -rf "$SERVICES_RUN/services" "$SERVICES_RUN/ftp-images" "$SERVICES_RUN/ftp"
+    start_services 0 "$SERVICES_RUN/services" "$DENTISTRY_SERVICES_RELEASE"
+    start_ftp "$(free_port)" "$SERVICES_RUN/ftp-images" "$SERVICES_RUN/ftp"
 }
 SERVICES_RUN="$(mktemp -d /tmp/dentistry-test-services.XXXXXX)"
 chmod 755 "$SERVICES_RUN"   # the FTP user (nobody) reaches its folder inside
@@ -36,8 +45,7 @@ start_mariadb
 start_display
 # The update check's stand-in publishes a build only while a test puts one at this path.
 export DENTISTRY_SERVICES_RELEASE="$SERVICES_RUN/release/ZALVOVEX.Dentistry.Main.exe"
-start_services 0 "$SERVICES_RUN/services" "$DENTISTRY_SERVICES_RELEASE"
-start_ftp "$(free_port)" "$SERVICES_RUN/ftp-images" "$SERVICES_RUN/ftp"
+start_stand_ins
 
 db_admin -e "DROP DATABASE IF EXISTS \`${DENTISTRY_DB_NAME}\`;"
 case "$DENTISTRY_DB_NAME" in
@@ -61,14 +69,16 @@ export LANG=$CLINIC_LOCALE
 # answering (seen: a native crash in libgdiplus, GdipDeleteFont, whose crash report never ends): a
 # test that has run 10 minutes (the longest takes about one) is taken for hung, and the blame
 # collector ends the host and names that test. Then the tests run once more on a fresh
-# database. A failing test is not run again.
+# database, with the stand-ins' data of the first run gone. A failing test is not run again.
 run_tests() {
     dotnet test tests/Dentistry.Tests.csproj --no-build --blame-hang-timeout 10m --blame-hang-dump-type none "$@" 2>&1 | tee "$SERVICES_RUN/test.log"
     return "${PIPESTATUS[0]}"
 }
 if ! run_tests "$@"; then
     grep -q "Test Run Aborted\|test run was aborted\|Test host process crashed" "$SERVICES_RUN/test.log" || exit 1
-    log "The test host died; the tests run once more on a fresh database."
+    log "The test host died; the tests run once more on a fresh database, with fresh stand-ins."
+    stop_stand_ins
+    start_stand_ins
     db_admin -e "DROP DATABASE IF EXISTS \`${DENTISTRY_DB_NAME}\`;"
     create_database "$DENTISTRY_DB_NAME"
     point_services_at "$DENTISTRY_DB_NAME"
