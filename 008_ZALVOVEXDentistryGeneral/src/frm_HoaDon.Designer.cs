@@ -1160,7 +1160,6 @@ namespace ZALVOVEX.Dentistry.General
             this.panel_Branch_CauHinh.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_Branch_CauHinh.Size = new System.Drawing.Size(1280, 36);
             this.panel_Branch_CauHinh.Name = "panel_Branch_CauHinh";
-            this.panel_Branch_CauHinh.Size = new System.Drawing.Size(600, 22);
             // 
             // lookUp_ChiNhanh_CauHinh
             // 

@@ -560,7 +560,6 @@ namespace ZALVOVEX.Dentistry.General
             this.panel_Patient.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_Patient.Size = new System.Drawing.Size(900, 40);
             this.panel_Patient.Name = "panel_Patient";
-            this.panel_Patient.Size = new System.Drawing.Size(900, 22);
             // 
             // lookUp_BenhNhan
             // 

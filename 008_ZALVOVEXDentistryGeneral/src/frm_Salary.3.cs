@@ -138,6 +138,7 @@ namespace ZALVOVEX.Dentistry.General
           // call throws after the save.
           Separate.Function.WriteUserLog("Tính - Chi lương nhân viên: " + frmSalary.recordSalary.t_employee.EmployeeName + ", Kỳ lương (" + frmSalary.recordSalary.MonthYear.ToString("MM/yyyy") + "), Tiền thực lãnh (" + frmSalary.recordSalary.TienThucLanh.Value.ToString("#,###") + "), Đã chi (" + frmSalary.recordSalary.HasPay.ToString("#,###") + ")");
         }
+        else DataLinq.entities.t_salary.Detach(frmSalary.recordSalary);
       }
       catch(Exception ex)
       {

@@ -849,7 +849,6 @@ namespace ZALVOVEX.Dentistry.General
             this.panel6.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel6.Size = new System.Drawing.Size(1200, 40);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(1200, 22);
             // 
             // btn_Excel_Ky
             // 

@@ -215,7 +215,7 @@ namespace ZALVOVEX.Dentistry.General
             try
             {
                 // Removes the focused row, not every selected row.
-                if (gridView_AddSub.SelectedRowsCount > 0) { tableSourceAddSub.Rows.Remove(gridView_AddSub.GetFocusedDataRow()); }
+                if (gridView_AddSub.SelectedRowsCount > 0) { tableSourceAddSub.Rows.Remove(gridView_AddSub.GetFocusedDataRow()); gridView_AddSub_CellValueChanged(sender, null); }
             }
             catch (Exception ex)
             {

@@ -232,7 +232,6 @@ namespace ZALVOVEX.Dentistry.General
             this.panel6.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel6.Size = new System.Drawing.Size(420, 40);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(420, 22);
             // 
             // btn_Del_Combo
             // 
@@ -267,7 +266,6 @@ namespace ZALVOVEX.Dentistry.General
             this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel2.Size = new System.Drawing.Size(420, 70);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(420, 22);
             // 
             // btn_Search_TatCa
             // 
@@ -599,7 +597,6 @@ namespace ZALVOVEX.Dentistry.General
             this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel3.Size = new System.Drawing.Size(860, 40);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(860, 22);
             // 
             // btn_Import
             // 
@@ -643,7 +640,6 @@ namespace ZALVOVEX.Dentistry.General
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Size = new System.Drawing.Size(860, 70);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(860, 22);
             // 
             // btn_Search_Customer
             // 
@@ -901,7 +897,6 @@ namespace ZALVOVEX.Dentistry.General
             this.panel7.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel7.Size = new System.Drawing.Size(860, 70);
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(860, 22);
             // 
             // btn_XuatExcel
             // 

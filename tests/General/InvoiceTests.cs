@@ -88,6 +88,36 @@ namespace Dentistry.Tests.General
             }
         }
 
+        [Fact]
+        public void InvoiceLine_ServiceTypedInItsName_IsPickedWithEnter_OrWithDownThenEnter()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName, ThueVAT) VALUES (@p0, @p1, 300000, 'Lần', 10), (@p2, @p3, 500000, 'Lần', 10)",
+                "DA" + tag, tag + " Bọc sứ răng", "DB" + tag, tag + " Bọc sứ toàn sứ");
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            using (frm_HoaDon form = Ui.Show(new frm_HoaDon()))
+            {
+                GeneralData.WhenShown<frm_HoaDon_AddEdit>(dialog =>
+                {
+                    GridView lines = Ui.Get<GridView>(dialog, "gridView_Item");
+                    Ui.Click(dialog, "btn_Add_Click");
+                    UserInput.Type(dialog, tag);
+                    UserInput.Press(dialog, Keys.Enter);
+                    Ui.Click(dialog, "btn_Add_Click");
+                    UserInput.Type(dialog, tag);
+                    UserInput.Press(dialog, Keys.Down);
+                    UserInput.Press(dialog, Keys.Enter);
+
+                    Func<int, string> line = i => lines.GetDataRow(i)["ItemName"] + " | " + string.Join(" | ", new[] { "ItemTotalAmountWithoutTax", "TaxAmount", "ItemTotalAmountWithTax" }.Select(c => Convert.ToDecimal(lines.GetDataRow(i)[c]).ToString("0")));
+                    Assert.Equal(tag + " Bọc sứ răng | 300000 | 30000 | 330000", line(0));
+                    Assert.Equal(tag + " Bọc sứ toàn sứ | 500000 | 50000 | 550000", line(1));
+                });
+                Ui.Click(form, "btn_Add_HoaDon_Click");
+                GeneralData.Check();
+            }
+        }
+
         /// <summary>In the invoice dialog: the customer searched for by code and picked.</summary>
         internal static void PickCustomer(Form dialog, long patientID)
         {

@@ -45,6 +45,67 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void SalaryMonth_LeftWithTroVe_IsNotSavedWithTheNextOne()
+        {
+            long employeeID = Employee("Trở về " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            using (frm_Salary form = OpenSalaries())
+            {
+                ChooseEmployee(form, employeeID);
+                GeneralData.WhenShown<frm_Salary_AddEdit>(dialog => UserInput.Click(Ui.Get<SimpleButton>(dialog, "btn_Cancel")));
+                Ui.Click(form, "btn_Add_Salary_Click");
+                GeneralData.WhenShown<frm_Salary_AddEdit>(dialog =>
+                {
+                    Ui.Get<SpinEdit>(dialog, "spin_MucLuongChinh").Value = 8000000;
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_Salary_Click");
+                GeneralData.Check();
+                Ui.Settle(form);
+
+                Assert.Equal(1L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_salary WHERE EmployeeID = @p0", employeeID)));
+                Assert.Equal(1, Ui.Get<GridView>(form, "gridView_ChiLuong").RowCount);
+            }
+        }
+
+        [Fact]
+        public void Allowances_PickedWithEnter_AndOneDeleted_LeaveTheOtherInThePay()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long employeeID = Employee("Phụ cấp " + tag);
+            GeneralData.Exec("INSERT INTO t_salary_phucap (TypeName, Money) VALUES (@p0, 600000), (@p1, 200000)", tag + " ăn trưa", tag + " xăng xe");
+            decimal netPay = 0;
+            using (frm_Salary form = OpenSalaries())
+            {
+                ChooseEmployee(form, employeeID);
+                GeneralData.WhenShown<frm_Salary_AddEdit>(dialog =>
+                {
+                    Ui.Get<SpinEdit>(dialog, "spin_MucLuongChinh").Value = 8000000;
+                    GridView lines = Ui.Get<GridView>(dialog, "gridView_AddSub");
+                    SpinEdit allowances = Ui.Get<SpinEdit>(dialog, "spin_TienDalneroCap"), net = Ui.Get<SpinEdit>(dialog, "spin_ThucLanh");
+                    foreach (string firstLetters in new[] { tag + " ă", tag + " x" })
+                    {
+                        Ui.Click(dialog, "btn_Add_Row_Click");
+                        UserInput.Type(dialog, firstLetters);
+                        UserInput.Press(dialog, Keys.Enter);
+                    }
+                    Assert.Equal(new[] { tag + " ăn trưa", tag + " xăng xe" }, Enumerable.Range(0, lines.RowCount).Select(i => lines.GetRowCellValue(i, "Comment")));
+                    Assert.Equal(800000m, allowances.Value);
+                    netPay = net.Value - 200000;
+
+                    UserInput.ClickCell(lines, 1, lines.Columns.ColumnByFieldName("PlusCash"));
+                    Ui.Click(dialog, "btn_Del_Row_Click");
+                    Assert.Equal(600000m, allowances.Value);
+                    Assert.Equal(netPay, net.Value);
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_Salary_Click");
+                GeneralData.Check();
+            }
+            Assert.Equal(600000m, Convert.ToDecimal(GeneralData.Scalar("SELECT TienDalneroCap FROM t_salary WHERE EmployeeID = @p0", employeeID)));
+            Assert.Equal(netPay, Convert.ToDecimal(GeneralData.Scalar("SELECT TienThucLanh FROM t_salary WHERE EmployeeID = @p0", employeeID)));
+        }
+
+        [Fact]
         public void SalaryPayDate_TickedWithTheMouse_IsStoredAsToday()
         {
             long employeeID = Employee("Ngày chi " + Guid.NewGuid().ToString("N").Substring(0, 6));

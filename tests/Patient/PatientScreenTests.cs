@@ -266,6 +266,26 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void VisitDiagnosis_TypedWithICDTicked_IsStoredAsTheMatchPickedWithEnter()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            General.GeneralData.Exec("insert into t_ba_chandoan_icd (Code, `Desc`) values ('K02', @p0), ('K04', @p1)", tag + " Sâu răng", tag + " Viêm tuỷ");
+            long id = NewPatient("Lò Văn Phúc", "0912001555");
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            CheckEdit icd = Ui.Get<CheckEdit>(form, "check_ChanDoan_ICD");
+            if (!icd.Checked) UserInput.Click(icd);
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            var view = Ui.Get<GridView>(form, "gridView_LanKham");
+            UserInput.ClickCell(view, 0, view.Columns.ColumnByFieldName("Treatment"));
+            UserInput.Type(form, tag + " Sâu");
+            UserInput.Press(form, Keys.Enter);
+            Assert.Equal("[K02] " + tag + " Sâu răng", Scalar("select Treatment from t_examination where PatientID = " + id));
+            UserInput.Click(icd);
+            Close(form);
+        }
+
+        [Fact]
         public void VisitDoctor_IsPickedInItsCellsDropDown_AndReportedUnderThatDoctor()
         {
             NewDoctor();

@@ -263,10 +263,11 @@ namespace DevExpress.XtraGrid
             return base.ProcessDialogKey(keyData);
         }
 
-        internal void RaiseProcessGridKey(KeyEventArgs e)
+        /// <summary>ProcessGridKey comes before the focused view and the open cell editor; a key of the grid itself, unhandled, then raises the control's KeyDown.</summary>
+        internal void RaiseProcessGridKey(KeyEventArgs e, bool fromEditor = false)
         {
             if (ProcessGridKey != null) ProcessGridKey(this, e);
-            if (!e.Handled) OnKeyDown(e);
+            if (!e.Handled && !fromEditor) OnKeyDown(e);
         }
 
         internal void SetCaptionAndFooter(string caption, string footer, bool showFooter)

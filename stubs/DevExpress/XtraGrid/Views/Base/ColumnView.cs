@@ -451,6 +451,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 values[column.FieldName] = value;
             }
             else ListSourceHelper.SetValue(row, column.FieldName, value, props);
+            if (activeEditor != null && rowHandle == editorRowHandle && column == editorColumn) ShowValueInEditor(value);
             if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
             RefreshRow(rowHandle);
             UpdateFooter();
@@ -835,6 +836,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
         }
 
+        /// <summary>A value set by code in the cell being edited shows in its editor, which then has nothing of its own to post.</summary>
+        void ShowValueInEditor(object value)
+        {
+            activeEditor.EditValueChanged -= OnEditorValueChanged;
+            activeEditor.EditValue = value;
+            activeEditor.EditValueChanged += OnEditorValueChanged;
+            editorModified = false;
+        }
+
         void OnEditorValueChanged(object sender, EventArgs e)
         {
             if (sender != activeEditor) return;
@@ -847,10 +857,14 @@ namespace DevExpress.XtraGrid.Views.Base
             if (CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(editorRowHandle, editorColumn, activeEditor.EditValue));
         }
 
+        /// <summary>A key typed in the editor goes first to the grid's ProcessGridKey, then, unless handled there, to the editor: Enter closes it, Esc cancels it; the grid keeps the focus when ProcessGridKey closed the editor.</summary>
         void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
             if (sender != activeEditor) return;
-            if (e.KeyCode == Keys.Enter && !(activeEditor is MemoEdit)) { CloseEditor(); FocusGridSafely(); e.Handled = true; }
+            if (GridControl != null) GridControl.RaiseProcessGridKey(e, true);
+            if (e.Handled) return;
+            if (sender != activeEditor) { FocusGridSafely(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Enter && !(activeEditor is MemoEdit)) { CloseEditor(); FocusGridSafely(); e.Handled = true; }
             else if (e.KeyCode == Keys.Escape) { HideEditor(); FocusGridSafely(); e.Handled = true; }
         }
 
