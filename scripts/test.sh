@@ -70,8 +70,15 @@ export LANG=$CLINIC_LOCALE
 # test that has run 10 minutes (the longest takes about one) is taken for hung, and the blame
 # collector ends the host and names that test. Then the tests run once more on a fresh
 # database, with the stand-ins' data of the first run gone. A failing test is not run again.
+#
+# Each run has a home of its own: Mono's file dialogs reopen at the last folder kept in
+# ~/.mono/mwf_config, and where that folder is gone (a run from another clone) Mono falls back to
+# ~/Desktop and, on Save, shows a message box of its own that "…/Desktop does not exist", which no
+# test answers (seen: the stock-list export test waited until the 10 minutes ran out).
 run_tests() {
-    dotnet test tests/Dentistry.Tests.csproj --no-build --blame-hang-timeout 10m --blame-hang-dump-type none "$@" 2>&1 | tee "$SERVICES_RUN/test.log"
+    rm -rf "$SERVICES_RUN/home"
+    mkdir -p "$SERVICES_RUN/home"
+    HOME="$SERVICES_RUN/home" dotnet test tests/Dentistry.Tests.csproj --no-build --blame-hang-timeout 10m --blame-hang-dump-type none "$@" 2>&1 | tee "$SERVICES_RUN/test.log"
     return "${PIPESTATUS[0]}"
 }
 if ! run_tests "$@"; then
