@@ -844,6 +844,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         dr["SubLaboPercent"] = 0;
                         // Template rows start with list price, no discount and no labo deduction.
                         dr["Money"] = item.Number * item.t_operation.TotalCost;
+                        dr["OperationGroupName"] = item.t_operation.OperationGroupID ?? -1;
 
                         this.tableOper.Rows.Add(dr);
                     }

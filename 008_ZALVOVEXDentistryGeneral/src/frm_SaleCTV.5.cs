@@ -81,7 +81,7 @@ namespace ZALVOVEX.Dentistry.General
                     this.tableCustomers.Rows.Add(item.SaleID
                         ,_stt
                         , item.CreateDate, item.CustomerName, Function.GetDisplaySexType(item.Sex), item.BirthDay
-                        , item.Mobile1 + (!string.IsNullOrEmpty(item.Mobile2) ? " - " + item.Mobile2 : ""), item.Address, item.Email, CustomerType
+                        , item.Mobile1 + (!string.IsNullOrEmpty(item.Mobile2) ? " - " + item.Mobile2 : ""), item.Address, item.Email, item.CustomerType
                         , _statusSale, item.Operation_QuanTam, item.ChiPhi, (item.t_employee != null ? item.t_employee.EmployeeName : "")
                         , item.Notes_Sale, item.NgayHenDenTuVan, (item.t_employee1 != null ? item.t_employee1.EmployeeName : "")
                         , item.Notes_TuVan, item.NgayGoiCSKH, (item.t_employee2 != null ? item.t_employee2.EmployeeName : "")

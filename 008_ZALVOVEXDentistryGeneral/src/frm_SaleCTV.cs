@@ -507,7 +507,7 @@ namespace ZALVOVEX.Dentistry.General
                             // employee name, branch name or employee phone. For example, the key
                             // "abc" matches GroupCode "ABC01". The phone is compared without
                             // lowercasing.
-                            return (((!a.GroupCode.ToLower().Contains(keyText) && !a.GroupName.ToLower().Contains(keyText)) && !a.Notes.ToLower().Contains(keyText)) && !a.t_employee.EmployeeName.ToLower().Contains(keyText)) ? (a.t_branch.BranchName.ToLower().Contains(keyText) || a.t_employee.Mobile.Contains(keyText)) : true;
+                            return (((!a.GroupCode.ToLower().Contains(keyText) && !a.GroupName.ToLower().Contains(keyText)) && !a.Notes.ToLower().Contains(keyText)) && !a.t_employee.EmployeeName.ToLower().Contains(keyText)) ? (a.t_branch.BranchName.ToLower().Contains(keyText) || (a.t_employee.Mobile != null && a.t_employee.Mobile.Contains(keyText))) : true;
                         };
                     }
                     lst = enumerable2.Where<t_sale_group>(func2).ToList<t_sale_group>();

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -68,7 +69,7 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
-        public void Allowances_PickedWithEnter_AndOneDeleted_LeaveTheOtherInThePay()
+        public void Allowances_PickedWithEnter_AndOneClickedAtItsIndicatorAndDeleted_LeaveTheOtherInThePay()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             long employeeID = Employee("Phụ cấp " + tag);
@@ -92,17 +93,46 @@ namespace Dentistry.Tests.General
                     Assert.Equal(800000m, allowances.Value);
                     netPay = net.Value - 200000;
 
-                    UserInput.ClickCell(lines, 1, lines.Columns.ColumnByFieldName("PlusCash"));
+                    // The first line, clicked at its indicator (the grey cell at its left) while the second has the focus.
+                    Rectangle first = lines.GetViewInfo().GetGridCellInfo(0, lines.Columns.ColumnByFieldName("Comment")).Bounds;
+                    UserInput.Click(lines.GridControl, new Point(first.Left - 8, first.Top + first.Height / 2));
                     Ui.Click(dialog, "btn_Del_Row_Click");
-                    Assert.Equal(600000m, allowances.Value);
+                    Assert.Equal(200000m, allowances.Value);
+                    netPay -= 400000;
                     Assert.Equal(netPay, net.Value);
                     Ui.Click(dialog, "btn_Save_Click");
                 });
                 Ui.Click(form, "btn_Add_Salary_Click");
                 GeneralData.Check();
             }
-            Assert.Equal(600000m, Convert.ToDecimal(GeneralData.Scalar("SELECT TienDalneroCap FROM t_salary WHERE EmployeeID = @p0", employeeID)));
+            Assert.Equal(200000m, Convert.ToDecimal(GeneralData.Scalar("SELECT TienDalneroCap FROM t_salary WHERE EmployeeID = @p0", employeeID)));
             Assert.Equal(netPay, Convert.ToDecimal(GeneralData.Scalar("SELECT TienThucLanh FROM t_salary WHERE EmployeeID = @p0", employeeID)));
+        }
+
+        [Fact]
+        public void SalaryMonth_ClickedAndTyped_IsStoredAsThatMonth()
+        {
+            long employeeID = Employee("Kỳ lương " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            int month = DateTime.Today.Month == 11 ? 10 : 11;
+            using (frm_Salary form = OpenSalaries())
+            {
+                ChooseEmployee(form, employeeID);
+                GeneralData.WhenShown<frm_Salary_AddEdit>(dialog =>
+                {
+                    // The month at the left of the period box, clicked where the group box shows it, once the dialog is drawn.
+                    DateEdit period = Ui.Get<DateEdit>(dialog, "date_KyChi");
+                    dialog.Refresh();
+                    Application.DoEvents();
+                    UserInput.Click(period.Parent, new Point(period.Left + 10, period.Top + period.Height / 2));
+                    UserInput.Type(dialog, month.ToString());
+                    UserInput.Press(dialog, Keys.Tab);
+                    Ui.Get<SpinEdit>(dialog, "spin_MucLuongChinh").Value = 8000000;
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_Salary_Click");
+                GeneralData.Check();
+            }
+            Assert.Equal(new DateTime(DateTime.Today.Year, month, 1), Convert.ToDateTime(GeneralData.Scalar("SELECT MonthYear FROM t_salary WHERE EmployeeID = @p0", employeeID)));
         }
 
         [Fact]
@@ -141,9 +171,7 @@ namespace Dentistry.Tests.General
 
             using (frm_Salary form = OpenSalaries())
             {
-                GridView employees = Ui.Get<GridView>(form, "gridView_Employee");
-                Ui.WaitFor(() => Enumerable.Range(0, employees.RowCount).Any(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID), "the employee in the list");
-                employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).First(i => Convert.ToInt64(employees.GetRowCellValue(i, "EmployeeID")) == employeeID);
+                ChooseEmployee(form, employeeID);
                 GridView months = Ui.Get<GridView>(form, "gridView_ChiLuong");
                 Ui.WaitFor(() => months.RowCount == 1, "the employee's salary month");
                 months.ClearSelection();

@@ -171,6 +171,53 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void Groups_SearchedByAWord_ListTheGroupWhoseNameHasIt_AndNoneForAWordOfNoName()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            // Two groups of the administrator (no phone), on a day of their own, with the empty notes the group dialog stores.
+            DateTime day = new DateTime(2002, 3, 4);
+            foreach (string name in new[] { "Niềng răng", "Tẩy trắng" })
+                GeneralData.Exec("INSERT INTO t_sale_group (GroupCode, GroupName, Notes, BeginDate, EndDate, BranchID, EmloyeeID_Create, CreateDate) VALUES (@p0, @p1, @p2, @p3, @p4, 9, 1, NOW())",
+                    "G" + tag + name[0], name + " " + tag, "", day.AddHours(8), day.AddHours(20));
+            using (frm_SaleCTV form = Open())
+            {
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = day;
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = day.AddDays(1).AddSeconds(-1);
+                GridView groups = Ui.Get<GridView>(form, "gridView_Group");
+                TextEdit key = Ui.Get<TextEdit>(form, "txt_Key_Combo");
+                key.Focus();
+                UserInput.Type(form, "niềng");
+                UserInput.Press(form, Keys.Enter);
+                Assert.Equal(new object[] { "Niềng răng " + tag }, Enumerable.Range(0, groups.RowCount).Select(i => groups.GetRowCellValue(i, "GroupName")));
+
+                key.SelectAll();
+                UserInput.Type(form, "implant");
+                UserInput.Press(form, Keys.Enter);
+                Assert.Equal(0, groups.RowCount);
+                Assert.Empty(Ui.Messages);
+            }
+        }
+
+        [Fact]
+        public void FindCustomers_ShowsEachProspectsType()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long groupID = Group(tag);
+            string[] types = { "Khách mới", "Chăm sóc lại" };
+            foreach (string type in types)
+                GeneralData.Exec("INSERT INTO t_sale_detail (CustomerName, CustomerType, GroupID, CreateDate) VALUES (@p0, @p1, @p2, NOW())", type + " " + tag, type, groupID);
+            using (frm_SaleCTV form = Open())
+            {
+                Ui.Get<TextEdit>(form, "txt_Key_Combo").Focus();
+                UserInput.Type(form, tag);
+                Ui.Click(form, "btn_Search_TaCa_Click");
+                GridView sales = Ui.Get<GridView>(form, "gridView_Sale");
+                foreach (string type in types)
+                    Assert.Equal(type, sales.GetRowCellValue(Row(sales, "CustomerName", type + " " + tag), "CustomerType"));
+            }
+        }
+
+        [Fact]
         public void Import_WithNoFileChosen_SaysThereIsNoDataAndTheProgramGoesOn()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);

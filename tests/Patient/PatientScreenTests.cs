@@ -266,6 +266,32 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void VisitServices_TakenFromATemplate_AreSavedWithTheirServicesGroups()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long groupID = General.GeneralData.Exec("insert into t_operation_group (OperationGroupName, Symbol) values (@p0, @p1)", "Chỉnh nha " + tag, "CN");
+            long braces = General.GeneralData.Exec("insert into t_operation (OperationName, TotalCost, OperationGroupID) values (@p0, @p1, @p2)", "Gắn mắc cài " + tag, 2000000, groupID);
+            long scaling = General.GeneralData.Exec("insert into t_operation (OperationName, TotalCost) values (@p0, @p1)", "Cạo vôi " + tag, 300000);
+            long template = General.GeneralData.Exec("insert into t_operation_template_service (TempServiceName) values (@p0)", "Mẫu " + tag);
+            General.GeneralData.Exec("insert into t_operation_template_service_material (OperServiceTempID, OperationID, Number) values (@p0, @p1, 1), (@p0, @p2, 1)", template, braces, scaling);
+            long id = General.GeneralData.Patient("Mạc Thị Mẫu " + tag);
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            Ui.WhenShown<frm_Patient_ExamOper_AddEdit>(d =>
+            {
+                // "Mẫu dịch vụ": the template, picked in its drop-down list
+                var templates = UserInput.Inner<ComboBox>(Ui.Get<LookUpEdit>(d, "lookUp_MauDV"));
+                templates.SelectedIndex = templates.Items.Cast<object>().Select(templates.GetItemText).ToList().IndexOf("Mẫu " + tag);
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "repositoryItemButton_Operation_ButtonClick");
+            Assert.Equal(groupID + " NULL", General.GeneralData.Scalar("select group_concat(ifnull(o.OperationGroupID, 'NULL') order by o.ID separator ' ') from t_examination_oper o join t_examination v on v.ExaminationID = o.ExaminationID where v.PatientID = @p0", id));
+            Assert.Equal("Gắn mắc cài " + tag + "; Cạo vôi " + tag, Ui.Get<GridView>(form, "gridView_LanKham").GetDataRow(0)["OperationDesc"]);
+            Close(form);
+        }
+
+        [Fact]
         public void VisitDiagnosis_TypedWithICDTicked_IsStoredAsTheMatchPickedWithEnter()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);

@@ -18,6 +18,13 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get { return appearance; } }
+
+        /// <summary>The label draws and sizes itself with its appearance's font where one is set, not with its container's.</summary>
+        public override System.Drawing.Font Font
+        {
+            get { return appearance.Font ?? base.Font; }
+            set { base.Font = value; }
+        }
         public object StyleController { get; set; }
         public bool AllowHtmlString { get; set; }
         public bool LineVisible { get; set; }

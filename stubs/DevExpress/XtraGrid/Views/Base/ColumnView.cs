@@ -1302,6 +1302,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnCellMouseClick(MouseEventArgs e)
         {
             DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader) SetFocusedRow(HandleOfGridRow(hit.RowIndex), true);
             if (hit.Type != DataGridViewHitTestType.Cell) return;
             int handle = HandleOfGridRow(hit.RowIndex);
             var column = GridColumnAt(hit.ColumnIndex);
