@@ -321,8 +321,11 @@ namespace ZALVOVEX.Dentistry.Management.DentalInfo
                 else
                 {
                     // The existing row is deleted and a new one inserted rather than edited. The
-                    // new row carries only BranchID, Symbol and length 7, so the branch's
-                    // insurance code and prescription code symbol are not kept.
+                    // new row carries BranchID, the new Symbol and the branch's other stored
+                    // settings.
+                    var oldMaBH = fi.MaBaoHiem_CSKCB;
+                    var oldSymbolMaDT = fi.Symbol_MaDT;
+                    var oldChieuDai = fi.ChieuDai_MaDT;
                     DataLinq.entities.t_branch_symbol_set.DeleteObject(fi);
                     // The delete is saved before the insert. If the insert fails, the branch is
                     // left with no row.
@@ -331,8 +334,10 @@ namespace ZALVOVEX.Dentistry.Management.DentalInfo
                     fi = new t_branch_symbol_set();
                     fi.BranchID = branchID;
                     fi.Symbol = txt_Branch_Symbol.Text.Trim();
+                    fi.MaBaoHiem_CSKCB = oldMaBH;
+                    fi.Symbol_MaDT = oldSymbolMaDT;
 
-                    fi.ChieuDai_MaDT = 7;
+                    fi.ChieuDai_MaDT = oldChieuDai;
 
                     DataLinq.entities.t_branch_symbol_set.AddObject(fi);
                     DataLinq.entities.SaveChanges();
