@@ -138,6 +138,8 @@ namespace ZALVOVEX.Dentistry.Management.ViewLog
 
                 BeginInvoke((Action)(() =>
                 {
+                  try
+                  {
                     // The range is captured here so that deleting every entry later uses the range
                     // last shown, not whatever the date editors hold by then.
                     date_Begin = date_TuNgay.DateTime;
@@ -191,6 +193,12 @@ namespace ZALVOVEX.Dentistry.Management.ViewLog
 
                     Utils.Close_WaitDialogForm();
                     gridView1.ViewCaption = " " + headText + " (" + tableSourceLog.Rows.Count + ")";
+                  }
+                  catch (Exception ex)
+                  {
+                    Utils.Close_WaitDialogForm();
+                    Utils.ShowMessageBox_ErrorCode("btn_LamMoi_Click", ex);
+                  }
                 }));
             }
             catch (Exception ex)
