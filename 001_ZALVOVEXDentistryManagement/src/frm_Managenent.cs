@@ -481,11 +481,10 @@ mặc định hoặc thiết lập rỗng ở những mục liên quan?", CatchO
                                     SQLDatabases.ExcuteQuery.ExcNonQuery("update t_cskh_send_zalozns set EmployeeID = 25 WHERE EmployeeID = " + tempEmp.EmployeeID, CatchObject._connectionString_Store);
 
                                     SQLDatabases.ExcuteQuery.ExcNonQuery("update t_examination_material set EmployeeID = 25 WHERE EmployeeID = " + tempEmp.EmployeeID, CatchObject._connectionString_Store);
-                                    // The filter here is on EmployeeID, not EmployeeID_BS. It must
-                                    // run after nothing has yet changed EmployeeID, but the line
-                                    // above has just repointed those rows to 25. As ordered, this
-                                    // update matches only rows that the line above did not touch.
-                                    SQLDatabases.ExcuteQuery.ExcNonQuery("update t_examination_material set EmployeeID_BS = null WHERE EmployeeID = " + tempEmp.EmployeeID, CatchObject._connectionString_Store);
+                                    // The filter here is on EmployeeID_BS itself, so the repoint
+                                    // of EmployeeID on the line above does not affect which rows
+                                    // this update matches.
+                                    SQLDatabases.ExcuteQuery.ExcNonQuery("update t_examination_material set EmployeeID_BS = null WHERE EmployeeID_BS = " + tempEmp.EmployeeID, CatchObject._connectionString_Store);
 
                                     SQLDatabases.ExcuteQuery.ExcNonQuery("update t_examination_prescriptions set EmployeeID = 25 WHERE EmployeeID = " + tempEmp.EmployeeID, CatchObject._connectionString_Store);
 
@@ -529,8 +528,8 @@ mặc định hoặc thiết lập rỗng ở những mục liên quan?", CatchO
                                     // it comes from the entity context, which those SQL statements
                                     // do not go through.
                                     tempUser = DataLinq.entities.t_users.Where(u => u.EmployeeID == tempEmp.EmployeeID).FirstOrDefault();
-                                    // For an Admin account the right and branch sets are left in
-                                    // place here. The account row itself is still deleted below.
+                                    // For an Admin account the right set is left in place here.
+                                    // The account row itself is still deleted below.
                                     if (tempUser != null && tempUser.RightKind != "Admin")
                                     {
                                         //xóa nhóm quyền
@@ -543,6 +542,9 @@ mặc định hoặc thiết lập rỗng ở những mục liên quan?", CatchO
                                             // through leaves the earlier rows already removed.
                                             DataLinq.entities.SaveChanges();
                                         }
+                                    }
+                                    if (tempUser != null)
+                                    {
                                         //xóa chi nhánh
                                         var query_branch = DataLinq.entities.t_user_branch_set.Where(r => r.UserID == tempUser.UserID);
                                         foreach (t_user_branch_set item in query_branch.ToList())
@@ -1201,19 +1203,19 @@ mặc định hoặc thiết lập rỗng ở những mục liên quan?", CatchO
                                     }
 
                                     //Xóa
-                                    SQLDatabases.ExcuteQuery.ExcNonQuery("DELETE FROM t_config_sms WHERE BranchID = " + tempDent.BranchID, CatchObject._connectionString_Store);
+                                    DataLinq.entities.ExecuteStoreCommand("DELETE FROM t_config_sms WHERE BranchID = " + tempDent.BranchID);
 
-                                    SQLDatabases.ExcuteQuery.ExcNonQuery("DELETE FROM t_cskh_time_plan WHERE BranchID = " + tempDent.BranchID, CatchObject._connectionString_Store);
+                                    DataLinq.entities.ExecuteStoreCommand("DELETE FROM t_cskh_time_plan WHERE BranchID = " + tempDent.BranchID);
 
-                                    SQLDatabases.ExcuteQuery.ExcNonQuery("DELETE FROM t_config_zalozns WHERE BranchID = " + tempDent.BranchID, CatchObject._connectionString_Store);
+                                    DataLinq.entities.ExecuteStoreCommand("DELETE FROM t_config_zalozns WHERE BranchID = " + tempDent.BranchID);
 
-                                    SQLDatabases.ExcuteQuery.ExcNonQuery("DELETE FROM t_cskh_time_plan_zalozns WHERE BranchID = " + tempDent.BranchID, CatchObject._connectionString_Store);
+                                    DataLinq.entities.ExecuteStoreCommand("DELETE FROM t_cskh_time_plan_zalozns WHERE BranchID = " + tempDent.BranchID);
 
-                                    SQLDatabases.ExcuteQuery.ExcNonQuery("DELETE FROM t_cskh_zalozns_mautin WHERE BranchID = " + tempDent.BranchID, CatchObject._connectionString_Store);
+                                    DataLinq.entities.ExecuteStoreCommand("DELETE FROM t_cskh_zalozns_mautin WHERE BranchID = " + tempDent.BranchID);
 
                                     SQLDatabases.ExcuteQuery.ExcNonQuery("update t_cskh_send_zalozns set BranchID = null WHERE BranchID = " + tempDent.BranchID, CatchObject._connectionString_Store);
 
-                                    SQLDatabases.ExcuteQuery.ExcNonQuery("update t_cskh_sendsms set BranchID = null WHERE BranchID = " + tempDent.BranchID, CatchObject._connectionString_Store);
+                                    DataLinq.entities.ExecuteStoreCommand("update t_cskh_sendsms set BranchID = null WHERE BranchID = " + tempDent.BranchID);
                                    
                                     //Xóa chính nó ra
                                     DataLinq.entities.t_branch.DeleteObject(tempDent);
