@@ -113,6 +113,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // the binding lands.
                 this.BeginInvoke((Action)(() =>
                 {
+                    try
+                    {
                     var dataSource = (from a in DataLinq.entities.t_income_expend_group
                                       orderby a.GroupName
                                       select new
@@ -131,6 +133,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource = Utils.ContructorDataTableColumns(new string[] { "GroupID", "GroupName", "Type", "Notes" });
                     }
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -149,7 +156,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_income_expend_group.AddObject(form.recordIncomeExpend);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_income_expend_group.Detach(form.recordIncomeExpend);
+                        throw;
+                    }
                     // Values are positional and must follow the table's column order: GroupID,
                     // GroupName, Type, Notes. Type is turned into the same "Thu"/"Chi" text the
                     // query produces, so new rows look like loaded ones.
@@ -247,7 +262,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_income_expend_group.DeleteObject(record);
                     // Each group is saved on its own, so rows deleted before a failure stay
                     // deleted.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(record, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     // The row leaves the grid only after the database delete has succeeded.
                     tableSource.Rows.Remove(row);
 
