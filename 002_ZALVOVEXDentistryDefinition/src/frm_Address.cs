@@ -121,6 +121,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // being set yet.
                 this.BeginInvoke(new Action(() =>
                 {
+                  try
+                  {
                     this.tableSource = ZALVOVEX.Utilities.Utils.LINQToDataTable(DataLinq.entities.t_address.OrderBy(f => f.AddressName));
                     // When the conversion gives null, an empty table with the same three columns
                     // is built instead, so the Add handler can still append to tableSource.
@@ -129,6 +131,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         this.tableSource = ZALVOVEX.Utilities.Utils.ContructorDataTableColumns(new string[] { "AddressID", "AddressName", "Notes" });
                     }
                     this.gridControl1.DataSource = tableSource;
+                  }
+                  catch (Exception exLoad)
+                  {
+                    ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode("BindingAllRecord", exLoad);
+                  }
                 }));
             }
             catch (Exception ex)
@@ -147,7 +154,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_address.AddObject(frm.recordAddress);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_address.Detach(frm.recordAddress);
+                        throw;
+                    }
                     // Values must be given in the table's column order: AddressID, AddressName,
                     // Notes. AddressID is read after SaveChanges so that it holds the key assigned
                     // on save.
@@ -243,7 +258,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     
                     objRecord = DataLinq.entities.t_address.Where(f => f.AddressID == obj.id).FirstOrDefault();
                     DataLinq.entities.t_address.DeleteObject(objRecord);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(objRecord, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     // The database row is deleted and saved before the grid row is removed, one
                     // record at a time. If a later SaveChanges throws, the earlier records are
                     // already gone from both the database and the grid.
