@@ -119,9 +119,11 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // BeginInvoke queues the load to run after Load returns, so an exception thrown
-                // inside it is not caught by this try block and the grid starts out empty.
+                // inside it is caught by its own try block and the grid starts out empty.
                 this.BeginInvoke((Action)delegate()
                 {
+                  try
+                  {
                     // Khởi tạo table
                     this.tableSource = ZALVOVEX.Utilities.Utils.ContructorDataTableColumns(new string[] { "TempID", "TempName", "DoiTuong" });
 
@@ -143,6 +145,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         // later go to the end, not into sorted position.
                         tableSource.Rows.Add(new object[] { grArr.TempID, grArr.TempName, grArr.DoiTuong });
                     }
+                  }
+                  catch (Exception exLoad)
+                  {
+                      ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode("BindingAllRecord", exLoad);
+                  }
                 });
             }
             catch (Exception ex)
@@ -163,7 +170,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     // The entity is added only when the dialog returns OK; on Cancel it is never
                     // attached to the context, so nothing is saved.
                     ZALVOVEX.Dentistry.Definition.DataLinq.entities.t_benhan_temp.AddObject(frmUpdate.recordAddress);
-                    ZALVOVEX.Dentistry.Definition.DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        ZALVOVEX.Dentistry.Definition.DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        ZALVOVEX.Dentistry.Definition.DataLinq.entities.t_benhan_temp.Detach(frmUpdate.recordAddress);
+                        throw;
+                    }
 
                     // Add the new Row ob table
                     tableSource.Rows.Add(new object[] { frmUpdate.recordAddress.TempID, frmUpdate.recordAddress.TempName, frmUpdate.recordAddress.DoiTuong });
@@ -286,7 +301,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     ZALVOVEX.Dentistry.Definition.DataLinq.entities.t_benhan_temp.DeleteObject(recordAddress);
                     // SaveChanges runs once per row, so if one delete fails the rows before it
                     // stay deleted in both the database and the grid.
-                    ZALVOVEX.Dentistry.Definition.DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        ZALVOVEX.Dentistry.Definition.DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        ZALVOVEX.Dentistry.Definition.DataLinq.entities.ObjectStateManager.ChangeObjectState(recordAddress, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     // 6. Xóa trên row gridview
                     tableSource.Rows.Remove(selectedRow);
