@@ -132,9 +132,11 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // BeginInvoke delays the query and the binding until the Load handler has
                 // returned. An exception thrown inside the delegate is therefore not caught by
-                // this try block.
+                // this try block; the delegate has its own.
                 BeginInvoke((Action)delegate()
                 {
+                    try
+                    {
                     // load table
                     tableSource = Utils.LINQToDataTable(DataLinq.entities.t_bophan.OrderBy(f => f.BoPhanName));
                     if (tableSource == null)
@@ -145,6 +147,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource = Utils.ContructorDataTableColumns("BoPhanID", "BoPhanName", "Notes");
                     }
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 });
             }
             catch (Exception ex)
@@ -169,7 +176,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     // add to database
                     DataLinq.entities.t_bophan.AddObject(frm.recordFunction);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_bophan.Detach(frm.recordFunction);
+                        throw;
+                    }
 
                     // update to table
                     tableSource.Rows.Add(frm.recordFunction.BoPhanID, frm.recordFunction.BoPhanName, frm.recordFunction.Notes);
@@ -274,7 +289,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_bophan.DeleteObject(record);
                     // SaveChanges runs once per department, so each deletion is committed on its
                     // own. The grid row is removed only after its save succeeds.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(record, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     tableSource.Rows.Remove(row);
 
                     Function.WriteUserLog("Xóa bộ phận: " + record.BoPhanName);
