@@ -110,6 +110,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // Rows.Add.
                 this.BeginInvoke(new Action(delegate()
                 {
+                    try
+                    {
                     this.tableSource = Utils.LINQToDataTable(DataLinq.entities.t_pharmacy_cachdung.OrderBy(f => f.CachDung));
                     // When the query yields no table, an empty table with the same two columns is
                     // bound, so later Rows.Add and the ID parse still find the expected columns.
@@ -119,6 +121,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     }
 
                     this.gridControl1.DataSource = this.tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -137,7 +144,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_pharmacy_cachdung.AddObject(frm.recordCachDung);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_pharmacy_cachdung.Detach(frm.recordCachDung);
+                        throw;
+                    }
                     // The new row is appended to the local table instead of reloading, so it stays
                     // at the bottom until the next load even though the query sorts by CachDung.
                     tableSource.Rows.Add(new object[] { frm.recordCachDung.ID, frm.recordCachDung.CachDung});
@@ -243,7 +258,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_pharmacy_cachdung.DeleteObject(_delRecord);
                         // SaveChanges runs once per row, so if one delete fails, the rows before
                         // it are already gone from the database and the grid while the rest stay.
-                        DataLinq.entities.SaveChanges();
+                        try
+                        {
+                            DataLinq.entities.SaveChanges();
+                        }
+                        catch
+                        {
+                            DataLinq.entities.ObjectStateManager.ChangeObjectState(_delRecord, System.Data.Entity.EntityState.Unchanged);
+                            throw;
+                        }
                         // The DataRow is removed from tableSource only after the database delete
                         // succeeds, which keeps the grid in step with the stored list.
                         tableSource.Rows.Remove(selectedRecord);
