@@ -131,6 +131,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // may still see null.
                 this.BeginInvoke(new Action(() =>
                 {
+                  try
+                  {
                     //Đổ nguồn dữ liệu
                     tableSource = Utils.LINQToDataTable(DataLinq.entities.t_career.OrderBy(f => f.CareerName));
 
@@ -140,6 +142,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     if (tableSource == null) tableSource = Utils.ContructorDataTableColumns(new string[] { "CareerID", "CareerName", "Notes" });
                     //Đổ dữ liệu vào lưới
                     gridControl1.DataSource = tableSource;
+                  }
+                  catch (Exception ErrInner)
+                  {
+                      Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ErrInner);
+                  }
                 }));
             }
             catch (Exception Err)
@@ -166,7 +173,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_career.AddObject(frm.recordCareer);
                     // SaveChanges runs before the row is added to the table so that CareerID holds
                     // the value assigned on save, not the default of an unsaved entity.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_career.Detach(frm.recordCareer);
+                        throw;
+                    }
 
                     //Cập nhật nguồn dữ liệu
                     tableSource.Rows.Add(frm.recordCareer.CareerID, frm.recordCareer.CareerName,
@@ -276,7 +291,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     // grid row in place.
                     t_career contactCurrent = DataLinq.entities.t_career.Where(f => f.CareerID == id).FirstOrDefault();
                     DataLinq.entities.t_career.DeleteObject(contactCurrent);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(contactCurrent, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     tableSource.Rows.Remove(record);
                     //Ghi lại nhật ký người dùng
