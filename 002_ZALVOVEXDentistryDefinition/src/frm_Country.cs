@@ -81,10 +81,12 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // The tree is filled through BeginInvoke, so nodes are appended after Load
-                // returns; a try/catch here only covers queuing the call, not errors raised while
-                // loading the tree.
+                // returns; the outer try/catch only covers queuing the call, so errors raised while
+                // loading the tree are caught inside the delegate.
                 this.BeginInvoke((Action)(() =>
                 {
+                    try
+                    {
                     //Append to root node
                     TreeListNode nodeRoot = treeList1.AppendNode(new object[] { 0, "Nhánh gốc" }, null);
                     nodeRoot.StateImageIndex = 0; //Root
@@ -109,6 +111,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     }
 
                     nodeRoot.Expanded = true; //Expanded.
+                    }
+                    catch (Exception exLoad)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("FillTreeList", exLoad);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -142,7 +149,15 @@ namespace ZALVOVEX.Dentistry.Definition
                                 t_country itemInsert = new t_country();
                                 itemInsert.CountryName = frm.typeName;
                                 DataLinq.entities.t_country.AddObject(itemInsert); //add item
-                                DataLinq.entities.SaveChanges(); //set database
+                                try
+                                {
+                                    DataLinq.entities.SaveChanges(); //set database
+                                }
+                                catch
+                                {
+                                    DataLinq.entities.t_country.Detach(itemInsert);
+                                    throw;
+                                }
 
                                 // The new CountryID is read after SaveChanges, so the node carries
                                 // the key the database assigned rather than zero.
@@ -168,7 +183,15 @@ namespace ZALVOVEX.Dentistry.Definition
                                 pr.ProvinceName = frm.typeName;
                                 pr.CountryID = frm.idParent; //id country
                                 DataLinq.entities.t_province.AddObject(pr); //add to database
-                                DataLinq.entities.SaveChanges(); //save
+                                try
+                                {
+                                    DataLinq.entities.SaveChanges(); //save
+                                }
+                                catch
+                                {
+                                    DataLinq.entities.t_province.Detach(pr);
+                                    throw;
+                                }
                                 // ProvinceID is likewise only valid after the save above, and the
                                 // node's ID column is what later edits and deletes parse.
                                 TreeListNode nodeAppend = treeList1.AppendNode(new object[] { pr.ProvinceID, pr.ProvinceName }, nodeCurrent); //add treeList
@@ -290,12 +313,23 @@ namespace ZALVOVEX.Dentistry.Definition
                             Separate.Function.WriteUserLog("Xóa tỉnh thành: " + rs.ProvinceName);
                             break;
                         }
+                    default:
+                        { return; }
                 }
 
                 // A single SaveChanges commits whichever DeleteObject ran above; the tree node is
                 // removed only after the save succeeds, so a failed delete leaves the node
                 // visible.
-                DataLinq.entities.SaveChanges();
+                try
+                {
+                    DataLinq.entities.SaveChanges();
+                }
+                catch
+                {
+                    foreach (var entry in DataLinq.entities.ObjectStateManager.GetObjectStateEntries(System.Data.Entity.EntityState.Deleted))
+                        entry.ChangeState(System.Data.Entity.EntityState.Unchanged);
+                    throw;
+                }
                 treeList1.DeleteNode(aNode);
             }
             catch (Exception ex)
