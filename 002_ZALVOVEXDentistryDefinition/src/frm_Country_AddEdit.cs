@@ -73,7 +73,7 @@ namespace ZALVOVEX.Dentistry.Definition
             bool l_Exist = false;
             try
             {
-                if (String.IsNullOrEmpty(txt_Name.Text))
+                if (String.IsNullOrWhiteSpace(txt_Name.Text))
                 {
                     Utils.ShowMessageBox_Warning("Bạn chưa nhập tên.", CatchObject._messageBoxTitle);
                     txt_Name.Focus();
