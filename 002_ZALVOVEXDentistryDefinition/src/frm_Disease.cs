@@ -27,9 +27,11 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // The query runs inside BeginInvoke, so an exception thrown there is not caught by
-                // this try block.
+                // this try block; the delegate has its own.
                 this.BeginInvoke(new Action(()=> 
                 {
+                  try
+                  {
                     tableSource = Utils.LINQToDataTable(DataLinq.entities.t_disease.OrderBy(f => f.DiseaseName));
                     // Falls back to an empty table with the grid's field names so later Rows.Add
                     // and Row["..."] calls still have the columns they expect.
@@ -38,6 +40,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource = Utils.ContructorDataTableColumns(new string[] { "DiseaseID", "DiseaseName", "Notes" });
                     }
                     gridControl1.DataSource = tableSource;
+                  }
+                  catch (Exception ex)
+                  {
+                    Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                  }
                 }));
             }
             catch (Exception ex)
@@ -137,7 +144,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (_f.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_disease.AddObject(_f.recorDisease);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_disease.Detach(_f.recorDisease);
+                        throw;
+                    }
                     // Values are added in the order DiseaseID, DiseaseName, Notes, which must
                     // match the column order of tableSource. DiseaseID is read after SaveChanges
                     // so it holds the stored key.
@@ -226,7 +241,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_disease.DeleteObject(n);
                     // Saving per row means a failure partway leaves earlier rows already deleted
                     // in the database and removed from the grid.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(n, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     // Removes the same DataRow instance the grid shows, so no reload is needed to
                     // keep grid and database in step.
                     tableSource.Rows.Remove(Row);
