@@ -189,6 +189,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // null.
                 this.BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     //Ham thực hiện việc fill bản ghi
                     tableSource = Utils.LINQToDataTable(from f in DataLinq.entities.t_disease_treatment orderby f.DiseaseTreatmentName select f);
 
@@ -201,6 +203,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     }
 
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -230,7 +237,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_disease_treatment.AddObject(frmDiseaseTreatmentAddOrEdit.recordDiseaseTreatment);
                     // Save before reading DiseaseTreatmentID for the new grid row, because the
                     // database assigns that ID during the save.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_disease_treatment.Detach(frmDiseaseTreatmentAddOrEdit.recordDiseaseTreatment);
+                        throw;
+                    }
 
                     //tải lại dòng đã thêm
                     tableSource.Rows.Add(new object[]
@@ -370,7 +385,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_disease_treatment.DeleteObject(recordDelete);
                     // Each delete is saved on its own. If a later row fails, the rows before it
                     // stay deleted in both the database and the grid.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(recordDelete, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     // The row is removed from the grid only after its delete has been saved.
                     tableSource.Rows.Remove(dataRow);
