@@ -58,19 +58,19 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 switch (e.KeyData)
                 {
-                    // These shortcuts call the handlers directly, so they run even when the
-                    // matching button has been disabled by rights. KeyPreview lets the form see
+                    // These shortcuts call the handlers directly, and only when the matching
+                    // button is enabled by rights. KeyPreview lets the form see
                     // the keys first.
                     case Keys.Control | Keys.N:
-                        btn_Add_Click(null, null);
+                        if (btn_Add.Enabled) btn_Add_Click(null, null);
                         break;
 
                     case Keys.Control | Keys.E:
-                        btn_Edit_Click(null, null);
+                        if (btn_Edit.Enabled) btn_Edit_Click(null, null);
                         break;
 
                     case Keys.Delete:
-                        btn_Del_Click(null, null);
+                        if (btn_Del.Enabled) btn_Del_Click(null, null);
                         break;
                 }
             }
@@ -125,10 +125,12 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // BeginInvoke defers the load until after Load returns. Code right after this call
-                // still sees tableSource as null, and any exception inside the lambda is not
-                // caught by this try.
+                // still sees tableSource as null, and any exception inside the lambda is caught
+                // by its own try, not by this one.
                 BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     tableSource = Utils.LINQToDataTable(DataLinq.entities.t_icd10.OrderBy(f => f.ICD10Code));
                     // Falls back to an empty table with the expected columns, so the grid binds
                     // and later Rows.Add calls have columns to fill.
@@ -137,6 +139,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource = Utils.ContructorDataTableColumns(new[] { "ID", "ICD10Code", "ICD10Desc" });
                     }
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -158,7 +165,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     DataLinq.entities.t_icd10.AddObject(f.recordCareer);
 
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_icd10.Detach(f.recordCareer);
+                        throw;
+                    }
 
                     // The row is appended in the order the array gives: ID, ICD10Code, ICD10Desc,
                     // matching the fallback table. ID is read after SaveChanges so that it holds
@@ -248,7 +263,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_icd10.DeleteObject(recordCareer);
                     // Saves once per row, so if a later save throws, the earlier rows are already
                     // gone from the database and the grid.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(recordCareer, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     // Removes the same DataRow object the grid shows, so the grid stays in step
                     // without reloading from the database.
