@@ -117,6 +117,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // The query and binding are queued with BeginInvoke, so they run after the Load
                 // handler returns; tableSource is still null until that queued work has run.
                 BeginInvoke(new Action(() => { 
+                    try
+                    {
                     var s = from a in DataLinq.entities.t_income_expend.AsEnumerable()
                             orderby a.IncomeExpendName
                             select new { IncomeExpendID = a.IncomeExpendID, IncomeExpendName = a.IncomeExpendName, Type = a.Type ? "Thu" : "Chi", Notes = a.Notes };
@@ -125,6 +127,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     // is built; without it Add would fail on a null tableSource.
                     if (tableSource == null) tableSource = Utils.ContructorDataTableColumns(new string[] { "IncomeExpendID", "IncomeExpendName", "Type", "Notes" });
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
                
             }
@@ -144,7 +151,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (addEdit.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_income_expend.AddObject(addEdit.recordIncomeExpend);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_income_expend.Detach(addEdit.recordIncomeExpend);
+                        throw;
+                    }
 
                     // The values follow the column order IncomeExpendID, IncomeExpendName, Type,
                     // Notes. IncomeExpendID is read after SaveChanges so the new row holds the
@@ -245,7 +260,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     // SaveChanges runs once per row, so a failure partway leaves the rows already
                     // handled deleted in the database and removed from the grid, while the rest
                     // stay.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(thu_chi, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     // The row is removed from tableSource only after the database delete succeeds,
                     // so the grid never drops a row that still exists.
