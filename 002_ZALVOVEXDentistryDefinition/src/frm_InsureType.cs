@@ -151,6 +151,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // an empty table with the same four columns, so Add can still append rows to it.
                 this.BeginInvoke((System.Action)(() =>
                 {
+                    try
+                    {
                     tableSource = Utils.LINQToDataTable((from f in DataLinq.entities.t_insure_type
                                                          orderby f.InsureTypeName
                                                          select f));
@@ -159,6 +161,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource = Utils.ContructorDataTableColumns(new string[] { "InsureTypeID", "InsureTypeName", "Percent", "Notes" });
                     }
                     this.gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -183,7 +190,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     //Lưu lên CSDL
                     DataLinq.entities.t_insure_type.AddObject(frm.recordInsure);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_insure_type.Detach(frm.recordInsure);
+                        throw;
+                    }
 
                     //Cập nhật trên GridView
                     tableSource.Rows.Add(new object[] { frm.recordInsure.InsureTypeID, frm.recordInsure.InsureTypeName, frm.recordInsure.Percent, frm.recordInsure.Notes });
@@ -299,7 +314,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_insure_type.DeleteObject(record);
                     // Each deletion is saved on its own. If a later row fails, the rows already
                     // deleted stay deleted, and the error message ends the loop.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(record, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     //Delete on GridView
                     tableSource.Rows.Remove(row);
                     ZALVOVEX.Separate.Function.WriteUserLog("Xóa đối tượngs bảo hiểm: " + record.InsureTypeName);
