@@ -93,6 +93,8 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 this.BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     #region BindingLookUp
                      var kq = (from f in DataLinq.entities.t_labo_partner
                                orderby f.PartnerName
@@ -117,6 +119,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     gridControl_DoiTac.DataSource = tableSourceLaboPartner;
                     #endregion
 
+                    }
+                    catch (Exception ex)
+                    {
+                        ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode("BindingTemplate", ex);
+                    }
                 }));
 
             }
@@ -141,7 +148,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (fAdd.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_labo_partner.AddObject(fAdd.recordPartner);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_labo_partner.Detach(fAdd.recordPartner);
+                        throw;
+                    }
                     tableSourceLaboPartner.Rows.Add(new object[]{ fAdd.recordPartner.PartnerID,
                                                             fAdd.recordPartner.PartnerName,
                                                             fAdd.recordPartner.Phone,
@@ -258,11 +273,27 @@ namespace ZALVOVEX.Dentistry.Definition
                     foreach (var recordDeleted in obj.t_labo_partner_detail.ToList())
                     {
                         DataLinq.entities.t_labo_partner_detail.DeleteObject(recordDeleted);
-                        DataLinq.entities.SaveChanges();
+                        try
+                        {
+                            DataLinq.entities.SaveChanges();
+                        }
+                        catch
+                        {
+                            DataLinq.entities.ObjectStateManager.ChangeObjectState(recordDeleted, System.Data.Entity.EntityState.Unchanged);
+                            throw;
+                        }
                     }
                     string nameOfPartner = obj.PartnerName;
                     DataLinq.entities.t_labo_partner.DeleteObject(obj);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(obj, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     // Removing the row moves focus, so the detail grid is refreshed from whatever
                     // row is focused now. With no rows left, the details and the tracked id are
@@ -290,7 +321,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 catch (Exception ex)
                 {
                     ZALVOVEX.Utilities.Utils.Close_WaitDialogForm();
-                    transaction.Rollback();
+                    if (transaction != null)
+                        transaction.Rollback();
                     ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode("btn_Del_NhomMau_Click", ex);
 
                 }
@@ -415,7 +447,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (fAdd.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_labo_partner_detail.AddObject(fAdd.recordDetail);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_labo_partner_detail.Detach(fAdd.recordDetail);
+                        throw;
+                    }
                     tableSourceLaboPartner_Detail.Rows.Add(new object[]{ fAdd.recordDetail.ID,
                                                                 fAdd.recordDetail.LabTypeCode,
                                                                 fAdd.recordDetail.LabTypeName,
@@ -523,7 +563,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     detail = DataLinq.entities.t_labo_partner_detail.Where(f => f.ID == id).FirstOrDefault();
                     string Name = detail.LabTypeName;
                     DataLinq.entities.t_labo_partner_detail.DeleteObject(detail);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(detail, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     // The row is removed from the table only after SaveChanges succeeds. If a save
                     // fails, rows not yet handled stay on screen.
                     tableSourceLaboPartner_Detail.Rows.Remove(rowSelected);
