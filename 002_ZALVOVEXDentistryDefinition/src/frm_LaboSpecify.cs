@@ -129,10 +129,12 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // BeginInvoke defers the query and binding until Load has returned and the message
-                // loop runs. Exceptions thrown inside the lambda then surface outside this try
-                // block.
+                // loop runs. Exceptions thrown inside the lambda are caught by its own try
+                // block, not by this one.
                 this.BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     this.tableSource = Utils.LINQToDataTable(from f in DataLinq.entities.t_labo_specify
                                                              orderby f.SpecifyName
                                                              select f);
@@ -143,6 +145,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         this.tableSource = Utils.ContructorDataTableColumns(new string[] { "SpecifyID", "SpecifyName", "Notes" });
                     }
                     this.gridControl1.DataSource = this.tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -162,7 +169,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_labo_specify.AddObject(f.recordSpecify);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_labo_specify.Detach(f.recordSpecify);
+                        throw;
+                    }
 
                     // Values are given in column order SpecifyID, SpecifyName, Notes, after
                     // SaveChanges so the record's ID is read after the save.
@@ -255,7 +270,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_labo_specify.DeleteObject(recordSpecify);
                     // Each deletion is committed on its own. If a later row fails, the rows
                     // already deleted stay deleted and stay out of the grid.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(recordSpecify, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     this.tableSource.Rows.Remove(dr);
                     // The deleted entity's name is still readable in memory, so the log can name
                     // it.
