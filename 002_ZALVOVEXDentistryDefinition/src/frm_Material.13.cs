@@ -329,6 +329,14 @@ namespace ZALVOVEX.Dentistry.Definition
                     transaction.Rollback();
                 ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode("btn_Add_DeXuat_Click", ex);
             }
+            finally
+            {
+                if (transaction != null)
+                {
+                    transaction.Dispose();
+                    DataLinq.entities.Connection.Close();
+                }
+            }
         }
         #endregion
 
