@@ -20,6 +20,7 @@ namespace ZALVOVEX.Dentistry.Definition
         {
             frm_Material_Import f = null;            
             t_material_added_detail mDetail = null;
+            System.Data.Common.DbTransaction tran = null;
             try
             {                
                 if(gridView_CacLanNhap.SelectedRowsCount == 0)                                    
@@ -72,6 +73,9 @@ namespace ZALVOVEX.Dentistry.Definition
                 f._khoTong = khoTong;
                 if (f.ShowDialog() == DialogResult.OK)
                 {
+                    DataLinq.entities.Connection.Open();
+                    tran = DataLinq.entities.Connection.BeginTransaction();
+
                     // This first save stores the header fields changed in the dialog. The detail
                     // lines are then replaced as a separate step.
                     DataLinq.entities.SaveChanges();                    
@@ -214,6 +218,9 @@ namespace ZALVOVEX.Dentistry.Definition
                         }
                     }                   
 
+                    tran.Commit();
+                    tran = null;
+
                     //// update gridview cha
                     r["Date_Added"] = f.recordMaterialAdded.DateAdded;
                     r["SumPrice_Added"] = sumGhiNo;
@@ -234,7 +241,12 @@ namespace ZALVOVEX.Dentistry.Definition
             }
             catch (Exception ex)
             {
+                if (tran != null) tran.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_Edit_CacLanNhap_Click", ex);
+            }
+            finally
+            {
+                DataLinq.entities.Connection.Close();
             }
         }
 
