@@ -37,8 +37,8 @@ namespace ZALVOVEX.Dentistry.Definition
                     // Each issue detail row is projected to its parent issue, so an issue with
                     // several matching materials yields identical rows. Distinct collapses them to
                     // one per issue, which only works because every projected field comes from the
-                    // parent, the detail's employee name aside.
-                    var query = (from a in source select new { ID = a.ID_Parent, Code = a.t_material_export_parent.Code, DateExport = a.t_material_export_parent.DateExport, EmployeeName = a.t_employee.EmployeeName, Notes = a.t_material_export_parent.Notes, EmployeeID = a.t_material_export_parent.EmployeeID, PatientName = (a.t_material_export_parent.t_patient != null) ? (a.t_material_export_parent.t_patient.PatientName + " (" + a.t_material_export_parent.t_patient.PatientCode + ")") : "Bộ phận", XuatHetHan = a.t_material_export_parent.XuatHetHan, BranchID = a.t_material_export_parent.BranchID }).Distinct();
+                    // parent.
+                    var query = (from a in source select new { ID = a.ID_Parent, Code = a.t_material_export_parent.Code, DateExport = a.t_material_export_parent.DateExport, EmployeeName = a.t_material_export_parent.t_employee.EmployeeName, Notes = a.t_material_export_parent.Notes, EmployeeID = a.t_material_export_parent.EmployeeID, PatientName = (a.t_material_export_parent.t_patient != null) ? (a.t_material_export_parent.t_patient.PatientName + " (" + a.t_material_export_parent.t_patient.PatientCode + ")") : "Bộ phận", XuatHetHan = a.t_material_export_parent.XuatHetHan, BranchID = a.t_material_export_parent.BranchID }).Distinct();
                     if (!string.IsNullOrEmpty(txt_MaXuat.Text))
                     {
                         string key_maxuat = txt_MaXuat.Text.ToLower().Trim();
@@ -140,7 +140,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     // Same projection and Distinct as the material-code branch. Here the key
                     // matches the parent issue code, so the issue-code filter is not applied
                     // again.
-                    var query = (from a in source select new { ID = a.ID_Parent, Code = a.t_material_export_parent.Code, DateExport = a.t_material_export_parent.DateExport, EmployeeName = a.t_employee.EmployeeName, Notes = a.t_material_export_parent.Notes, EmployeeID = a.t_material_export_parent.EmployeeID, PatientName = (a.t_material_export_parent.t_patient != null) ? (a.t_material_export_parent.t_patient.PatientName + " (" + a.t_material_export_parent.t_patient.PatientCode + ")") : "Bộ phận", XuatHetHan = a.t_material_export_parent.XuatHetHan, BranchID = a.t_material_export_parent.BranchID }).Distinct();
+                    var query = (from a in source select new { ID = a.ID_Parent, Code = a.t_material_export_parent.Code, DateExport = a.t_material_export_parent.DateExport, EmployeeName = a.t_material_export_parent.t_employee.EmployeeName, Notes = a.t_material_export_parent.Notes, EmployeeID = a.t_material_export_parent.EmployeeID, PatientName = (a.t_material_export_parent.t_patient != null) ? (a.t_material_export_parent.t_patient.PatientName + " (" + a.t_material_export_parent.t_patient.PatientCode + ")") : "Bộ phận", XuatHetHan = a.t_material_export_parent.XuatHetHan, BranchID = a.t_material_export_parent.BranchID }).Distinct();
                     if (!string.IsNullOrEmpty(txt_Search_Xuat.Text))
                     {
                         string key_paName = txt_Search_Xuat.Text.ToLower().Trim();
@@ -218,7 +218,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     IQueryable<t_material_export> source = from a in DataLinq.entities.t_material_export
                                                            where a.t_patient.PatientName.ToLower().Contains(key2)
                                                            select a;
-                    var query = (from a in source select new { ID = a.ID_Parent, Code = a.t_material_export_parent.Code, DateExport = a.t_material_export_parent.DateExport, EmployeeName = a.t_employee.EmployeeName, Notes = a.t_material_export_parent.Notes, EmployeeID = a.t_material_export_parent.EmployeeID, PatientName = (a.t_material_export_parent.t_patient != null) ? (a.t_material_export_parent.t_patient.PatientName + " (" + a.t_material_export_parent.t_patient.PatientCode + ")") : "Bộ phận", XuatHetHan = a.t_material_export_parent.XuatHetHan, BranchID = a.t_material_export_parent.BranchID }).Distinct();
+                    var query = (from a in source select new { ID = a.ID_Parent, Code = a.t_material_export_parent.Code, DateExport = a.t_material_export_parent.DateExport, EmployeeName = a.t_material_export_parent.t_employee.EmployeeName, Notes = a.t_material_export_parent.Notes, EmployeeID = a.t_material_export_parent.EmployeeID, PatientName = (a.t_material_export_parent.t_patient != null) ? (a.t_material_export_parent.t_patient.PatientName + " (" + a.t_material_export_parent.t_patient.PatientCode + ")") : "Bộ phận", XuatHetHan = a.t_material_export_parent.XuatHetHan, BranchID = a.t_material_export_parent.BranchID }).Distinct();
                     if (!string.IsNullOrEmpty(txt_MaXuat.Text))
                     {
                         string key_maxuat = txt_MaXuat.Text.ToLower().Trim();
