@@ -628,7 +628,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
                      if (Variable._rightIDs.Contains(1564) || Variable._rightIDs.Contains(1565))
                     {
-                        tab_ChuyenVT.PageVisible = true;
+                        tab_ChuyenVT.PageVisible = !(Variable._app_Active == "home" || Variable._app_Active == "local" || Variable._count_branch == 1);
                         if (!Variable._rightIDs.Contains(1565))
                         {
                             btn_Chuyen.Enabled = false;
