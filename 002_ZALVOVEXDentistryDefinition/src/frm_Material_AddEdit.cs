@@ -148,8 +148,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 #region Chọn nhóm vật tư
 
                 // Index 0 is treated as the prompt row passed to FillLookUpEdit_SelectedIndex.
-                // This check applies only while MaterialID is 0, so edits skip it.
-                if (lookUp_GroupMaterial.ItemIndex == 0 && recordMaterial.MaterialID == 0)
+                // This check applies to both new and edited records.
+                if (lookUp_GroupMaterial.ItemIndex == 0)
                 {
                     Utils.ShowMessageBox_Warning("Nhóm vật tư chưa được chọn.", CatchObject._messageBoxTitle);
                     lookUp_GroupMaterial.Focus();
@@ -160,7 +160,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
                 #region Không cho phép để tên vật tư trống
 
-                if (string.IsNullOrEmpty(txt_Name.Text))
+                if (string.IsNullOrWhiteSpace(txt_Name.Text))
                 {
                     Utils.ShowMessageBox_Warning("Bạn chưa nhập vào tên vật tư", CatchObject._messageBoxTitle);
                     txt_Name.Focus();
@@ -171,8 +171,8 @@ namespace ZALVOVEX.Dentistry.Definition
 
                 #region Chọn đơn vị tính
 
-                // As with the group, the prompt row is rejected only for new records.
-                if (lookUp_Unit.ItemIndex == 0 && recordMaterial.MaterialID == 0)
+                // As with the group, the prompt row is rejected for new and edited records.
+                if (lookUp_Unit.ItemIndex == 0)
                 {
                     Utils.ShowMessageBox_Warning("Đơn vị tính chưa được chọn.", CatchObject._messageBoxTitle);
                     lookUp_Unit.Focus();
