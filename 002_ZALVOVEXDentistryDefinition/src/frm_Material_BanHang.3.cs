@@ -70,9 +70,9 @@ namespace ZALVOVEX.Dentistry.Definition
             }
 
             // The default material group comes from the DefaultGroupSales config row; if that row
-            // is missing, _groupVatLieu is null and the next line throws.
+            // is missing, _groupVatLieu is null and no group is preselected.
             t_config_server _groupVatLieu = DataLinq.entities.t_config_server.Where(a => a.Script == "DefaultGroupSales").FirstOrDefault();
-            Utils.FillLookUpEdit_SelectedIndex(lookUp_NhomVatLieu, "t_material_group", "MaterialGroupID", "MaterialGroupName", "- - - - - - - - Tất cả nhóm - - - - - - - -", Convert.ToInt32(_groupVatLieu.Value));
+            Utils.FillLookUpEdit_SelectedIndex(lookUp_NhomVatLieu, "t_material_group", "MaterialGroupID", "MaterialGroupName", "- - - - - - - - Tất cả nhóm - - - - - - - -", _groupVatLieu != null ? Convert.ToInt32(_groupVatLieu.Value) : (int?)null);
 
             gridView_Vatlieu_Thuoc.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_Vatlieu_Thuoc_CellValueChanged);
             txt_Search.Focus();
