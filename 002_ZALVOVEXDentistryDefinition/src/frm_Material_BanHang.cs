@@ -80,6 +80,8 @@ namespace ZALVOVEX.Dentistry.Definition
                         if (sl == 0) sl = 1;
 
                         row["SL"] = sl;
+                        if (material.UnitID_QD != null && material.Tile_QD != null)
+                            row["SL_QD"] = sl * material.Tile_QD;
                         // Reopens the cell editor so the user can correct the quantity right away.
                         gridView_Vatlieu_Thuoc.ShowEditor();
                     }
