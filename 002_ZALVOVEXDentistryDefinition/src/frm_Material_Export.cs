@@ -44,6 +44,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // call.
                 BeginInvoke(new MethodInvoker(() =>
                 {
+                    try
+                    {
                     tableSourceVatLieu_Thuoc = Utils.ContructorDataTableColumns(new string[] { "MaterialID", "MaterialCode", "MaterialName", "SL", "SL_QD", "DVT", "DVT_QD", "Gia", "Gia_QD", "ThanhTien", "SL_Edit" });
                     // MaterialID is the key, so Rows.Find can match merged or duplicate materials.
                     tableSourceVatLieu_Thuoc.PrimaryKey = new DataColumn[] { tableSourceVatLieu_Thuoc.Columns[0] };
@@ -89,7 +91,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
                     // LOAD EDIT LOOKUP VẬT LIỆU //
                     //NhomVatLieu
-                    Utils.FillLookUpEdit_SelectedIndex(lookUp_NhomVatLieu, "t_material_group", "MaterialGroupID", "MaterialGroupName", "- - - - - - - - Tất cả nhóm - - - - - - - -", Convert.ToInt32(DataLinq.entities.t_config_server.Where(a => a.Script == "DefaultGroupExport").FirstOrDefault().Value));
+                    Utils.FillLookUpEdit_SelectedIndex(lookUp_NhomVatLieu, "t_material_group", "MaterialGroupID", "MaterialGroupName", "- - - - - - - - Tất cả nhóm - - - - - - - -", Convert.ToInt32(DataLinq.entities.t_config_server.Where(a => a.Script == "DefaultGroupExport").Select(a => a.Value).FirstOrDefault() ?? "0"));
 
                     //Thiết lập sự kiện Cell_Value_Changed
                     gridView_Vatlieu_Thuoc.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_Vatlieu_Thuoc_CellValueChanged);
@@ -116,6 +118,11 @@ namespace ZALVOVEX.Dentistry.Definition
                             Gia_QD_Rigth.Visible = false;
                             ThanhTien_Rigth.Visible = false;
                         }
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("frm_Material_Import_AddEdit_Load", ex);
                     }
                 }));
             }
@@ -454,6 +461,8 @@ namespace ZALVOVEX.Dentistry.Definition
                         if (sl_ql == 0) sl_ql = 1;
 
                         row["SL"] = sl_ql;
+                        if (material.UnitID_QD != null && material.Tile_QD != null)
+                            row["SL_QD"] = sl_ql * material.Tile_QD;
                         gridView_Vatlieu_Thuoc.ShowEditor();
                     }
                     else if (recordMaterialExport.ID > 0 && sl_ql > (float.Parse(row["SL_Edit"].ToString()) + sl_inventory))
@@ -463,6 +472,8 @@ namespace ZALVOVEX.Dentistry.Definition
                         if (sl_ql == 0) sl_ql = 1;
 
                         row["SL"] = sl_ql;
+                        if (material.UnitID_QD != null && material.Tile_QD != null)
+                            row["SL_QD"] = sl_ql * material.Tile_QD;
                         gridView_Vatlieu_Thuoc.ShowEditor();
                     }
 
