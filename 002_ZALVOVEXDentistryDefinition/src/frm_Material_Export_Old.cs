@@ -121,7 +121,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     lookUp_NhomVatLieu.FillLookUpEdit_SelectedIndex("t_material_group", "MaterialGroupID",
                                                                     "MaterialGroupName",
                                                                     "- - - - - - - - Tất cả nhóm - - - - - - - -",
-                                                                    Convert.ToInt32(configDefaultGroupMaterial.Value));
+                                                                    configDefaultGroupMaterial == null ? 0 : Convert.ToInt32(configDefaultGroupMaterial.Value));
 
                     // Handlers are attached only after every lookup has its initial value, so
                     // filling the lookups does not trigger repeated stock reloads.
