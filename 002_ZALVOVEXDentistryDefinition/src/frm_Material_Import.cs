@@ -55,6 +55,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // code below reads them.
                 this.BeginInvoke(new MethodInvoker(delegate
                 {
+                  try
+                  {
                     // With a single branch, or in the "home" or "local" modes, the store picker is
                     // hidden. Line 1168 then preselects the user's own branch, because the picker
                     // is not visible.
@@ -144,6 +146,8 @@ namespace ZALVOVEX.Dentistry.Definition
                     date_NgayNhap.Properties.MaxValue = ZALVOVEX.Utilities.NtpTime.GetNetworkTime();
 
                     Utils.Gridview_CreateEvent_Fillter(new GridView[]{gridView_Vatlieu_Thuoc, gridView_Vatlieu_Search});
+                  }
+                  catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("frm_Material_Import_AddEdit_Load", ex); }
                 }));
             }
             catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("frm_Material_Import_AddEdit_Load", ex); }
