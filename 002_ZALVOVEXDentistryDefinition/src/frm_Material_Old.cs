@@ -284,7 +284,9 @@ namespace ZALVOVEX.Dentistry.Definition
             catch (Exception ex)
             {
                 // Any failure while building the screen is shown as a message and the method stops
-                // at that step. Later steps, such as hiding tabs by rights, are then skipped.
+                // at that step. Later steps are then skipped, so restricted roles get every tab hidden.
+                if (Variable._userLogin.RightKind == "Treatment" || Variable._userLogin.RightKind == "Recipients")
+                    tab_VatLieuTrongKho.PageVisible = tab_NhapVatLieu.PageVisible = tab_VatLieuDung.PageVisible = tab_HoanLai.PageVisible = tab_HanDung.PageVisible = false;
                 Utils.ShowMessageBox_ErrorCode("ContructorMaterial", ex);
             }
         }
@@ -346,10 +348,9 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     gridView_Group.FocusedRowHandle = 1;
                     gridView_Group.SelectRow(1);
-                    // Binds the row at handle 0, the "all groups" row, while focus and selection
-                    // were set to handle 1 above; the child list therefore shows the all-groups
-                    // content even though the grid highlights the first real group.
-                    BindingRecordForGroup(0);
+                    // Binds the row that the grid actually focused, so the child list matches
+                    // the highlighted group.
+                    BindingRecordForGroup(gridView_Group.FocusedRowHandle);
                 }
                 gridView_Group.FocusedRowChanged += new FocusedRowChangedEventHandler(gridView_Group_FocusedRowChanged);
             }
