@@ -38,6 +38,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // form's controls exist and can be filled and focused.
                 BeginInvoke(new Action(() =>
                 {
+                  try
+                  {
                     // Only the two admin right kinds skip these checks; any other user is limited
                     // by the right IDs below.
                     if (!(Variable._userLogin.RightKind == "Administrator" || Variable._userLogin.RightKind == "Admin"))
@@ -80,7 +82,7 @@ namespace ZALVOVEX.Dentistry.Definition
                     // The default material group comes from the "DefaultGroupExport" config row,
                     // and its Value must convert to an int.
                     t_config_server tCosn = DataLinq.entities.t_config_server.Where(a => a.Script == "DefaultGroupExport").FirstOrDefault();
-                    Utils.FillLookUpEdit_SelectedIndex(lookUp_NhomVatLieu, "t_material_group", "MaterialGroupID", "MaterialGroupName", "- - - - - - - - Tất cả nhóm - - - - - - - -", Convert.ToInt32(tCosn.Value));
+                    Utils.FillLookUpEdit_SelectedIndex(lookUp_NhomVatLieu, "t_material_group", "MaterialGroupID", "MaterialGroupName", "- - - - - - - - Tất cả nhóm - - - - - - - -", tCosn != null ? Convert.ToInt32(tCosn.Value) : 0);
                     // Handlers are attached only after the lookups are filled, so the first fill
                     // does not trigger stock reloads before the tables exist.
                     gridView_Vatlieu_Thuoc.CellValueChanged += gridView_Vatlieu_Thuoc_CellValueChanged;
@@ -100,9 +102,10 @@ namespace ZALVOVEX.Dentistry.Definition
                     tableSourceVatLieu_Thuoc.PrimaryKey = new DataColumn[] { tableSourceVatLieu_Thuoc.Columns[0] };
                     gridControl_VatLieu_Thuoc.DataSource = tableSourceVatLieu_Thuoc;
                     Function.CustomColumnDisplayText(gridView_Vatlieu_Thuoc, new string[] { "Gia_Rigth", "Gia_QD_Rigth", "ThanhTien_Rigth" }, "n0");
-                    // The target store starts on the second entry, so it differs from the source
-                    // store, which starts on the first.
-                    lookUp_DenKhoa.ItemIndex = 1;
+                    // For a new transfer, the target store starts on the second entry, so it
+                    // differs from the source store, which starts on the first.
+                    if (recordMaterialTranfer_Temp.TranferID == 0)
+                        lookUp_DenKhoa.ItemIndex = 1;
                     // Capping the date at network time keeps users from picking a future transfer
                     // date, which would pull in receipts not yet made.
                     date_NgayXuat.Properties.MaxValue = NtpTime.GetNetworkTime();
@@ -116,6 +119,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     // value was set; this builds the first stock list.
                     lookUp_TuKhoa_EditValueChanged(null, null);
                     Utils.Gridview_CreateEvent_Fillter(gridView_Vatlieu_Thuoc, gridView_Vatlieu_Search);
+                  }
+                  catch (Exception ex)
+                  {
+                      Utils.ShowMessageBox_ErrorCode("frm_Material_Import_AddEdit_Load", ex);
+                  }
                 }));
             }
             catch (Exception ex)
@@ -361,10 +369,13 @@ namespace ZALVOVEX.Dentistry.Definition
                     }
 
                     // The check is in base units against the source store's remaining stock.
-                    if (slNhap > float.Parse(rowMaterial["Inventory_Left"].ToString()))
+                    if (slNhap > (rowMaterial != null ? float.Parse(rowMaterial["Inventory_Left"].ToString()) : Material_Inventory(id)))
                     {
                         Utils.ShowMessageBox_Warning("Hiện tại số lượng tồn kho của vật tư '" + rowView["MaterialName"].ToString() + "'\nkhông đủ so với số lượng mà bạn vừa nhập.", CatchObject._messageBoxTitle);
                         rowView["SL"] = 1;
+                        slNhap = 1;
+                        if (material.UnitID_QD != null && material.Tile_QD != null)
+                            rowView["SL_QD"] = slNhap * material.Tile_QD;
                         gridView_Vatlieu_Thuoc.ShowEditor();
                     }
 
