@@ -73,8 +73,8 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// These shortcuts only act on the location grid; the department grid has no keyboard
         /// shortcuts. They reach the form because KeyPreview is set in the designer. They call the
-        /// handlers directly, so they still run when the matching button has been disabled by
-        /// rights.
+        /// handlers directly, but only while the matching button is enabled, so rights still
+        /// apply.
         /// </summary>
         private void frm_Function_KeyDown(object sender, KeyEventArgs e)
         {
@@ -83,13 +83,13 @@ namespace ZALVOVEX.Dentistry.Definition
                 switch (e.KeyData)
                 {
                     case Keys.Control | Keys.N:
-                        btn_Add_Click(null, null);
+                        if (btn_Add.Enabled) btn_Add_Click(null, null);
                         break;
                     case Keys.Control | Keys.E:
-                        btn_Edit_Click(null, null);
+                        if (btn_Edit.Enabled) btn_Edit_Click(null, null);
                         break;
                     case Keys.Delete:
-                        btn_Del_Click(null, null);
+                        if (btn_Del.Enabled) btn_Del_Click(null, null);
                         break;
                 }
             }
@@ -118,9 +118,11 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // BeginInvoke queues the load until Load has returned, so tableSource stays null
                 // until the delegate runs. An exception inside the delegate happens later, outside
-                // this try, and is not caught by this handler.
+                // this try, and is caught by the delegate's own try.
                 this.BeginInvoke((Action)delegate
                 {
+                    try
+                    {
                     // Column order matters: the edit and delete handlers read row[0] as NoiKhamID.
                     tableSource = Utilities.Utils.ContructorDataTableColumns(new string[] { "NoiKhamID", "NoiKhamName", "STT", "CacKhoaKham" });
                     foreach (var item in DataLinq.entities.t_noikham.OrderBy(f => f.STT).ToList())
@@ -142,6 +144,11 @@ namespace ZALVOVEX.Dentistry.Definition
                             khoaKham);
                     }
                     gridControl_NoiKham.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utilities.Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 });
             }
             catch (Exception ex)
@@ -164,7 +171,15 @@ namespace ZALVOVEX.Dentistry.Definition
 
                     // The location is saved before its links are added, so each t_noikham_khoakham
                     // row refers to a location that already exists.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_noikham.Detach(frm.recordNoiKham);
+                        throw;
+                    }
 
                     string madmEncounterTypeKhoaKham = "";
 
@@ -339,7 +354,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // Only a double-click on a data cell opens the editor; clicks on headers or empty
                 // space are ignored.
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info = this.gridView_NoiKham.CalcHitInfo((e as MouseEventArgs).Location);
-                if (info.InRowCell)
+                if (info.InRowCell && btn_Edit.Enabled)
                 {
                     btn_Edit_Click(null, null);
                 }
@@ -358,6 +373,8 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 this.BeginInvoke((Action)delegate
                 {
+                    try
+                    {
                     // If the conversion returns null, for example when there are no departments,
                     // an empty table with the same three columns is built so the grid still has
                     // columns to bind.
@@ -366,6 +383,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource_Khoa = Utilities.Utils.ContructorDataTableColumns(new string[] { "KhoaKhamID", "KhoaKhamName", "STT" }); 
                     }
                     gridControl_KhoaKham.DataSource = tableSource_Khoa;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utilities.Utils.ShowMessageBox_ErrorCode("BindingAllRecord_Khoa", ex);
+                    }
                 });
             }
             catch (Exception ex)
@@ -386,7 +408,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     DataLinq.entities.t_khoakham.AddObject(frm.recordKhoaKham);
 
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_khoakham.Detach(frm.recordKhoaKham);
+                        throw;
+                    }
 
                     // The values must follow the column order KhoaKhamID, KhoaKhamName, STT.
                     tableSource_Khoa.Rows.Add(frm.recordKhoaKham.KhoaKhamID, frm.recordKhoaKham.KhoaKhamName, frm.recordKhoaKham.STT);
@@ -500,7 +530,7 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info = this.gridView_KhoaKham.CalcHitInfo((e as MouseEventArgs).Location);
-                if (info.InRowCell)
+                if (info.InRowCell && btn_Edit_Khoa.Enabled)
                 {
                     btn_Edit_Khoa_Click(null, null);
                 }
