@@ -156,12 +156,14 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // The query and grid fill are queued with BeginInvoke rather than run straight
-                // away. Exceptions raised inside the delegate are therefore not caught by the try
-                // block around it.
+                // away. Exceptions raised inside the delegate are therefore caught by its own try,
+                // not by the block around it.
                 BeginInvoke(
                     (MethodInvoker)
                         delegate
                         {
+                            try
+                            {
                             var table = from f in DataLinq.entities.t_operation select f;
                             // Users who are not administrators see only services for all branches
                             // (BranchID null) and services for their own branch.
@@ -230,6 +232,11 @@ namespace ZALVOVEX.Dentistry.Definition
                             }
 
                             gridControl1.DataSource = tableSource;
+                            }
+                            catch (Exception ex)
+                            {
+                                Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                            }
                         });
             }
 
@@ -383,9 +390,8 @@ namespace ZALVOVEX.Dentistry.Definition
                     row["BranchID"] = _frm_edit.recordOperation.BranchID != null ? _frm_edit.recordOperation.BranchID : -1;
                     row["Notes"] = _frm_edit.recordOperation.Notes;
                     row["UnitName"] = _frm_edit.recordOperation.UnitName;
-                    // Unlike the load path, a null AppointActive is written into the row as is and
-                    // is not turned into false.
-                    row["AppointActive"] = _frm_edit.recordOperation.AppointActive;
+                    // As in the load path, a null AppointActive is turned into false.
+                    row["AppointActive"] = _frm_edit.recordOperation.AppointActive == null ? false : _frm_edit.recordOperation.AppointActive.Value;
                     row["AppointContent"] = _frm_edit.recordOperation.AppointContent;
                     row["AppointNumber"] = _frm_edit.recordOperation.AppointNumber;
                     row["ThueVAT"] = _frm_edit.recordOperation.ThueVAT != null ? _frm_edit.recordOperation.ThueVAT + " %" : "";
