@@ -128,6 +128,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // runs, tableSourceThuThuat stays null.
                 this.BeginInvoke(new Action(() =>
                     {
+                        try
+                        {
                         var q = DataLinq.entities.t_operation_template.OrderBy(o => o.TempName);
                         tableSourceThuThuat = Utils.LINQToDataTable(q);
                         // When the query gives no table, an empty table with the same three
@@ -138,6 +140,11 @@ namespace ZALVOVEX.Dentistry.Definition
                             tableSourceThuThuat = Utils.ContructorDataTableColumns(new string[] { "OperTempID", "TempName", "Notes" });
                         }
                         gridControl_ThuThuat.DataSource = tableSourceThuThuat;
+                        }
+                        catch (Exception ex)
+                        {
+                            Utils.ShowMessageBox_ErrorCode("BindingAllRecord_ThuThuat", ex);
+                        }
                     }));
             }
             catch (Exception Err)
@@ -337,7 +344,7 @@ namespace ZALVOVEX.Dentistry.Definition
             }
             catch (Exception Err)
             {
-                transaction.Rollback();
+                if (transaction != null) transaction.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_Del_ThuThuat_Click", Err);
             }
             finally
@@ -376,18 +383,20 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 this.BeginInvoke(new Action(() =>
                     {
+                        try
+                        {
                         if (rowIndex < 0)
                         {
-                            tableSourceThuThuat_VatLieu.Rows.Clear();
+                            if (tableSourceThuThuat_VatLieu != null) tableSourceThuThuat_VatLieu.Rows.Clear();
                         }
                         else
                         {
                             DataRowView recordSelect = (DataRowView)gridControl_ThuThuat.MainView.GetRow(rowIndex);
-                            // This also updates recordOperationTempID, which the material add
-                            // button depends on.
-                            recordOperationTempID = int.Parse(recordSelect["OperTempID"].ToString());
                             if (recordSelect != null)
                             {
+                                // This also updates recordOperationTempID, which the material add
+                                // button depends on.
+                                recordOperationTempID = int.Parse(recordSelect["OperTempID"].ToString());
                                 // Each row carries OperTempID and MaterialID in columns 0 and 1.
                                 // Remove and cell save read them back by position to find the link
                                 // record.
@@ -409,6 +418,11 @@ namespace ZALVOVEX.Dentistry.Definition
                                 }
                                 gridControl_VatLieu_ThuThuat.DataSource = tableSourceThuThuat_VatLieu;
                             }
+                        }
+                        }
+                        catch (Exception ex)
+                        {
+                            Utils.ShowMessageBox_ErrorCode("BindingMaterialForOperation", ex);
                         }
                     }));
             }
