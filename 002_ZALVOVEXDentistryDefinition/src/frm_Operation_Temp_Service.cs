@@ -45,6 +45,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // before any handler that uses it is attached.
                 BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     // The connection string template gets this module's entity container name put
                     // in place of "EntitiesName".
                     DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Definition"));
@@ -62,6 +64,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     BindingTemplate();
 
                     Function.FinderData_GridControl(gridView_NhomMau, txt_TextFind_NhomMau, btn_Find_NhomMau, btn_Clear_NhomMau);
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("frm_Prescriptions_Template_Load", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -90,6 +97,8 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     var record = from f in DataLinq.entities.t_operation_template_service
                                  orderby f.TempServiceName
                                  select new
@@ -109,6 +118,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSourceNhomMau = Utils.ContructorDataTableColumns(new string[] { "OperServiceTempID", "TempServiceName", "Notes" });
                     }
                     gridControl_NhomMau.DataSource = tableSourceNhomMau;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingTemplate", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -337,7 +351,7 @@ namespace ZALVOVEX.Dentistry.Definition
             catch (Exception ex)
             {
                 Utils.Close_WaitDialogForm();
-                transaction.Rollback();
+                if (transaction != null) transaction.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_Del_NhomMau_Click", ex);
             }
             finally
