@@ -295,7 +295,7 @@ namespace ZALVOVEX.Dentistry.Definition
                             // When quantity or price changes, the percent is kept and the discount
                             // cost is worked out again from it. A 10 percent discount on 200000
                             // grows from 20000 to 60000 when the quantity goes from 1 to 3.
-                            discountPercent = Convert.ToInt32(gridRow["DiscountPercent"]);
+                            discountPercent = Convert.ToDecimal(gridRow["DiscountPercent"]);
                             discountCost = (UnitPrice1 * (decimal)Number1 * discountPercent) / 100;
                             gridRow["DiscountCost"] = discountCost;
                         }
