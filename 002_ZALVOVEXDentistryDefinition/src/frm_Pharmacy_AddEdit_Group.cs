@@ -42,16 +42,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 else
                 {
                     // The duplicate check compares lower-cased names against the trimmed input,
-                    // skipping deleted rows, so "Abc " matches an existing "abc". It queries
-                    // t_material_group, not the pharmacy group table.
-                    t_material_group group = DataLinq.entities.t_material_group.Where<t_material_group>(i => ((i.MaterialGroupName.ToLower() == this.txt_Name.Text.ToLower().Trim()) && !i.IsDelete)).FirstOrDefault<t_material_group>();
+                    // so "Abc " matches an existing "abc". It queries the pharmacy group table.
+                    t_pharmacy_group group = DataLinq.entities.t_pharmacy_group.Where<t_pharmacy_group>(i => ((i.PharmacyGroupName.ToLower() == this.txt_Name.Text.ToLower().Trim()))).FirstOrDefault<t_pharmacy_group>();
                     // A new record (ID zero or below) may not reuse any existing name.
                     if ((group != null) && (this.recordPharmacyGroup.PharmacyGroupID <= 0))
                     {
                         Utils.ShowMessageBox_Warning("Tên nhóm hiệu thuốc này đã tồn tại, vui lòng nhập tên khác.", CatchObject._messageBoxTitle);
                         this.txt_Name.Focus();
                     }
-                    else if ((group != null) && (group.MaterialGroupID != this.recordPharmacyGroup.PharmacyGroupID))
+                    else if ((group != null) && (group.PharmacyGroupID != this.recordPharmacyGroup.PharmacyGroupID))
                     {
                         Utils.ShowMessageBox_Warning("Tên nhóm hiệu thuốc này đã tồn tại, vui lòng nhập tên khác.", CatchObject._messageBoxTitle);
                         this.txt_Name.Focus();
