@@ -47,9 +47,11 @@ namespace ZALVOVEX.Dentistry.Definition
 			try
 			{
 				// BeginInvoke runs this block after Load returns, so exceptions thrown inside it
-				// are not caught by the surrounding try.
+				// are caught by its own try, not by the surrounding one.
 				this.BeginInvoke( (System.Action)( () =>
 				{
+					try
+					{
 					#region Assign
 
 					// The placeholder "EntitiesName" in the shared connection string is swapped
@@ -81,6 +83,11 @@ namespace ZALVOVEX.Dentistry.Definition
 					// The find box, find button and clear button are wired to the template grid
 					// only.
 					Utils.Gridview_CreateEvent_Fillter(this.gridView_HieuThuoc);
+					}
+					catch (Exception ex)
+					{
+						Utils.ShowMessageBox_ErrorCode("frm_Prescriptions_Template_Load", ex);
+					}
 				}) );
 			}
 			catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("frm_Prescriptions_Template_Load", ex); }
@@ -289,9 +296,13 @@ namespace ZALVOVEX.Dentistry.Definition
 			{
 				if (listBox_NhomHieuThuoc.SelectedItem == null) { Utils.ShowMessageBox_Warning("Không có nhóm hiệu thuốc nào được chọn.", CatchObject._messageBoxTitle); return; }
 
-				// Only SelectedValue is checked, so with several groups selected group 24 may
-				// still be among them.
+				// Every selected group is checked, so group 24 is refused even when it is not
+				// the primary selection.
 				if (Convert.ToInt32(listBox_NhomHieuThuoc.SelectedValue) == 24) { Utils.ShowMessageBox_Error("Đây là nhóm hiệu thuốc mặc định không thể thao tác!", CatchObject._messageBoxTitle); return; }
+				foreach (var item in listBox_NhomHieuThuoc.SelectedItems)
+				{
+					if (Convert.ToInt32((item as DataRowView)[0]) == 24) { Utils.ShowMessageBox_Error("Đây là nhóm hiệu thuốc mặc định không thể thao tác!", CatchObject._messageBoxTitle); return; }
+				}
 
 				if (DevExpress.XtraEditors.XtraMessageBox.Show("Bạn thật sự muốn xóa nhóm hiệu thuốc đang chọn và tất cả hiệu thuốc thuộc nhóm này?", CatchObject._messageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) return;
 				Utils.Show_WaitDialogForm(listBox_NhomHieuThuoc.SelectedItems.Count, "Vui lòng chờ...", "Đang xóa dữ liệu", new System.Drawing.Size(160, 50));
@@ -580,10 +591,17 @@ namespace ZALVOVEX.Dentistry.Definition
 				// run.
 				this.BeginInvoke( (System.Action)(() =>
 				{
+					try
+					{
 					var result = DataLinq.entities.t_prescriptions_template.OrderBy(f => f.PrescriptionsTemplateName);
 					tableSourceNhomMau = Utils.LINQToDataTable(result);
 					if (tableSourceNhomMau == null) { tableSourceNhomMau = Utils.ContructorDataTableColumns(new string[] { "PrescriptionsTemplateID", "PrescriptionsTemplateName", "HelpAdvice", "ChanDoan", "DieuTri", "SoNgayDung", "HinhThucDieuTri" }); }
 					gridControl_NhomMau.DataSource = tableSourceNhomMau;
+					}
+					catch (Exception ex)
+					{
+						Utils.ShowMessageBox_ErrorCode("BindingTemplate", ex);
+					}
 				}) );
 			}
 			catch (Exception ex)
