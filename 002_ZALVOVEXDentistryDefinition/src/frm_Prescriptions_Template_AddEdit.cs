@@ -38,6 +38,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // caught by the surrounding try.
                 this.BeginInvoke((System.Action)(() =>
                 {
+                    try
+                    {
                     // Both spins accept whole numbers only ("n0"). Save later reads their Text
                     // through Convert.ToInt32, which relies on this.
                     Utils.MaskEditFor_Control_NoChanging(spin_SoNgay, MaskType.Numeric, "n0", true, 0, 5, 1);
@@ -102,6 +104,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     gridView_Vatlieu_Thuoc.InvalidRowException += new InvalidRowExceptionEventHandler(gridView_Vatlieu_Thuoc_InvalidRowException);
                     gridView_Vatlieu_Thuoc.ValidateRow += new ValidateRowEventHandler(gridView_Vatlieu_Thuoc_ValidateRow);
                     txt_Name.Focus();
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("frm_Prescriptions_AddEdit_Load", ex);
+                    }
                 }));
             }
             catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("frm_Prescriptions_AddEdit_Load", ex); }
@@ -154,9 +161,10 @@ namespace ZALVOVEX.Dentistry.Definition
                 }
                 else
                 {
-                    // Rows.Find searches the table's primary key, which is column 0 (STT). A match
-                    // on a different row than the one being edited marks the name as a duplicate.
-                    DataRow row = tableSourcePharmacy.Rows.Find(_TenHieuThuoc);
+                    // The name column is searched across the table's rows. A match on a different
+                    // row than the one being edited marks the name as a duplicate.
+                    DataRow currentRow = view.GetDataRow(e.RowHandle);
+                    DataRow row = tableSourcePharmacy.Rows.Cast<DataRow>().FirstOrDefault(r => r != currentRow && r[TenHieuThuoc.FieldName].ToString() == _TenHieuThuoc.ToString());
                     if (row != null && view.GetDataRow(e.RowHandle) != row)
                     {
                         e.Valid = false;
@@ -183,8 +191,8 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 DataRow row = gridView_Vatlieu_Thuoc.GetDataRow(e.RowHandle);
-                // A new row is numbered by the row count at the moment it is created.
-                row[STT.FieldName] = gridView_Vatlieu_Thuoc.RowCount;
+                // A new row is numbered one above the highest STT already in the table.
+                row[STT.FieldName] = tableSourcePharmacy.Rows.Cast<DataRow>().Select(r => { int n; int.TryParse(r[STT.FieldName].ToString(), out n); return n; }).DefaultIfEmpty(0).Max() + 1;
             }
             catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("gridView_Vatlieu_Thuoc_InitNewRow", ex); }
         }
