@@ -61,9 +61,14 @@ namespace ZALVOVEX.Dentistry.Definition
         {
             try
             {
-                // Unlike Load, this does not check for null, so a missing "PriceUSD" row throws
-                // here and the catch shows the error instead of saving.
+                // If no "PriceUSD" row exists yet, one is created here before saving.
                 config = DataLinq.entities.t_config_server.Where(a => a.Script == "PriceUSD").FirstOrDefault();
+                if (config == null)
+                {
+                    config = new t_config_server();
+                    config.Script = "PriceUSD";
+                    DataLinq.entities.t_config_server.AddObject(config);
+                }
                 // Stored as "rate,date", the same comma layout Load splits, so element 0 is always
                 // the rate; the date part uses the current culture's DateTime.ToString format.
                 config.Value = spin_Price.Value + "," + date_UpdateDate.DateTime.ToString();
