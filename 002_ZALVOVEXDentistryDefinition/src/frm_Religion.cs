@@ -172,6 +172,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 //begininvoke
                 this.BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     // This runs posted to the message loop after Load, so tableSource is still
                     // null until it runs; an add started before then would fail on tableSource.
                     tableSource = Utils.LINQToDataTable(DataLinq.entities.t_religion.OrderBy(f => f.ReligionName));
@@ -184,6 +186,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     }
 
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
