@@ -129,7 +129,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 // nothing useful for such a handle.
                 if (gridView_Field.FocusedRowHandle < 0)
                 {
-                    tableSource_Field.Rows.Clear();
+                    tableSource_Room.Rows.Clear();
                     tableSource_Bed.Rows.Clear();
                     return;
                 }
@@ -214,7 +214,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Loads departments sorted by name and then loads the rooms of the first one. The work is
         /// posted with BeginInvoke, so it runs after the current handler returns; exceptions thrown
-        /// inside the lambda are not caught by this try block.
+        /// inside the lambda are caught by the lambda's own try block.
         /// </summary>
         private void BindingField()
         {
@@ -224,6 +224,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // the grids hold any data.
                 BeginInvoke((Action)(() =>
                 {
+                    try
+                    {
                     // Bảng các khoa phòng
                     tableSource_Field = Utils.LINQToDataTable(from f in DataLinq.entities.t_field
                                                               orderby f.FieldName
@@ -237,6 +239,11 @@ namespace ZALVOVEX.Dentistry.Definition
 
                     // Nếu có dữ liệu --> load các phòng đã có theo Khoa
                     if (tableSource_Field.Rows.Count > 0) BindingRoom(Convert.ToInt32(tableSource_Field.Rows[0][0]));
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingField", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -261,6 +268,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // run decides which department's rooms are shown.
                 BeginInvoke((Action)(() =>
                 {
+                    try
+                    {
                     // Bảng các Phòng
                     tableSource_Room = Utils.LINQToDataTable(from a in DataLinq.entities.t_room
                                                              where a.FieldID == fieldID
@@ -296,6 +305,11 @@ namespace ZALVOVEX.Dentistry.Definition
 
                     // Nếu có dữ liệu --> load các giường đã có theo phòng
                     if (tableSource_Room.Rows.Count > 0) BindingBed(Convert.ToInt32(tableSource_Room.Rows[0][0]));
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingRoom", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -457,9 +471,12 @@ namespace ZALVOVEX.Dentistry.Definition
                     return;
                 }
 
-                // Deletion is refused whenever any row is selected in the bed grid. That grid
-                // shows the beds of the room loaded there.
-                if (gridView_Bed.SelectedRowsCount > 0)
+                // Deletion is refused when any selected room still has beds in the database.
+                if (gridView_Room.GetSelectedRows().Any(h =>
+                    {
+                        int rid = int.Parse(gridView_Room.GetDataRow(h)["RoomID"].ToString());
+                        return DataLinq.entities.t_room_bed.Any(b => b.RoomID == rid);
+                    }))
                 {
                     Utils.ShowMessageBox_Warning("Không thể xóa phòng này vì đã tồn tại giường bệnh.", CatchObject._messageBoxTitle);
                     return;
@@ -555,6 +572,8 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 BeginInvoke((Action)(() =>
                 {
+                    try
+                    {
                     // Bảng các Giường
                     tableSource_Bed = Utils.LINQToDataTable(from a in DataLinq.entities.t_room_bed
                                                             where a.RoomID == roomID
@@ -575,6 +594,11 @@ namespace ZALVOVEX.Dentistry.Definition
 
                     // Đổ dữ liệu vào lưới
                     gridControl_Bed.DataSource = tableSource_Bed;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingBed", ex);
+                    }
                 }));
             }
             catch (Exception ex)
