@@ -102,10 +102,12 @@ namespace ZALVOVEX.Dentistry.Definition
         {
             try
             {
-                // BeginInvoke runs this after Load returns. An exception thrown inside the action
-                // is not caught by the try block around it.
+                // BeginInvoke runs this after Load returns, so an exception thrown inside the action
+                // is caught by the action's own try block.
                 Action action = () =>
                 {
+                    try
+                    {
                     var q = from a in DataLinq.entities.t_salary_phucap.AsEnumerable().OrderBy(x => x.TypeName)
                             select new { a.ID, a.TypeName, a.Money, a.Notes };
                     tableSource = Utils.LINQToDataTable(q);
@@ -114,6 +116,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     if (tableSource == null)
                         tableSource = Utils.ContructorDataTableColumns(new string[] { "ID", "TypeName", "Money", "Notes" });
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 };
                 BeginInvoke(action);
             }
