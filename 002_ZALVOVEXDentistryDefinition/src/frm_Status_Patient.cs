@@ -115,9 +115,11 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // Binding is posted through BeginInvoke, so it runs after Load returns; a query
-                // failure inside the delegate is not caught by this try block.
+                // failure inside the delegate is caught by the delegate's own try block.
                 BeginInvoke(new Action(delegate
                 {
+                  try
+                  {
                     tableSource = Utils.LINQToDataTable(DataLinq.entities.t_status_patient.OrderBy(f => f.Index));
                     // When the query yields no table, an empty one with the same columns is built,
                     // so Add can still append rows to tableSource.
@@ -126,6 +128,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource = Utils.ContructorDataTableColumns("ID", "Status", "Color_Text", "Color_Back", "Index", "Notes");
                     }
                     gridControl1.DataSource = tableSource;
+                  }
+                  catch (Exception exInner)
+                  {
+                    Utils.ShowMessageBox_ErrorCode("BindingAllRecord", exInner);
+                  }
                 }));
             }
             catch (Exception ex)
