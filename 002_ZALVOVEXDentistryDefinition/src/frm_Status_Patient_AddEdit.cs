@@ -54,7 +54,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 }
                 // Both sides are lowercased so the match ignores case; only the entered text is
                 // trimmed.
-                var query = (from i in DataLinq.entities.t_type_patient where i.TypeName.ToLower() == txt_Name.Text.ToLower().Trim() select i).FirstOrDefault();
+                var query = (from i in DataLinq.entities.t_status_patient where i.Status.ToLower() == txt_Name.Text.ToLower().Trim() select i).FirstOrDefault();
                 // && binds tighter than ||, so a match is refused for a new record, or when it
                 // belongs to a different record; editing a record under its own name passes.
                 if (query != null && recordType.ID <= 0 || query != null && query.ID != recordType.ID)
