@@ -183,21 +183,23 @@ namespace ZALVOVEX.Dentistry.Definition
                     else
                     {
                         txt_NguonAnh.Text = open.FileName;
-                        // The bytes field is assigned before the size check, so an oversized file
-                        // is still kept in bytes and will be saved if the user then presses Save.
-                        bytes = Utils.ReadFileByteArray(open.FileName);
+                        // The file is read into a local first; the bytes field is assigned only
+                        // after the size check passes.
+                        byte[] data = Utils.ReadFileByteArray(open.FileName);
 
-                        if (bytes == null)
+                        if (data == null)
                             return;
                         // The limit is a byte count from Variable; its display text comes from a
                         // separate string field, so the two must be kept in step.
-                        if (bytes.Length > Variable._size_Image_Bytes_Choose)
+                        if (data.Length > Variable._size_Image_Bytes_Choose)
                         {
                             Utils.ShowMessageBox_Error(
                                 "Tập tin hình ảnh quá lớn, vui lòng chọn hình ảnh có kích thước không vượt quá '" + Variable._size_Image_Bytes_String_Choose + "'.",
                                 CatchObject._messageBoxTitle);
                             return;
                         }
+
+                        bytes = data;
 
                         // The preview loads from the file path rather than from bytes, so it
                         // reflects the file on disk at the time of loading.
