@@ -108,9 +108,9 @@ namespace ZALVOVEX.Dentistry.Definition
         private void BindingAllRecord()//**Tính toán xong thì cho chạy**//
         {
             // The query and binding are posted with BeginInvoke, so they run after Load returns;
-            // an exception thrown inside the lambda is not caught by this try block.
+            // an exception thrown inside the lambda is caught by the lambda's own try block.
             try { this.BeginInvoke((Action)(() => //**Tải lên **//
-            {
+            { try {
                 var v = from a in DataLinq.entities.t_tooth_desc_symbol
                         orderby a.Name
                         select new
@@ -133,6 +133,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 //-----------//
                 gridControl1.DataSource = tableSource;
                 //-----------//
+            } catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex); }
             })); }
             catch (Exception ex)
             {
