@@ -74,9 +74,11 @@ namespace ZALVOVEX.Dentistry.Definition
                 // format as stored rows; a rejected save still leaves this colour on the record.
                 recordTootDescSymbol.Color = colorDesc.R + ", " + colorDesc.G + ", " + colorDesc.B;
 
-                // Matches the code case-insensitively against the trimmed input, taking only the
-                // first row with that code.
-                var entity = (from i in DataLinq.entities.t_tooth_desc_symbol where i.Symbol.ToLower() == txt_Symbol.Text.ToLower().Trim() select i).FirstOrDefault();
+                // Matches the code case-insensitively against the trimmed input, taking the first
+                // other row with that code and the same colour.
+                string colorValue = recordTootDescSymbol.Color;
+                var symbolId = recordTootDescSymbol.SymbolID;
+                var entity = (from i in DataLinq.entities.t_tooth_desc_symbol where i.Symbol.ToLower() == txt_Symbol.Text.ToLower().Trim() && i.Color == colorValue && (symbolId <= 0 || i.SymbolID != symbolId) select i).FirstOrDefault();
                 //nếu bảng có record
                 //trường hợp thêm mới, tồn tại record và symbolID của entity khác symbolID record
                 //trường hợp sửa, tồn tại record và symbolID của endity khác symbolID recordTootDescSymbol
