@@ -108,9 +108,11 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // The query and binding are posted to run after Load returns, so an exception
-                // inside the lambda is not caught by this try block.
+                // inside the lambda is caught by the lambda's own try block.
                 this.BeginInvoke((Action)(() =>
                 {
+                    try
+                    {
                     tableSource = Utils.LINQToDataTable(from f in DataLinq.entities.t_type_patient orderby f.Index select f);
                     if (tableSource == null)
                     {
@@ -119,6 +121,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource = Utils.ContructorDataTableColumns(new string[] { "ID", "Symbol", "TypeName", "Color_Text", "Color_Back", "Index", "Notes" });
                     }
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -199,7 +206,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     // The grid row is copied from the entity only after the save succeeds, so the
                     // grid never shows values that were not stored.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.Detach(act_AddEdit.recordType);
+                        throw;
+                    }
 
                     dtRow["Symbol"] = act_AddEdit.recordType.Symbol;
                     dtRow["TypeName"] = act_AddEdit.recordType.TypeName;
@@ -259,7 +274,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_type_patient.DeleteObject(recordDel);
                     // SaveChanges runs once per record, so if one delete fails, the ones before it
                     // stay committed and their grid rows are already gone.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.Detach(recordDel);
+                        throw;
+                    }
 
                     // The grid row is removed only after the database delete succeeds, so a failed
                     // save leaves that row shown.
