@@ -273,7 +273,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
 
                 // This runs in memory after ToList. It uses branchID, which
                 // lookUp_ChiNhanh_EditValueChanged keeps in step with the lookup.
-                if (lookUp_ChiNhanh.ItemIndex > 0) listExam = listExam.Where(a => a.t_examination_oper.t_examination.BranchID == this.branchID).ToList();
+                if (this.branchID > 0) listExam = listExam.Where(a => a.t_examination_oper.t_examination.BranchID == this.branchID).ToList();
 
                 if (!string.IsNullOrEmpty(txt_Search.Text))
                 {
@@ -416,6 +416,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
             try
             {
                 //- Get checkName
+                //- Only the radio that has just become checked sets checkName
+                if (!((DevExpress.XtraEditors.CheckEdit)sender).Checked) return;
                 checkName = ((DevExpress.XtraEditors.CheckEdit)sender).Name;
 
                 //- Set enable
