@@ -230,7 +230,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 
                 // branchID comes from the branch lookup's EditValueChanged, or from the user's own
                 // branch when that lookup is hidden.
-                if (lookUp_ChiNhanh.ItemIndex > 0)
+                if (lookUp_ChiNhanh.ItemIndex > 0 || !lookUp_ChiNhanh.Visible)
                     oper = oper.Where(a => a.t_examination_oper.t_examination.BranchID == branchID).ToList();
 
                 if (!string.IsNullOrEmpty(txt_Search.Text))
@@ -389,6 +389,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
             {
                 // The mode comes from the sender's control name, so the case labels here and in
                 // button_Print_Click must match the designer names exactly.
+                // Only the radio that has just become checked sets the mode.
+                if (!((CheckEdit)sender).Checked) return;
                 checkName = ((CheckEdit)sender).Name;
 
                 switch (checkName)
