@@ -75,6 +75,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
 
                 if (_tExamicom != null)
                 {
+                    _dsParent.ExaminationCostsPatient.Clear();
                     string[] strSex = ZALVOVEX.Utilities.Utils.GetLanguage("/Doc/General/SexArray").Split(',');
 
                     dsPatient.ExaminationCostsPatientRow linq = _dsParent.ExaminationCostsPatient.NewExaminationCostsPatientRow();
