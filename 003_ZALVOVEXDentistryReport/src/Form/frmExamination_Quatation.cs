@@ -91,7 +91,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     _dsParent.Examination_Quatation.AddExamination_QuatationRow(_rpExamination_Quotation);
 
                     //Detail
-                    float sum = 0;
+                    decimal sum = 0;
                     decimal sumUSD = 0;
                     foreach (DataRow item in tableSource.Rows)
                     {
@@ -107,7 +107,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                             // The "#,###" format prints a zero amount as an empty string.
                             _rpExamination_Quotation_Detail.PRICE = Convert.ToDecimal(item[4]).ToString("#,###");
                             _rpExamination_Quotation_Detail.MONEY = Convert.ToDecimal(item[7]).ToString("#,###");
-                            sum += float.Parse(item[7].ToString());
+                            sum += decimal.Parse(item[7].ToString());
                         }
                         else
                         {
@@ -130,14 +130,14 @@ namespace ZALVOVEX.Dentistry.Report.Form
                         _dsParent.Examination_Quatation_Detail.AddExamination_Quatation_DetailRow(_rpExamination_Quotation_Detail);
                     }
                     // Only the total for the selected currency is filled. The local total is
-                    // summed as a float, the dollar total as a decimal.
+                    // summed as a decimal, as is the dollar total.
                     if (check_VND.Checked)
                     {
                         _rpExamination_Quotation.SumMoney = sum > 0 ? sum.ToString("#,###.#") : Variable._report_zero_money_smile;
                     }
                     else
                     {
-                        _rpExamination_Quotation.SumMoney = sumUSD.ToString("#,###");
+                        _rpExamination_Quotation.SumMoney = sumUSD > 0 ? sumUSD.ToString("#,###.#") : Variable._report_zero_money_smile;
                     }                    
                 }
 
