@@ -157,9 +157,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 else if (check_InKim80.Checked)
                 {
                     Report.rExamination_ReturnMoney_80 r_exam = new Report.rExamination_ReturnMoney_80();
-                    // This one takes the branch id from the patient record, not from the visit's
-                    // branch.
-                    r_exam._branchID = examResult.t_patient.BranchID;
+                    // This one also takes the branch id from the visit's branch.
+                    r_exam._branchID = examResult.t_branch.BranchID;
                     r_exam.RequestParameters = false;
                     r_exam.DataSource = _dsParent;
                     r_exam.CreateDocument();
