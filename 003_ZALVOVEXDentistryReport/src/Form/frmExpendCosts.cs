@@ -89,6 +89,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                             select a).FirstOrDefault();
                 if (item != null)
                 {
+                    this._dsGen.PhieuChi.Clear();
                     r = this._dsGen.PhieuChi.NewPhieuChiRow();
                     r.NguoiNhan = item.NguoiNhan;
                     r.DonViNhan = item.DonViNhan;
