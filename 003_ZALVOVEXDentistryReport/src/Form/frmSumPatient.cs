@@ -133,8 +133,9 @@ namespace ZALVOVEX.Dentistry.Report.Form
             try
             {
                 // The three radios share RadioGroupIndex 1, so unchecking one also raises this
-                // event. The last event seen sets checkName, and it also enables the controls for
-                // that radio.
+                // event. Only the radio being checked sets checkName, and it also enables the
+                // controls for that radio.
+                if (!((CheckEdit)sender).Checked) return;
                 checkName = ((CheckEdit)sender).Name;
                 switch (checkName)
                 {
