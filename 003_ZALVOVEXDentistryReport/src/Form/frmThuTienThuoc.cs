@@ -256,8 +256,11 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 // The selected mode is identified by the control's Name, so renaming a CheckEdit
                 // silently breaks both this switch and the one in button_Print_Click. Because the
                 // three are in one radio group, the handler also fires for the option being
-                // unchecked, and the last event to arrive sets checkName.
-                checkName = ((DevExpress.XtraEditors.CheckEdit)sender).Name;
+                // unchecked; that event is ignored, so only the checked option sets checkName.
+                var checkEdit = (DevExpress.XtraEditors.CheckEdit)sender;
+                if (!checkEdit.Checked)
+                    return;
+                checkName = checkEdit.Name;
                 switch (checkName)
                 {
                     case "check_TheoThang":
