@@ -187,9 +187,9 @@ namespace ZALVOVEX.Dentistry.Report
                 // path.
                 _branchID = Convert.ToInt32(lookUp_ChiNhanh.EditValue);
 
-                // When nothing is picked, EditValue is expected to hold -1, matching the "all"
+                // When nothing is picked, EditValue is null and is taken as -1, matching the "all"
                 // entry's key from the fill call.
-                int _employeeID = Convert.ToInt32(lookUpEdit_Employee.EditValue);
+                int _employeeID = (lookUpEdit_Employee.EditValue == null || lookUpEdit_Employee.EditValue == DBNull.Value) ? -1 : Convert.ToInt32(lookUpEdit_Employee.EditValue);
 
                 #region Chi nhánh
 
