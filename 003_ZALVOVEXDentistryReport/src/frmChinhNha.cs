@@ -89,6 +89,13 @@ namespace ZALVOVEX.Dentistry.Report
                                                                    a.BeginTime.Month == dateEdit_Begin.DateTime.Month &&
                                                                     a.BeginTime.Year == dateEdit_Begin.DateTime.Year).OrderBy(a=>a.CreateDate);
 
+                // A branch value of -1 means all branches, so no branch filter is added.
+                if (branchID != -1)
+                {
+                     var brID = branchID;
+                     query = query.Where(a => a.t_patient.BranchID == brID);
+                }
+
                 // Index 0 is treated as all doctors, matching the header text set below, so no
                 // doctor filter is added.
                 if (lookUp_BacSi.ItemIndex > 0)
