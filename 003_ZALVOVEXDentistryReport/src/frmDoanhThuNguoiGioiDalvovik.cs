@@ -223,9 +223,9 @@ namespace ZALVOVEX.Dentistry.Report
 
                 DataSet.dsPatient.PatientCosts_DayAdmin_SumRow newRow_Sum;
                 newRow_Sum = _dsParent.PatientCosts_DayAdmin_Sum.NewPatientCosts_DayAdmin_SumRow();
-                // The header date always comes from the begin picker, both in Today mode and for a
-                // date range.
-                newRow_Sum.NgayThangNam = "NGÀY " + dateEdit_Begin.DateTime.Day + " THÁNG " + dateEdit_Begin.DateTime.Month + " NĂM " + dateEdit_Begin.DateTime.Year;
+                // The header date always comes from the begin date used by the query, both in
+                // Today mode and for a date range.
+                newRow_Sum.NgayThangNam = "NGÀY " + beginDate.Day + " THÁNG " + beginDate.Month + " NĂM " + beginDate.Year;
                 newRow_Sum.OldCount = OldCount.ToString();
                 newRow_Sum.NewCount = NewCount.ToString();
                 newRow_Sum.SumTotal = sumTotal.ToString(ZALVOVEX.Separate.Variable._report_format_money_costs);
