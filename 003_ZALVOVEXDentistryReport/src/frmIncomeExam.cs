@@ -91,8 +91,8 @@ namespace ZALVOVEX.Dentistry.Report
                 // Entry 0 in the lookup is the all-branches item filled with -1. A specific branch
                 // is read only when the lookup is shown. branchID is a field, so its value carries
                 // over between clicks.
-                if (lookUp_ChiNhanh.ItemIndex > 0 && lookUp_ChiNhanh.Visible)
-                    branchID = Convert.ToInt32(lookUp_ChiNhanh.EditValue);
+                if (lookUp_ChiNhanh.Visible)
+                    branchID = lookUp_ChiNhanh.ItemIndex > 0 ? Convert.ToInt32(lookUp_ChiNhanh.EditValue) : -1;
 
                 // Exactly twelve rows are added, one per month, in order. The chart reads them as
                 // its series.
@@ -113,11 +113,11 @@ namespace ZALVOVEX.Dentistry.Report
                         // The custom cycle starts on the chosen start day in month i. The day is
                         // clamped to the month's length, so a start day of 31 becomes 30 in April.
                         beginDate = new DateTime(dateEdit_Year.DateTime.Year, i, Math.Min(date_Begin.DateTime.Day, daysInMonth), 0, 0, 0);
-                        // The end day is clamped within month i before AddMonths. With start 11
+                        // The end day is clamped within the following month. With start 11
                         // and end 10 in 2021, month 1 covers 11 Jan 00:00:00 to 10 Feb 23:59:59.
                         // For month 12 the range runs into January of the following year.
-                        endDate = new DateTime(dateEdit_Year.DateTime.Year, i, Math.Min(date_End.DateTime.Day, daysInMonth), 23, 59, 59);
-                        endDate = endDate.AddMonths(1);
+                        endDate = new DateTime(dateEdit_Year.DateTime.Year, i, 1, 23, 59, 59).AddMonths(1);
+                        endDate = endDate.AddDays(Math.Min(date_End.DateTime.Day, DateTime.DaysInMonth(endDate.Year, endDate.Month)) - 1);
                     }
 
                     if (branchID != -1)
