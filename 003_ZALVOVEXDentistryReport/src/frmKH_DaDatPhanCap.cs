@@ -159,9 +159,9 @@ namespace ZALVOVEX.Dentistry.Report
                     results = results.Where(a => a.PhanCapID == id);
                 }
                 // ItemIndex 0 is the "all branches" entry. When the lookup is filled with only the
-                // user's branch and hidden, that branch sits at index 0, so no branch filter is
-                // applied.
-                if (lookUp_ChiNhanh.ItemIndex > 0)
+                // user's branch and hidden, that branch sits at index 0, so the hidden lookup
+                // still filters on it.
+                if (lookUp_ChiNhanh.ItemIndex > 0 || !lookUp_ChiNhanh.Visible)
                 {
                     int branID = Convert.ToInt32(lookUp_ChiNhanh.EditValue);
                     results = results.Where(a => a.BranchID == branID);
