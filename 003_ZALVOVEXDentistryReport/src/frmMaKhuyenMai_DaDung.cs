@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// </summary>
         private int branchID = -1;
         /// <summary>
-        /// Name of the period radio button that last raised CheckedChanged. It starts on the month
+        /// Name of the period radio button that was last checked. It starts on the month
         /// option because the designer checks that one.
         /// </summary>
         string checkName = "check_TheoThang";
@@ -255,8 +255,10 @@ namespace ZALVOVEX.Dentistry.Report
         {
             try
             {
-                // This handler runs on any change of checked state, so checkName follows whichever
-                // button raised the event most recently.
+                // This handler runs on any change of checked state, so it acts only for the button
+                // that has just become checked.
+                if (!((CheckEdit)sender).Checked)
+                    return;
                 checkName = ((CheckEdit)sender).Name;
                 switch (checkName)
                 {
