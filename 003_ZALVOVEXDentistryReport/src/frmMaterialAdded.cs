@@ -183,7 +183,7 @@ namespace ZALVOVEX.Dentistry.Report
 					materialAdded=materialAdded.Where(a=>a.PartnerID==parID);
                 }
 				// -1 is the value of the "all employees" first item.
-				if(Convert.ToInt32(lookUpEdit_Employee.EditValue)!=-1)
+				if(lookUpEdit_Employee.EditValue != null && Convert.ToInt32(lookUpEdit_Employee.EditValue)!=-1)
 				{
 					int employeeID = Convert.ToInt32(lookUpEdit_Employee.EditValue);
 					materialAdded=materialAdded.Where(ma=>ma.EmployeeID==employeeID);
