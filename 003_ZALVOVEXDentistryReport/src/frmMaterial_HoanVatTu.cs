@@ -86,7 +86,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // The query is only composed here. The filters added below are appended before
                 // ToList runs it as a single database query.
                 var query = DataLinq.entities.t_material_export_hoanlai.Where(a => a.NgayHoan >= dateEdit_Begin.DateTime &&
-                                           a.ExportDate <= dateEdit_End.DateTime &&
+                                           a.NgayHoan <= dateEdit_End.DateTime &&
                                             a.BranchID == branchID).Select(a => new
                                             {
                                                 MaterialExportID = a.MaterialExportID,
