@@ -166,7 +166,7 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     // The category filter matches the shown category name as a substring of
                     // TypePatient, which can hold several names.
-                    listPatients = listPatients.Where(a => (a.TypePatient.Contains(lookUp_PhanLoai.Text)));
+                    listPatients = listPatients.Where(a => (a.TypePatient != null && a.TypePatient.Contains(lookUp_PhanLoai.Text)));
                 }
                 // The wait dialog gets its count from the query before the age and service filters
                 // run, so it can be larger than the number of rows printed.
