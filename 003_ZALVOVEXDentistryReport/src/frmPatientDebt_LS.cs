@@ -218,7 +218,7 @@ namespace ZALVOVEX.Dentistry.Report
                         foreach (CheckedListBoxItem item in checklist_Khoa.CheckedItems)
                             arrs.Add(Convert.ToInt32(item.Value));
 
-                        q = q.Where(b => arrs.Contains(b.FieldID.Value));
+                        q = q.Where(b => b.FieldID.HasValue && arrs.Contains(b.FieldID.Value));
 
                     }
                 }
@@ -232,6 +232,7 @@ namespace ZALVOVEX.Dentistry.Report
                     _dsParent.PatientDebt.PrimaryKey = new DataColumn[] { _dsParent.PatientDebt.Columns["PatientCode"] };
                     decimal sumDebt = 0;
                     int stt = 0;
+                    Dictionary<string, decimal> debts = new Dictionary<string, decimal>();
                     foreach (var item in q.ToList())
                     {
                         // PatientCode is the primary key, so each patient holds one row; a later
@@ -241,7 +242,10 @@ namespace ZALVOVEX.Dentistry.Report
                         {
 
                             if (dr != null)
+                            {
                                 _dsParent.PatientDebt.Rows.Remove(dr);
+                                sumDebt = sumDebt - debts[item.PatientCode_Debt];
+                            }
 
                             // The running number goes up on every added row, including a row that
                             // replaces an older one for the same patient.
@@ -258,6 +262,7 @@ namespace ZALVOVEX.Dentistry.Report
                             PDR.Sex = item.Sex_Debt;
                             //tính tổng
                             sumDebt = sumDebt + (item.DebtCost_Debt == null ? 0 : item.DebtCost_Debt.Value);
+                            debts[item.PatientCode_Debt] = item.DebtCost_Debt == null ? 0 : item.DebtCost_Debt.Value;
 
                             PDR.OperationDesc = item.OperationDesc;
                             PDR.Phone = item.Phone_Debt;
