@@ -105,7 +105,7 @@ namespace ZALVOVEX.Dentistry.Report
 
                 // -1 is the "all sellers" entry added when the lookup is filled, so no seller
                 // filter is applied for it.
-                if (Convert.ToInt32(lookUpEdit_Employee.EditValue) != -1)
+                if (lookUpEdit_Employee.EditValue != null && lookUpEdit_Employee.EditValue != DBNull.Value && Convert.ToInt32(lookUpEdit_Employee.EditValue) != -1)
                 {
                     // Read into a local so the query compares against a plain int and not against
                     // the control.
