@@ -86,7 +86,7 @@ namespace ZALVOVEX.Dentistry.Report
                 if (lookUp_LoaiTheDichVu.ItemIndex > 0)
                     _data = _data.Where(a => a.CardCode.Contains(lookUp_LoaiTheDichVu.Text));
                 //Lọc theo nhân viên bán
-                if(Convert.ToInt32(lookUpEdit_Employee.EditValue) != -1)
+                if(lookUpEdit_Employee.EditValue != null && Convert.ToInt32(lookUpEdit_Employee.EditValue) != -1)
                 {
                     // Copied into a local so the query compares against a fixed number rather than
                     // reading the control.
@@ -129,8 +129,8 @@ namespace ZALVOVEX.Dentistry.Report
                 //Thống kê cuối danh sách
                 DataSet.dsGeneral.ServiceCard_SumRow _service_sum = _dsGeneral.ServiceCard_Sum.NewServiceCard_SumRow();
                 _service_sum.MenhGia = tongMenhGia > 0 ? tongMenhGia.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
-                _service_sum.DaDung = tongConLai > 0 ? tongConLai.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
-                _service_sum.ConLai = tongDaDung > 0 ? tongDaDung.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
+                _service_sum.DaDung = tongDaDung > 0 ? tongDaDung.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
+                _service_sum.ConLai = tongConLai > 0 ? tongConLai.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
                 _service_sum.BanRa = tongBanRa > 0 ? tongBanRa.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
                 _dsGeneral.ServiceCard_Sum.AddServiceCard_SumRow(_service_sum);
 
