@@ -90,16 +90,13 @@ namespace ZALVOVEX.Dentistry.Report
                 {
                     int operID = Convert.ToInt32(lookUp_ThuThuat.EditValue);
 
-                    // The join yields one row per matching operation-set row, so an examination
-                    // holding the chosen service more than once lists its log entry more than
-                    // once.
+                    // Each log entry is listed once, even when its examination holds the chosen
+                    // service more than once.
                     qExam = (from a in DataLinq.entities.t_examination_servicelog
-                             join b in DataLinq.entities.t_examination_operation_set
-                                 on a.ExaminationID equals b.ExaminationID
                              orderby a.DateSub
                              where a.DateSub >= dateEdit_Begin.DateTime
                                 && a.DateSub <= dateEdit_End.DateTime
-                                && b.OperationID == operID
+                                && DataLinq.entities.t_examination_operation_set.Any(b => b.ExaminationID == a.ExaminationID && b.OperationID == operID)
                              select a);
                 }
                 else
