@@ -164,7 +164,7 @@ namespace ZALVOVEX.Dentistry.Report
                                 if (field != null)
                                 {
                                     // These per-department counts are limited to patients of the
-                                    // primary branch, unlike the counts for ticked departments
+                                    // primary branch, like the counts for ticked departments
                                     // below.
                                     count = (from a in DataLinq.entities.t_examination
                                              where a.ExaminationDate >= dateEdit_Begin.DateTime
@@ -189,12 +189,13 @@ namespace ZALVOVEX.Dentistry.Report
                                          select a).FirstOrDefault();
                             if (field != null)
                             {
-                                // This count has no branch filter, so it includes examinations for
-                                // patients of every branch.
+                                // This count is limited to examinations for patients of the
+                                // primary branch.
                                 int count = (from a in DataLinq.entities.t_examination
                                              where a.ExaminationDate >= dateEdit_Begin.DateTime
                                                    && a.ExaminationDate <= dateEdit_End.DateTime
                                                    && a.FieldID == field.FieldID
+                                                   && a.t_patient.BranchID == Variable._branchID_Primary
                                              select a.ExaminationID).Count();
 
                                 temp.Add(field.FieldName + "_" + count);
