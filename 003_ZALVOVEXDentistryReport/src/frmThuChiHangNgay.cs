@@ -127,10 +127,10 @@ namespace ZALVOVEX.Dentistry.Report
                 decimal sumCaThe = 0;
                 decimal sumNhan = 0;
 
-                // numberofDays keeps its fractional part, and the loop below runs while dayIndex
+                // numberofDays counts whole calendar days, and the loop below runs while dayIndex
                 // <= numberofDays, so the end day is included. Two equal dates give 0 and one row.
                 // The 1st to the 3rd at the same time gives 2.0 and rows for the 1st, 2nd and 3rd.
-                double numberofDays = (dateEdit_End.DateTime - dateEdit_Begin.DateTime).TotalDays;
+                double numberofDays = (dateEdit_End.DateTime.Date - dateEdit_Begin.DateTime.Date).TotalDays;
 
                 int STT = 0;
                 for (int dayIndex = 0; dayIndex <= numberofDays; dayIndex++)
@@ -272,7 +272,7 @@ namespace ZALVOVEX.Dentistry.Report
                             IQueryable<decimal> query = DataLinq.entities.t_examination
                                 .Where(a => a.ExaminationDate >= begin
                                     && a.ExaminationDate <= end
-                                    && Variable._userBranchIDs.Contains(a.t_patient.BranchID))
+                                    && Variable._userBranchIDs.Contains(a.BranchID ?? a.t_patient.BranchID))
                                 .Select(a => a.HasCost);
 
                             if (query != null && query.Count() > 0)
@@ -281,7 +281,7 @@ namespace ZALVOVEX.Dentistry.Report
                             IQueryable<decimal> query2 = DataLinq.entities.t_examination
                             .Where(a => a.ExaminationDate >= begin
                                 && a.ExaminationDate <= end
-                                && Variable._userBranchIDs.Contains(a.t_patient.BranchID)
+                                && Variable._userBranchIDs.Contains(a.BranchID ?? a.t_patient.BranchID)
                                 && (a.PTTToan_ID == 2 || a.PTTToan_ID == 3))
                             .Select(a => a.HasCost);
 
