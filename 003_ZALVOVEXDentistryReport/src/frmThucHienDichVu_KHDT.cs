@@ -257,6 +257,7 @@ namespace ZALVOVEX.Dentistry.Report
                     // Rows show negative price, discount or money as 0. The sums below add the raw
                     // values, so a negative amount still lowers a total.
                     r.TotalCost = item.UnitPrice > 0 ? item.UnitPrice : 0;
+                    sumTT += item.UnitPrice;
                     r.DiscountCost = item.Discount > 0 ? item.Discount : 0;
                     sumCK += item.Discount;
                     var has = item.Money;
@@ -347,6 +348,8 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 // The mode is taken from the sender's control Name. Renaming a radio in the
                 // designer breaks both this switch and the print switch.
+                // Only the radio that has just become checked sets the mode.
+                if (!(sender as DevExpress.XtraEditors.CheckEdit).Checked) return;
                 checkName = (sender as DevExpress.XtraEditors.CheckEdit).Name;
                 switch (checkName)
                 {
