@@ -122,10 +122,11 @@ namespace ZALVOVEX.Dentistry.Report
                 // Clearing first keeps rows from an earlier report out of this one.
                 _dsMain.Clear();
 
-                // Each log entry is joined to every t_users row with the same EmployeeID, so one
-                // entry yields one row per user account of that employee.
+                // Each log entry takes one t_users row with the same EmployeeID, so one entry
+                // yields one row even when that employee has several user accounts.
                 var table = from a in DataLinq.entities.t_user_log
-                            join b in DataLinq.entities.t_users on a.t_employee.EmployeeID equals b.EmployeeID
+                            let b = DataLinq.entities.t_users.FirstOrDefault(u => u.EmployeeID == a.t_employee.EmployeeID)
+                            where b != null
                             where a.ActionDate >= dateEdit_Begin.DateTime && a.ActionDate <= dateEdit_End.DateTime
                             orderby a.ActionDate descending
                             select new
