@@ -722,11 +722,11 @@ namespace ZALVOVEX.Separate
 
                 if (colNames.Contains(e.Column.Name))
                 {
-                    if (e.Value != null && ((decimal.Parse(e.Value.ToString()) > 0) || (decimal.Parse(e.Value.ToString()) < 0)))
+                    if (e.Value != null && e.Value != DBNull.Value && ((decimal.Parse(e.Value.ToString()) > 0) || (decimal.Parse(e.Value.ToString()) < 0)))
                     {
                         e.DisplayText = decimal.Parse(e.Value.ToString()).ToString(typeFormat);
                     }
-                    else if (e.Value == null || decimal.Parse(e.Value.ToString()) == 0)
+                    else if (e.Value == null || e.Value == DBNull.Value || decimal.Parse(e.Value.ToString()) == 0)
                     {
                         e.DisplayText = null;
                     }
@@ -816,7 +816,7 @@ namespace ZALVOVEX.Separate
 
             try
             {
-                content = content.Replace('\'', ' ');
+                content = content.Replace('\'', ' ').Replace('\\', ' ');
                 string sql = "insert into t_user_log set actiondate = '" + NtpTime.GetNetworkTime().ToString("yyyy-MM-dd HH:mm:ss") + "', EmployeeID = " + Variable._userLogin.EmployeeID
                                                                      + ", content = '" + content + "'";
                 if (!ExcuteQuery.ExcNonQuery(sql, CatchObject._connectionString_Store))
