@@ -325,7 +325,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.DiscountPercent.AppearanceHeader.Options.UseTextOptions = true;
             this.DiscountPercent.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.DiscountPercent.Caption = "% G.Giá";
-            this.DiscountPercent.ColumnEdit = this.rSpin_Number;
+            this.DiscountPercent.ColumnEdit = this.rSpin_Percent;
             this.DiscountPercent.FieldName = "DiscountPercent";
             this.DiscountPercent.Name = "DiscountPercent";
             this.DiscountPercent.Visible = true;
