@@ -135,7 +135,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         decimal money = item.Number * item.UnitPrice - item.DiscountCost;
 
                         int laboPercent = 0;
-                        if (item.SubLaboPercent > 0)
+                        if (item.SubLaboPercent > 0 && money > 0)
                             laboPercent = Convert.ToInt32((item.SubLaboPercent * 100) / money);
 
                         // Values must follow the column order built at line 94. The last column
@@ -158,7 +158,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         decimal money = item.Number * item.UnitPrice - item.DiscountCost;
 
                         int laboPercent = 0;
-                        if (item.SubLaboPercent > 0)
+                        if (item.SubLaboPercent > 0 && money > 0)
                             laboPercent = Convert.ToInt32((item.SubLaboPercent * 100) / money);
 
                         this.tableOper.Rows.Add(item.OperationDesc, item.Number, item.UnitPrice, disPercent
