@@ -332,7 +332,7 @@ namespace ZALVOVEX.Dentistry.Patient.Helpers
                     else
                     {
                         Utils.ShowMessageBox_Warning("Giường '" + t_room_bed.BedName + "' đã có bệnh nhân. Vui lòng chọn giường khác", CatchObject._messageBoxTitle);
-                        RemoveBedRoom(_labelSelect);
+                        RemoveBedRoom(label);
                     }
                 }
             }
