@@ -118,10 +118,10 @@ namespace ZALVOVEX.Dentistry.Patient
                                                         !Variable._userLogin.RightKind.Contains("Admin"),
                                                         "DisplayAll = 1 || DisplayDoctorList = 1",Variable._empForBranchs_Where);
 
-                // With a single branch, the branch lookup is preselected with the fixed value 9
+                // With a single branch, the branch lookup is preselected with that branch's id
                 // instead of the user's branch.
                 Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - - - Chọn chi nhánh - - - - -",
-                                                Variable._count_branch == 1 ? 9 : Variable._branchID_User);
+                                                Variable._count_branch == 1 ? DataLinq.entities.t_branch.Select(a => a.BranchID).FirstOrDefault() : Variable._branchID_User);
 
                 // Uses only the most recent examination of this patient; if the patient has none,
                 // the main diagnosis stays empty and no template is applied.
