@@ -72,9 +72,9 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 if (check_GhiDe.Checked == true)
                 {
-                    // Index 0 is treated as the unselected state; the lookup is loaded with -1 as
-                    // its selected index, so nothing is picked until the user chooses.
-                    if (lookUp_ChonMauBA.ItemIndex == 0)
+                    // Index 0 is the placeholder item (value -1) the lookup is loaded on, and a
+                    // negative index or empty value means nothing is picked.
+                    if (lookUp_ChonMauBA.ItemIndex <= 0 || lookUp_ChonMauBA.EditValue == null)
                     {
                         Utils.ShowMessageBox_Warning("Bạn phải chọn mẫu bệnh án cần ghi đè và cập nhật thông tin.", CatchObject._messageBoxTitle);
                         return;
