@@ -289,7 +289,7 @@ namespace ZALVOVEX.Dentistry.Patient
             // 
             this.btn_Save.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
             this.btn_Save.Appearance.Options.UseFont = true;
-            this.btn_Save.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btn_Save.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Save.Image = global::ZALVOVEX.Dentistry.Patient.Properties.Resources.save;
             this.btn_Save.Location = new System.Drawing.Point(263, 6);
             this.btn_Save.Name = "btn_Save";
