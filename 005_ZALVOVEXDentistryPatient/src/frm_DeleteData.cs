@@ -44,7 +44,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // The confirmation defaults to the second button (No), so pressing Enter does not
                 // start a delete.
                 if (XtraMessageBox.Show("Bạn thật sự muốn xóa dữ liệu với các tùy chọn trên?", CatchObject._messageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) return;
-                // The worker thread reads and writes form controls directly. This flag stops
+                // The worker thread reaches form controls only through RunOnUi. This flag stops
                 // WinForms from raising its cross-thread check for those accesses.
                 Control.CheckForIllegalCrossThreadCalls = false;
                 // The delete runs off the UI thread so the form can repaint the progress bar while
@@ -87,12 +87,14 @@ namespace ZALVOVEX.Dentistry.Patient
                 DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Patient"));
                 var arrControl2 = (ArrayList)arrControl;
                 var lb_percent_ = (System.Windows.Forms.Label)arrControl2[0];
-                lb_percent_.Update();
+                DateTime dateBegin = DateTime.MinValue, dateEnd = DateTime.MinValue;
+                bool isCheck1 = false, isCheck3 = false;
+                RunOnUi(() => { lb_percent_.Update(); dateBegin = dateEdit_Begin.DateTime; dateEnd = dateEdit_End.DateTime; isCheck1 = check_1.Checked; isCheck3 = check_3.Checked; });
                 // The query is deferred. Count() and ToList() below each run it against the
                 // database. Both ends of the CreateDate range are inclusive, and the Load
                 // handler's defaults (00:00:00 to 23:59:59) cover exactly today.
                 var wPatient = from a in DataLinq.entities.t_patient
-                               where a.CreateDate >= dateEdit_Begin.DateTime && a.CreateDate <= dateEdit_End.DateTime
+                               where a.CreateDate >= dateBegin && a.CreateDate <= dateEnd
                                select a;
                 count = wPatient.Count();
                 // When no patients match, the controls are re-enabled and the method returns
@@ -100,6 +102,8 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (count == 0)
                 {
                     Utils.ShowMessageBox_Infomation("Không có dữ liệu", "Thông báo");
+                    RunOnUi(() =>
+                    {
                     dateEdit_Begin.Enabled = true;
                     dateEdit_End.Enabled = true;
                     check_1.Enabled = true;
@@ -107,12 +111,12 @@ namespace ZALVOVEX.Dentistry.Patient
                     check_3.Enabled = true;
                     btn_Del.Enabled = true;
                     btn_Cancel.Enabled = true;
+                    });
                     return;
                 }
                 // Maximum is the number of patients matched, including any that check_1 later
                 // skips. The bar therefore still reaches 100 % when patients are skipped.
-                progressBar1.Maximum = count;
-                progressBar1.Minimum = 0;
+                RunOnUi(() => { progressBar1.Maximum = count; progressBar1.Minimum = 0; });
                 // ToList() fixes the patient list before any deletes, so removing rows cannot
                 // change the sequence being looped over. The same pattern is used on every
                 // navigation collection below, because DeleteObject detaches the entity from those
@@ -120,16 +124,19 @@ namespace ZALVOVEX.Dentistry.Patient
                 foreach (var item in wPatient.ToList())
                 {
                     in_num++;
+                    RunOnUi(() =>
+                    {
                     progressBar1.Value = in_num;
                     progressBar1.Update();
                     // Integer division rounds the percent down. For example, patient 3 of 7 gives
                     // 300 / 7 = 42 %. Maximum is never zero here because the count == 0 case
                     // returned earlier.
                     lb_percent_.Text = (progressBar1.Value * 100) / progressBar1.Maximum + " %";
+                    });
                     // With check_1 selected, a patient is skipped entirely if any exam has
                     // CheckDebt set or any inpatient stay has Status false. Nothing of theirs is
                     // deleted, including rows the other options would remove.
-                    if (check_1.Checked)
+                    if (isCheck1)
                     {
                         int count1, count2;
                         // Any exam with CheckDebt true keeps this patient.
@@ -255,8 +262,8 @@ namespace ZALVOVEX.Dentistry.Patient
                     #region Xóa Hình ảnh nha khoa
                     foreach (var item2 in item.t_patient_image.ToList())
                     {
-                        DataLinq.entities.SaveChanges();
                         DataLinq.entities.t_patient_image.DeleteObject(item2);
+                        DataLinq.entities.SaveChanges();
                     }
 
                     #endregion
@@ -326,7 +333,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     // The patient row is deleted only when check_3 is chosen. Otherwise the record
                     // code and personal details stay, matching the "Không xóa Mã hồ sơ và thông
                     // tin cá nhân" captions, and only the dependent records above are removed.
-                    if (check_3.Checked)
+                    if (isCheck3)
                     {
                         DataLinq.entities.t_patient.DeleteObject(item);
                         DataLinq.entities.SaveChanges();
@@ -334,6 +341,8 @@ namespace ZALVOVEX.Dentistry.Patient
                 }
                 // Re-enables the inputs that btn_Save_Click disabled before starting the thread.
                 // This runs after all patients have been processed.
+                RunOnUi(() =>
+                {
                 dateEdit_Begin.Enabled = true;
                 dateEdit_End.Enabled = true;
                 check_1.Enabled = true;
@@ -344,12 +353,19 @@ namespace ZALVOVEX.Dentistry.Patient
                 // The label is set explicitly to 100 %, since the value shown inside the loop is
                 // rounded down.
                 lb_percent_.Text = "100 %";
+                });
                 Utils.ShowMessageBox_Infomation("Đã xóa dữ liệu hoàn tất", "Thông báo");
             }
             catch (Exception ex)
             {
                 Utils.ShowMessageBox_Error(ex.Message, "ProcessImport");
             }
+        }
+
+        private void RunOnUi(Action action)
+        {
+            if (InvokeRequired) Invoke(action);
+            else action();
         }
 
         /// <summary>
