@@ -152,7 +152,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     decimal priceTemp = 0;
                     bool isInsureYellow = false; 
 
-                    if (operCheck.InsureUse && recordPatient.InsurePercent > 0 && recordPatient.InsureToDate.Value > DateTime.Now) // dịch vụ có bảo hiểm với bệnh nhân có bảo hiểm, thẻ còn hạn
+                    if (operCheck.InsureUse && recordPatient.InsurePercent > 0 && recordPatient.InsureToDate > DateTime.Now) // dịch vụ có bảo hiểm với bệnh nhân có bảo hiểm, thẻ còn hạn
                     {
                         if (operCheck.InsureOnly) // dịch vụ chỉ được BH
                         {
@@ -175,7 +175,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     }
                     else
                     {
-                        if (operCheck.InsureUse && recordPatient.InsurePercent == 0 && recordPatient.InsureToDate.Value > DateTime.Now) // dịch vụ có BH nhưng KH ko có BH
+                        if (operCheck.InsureUse && recordPatient.InsurePercent == 0 && recordPatient.InsureToDate > DateTime.Now) // dịch vụ có BH nhưng KH ko có BH
                         {
                             if (operCheck.InsureOnly) // dịch vụ chỉ được BH
                             {
