@@ -53,7 +53,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         // Chiết khấu
                         decimal pricePromotion = 0;
                         // nếu có dùng bảo hiểm
-                        if (material.InsureUse && recordPatient.InsurePercent != null && recordPatient.InsurePercent > 0 && recordPatient.InsureToDate.Value > DateTime.Now)
+                        if (material.InsureUse && recordPatient.InsurePercent != null && recordPatient.InsurePercent > 0 && recordPatient.InsureToDate > DateTime.Now)
                         {
                             // chỉ có tính bảo hiểm
                             if (material.InsureOnly)
@@ -261,7 +261,7 @@ namespace ZALVOVEX.Dentistry.Patient
 
                         // Chiết khấu
                         // nếu có dùng bảo hiểm
-                        if (material.InsureUse && recordPatient.InsurePercent != null && recordPatient.InsurePercent > 0 && recordPatient.InsureToDate.Value > DateTime.Now)
+                        if (material.InsureUse && recordPatient.InsurePercent != null && recordPatient.InsurePercent > 0 && recordPatient.InsureToDate > DateTime.Now)
                         {
                             // chỉ có tính bảo hiểm
                             if (material.InsureOnly)
@@ -342,18 +342,31 @@ namespace ZALVOVEX.Dentistry.Patient
             }
         }
 
+        private Dictionary<DataRow, object> savedMaterialPrices = null;
+
         private void check_TinhPhiVatLieu_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
                 if (tableSourceThuThuat_VatLieu == null) return;
+                bool restore = savedMaterialPrices != null;
+                if (!restore) savedMaterialPrices = new Dictionary<DataRow, object>();
                 foreach (DataRow item in tableSourceThuThuat_VatLieu.Rows)
                 {
-                    // Any change to the checkbox, whether checked or unchecked, sets every price
-                    // to zero. Unchecking it does not restore the earlier prices.
+                    // The first change sets every price to zero and keeps the earlier prices.
+                    // The next change puts the kept prices back.
+                    if (restore)
+                    {
+                        if (!savedMaterialPrices.ContainsKey(item)) continue;
+                        item["Price"] = savedMaterialPrices[item];
+                        item["Money"] = Convert.ToDecimal(item["Number_Right"]) * Convert.ToDecimal(item["Price"]);
+                        continue;
+                    }
+                    savedMaterialPrices[item] = item["Price"];
                     item["Price"] = 0;
                     item["Money"] = 0;
                 }
+                if (restore) savedMaterialPrices = null;
                 CalculateSumMoney_Material();
             }
             catch (Exception ex)
