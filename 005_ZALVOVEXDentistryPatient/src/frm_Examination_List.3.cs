@@ -115,15 +115,18 @@ namespace ZALVOVEX.Dentistry.Patient
                 foreach (var item in recordExamination.t_examination_servicelog.ToList())
                 {
                     // Every card of the patient is walked, newest expiry first. A card that can
-                    // cover what is left has it taken off, but shouldSub is not lowered, so later
-                    // cards are charged the same amount again. A card that cannot cover it is
+                    // cover what is left has it taken off, and nothing is left for later cards.
+                    // A card that cannot cover it is
                     // emptied and the shortfall carries on. Example: MoneySub 300 with cards of
                     // 100 then 500 leaves 0 and 300.
                     decimal shouldSub = (decimal)item.MoneySub;
                     foreach (var card in DataLinq.entities.t_patient_servicecard.Where(a => a.PatientID == recordExamination.PatientID).OrderByDescending(a => a.ExpiredDate).ToList())
                     {
                         if (card.MoneyRemaining >= shouldSub)
+                        {
                             card.MoneyRemaining -= shouldSub;
+                            shouldSub = 0;
+                        }
                         else
                         {
                             shouldSub -= card.MoneyRemaining;
@@ -235,6 +238,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             record.Status = 1;
                             DataLinq.entities.SaveChanges();
                             row["Status"] = Function.GetDisplayStatusType_Examination(record.Status);
+                            row["StatusType"] = record.Status;
                             btn_Check.Text = "Đã hoàn tất";
                             btn_Check.Image = Resources.Checked;
                             btn_Check.ToolTip = "Thay đổi lại trạng thái điều trị chưa hoàn tất và chưa cho phép thanh toán";
@@ -243,6 +247,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             record.Status = 0;
                             DataLinq.entities.SaveChanges();
                             row["Status"] = Function.GetDisplayStatusType_Examination(record.Status);
+                            row["StatusType"] = record.Status;
                             btn_Check.Text = "Chưa xong";
                             btn_Check.Image = Resources.wait_check;
                             btn_Check.ToolTip = "Đánh dấu công việc điều trị đã hoàn tất và cho phép thanh toán";
