@@ -204,7 +204,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 var q = from o in DataLinq.entities.t_examination_prescriptions.AsEnumerable()
                         where o.PatientID == recordPatient.PatientID
                         orderby o.DateEstablished
-                        select new { o.PrescriptionsID, o.DateEstablished, o.t_employee.EmployeeName,o.HelpAdvice, SearchKey = new DateTime(o.DateEstablished.Year, o.DateEstablished.Month, o.DateEstablished.Day, 0,0,0),o.ChanDoan };
+                        select new { o.PrescriptionsID, o.DateEstablished, EmployeeName_Pres = o.t_employee.EmployeeName,o.HelpAdvice, SearchKey = new DateTime(o.DateEstablished.Year, o.DateEstablished.Month, o.DateEstablished.Day, 0,0,0),o.ChanDoan };
                 tableSourceDonThuoc = Utils.LINQToDataTable(q);
                 // LINQToDataTable can return null when there are no rows. Building the columns by
                 // name keeps the grid bindings and the DataType changes below working for a
