@@ -83,7 +83,7 @@ namespace ZALVOVEX.Dentistry.Patient
             txt_DienThoai.Text = Function.GetPhoneNumber(recordPatient.Phone, recordPatient.Mobile);
             txt_DiaChi.Text = recordPatient.Address;
             txt_NgheNghiep.Text = (recordPatient.CareerID.HasValue) ? recordPatient.t_career.CareerName : "";
-            txt_BaoHiem.Text = (!recordPatient.InsureTypeID.HasValue) ? "" : recordPatient.t_insure.InsureTypeName + " (" + recordPatient.InsureNumber + " -> " + recordPatient.InsureToDate.Value.ToString("dd/MM/yyyy)");
+            txt_BaoHiem.Text = (!recordPatient.InsureTypeID.HasValue) ? "" : recordPatient.t_insure.InsureTypeName + " (" + recordPatient.InsureNumber + " -> " + (recordPatient.InsureToDate.HasValue ? recordPatient.InsureToDate.Value.ToString("dd/MM/yyyy)") : ")");
             memo_GhiChu.Text = recordPatient.Notes;
 
             // Each disease is joined with a leading ", " and the first two characters are cut
