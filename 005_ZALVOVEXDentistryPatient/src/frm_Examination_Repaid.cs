@@ -58,7 +58,8 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         private void lookUp_NguoiNhan_Modified(object sender, EventArgs e)
         {
-            lookUp_NguoiNhan.Text = "";
+            if (lookUp_NguoiNhan.Properties.GetKeyValueByDisplayText(lookUp_NguoiNhan.Text) == null)
+                lookUp_NguoiNhan.Text = "";
         }
 
         private void lookUp_NguoiNhan_ButtonClick(object sender, ButtonPressedEventArgs e)

@@ -35,6 +35,12 @@ namespace DevExpress.XtraEditors.Repository
             return column == null ? -1 : GetDataSourceRowIndex(column.FieldName, value);
         }
 
+        /// <summary>The key of the first row whose display text is the text, or null.</summary>
+        public object GetKeyValueByDisplayText(string displayText)
+        {
+            return GetKey(FindRowByText(displayText));
+        }
+
         public override BaseEdit CreateEditor()
         {
             return new LookUpEdit();
