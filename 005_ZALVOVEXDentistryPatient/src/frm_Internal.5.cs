@@ -489,9 +489,9 @@ namespace ZALVOVEX.Dentistry.Patient
 
                 decimal price = 0;
 
-                // InsureToDate.Value is read only after InsurePercent is checked. A patient with a
-                // percent but no end date would throw here.
-                if (getMaterial.InsureUse == true && P_T_Patient.InsurePercent != null && P_T_Patient.InsurePercent > 0 && P_T_Patient.InsureToDate.Value > DateTime.Now)
+                // InsureToDate is compared only after InsurePercent is checked. A patient with a
+                // percent but no end date gets the full price.
+                if (getMaterial.InsureUse == true && P_T_Patient.InsurePercent != null && P_T_Patient.InsurePercent > 0 && P_T_Patient.InsureToDate > DateTime.Now)
                 {
                     if (getMaterial.InsureOnly == true)
                     {
