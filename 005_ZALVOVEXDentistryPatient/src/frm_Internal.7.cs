@@ -292,8 +292,14 @@ namespace ZALVOVEX.Dentistry.Patient
                                 }
                             }
                             InsertIOEmployee(doctor, assistant, io.InternalOperationID);
-                            // Unlike the employee rows, the old adviser rows are not removed here;
-                            // a new adviser row is added on every save where an adviser is set.
+                            // Like the employee rows, the old adviser rows are removed first; a
+                            // new adviser row is then added when an adviser is set.
+                            var lDeleteConsult = DataLinq.entities.t_internal_operation_consult.Where(a => a.InternalOperationID == internalOperationID).ToList();
+                            foreach (t_internal_operation_consult dc in lDeleteConsult)
+                            {
+                                DataLinq.entities.t_internal_operation_consult.DeleteObject(dc);
+                                DataLinq.entities.SaveChanges();
+                            }
                             if (consult != -1)
                             {
                                 t_internal_operation_consult ioc = new t_internal_operation_consult();
