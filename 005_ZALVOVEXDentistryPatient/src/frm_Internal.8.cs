@@ -169,9 +169,10 @@ namespace ZALVOVEX.Dentistry.Patient
                     {
                         iBed.BeginDate = begin;
                         // An open stay has no end date, so all charge fields are set to null and
-                        // the notes are not written.
+                        // only the notes are written.
                         if (endObj == DBNull.Value)
                         {
+                            iBed.Notes = note;
                             iBed.EndDate = null;
                             iBed.NumberDay = null;
                             iBed.TypeDay = null;
