@@ -165,7 +165,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     item.CheckState = CheckState.Unchecked;
                 }
-                // This is reset after the unchecks above and before the stored ticks are applied
+                // This is reset after the unchecks above and again after the stored ticks are applied
                 // below. Any ItemChecking fired by these programmatic changes must not count as a
                 // user edit when CloseUp runs.
                 flagUpdateDoctor = false;
@@ -206,6 +206,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     }
 
                 }
+                flagUpdateDoctor = false;
             }
             catch (Exception ex)
             {
