@@ -178,7 +178,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                     case "DiscountPercent":
                                         // The percent is rebuilt from the stored totals, e.g.
                                         // Discount 50000 on UnitPrice 200000 gives 25.
-                                        row["DiscountPercent"] = Convert.ToInt32(plan.Discount * 100 / plan.UnitPrice);
+                                        row["DiscountPercent"] = plan.UnitPrice == 0 ? 0 : Convert.ToInt32(plan.Discount * 100 / plan.UnitPrice);
                                         break;
                                     case "Discount":
                                         row["Discount"] = plan.Discount;
@@ -344,7 +344,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             row["Money"] = money;
                             // Example: Discount 40000, Number 2, UnitPrice 200000 gives (20000 *
                             // 100) / 200000 = 10%. The result is rounded to a whole percent.
-                            percent = Convert.ToInt32((plan.Discount / plan.Number) * 100 / plan.UnitPrice);
+                            percent = (plan.Number == 0 || plan.UnitPrice == 0) ? 0 : Convert.ToInt32((plan.Discount / plan.Number) * 100 / plan.UnitPrice);
                             row["DiscountPercent"] = percent;
                             plan.Money = money;
                             DataLinq.entities.SaveChanges();
