@@ -403,13 +403,17 @@ namespace ZALVOVEX.Dentistry.Patient
                     }
 
 					// The copy happens only when the patient has no operation with the same
-					// description on an examination on the same calendar day as the plan.
+					// description on an examination on the same calendar day as the examination
+					// the copy would go to.
 					// Comparing day, month and year separately ignores the time of day, and a
 					// repeated tick does not add a second copy.
+					DateTime checkDate = (Variable._userLogin.RightKind != "Administrator" && Variable._userLogin.RightKind != "Admin"
+						&& Variable._rightIDs.Contains(988)) ? NtpTime.GetNetworkTime() : recordPlan.ExaminationDate;
+
 					t_examination_oper recordOperExists = DataLinq.entities.t_examination_oper.Where
 						(a => a.t_examination.PatientID == recordPlan.PatientID
-							&& a.OperationDesc == recordPlan.OperationDesc && a.t_examination.ExaminationDate.Day == recordPlan.ExaminationDate.Day
-							&& a.t_examination.ExaminationDate.Month == recordPlan.ExaminationDate.Month && a.t_examination.ExaminationDate.Year == recordPlan.ExaminationDate.Year).FirstOrDefault();
+							&& a.OperationDesc == recordPlan.OperationDesc && a.t_examination.ExaminationDate.Day == checkDate.Day
+							&& a.t_examination.ExaminationDate.Month == checkDate.Month && a.t_examination.ExaminationDate.Year == checkDate.Year).FirstOrDefault();
 
 					if (recordOperExists == null)
 					{
