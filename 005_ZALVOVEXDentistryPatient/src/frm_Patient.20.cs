@@ -64,7 +64,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     if (row["SL_QD"] != DBNull.Value && Convert.ToInt32(row["SL_QD"]) > 0 && firstDetails.t_material.Tile_QD != null && firstDetails.t_material.Tile_QD > 0) export_temp.SL_QD = (int)(export_temp.SL * firstDetails.t_material.Tile_QD);
                     else export_temp.SL_QD = null;
                     export_temp.Gia = firstDetails.Gia;
-                    if (Convert.ToDecimal(row["Gia_QD"]) > 0) export_temp.Gia_QD = firstDetails.Gia_QD;
+                    if (row["Gia_QD"] != DBNull.Value && Convert.ToDecimal(row["Gia_QD"]) > 0) export_temp.Gia_QD = firstDetails.Gia_QD;
                     else export_temp.Gia_QD = null;
                     // For example, SL 2.5 at Gia 40000 gives ThanhTien 100000.
                     export_temp.ThanhTien = (decimal)export_temp.SL * export_temp.Gia;
