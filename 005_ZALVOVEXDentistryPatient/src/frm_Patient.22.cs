@@ -72,6 +72,12 @@ namespace ZALVOVEX.Dentistry.Patient {
                     // with a save after each step. The prescription header is already saved at
                     // this point, so a failure here leaves only part of the lines in place. ToList
                     // copies the collection because deleting changes it while it is being read.
+                    // The new lines' numeric cells are read once before any old line is deleted.
+                    foreach (DataRow rowCheck in _frmPres.tableSourcePharmacy.Rows) {
+                        int.Parse(rowCheck["DonVi"].ToString());
+                        float.Parse(rowCheck["TongSoLuong"].ToString());
+                        Convert.ToInt32(rowCheck["STT"]);
+                    }
                     foreach (var item in _frmPres.recordExamPrescriptions.t_examination_prescriptions_pharmacy.ToList()) {
                         DataLinq.entities.t_examination_prescriptions_pharmacy.DeleteObject(item);
                         DataLinq.entities.SaveChanges();
