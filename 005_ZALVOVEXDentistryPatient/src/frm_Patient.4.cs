@@ -235,7 +235,7 @@ namespace ZALVOVEX.Dentistry.Patient
                      _ex.DiscountCost,
                      _ex.HasCost,
                      _ex.DebtCost,
-                     recordExamEmployee == null ? "" : entities.t_employee.FirstOrDefault<t_employee>(a => a.EmployeeID == recordExamEmployee.EmployeeID).EmployeeName,
+                     recordExamEmployee == null ? "" : (entities.t_employee.Where<t_employee>(a => a.EmployeeID == recordExamEmployee.EmployeeID).Select<t_employee, string>(a => a.EmployeeName).FirstOrDefault<string>() ?? ""),
                      _ex.t_examination_consult.FirstOrDefault<t_examination_consult>() == null ? -1 : _ex.t_examination_consult.FirstOrDefault<t_examination_consult>().EmployeeID,
                      _ex.EmployeeID_Sale > 0 ? _ex.EmployeeID_Sale : -1,
                      _ex.EmployeeID > 0 ? _ex.EmployeeID : -1,
