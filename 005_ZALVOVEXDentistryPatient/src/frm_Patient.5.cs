@@ -73,9 +73,8 @@ namespace ZALVOVEX.Dentistry.Patient
                         if (recordExamination == null)
                         {
                             Utils.ShowMessageBox_Warning("Quá trình điều trị này đã không còn tồn tại trong hệ thống.", CatchObject._messageBoxTitle);
-                            // This return, and the one after the material prompt, leaves the
-                            // method without committing or rolling back, and the finally block
-                            // then closes the connection.
+                            // This return leaves the method without committing or rolling back,
+                            // and the finally block then closes the connection.
                             return;
                         }
                         // Material lines are loaded by a query rather than through the navigation
@@ -90,6 +89,8 @@ namespace ZALVOVEX.Dentistry.Patient
                             // answering No stops the whole operation at that visit.
                             if (XtraMessageBox.Show("Một số thông tin vật tư đã được xuất có lần khám này.\nBạn có muốn xóa các thông tin xuất vật tư này?", CatchObject._messageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                             {
+                                transaction.Commit();
+                                this.BindingExamination();
                                 return;
                             }
                             foreach (t_examination_material mater in list)
@@ -169,17 +170,20 @@ namespace ZALVOVEX.Dentistry.Patient
                         DateTime date = recordExamination.ExaminationDate;
                         DataLinq.entities.t_examination.DeleteObject(recordExamination);
                         DataLinq.entities.SaveChanges();
-                        // The row read is the one just above the focused row, not the deleted row,
-                        // and it is taken before the deleted row is removed from the table; its
-                        // DebtCost becomes the starting balance for the later visits.
-                        DataRowView lastRow = (DataRowView)this.gridControl_LanKham.MainView.GetRow(this.gridView_LanKham.FocusedRowHandle - 1);
+                        // The visit read is the latest one of the same patient and chapter before
+                        // the deleted visit's date; its DebtCost becomes the starting balance for
+                        // the later visits.
+                        t_examination lastExam = (from a in DataLinq.entities.t_examination
+                                                  where ((a.PatientID == this.recordPatient.PatientID) && (a.Chapter == chap)) && (a.ExaminationDate < date)
+                                                  orderby a.ExaminationDate descending
+                                                  select a).FirstOrDefault();
                         this.tableExamination.Rows.Remove(rowExam);
                         decimal debtCostOld = new decimal(0);
                         // A previous debt of zero or less is not carried forward, so the
                         // recalculation then starts from zero.
-                        if ((lastRow != null) && (Convert.ToDecimal(lastRow["DebtCost"]) > new decimal(0)))
+                        if ((lastExam != null) && (Convert.ToDecimal(lastExam.DebtCost) > new decimal(0)))
                         {
-                            debtCostOld = Convert.ToDecimal(lastRow["DebtCost"]);
+                            debtCostOld = Convert.ToDecimal(lastExam.DebtCost);
                         }
                         // Only visits of the same patient and chapter that fall after the deleted
                         // visit's date are recalculated, oldest first, so each one builds on the
