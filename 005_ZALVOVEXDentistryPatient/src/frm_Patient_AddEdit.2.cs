@@ -20,12 +20,12 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 // The sale lookup runs only on Enter with a complete 12-character masked number,
                 // so partial input never queries the database.
-                if (e.KeyData == Keys.Enter && txt_DiDong_2.EditValue.ToString().Length == 12)
+                if (e.KeyData == Keys.Enter && txt_DiDong_2.EditValue != null && txt_DiDong_2.EditValue.ToString().Length == 12)
                 {
                     string[] _dates;
                     // The 12-character masked value loses its two dashes, so the lookup uses the
                     // plain 10-digit form that sale records hold.
-                    var _maMoi = txt_DiDong.Text.Trim().Remove(4, 1).Remove(7, 1);
+                    var _maMoi = txt_DiDong_2.Text.Trim().Remove(4, 1).Remove(7, 1);
 
                     recordSale = DataLinq.entities.t_sale_detail.Where(a => a.Mobile1 == _maMoi || a.Mobile2 == _maMoi).FirstOrDefault();
                     if (recordSale != null)
@@ -35,9 +35,9 @@ namespace ZALVOVEX.Dentistry.Patient
                             txt_DiDong.Text = recordSale.Mobile1.Insert(4, "-").Insert(8, "-");
                         txt_Email.Text = recordSale.Email;
                         if (recordSale.Sex == true)
-                            cbb_GioiTinh.SelectedIndex = 0;
-                        else
                             cbb_GioiTinh.SelectedIndex = 1;
+                        else
+                            cbb_GioiTinh.SelectedIndex = 0;
                         if (!string.IsNullOrEmpty(recordSale.BirthDay) && recordSale.BirthDay.Length >= 4)
                         {
                             // A 4-character value is taken as a year alone and set to 1 January of
