@@ -166,8 +166,8 @@ namespace ZALVOVEX.Dentistry.Patient
 
                     txt_Email.Text = recordSale.Email;
 
-                    if (recordSale.Sex == true) cbb_GioiTinh.SelectedIndex = 0;
-                    else cbb_GioiTinh.SelectedIndex = 1;
+                    if (recordSale.Sex == true) cbb_GioiTinh.SelectedIndex = 1;
+                    else cbb_GioiTinh.SelectedIndex = 0;
 
                     // BirthDay holds either a 4-digit year, taken as 1 January of that year, or a
                     // day/month/year string split on '/'. Any other shape throws from Convert or
