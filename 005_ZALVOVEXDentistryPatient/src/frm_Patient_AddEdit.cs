@@ -649,7 +649,7 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 // Only a full 12-character entry triggers the lookup, i.e. ten digits plus two
                 // dashes such as "0903-123-456".
-                if (e.KeyData == Keys.Enter && txt_DiDong.EditValue.ToString().Length == 12)
+                if (e.KeyData == Keys.Enter && txt_DiDong.EditValue != null && txt_DiDong.EditValue.ToString().Length == 12)
                 {
                     //tìm customername, number phone and birthday, sex từ sale detail
                     var sdt = txt_DiDong.Text.Trim().Remove(4, 1).Remove(7, 1);
@@ -661,8 +661,8 @@ namespace ZALVOVEX.Dentistry.Patient
                         if (!string.IsNullOrEmpty(recordSale.Mobile2) && recordSale.Mobile2.Length >= 10)
                             txt_DiDong_2.Text = recordSale.Mobile2.Insert(4, "-").Insert(8, "-");
                         txt_Email.Text = recordSale.Email;
-                        // Sex true selects index 0, the same index the name-based guess uses.
-                        if (recordSale.Sex) cbb_GioiTinh.SelectedIndex = 0; else cbb_GioiTinh.SelectedIndex = 1;
+                        // Sex true is "Nam", index 1, as the save reads it back.
+                        if (recordSale.Sex) cbb_GioiTinh.SelectedIndex = 1; else cbb_GioiTinh.SelectedIndex = 0;
                         if (!string.IsNullOrEmpty(recordSale.BirthDay) && recordSale.BirthDay.Length >= 4)
                         {
                             // A four-character birthday is a bare year and becomes 1 January of
