@@ -22,6 +22,7 @@ namespace ZALVOVEX.Dentistry.Patient
         {
             System.Data.Common.DbTransaction transaction = null;
             System.Net.WebClient wc = null;
+            List<Action> fileDeletes = new List<Action>();
             try
             {
                 if (gridView_BenhNhan.SelectedRowsCount == 0)
@@ -209,12 +210,12 @@ namespace ZALVOVEX.Dentistry.Patient
 
                 foreach (t_patient_image pa_image in paRecord.t_patient_image.ToList())
                 {
-                    // Images are removed from disk, FTP or cloud while the database transaction is
-                    // still open. If a later step throws, the rollback restores the rows but the
-                    // files are already gone.
+                    // Image files are removed from disk, FTP or cloud only after the database
+                    // transaction commits, so a rollback leaves them in place.
                     DataLinq.entities.SaveChanges();
                     DataLinq.entities.t_patient_image.DeleteObject(pa_image);
 
+                    fileDeletes.Add(() => {
                     string fileServer = "";
                     if (ImageLocator.IsCloudMode())
                     {
@@ -243,10 +244,11 @@ namespace ZALVOVEX.Dentistry.Patient
                         ftpRequest.Credentials = new System.Net.NetworkCredential(_folder_Hosting_User, _folder_Hosting_Pass);
                         ftpRequest.Method = WebRequestMethods.Ftp.DeleteFile;
                         // GetResponse throws if the FTP delete fails, for example when the file is
-                        // missing. That exception rolls back the whole patient deletion.
+                        // missing. That exception is reported after the patient deletion is committed.
                         FtpWebResponse ftpResp = (FtpWebResponse)ftpRequest.GetResponse();
                         ftpResp.Close();
                     }
+                    });
 
                 } // End Patient Image
 
@@ -255,16 +257,18 @@ namespace ZALVOVEX.Dentistry.Patient
                 // type other than "local" goes to FTP.
                 if (!string.IsNullOrEmpty(recordPatient.ImageChartFileName))
                 {
+                    string chartFile = recordPatient.ImageChartFileName;
+                    fileDeletes.Add(() => {
                     string chartServer = "";
                     if (_folder_type == "local")
                     {
-                        chartServer = _folder_image + recordPatient.ImageChartFileName;
+                        chartServer = _folder_image + chartFile;
                         if (File.Exists(chartServer))
                             File.Delete(chartServer);
                     }
                     else
                     {
-                        chartServer = _folder_Hosting_FTP + recordPatient.ImageChartFileName;
+                        chartServer = _folder_Hosting_FTP + chartFile;
                         if (wc == null)
                         {
                             wc = new WebClient();
@@ -276,6 +280,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         FtpWebResponse ftpResp = (FtpWebResponse)ftpRequest.GetResponse();
                         ftpResp.Close();
                     }
+                    });
                 } //End ChartImage
 
                 foreach (t_patient_disease_set diseases_set in paRecord.t_patient_disease_set.ToList())
@@ -351,13 +356,16 @@ namespace ZALVOVEX.Dentistry.Patient
                 // throws, the row is already gone from the grid even though the database rolls
                 // back.
                 transaction.Commit();
+                transaction = null;
+                foreach (Action deleteFile in fileDeletes)
+                    deleteFile();
 
                 ChangeFocusRow(gridView_BenhNhan.FocusedRowHandle);
             }
             catch (Exception ex)
             {
                 // The transaction is null if the failure happened before BeginTransaction, such as
-                // on the empty-selection return or at Connection.Open.
+                // on the empty-selection return or at Connection.Open, or after the commit.
                 if (transaction != null)
                     transaction.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_Del_Patient_Click", ex);
