@@ -256,10 +256,12 @@ namespace ZALVOVEX.Dentistry.Patient
                         // space inside a disease name is split as well.
                         alertDisease = alertDisease.Replace(", ", "\n");
 
-                        // Without this check the previous patient's photo stays on screen, because
-                        // the image is only cleared in the no-selection branch.
+                        // A patient without a photo gets an empty image, so the previous
+                        // patient's photo does not stay on screen.
                         if(recordPatient.Image != null)
                             picture_Image.Image = Utils.GetImageFromBytes(recordPatient.Image);
+                        else
+                            picture_Image.Image = null;
 
                         // These run after recordPatient is set and may read it.
                         BindingExamination();
