@@ -15,6 +15,7 @@ namespace ZALVOVEX.Dentistry.Patient
         private void btn_Add_Patient_Click(object sender, EventArgs e)
         {
             System.Data.Common.DbTransaction DbTransaction = null;
+            System.Data.DataRow rowAdded = null;
             try
             {
                 frm_Patient_AddEdit dlg_AddEdit = new frm_Patient_AddEdit();
@@ -65,7 +66,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         System.Data.DataRowCollection rows = tableSourcePatients.Rows;
                         // The column order must match the columns of tableSourcePatients; the two
                         // trailing false values fill its last two columns.
-                        rows.Add(dlg_AddEdit.recordPatient.PatientID, dlg_AddEdit.recordPatient.PatientCode, "", dlg_AddEdit.recordPatient.PatientName,
+                        rowAdded = rows.Add(dlg_AddEdit.recordPatient.PatientID, dlg_AddEdit.recordPatient.PatientCode, "", dlg_AddEdit.recordPatient.PatientName,
                             (dlg_AddEdit.recordPatient.BirthDay == null) ? "" : ZALVOVEX.Separate.Function.GetDisplayBirthDayToAge(dlg_AddEdit.recordPatient.BirthDay),
                             ZALVOVEX.Separate.Function.GetDisplaySexType(dlg_AddEdit.recordPatient.Sex), GetPhoneNumber(dlg_AddEdit.recordPatient.Phone, dlg_AddEdit.recordPatient.Mobile), dlg_AddEdit.recordPatient.Address,
                             dlg_AddEdit.recordPatient.CareerID == null ? "" : dlg_AddEdit.recordPatient.t_career.CareerName, dlg_AddEdit.recordPatient.InsureToDate,
@@ -237,9 +238,10 @@ namespace ZALVOVEX.Dentistry.Patient
                         gridView_BenhNhan.FocusedRowHandle = gridView_BenhNhan.RowCount - 1;
 
                         // Commit comes before the log and the ticket, so a failure while printing
-                        // cannot undo the saved intake; the rollback in catch would then be called
-                        // on an already committed transaction.
+                        // cannot undo the saved intake; the transaction is cleared after Commit so
+                        // the rollback in catch is skipped.
                         DbTransaction.Commit();
+                        DbTransaction = null;
                         // Ghi log người dùng
                         ZALVOVEX.Separate.Function.WriteUserLog("Tiếp nhận bệnh nhân: Mã bệnh nhân (" + dlg_AddEdit.recordPatient.PatientCode + "), tên bệnh nhân (" + dlg_AddEdit.recordPatient.PatientName + ")");
                         // Print bảng khai thông tin bệnh nhân. hoặc phiếu khám cho lấy số kêu gọi.
@@ -361,6 +363,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             // Here the ticket is printed even when STT is empty, unlike in the
                             // new-patient path.
                             DbTransaction.Commit();
+                            DbTransaction = null;
                             // Print bảng khai thông tin bệnh nhân. hoặc phiếu khám cho lấy số kêu gọi.
                             ZALVOVEX.Dentistry.Report.Form.frmPatientInfo_Exam dlg_Info = new Report.Form.frmPatientInfo_Exam();
                             dlg_Info.requireExam = dlg_AddEdit.requireExam;
@@ -384,8 +387,16 @@ namespace ZALVOVEX.Dentistry.Patient
                 // The rollback undoes every SaveChanges made on this connection since
                 // BeginTransaction, including the patient, the address and the examination rows;
                 // the entity objects are still held in the context, and the grid row that was
-                // already added stays in the table.
-                if (DbTransaction != null) DbTransaction.Rollback();
+                // already added is removed from the table.
+                if (DbTransaction != null)
+                {
+                    DbTransaction.Rollback();
+                    if (rowAdded != null)
+                    {
+                        tableSourcePatients.Rows.Remove(rowAdded);
+                        tab_BenhNhan.Text = ViewCaption_CountRow(gridView_BenhNhan.RowCount);
+                    }
+                }
                 ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode("btn_Add_Patient_Click", ex);
             }
             finally
