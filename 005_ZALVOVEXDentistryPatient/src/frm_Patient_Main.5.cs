@@ -148,7 +148,9 @@ namespace ZALVOVEX.Dentistry.Patient
                         foreach (t_examination_servicelog cost in dlg.recordExamination.t_examination_servicelog.ToList())
                         {
                             // Cards are walked from the latest ExpiredDate to the earliest. Each
-                            // servicelog entry's MoneySub is applied across them in that order.
+                            // servicelog entry's MoneySub is taken back off their used amount
+                            // (MoneyRemaining, which a payment adds to) in that order until none
+                            // is left.
                             var servicecards = DataLinq.entities.t_patient_servicecard.Where(a => a.PatientID == dlg.recordExamination.PatientID).OrderByDescending(b => b.ExpiredDate);
                             decimal moneysub = cost.MoneySub;
                             foreach (t_patient_servicecard sc in servicecards.ToList())
@@ -156,6 +158,8 @@ namespace ZALVOVEX.Dentistry.Patient
                                 if (sc.MoneyRemaining >= moneysub)
                                 {
                                     sc.MoneyRemaining -= moneysub;
+                                    DataLinq.entities.SaveChanges();
+                                    break;
                                 }
                                 else
                                 {
