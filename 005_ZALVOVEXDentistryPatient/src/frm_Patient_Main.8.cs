@@ -28,8 +28,8 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// Creates a prescription with its medicine lines. The header is saved before the lines are
         /// built, because each line takes the PrescriptionsID that the first SaveChanges assigns.
-        /// Each line is saved on its own, so a parse failure partway through leaves the header and
-        /// the earlier lines in the database while the grid still shows the new row.
+        /// Each line is saved on its own; the rows are checked to parse before the header is saved,
+        /// so a bad cell stops the add with nothing written.
         /// </summary>
         private void btn_Add_DonThuoc_Click(object sender, EventArgs e)
         {
@@ -42,6 +42,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 frm.recordPatient = recordPatient;
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
+                    CheckPharmacyRows(frm.tableSourcePharmacy);
                     DataLinq.entities.t_examination_prescriptions.AddObject(frm.recordExamPrescriptions);
                     DataLinq.entities.SaveChanges();
 
@@ -58,8 +59,8 @@ namespace ZALVOVEX.Dentistry.Patient
                     {
                         entPrePhar = new t_examination_prescriptions_pharmacy();
                         entPrePhar.PrescriptionsID = frm.recordExamPrescriptions.PrescriptionsID;
-                        // DonVi and TongSoLuong are parsed from their text form, so an empty cell
-                        // throws and stops the loop. Any lines after that point are not saved.
+                        // DonVi and TongSoLuong are parsed from their text form; the rows were
+                        // already checked by CheckPharmacyRows before anything was saved.
                         entPrePhar.MaterialID = int.Parse(row["MaterialID"].ToString());
                         entPrePhar.PharmacyUnitID = int.Parse(row["DonVi"].ToString());
                         entPrePhar.SumNumber = decimal.Parse(row["TongSoLuong"].ToString());
@@ -107,9 +108,8 @@ namespace ZALVOVEX.Dentistry.Patient
 
                 frm_Prescriptions_AddEdit frm = new frm_Prescriptions_AddEdit();
                 frm.Text = "Chỉnh Sửa Đơn Thuốc";
-                // The dialog edits the tracked entity in place. If it is cancelled, those changes
-                // stay in the context and are written out by whatever SaveChanges runs next on
-                // DataLinq.entities.
+                // The dialog edits the tracked entity in place. If it is cancelled, the entity is
+                // refreshed from the database so those changes are not written out later.
                 frm.recordExamPrescriptions = DataLinq.entities.t_examination_prescriptions.Where(a => a.PrescriptionsID == id).FirstOrDefault();
                 frm.recordPatient = recordPatient;
                 if(frm.recordExamPrescriptions == null)
@@ -128,6 +128,8 @@ namespace ZALVOVEX.Dentistry.Patient
                     // Kept in step with the day-only key set when the prescription is added.
                     row["SearchKey"] = new DateTime(frm.recordExamPrescriptions.DateEstablished.Year, frm.recordExamPrescriptions.DateEstablished.Month, frm.recordExamPrescriptions.DateEstablished.Day, 0, 0, 0);
                     row["ChanDoan"] = frm.recordExamPrescriptions.ChanDoan;
+
+                    CheckPharmacyRows(frm.tableSourcePharmacy);
 
                     #region "Delete old pharmacy"
                     // The old lines are all deleted before any new ones are added. If an insert
@@ -160,6 +162,10 @@ namespace ZALVOVEX.Dentistry.Patient
                     #endregion                
 
                     Function.WriteUserLog("Chỉnh sửa đơn thuốc: Mã bệnh nhân" + " (" + frm.recordExamPrescriptions.t_patient.PatientCode + ") , tên bệnh nhân (" + frm.recordExamPrescriptions.t_patient.PatientName + ")");
+                }
+                else
+                {
+                    DataLinq.entities.Refresh(RefreshMode.StoreWins, frm.recordExamPrescriptions);
                 }
             }
             catch (Exception ex)
@@ -279,6 +285,19 @@ namespace ZALVOVEX.Dentistry.Patient
         }
 
         #endregion        
+
+        private static void CheckPharmacyRows(DataTable table)
+        {
+            foreach (DataRow r in table.Rows)
+            {
+                int.Parse(r["MaterialID"].ToString());
+                int.Parse(r["DonVi"].ToString());
+                decimal.Parse(r["TongSoLuong"].ToString());
+                Convert.ToDecimal(r["UnitPrice"]);
+                Convert.ToDecimal(r["Money"]);
+                Convert.ToBoolean(r["UseInsure"]);
+            }
+        }
 
         /// <summary>
         /// Looks a medicine up by exact name and creates it only when no match is found, under
