@@ -103,7 +103,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// </summary>
         private void btn_Add_LanKham_Click(object sender, EventArgs e)
         {
-            frm_Examination_Excute frm;
+            frm_Examination_Excute frm = null;
             t_examination_diseasetreatment_set diseaseTreatmentRecord;
             t_examination_operation_set examRecord;
             System.Data.Common.DbTransaction transaction = null;
@@ -232,7 +232,12 @@ namespace ZALVOVEX.Dentistry.Patient
             }
             catch (Exception ex)
             {
-                if (transaction != null) transaction.Rollback();
+                if (transaction != null)
+                {
+                    transaction.Rollback();
+                    if (frm != null && frm.recordExamination != null && frm.recordExamination.EntityState != System.Data.Entity.EntityState.Detached)
+                        DataLinq.entities.Detach(frm.recordExamination);
+                }
                 Utils.ShowMessageBox_ErrorCode(MethodBase.GetCurrentMethod().Name, ex);
             }
             finally
