@@ -54,6 +54,8 @@ namespace ZALVOVEX.Dentistry.Patient
                     // edits are written inside the same transaction.
                     DataLinq.entities.SaveChanges();
 
+                    var headerCols = new[] { "NgayDung", "NguoiXuat", "EmployeeName", "GhiChu", "ExaminationDate" };
+                    var oldHeader = headerCols.Select(c => dataRow[c]).ToArray();
                     dataRow["NgayDung"] = dlg.recordMater.NgayDung;
                     dataRow["NguoiXuat"] = dlg.recordMater.t_employee.EmployeeName;
                     dataRow["EmployeeName"] = dlg.recordMater.EmployeeID_BS == null ? "" : dlg.recordMater.t_employee1.EmployeeName;
@@ -71,6 +73,9 @@ namespace ZALVOVEX.Dentistry.Patient
                     }
                     
                     DataRow dataRow_Detail = null;
+                    var removedDetails = new List<object[]>();
+                    var refreshList = new List<object> { dlg.recordMater };
+                    var addedList = new List<object>();
 
                     foreach (var item in dlg.recordMater.t_examination_material_detail.ToList())
                     {
@@ -82,6 +87,8 @@ namespace ZALVOVEX.Dentistry.Patient
 
                             if (tablePA != null)
                             {
+                                if (!refreshList.Contains(tablePA))
+                                    refreshList.Add(tablePA);
                                 tablePA.SL_Xuat = tablePA.SL_Xuat - export.SL;
                                 if (tablePA.SL_Xuat < tablePA.SL_Nhap)
                                     tablePA.Empty = false;
@@ -104,6 +111,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             m_export_hoanlai.MaXuat = dlg.recordMater.MaXuat;
                             m_export_hoanlai.BranchID = dlg.branchID;
                             DataLinq.entities.t_material_export_hoanlai.AddObject(m_export_hoanlai);
+                            addedList.Add(m_export_hoanlai);
                             DataLinq.entities.SaveChanges();
 
                             //xóa
@@ -112,7 +120,10 @@ namespace ZALVOVEX.Dentistry.Patient
 
                             dataRow_Detail = tableSourceVatTu_Detail.Rows.Find(export.MaterialExportID);
                             if (dataRow_Detail != null)
+                            {
+                                removedDetails.Add(dataRow_Detail.ItemArray);
                                 tableSourceVatTu_Detail.Rows.Remove(dataRow_Detail);
+                            }
                         }
 
                         DataLinq.entities.t_examination_material_detail.DeleteObject(item);
@@ -127,6 +138,17 @@ namespace ZALVOVEX.Dentistry.Patient
                         if (added_Detail == null)
                         {
                             transaction.Rollback();
+                            for (int i = 0; i < headerCols.Length; i++)
+                                dataRow[headerCols[i]] = oldHeader[i];
+                            foreach (var row in removedDetails)
+                                tableSourceVatTu_Detail.Rows.Add(row);
+                            if (material_export_parent != null)
+                                refreshList.Add(material_export_parent);
+                            refreshList.AddRange(_lannhapEdits.Distinct().Where(a => !refreshList.Contains(a)).ToList());
+                            DataLinq.entities.Refresh(RefreshMode.StoreWins, refreshList);
+                            foreach (var added in addedList)
+                                DataLinq.entities.Detach(added);
+                            dlg.recordMater.t_examination_material_detail.Load(MergeOption.OverwriteChanges);
                             Utils.ShowMessageBox_Warning("Số lượng trong kho không đủ xuất cho Mã vật tư " + dr["MaterialCode"].ToString(), CatchObject._messageBoxTitle);
                             return;
                         }
@@ -140,11 +162,12 @@ namespace ZALVOVEX.Dentistry.Patient
                         // gives 25. The cast to int truncates any fraction.
                         examMater.SL_QD = dr["SL_QD"] != DBNull.Value && Convert.ToInt32(dr["SL_QD"]) > 0 && added_Detail.t_material.Tile_QD != null && added_Detail.t_material.Tile_QD.Value > 0 ? (int?)(examMater.SL * added_Detail.t_material.Tile_QD.Value) : null;
                         examMater.Gia = added_Detail.Gia;
-                        examMater.Gia_QD = Convert.ToDecimal(dr["Gia_QD"]) > 0 ? added_Detail.Gia_QD : null;
+                        examMater.Gia_QD = dr["Gia_QD"] != DBNull.Value && Convert.ToDecimal(dr["Gia_QD"]) > 0 ? added_Detail.Gia_QD : null;
                         // Line total uses the lot price: SL 2.5 at price 40,000 gives 100,000.
                         examMater.ThanhTien = (decimal)examMater.SL * examMater.Gia;
                         examMater.ExamOperID = dr["ExamOperID"] != DBNull.Value && Convert.ToInt64(dr["ExamOperID"]) > 0 ? (long?)Convert.ToInt64(dr["ExamOperID"]) : null; ;
                         DataLinq.entities.t_examination_material_detail.AddObject(examMater);
+                        addedList.Add(examMater);
                         DataLinq.entities.SaveChanges();
 
                         SubInventoryFromAdded(vattuID, float.Parse(dr["SL"].ToString()), dr, dlg.recordMater.NgayDung, dlg.recordMater, examMater.ID, material_export_parent.ID, dlg.branchID);
