@@ -64,9 +64,9 @@ namespace ZALVOVEX.Dentistry.Patient
             {
                 if (check_GhiDe.Checked)
                 {
-                    // Index 0 is taken to mean no template chosen; the fill call at load is given
-                    // the same placeholder text as the lookup's NullText.
-                    if (lookUp_ChonMauDon.ItemIndex == 0)
+                    // Index 0 is the placeholder row the fill call at load puts first, and a
+                    // negative index means nothing is chosen; either way no template is picked.
+                    if (lookUp_ChonMauDon.ItemIndex <= 0)
                     {
                         Utils.ShowMessageBox_Warning("Bạn phải chọn mẫu lời dặn cần ghi đè.", CatchObject._messageBoxTitle);
                         return;
