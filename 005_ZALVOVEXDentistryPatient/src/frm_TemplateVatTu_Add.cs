@@ -163,14 +163,15 @@ namespace ZALVOVEX.Dentistry.Patient
                         item.SL_QD = null;
                     DataLinq.entities.t_material_template_set.AddObject(item);
                     // Each row is saved as soon as it is added. A failure partway leaves the rows
-                    // already written, and the error is shown here instead of reaching
-                    // btn_Save_Click, so the dialog still closes with OK.
+                    // already written, and the error is shown here and then passed on to
+                    // btn_Save_Click, so the dialog stays open instead of closing with OK.
                     DataLinq.entities.SaveChanges();
                 }
             }
             catch (Exception exception)
             {
                 Utils.ShowMessageBox_ErrorCode("SaveListMaterialToTemp", exception);
+                throw;
             }
         }
     }
