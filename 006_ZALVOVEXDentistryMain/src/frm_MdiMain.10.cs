@@ -97,7 +97,8 @@ namespace ZALVOVEX.Dentistry.Main
                                             // the segment count is taken on that stripped text.
                                             senSms.ContentSMS = Utils.ConvertToUnsign(senSms.ContentSMS);
 
-                                            string textsend = Utils.SendSMS(mdCSKH.Value, item.Mobile, senSms.ContentSMS, "");
+                                            t_config_sms mdresult = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SendResult" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+                                            string textsend = mdresult == null ? "" : Utils.SendSMS(mdCSKH.Value, item.Mobile, senSms.ContentSMS, "");
                                             // Rounds up to 160-character segments. For example,
                                             // 161 characters gives (161 + 159) / 160 = 2 messages.
                                             senSms.NumberMessage = (senSms.ContentSMS.Length + 159) / (160);
@@ -108,14 +109,13 @@ namespace ZALVOVEX.Dentistry.Main
                                             // is split on the first character of the separator,
                                             // and the piece at that index must equal the expected
                                             // value for the message to count as sent.
-                                            t_config_sms mdresult = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SendResult" && a.BranchID == branch.BranchID select a).FirstOrDefault();
                                             if (mdresult == null)
                                             {
                                                 Utils.ShowMessageBox_Warning("Phân tích kết quả tin nhắn chưa được cấu hình.", CatchObject._messageBoxTitle);
                                                 // Returns from the whole tick, so no further
                                                 // branches are processed and no daily stamp is
-                                                // written. The SMS has already gone out but no log
-                                                // row is saved for it.
+                                                // written. The SMS is not sent and no log row is
+                                                // saved for it.
                                                 return;
                                             }
                                             else
@@ -123,7 +123,8 @@ namespace ZALVOVEX.Dentistry.Main
                                                 string[] arrycheck = mdresult.Value.Split(',');
                                                 char resultchar = arrycheck[0].ToCharArray()[0];
                                                 string[] arrysend = textsend.Split(resultchar);
-                                                string status = arrysend[Convert.ToInt32(arrycheck[1])];
+                                                int resultindex = Convert.ToInt32(arrycheck[1]);
+                                                string status = resultindex < arrysend.Length ? arrysend[resultindex] : textsend;
                                                 if (status == arrycheck[2]) senSms.Status = "DAGUI";
                                                 else
                                                 {
@@ -144,8 +145,15 @@ namespace ZALVOVEX.Dentistry.Main
                                     }
                                 }
                                 // Written only when the run happens inside the sending window. If
-                                // the stamp row is missing, this line throws after the messages
+                                // the stamp row is missing, it is created here after the messages
                                 // have been sent.
+                                if (mdSendTime == null)
+                                {
+                                    mdSendTime = new t_config_sms();
+                                    mdSendTime.Script = "SMS_DichVu_NewSend";
+                                    mdSendTime.BranchID = branch.BranchID;
+                                    DataLinq_Main.entities.t_config_sms.AddObject(mdSendTime);
+                                }
                                 mdSendTime.Value = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
                                 DataLinq_Main.entities.SaveChanges();
                             }
@@ -208,11 +216,11 @@ namespace ZALVOVEX.Dentistry.Main
                                         senSms.Type = "TUDONG";
                                         senSms.ContentSMS = Utils.ConvertToUnsign(senSms.ContentSMS);
 
-                                        string textsend = Utils.SendSMS(mdCSKH.Value, item.Mobile, senSms.ContentSMS, "");
+                                        t_config_sms mdresult = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SendResult" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+                                        string textsend = mdresult == null ? "" : Utils.SendSMS(mdCSKH.Value, item.Mobile, senSms.ContentSMS, "");
                                         senSms.NumberMessage = (senSms.ContentSMS.Length + 159) / (160);
                                         senSms.TimeSend = DateTime.Now;
 
-                                        t_config_sms mdresult = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SendResult" && a.BranchID == branch.BranchID select a).FirstOrDefault();
                                         if (mdresult == null)
                                         {
                                             Utils.ShowMessageBox_Warning("Phân tích kết quả tin nhắn chưa được cấu hình.", CatchObject._messageBoxTitle);
@@ -223,7 +231,8 @@ namespace ZALVOVEX.Dentistry.Main
                                             string[] arrycheck = mdresult.Value.Split(',');
                                             char resultchar = arrycheck[0].ToCharArray()[0];
                                             string[] arrysend = textsend.Split(resultchar);
-                                            string status = arrysend[Convert.ToInt32(arrycheck[1])];
+                                            int resultindex = Convert.ToInt32(arrycheck[1]);
+                                            string status = resultindex < arrysend.Length ? arrysend[resultindex] : textsend;
                                             if (status == arrycheck[2]) senSms.Status = "DAGUI";
                                             else
                                             {
