@@ -471,6 +471,12 @@ namespace ZALVOVEX.Dentistry.Main
                     file.WriteLine(result);
                     proc.WaitForExit();
                     file.Close();
+                    if (proc.ExitCode != 0)
+                    {
+                        Utils.Close_WaitDialogForm();
+                        Utils.ShowMessageBox_Error("Sao lưu dữ liệu không thành công!", CatchObject._messageBoxTitle);
+                        return;
+                    }
 
                     // Đóng Windows chờ
                     Utils.Close_WaitDialogForm();
@@ -537,9 +543,16 @@ namespace ZALVOVEX.Dentistry.Main
                     // can return.
                     proc.StandardInput.WriteLine(stdin);
                     proc.StandardInput.Close();
-                    // The success message is shown after mysql exits, whatever its exit code was.
+                    // The success message is shown after mysql exits, only when its exit code is zero.
                     proc.WaitForExit();
+                    int exitCode = proc.ExitCode;
                     proc.Close();
+                    if (exitCode != 0)
+                    {
+                        Utils.Close_WaitDialogForm();
+                        Utils.ShowMessageBox_Error("Phục hồi dữ liệu không thành công!", CatchObject._messageBoxTitle);
+                        return;
+                    }
 
                     // Đóng Windows chờ
                     Utils.Close_WaitDialogForm();
