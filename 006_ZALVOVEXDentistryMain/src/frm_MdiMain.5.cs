@@ -409,7 +409,7 @@ namespace ZALVOVEX.Dentistry.Main
         {
             try
             {
-                if (_dlg_Patient == null)
+                if (_dlg_Patient == null || _dlg_Patient.IsDisposed)
                 {
                     // The wait dialog covers construction, which may load data. The catch closes
                     // it as well, so an exception does not leave it on screen.
@@ -477,12 +477,14 @@ namespace ZALVOVEX.Dentistry.Main
         /// </summary>
         private void _dlg_Appointments_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_Appointments.Hide();
             e.Cancel = true;
         }
 
         private void _dlg_Patient_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_Patient.Hide();
             e.Cancel = true;
         }
@@ -521,6 +523,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private void _dlg_ChamCong_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_ChamCong.Hide();
             e.Cancel = true;
         }
@@ -560,6 +563,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private void _dlg_Main_Employee_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_Main_Employee.Hide();
             e.Cancel = true;
         }
@@ -597,6 +601,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private void _dlg_Management_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_Management.Hide();
             e.Cancel = true;
         }
@@ -632,6 +637,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private void _dlg_Main_Report_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_Main_Report.Hide();
             e.Cancel = true;
         }
@@ -668,6 +674,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private void _dlg_Material_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_Material.Hide();
             e.Cancel = true;
         }
@@ -704,6 +711,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private void _dlg_CSKH_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_CSKH.Hide();
             e.Cancel = true;
         }
@@ -739,6 +747,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private void _dlg_Main_Income_Expend_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_Main_Income_Expend.Hide();
             e.Cancel = true;
         }
@@ -775,6 +784,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private void _dlg_SaleCTV_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_SaleCTV.Hide();
             e.Cancel = true;
         }
@@ -810,6 +820,7 @@ namespace ZALVOVEX.Dentistry.Main
         }
         private void _dlg_Salary_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.MdiFormClosing) return;
             _dlg_Salary.Hide();
             e.Cancel = true;
         }
