@@ -38,11 +38,12 @@ namespace ZALVOVEX.Dentistry.Main
             }
         }
         /// <summary>
-        /// Closing is cancelled and the window only hidden, so the field stays non-null and points
+        /// A user close is cancelled and the window only hidden, so the field stays non-null and points
         /// at a reusable form.
         /// </summary>
         private void _dlg_DonThuocQG_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             _dlg_DonThuocQG.Hide();
             e.Cancel = true;
         }
@@ -74,11 +75,12 @@ namespace ZALVOVEX.Dentistry.Main
             }
         }
         /// <summary>
-        /// Closing is cancelled and the window hidden, so the cached instance survives for the next
+        /// A user close is cancelled and the window hidden, so the cached instance survives for the next
         /// click.
         /// </summary>
         private void _dlg_HoaDon_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             _dlg_HoaDon.Hide();
             e.Cancel = true;
         }
@@ -148,7 +150,7 @@ namespace ZALVOVEX.Dentistry.Main
                         var Media_code = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "Media_code" && a.BranchID == brand.BranchID).FirstOrDefault();
 
                         if (string.IsNullOrEmpty(LinkLogin.Value) || string.IsNullOrEmpty(Username.Value) || string.IsNullOrEmpty(Password.Value))
-                            return;
+                            continue;
 
                         // These ServicePointManager settings are process-wide and also apply to
                         // every later HttpWebRequest in the application.
@@ -159,7 +161,7 @@ namespace ZALVOVEX.Dentistry.Main
                         httpWebRequest.Method = "POST";
                         using (var streamWriter = new System.IO.StreamWriter(httpWebRequest.GetRequestStream()))
                         {
-                            string json = "{\"username\":\"" + Username.Value + "\",\"password\":\"" + Password.Value + "\",\"media_code\":\"" + Media_code.Value + "\"}";
+                            string json = "{\"username\":\"" + JsonEscape(Username.Value) + "\",\"password\":\"" + JsonEscape(Password.Value) + "\",\"media_code\":\"" + JsonEscape(Media_code == null ? null : Media_code.Value) + "\"}";
                             streamWriter.Write(json);
                         }
 
@@ -230,6 +232,12 @@ namespace ZALVOVEX.Dentistry.Main
             {
                 Utils.ShowMessageBox_ErrorCode("GetAccessToken_ForBranchs", ex);
             }
+        }
+
+        private static string JsonEscape(string s)
+        {
+            if (s == null) return "";
+            return s.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
         /// <summary>
