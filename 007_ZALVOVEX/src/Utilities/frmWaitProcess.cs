@@ -28,11 +28,12 @@ namespace Utilities
             try
             {
                 lb_title.Text = title;
-                // Only labels 100 wide or more grow the form; shorter text keeps the designer's
+                var textSize = TextRenderer.MeasureText(title, lb_title.Font);
+                // Only titles measuring 100 wide or more grow the form; shorter text keeps the designer's
                 // 131x64 client size.
-                if (lb_title.Size.Width >= 100)
+                if (textSize.Width >= 100)
                 {
-                    Size = new Size(lb_title.Size.Width + 30, lb_title.Size.Height + 50);
+                    Size = new Size(textSize.Width + 30, lb_title.Size.Height + 50);
                     pictureBox_wait.Location = new Point(Width / 2 - 50, Height - 30);
                 }
             }
