@@ -908,7 +908,7 @@ namespace ZALVOVEX.Utilities
             {
                 if(e.NewValue == null || string.IsNullOrEmpty(e.NewValue.ToString()))
                     return;
-                RepositoryItemSpinEdit spin = (RepositoryItemSpinEdit)((SpinEdit)sender).Tag;
+                RepositoryItemSpinEdit spin = ((SpinEdit)sender).Properties;
                 List<int> list = (List<int>)spin.Tag;
                 if (e.NewValue != null && (decimal.Parse(e.NewValue.ToString()) < list[0] || e.NewValue.ToString().Length > list[1]))
                     e.Cancel = true;
@@ -995,7 +995,8 @@ namespace ZALVOVEX.Utilities
                 IPHostEntry ipEntry = System.Net.Dns.GetHostEntry(strHostName);
                 IPAddress[] addr = ipEntry.AddressList;
 
-                return addr[addr.Length-2].ToString();
+                IPAddress ip = addr.FirstOrDefault(a => a.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork);
+                return ip == null ? "" : ip.ToString();
             }
             catch
             {
