@@ -13,6 +13,7 @@ namespace ZALVOVEX.Utilities
     {
         private static string textTitle;
         private static Thread thread;
+        private static ManualResetEvent formShown = new ManualResetEvent(false);
 
         public static frmWaitProcess dlg_WaitProcess;
 
@@ -40,8 +41,10 @@ namespace ZALVOVEX.Utilities
                 {
                     Control.CheckForIllegalCrossThreadCalls = false;
                     ParameterizedThreadStart start = new ParameterizedThreadStart(DisplayProcess);
+                    formShown.Reset();
                     thread = new Thread(start);
                     thread.Start();
+                    formShown.WaitOne();
                 }
                 else DisplayProcess(textMessage);
             }
@@ -59,11 +62,13 @@ namespace ZALVOVEX.Utilities
             {
                 dlg_WaitProcess = new frmWaitProcess();
                 dlg_WaitProcess.Title = textTitle;
+                dlg_WaitProcess.Shown += delegate { formShown.Set(); };
                 // ShowDialog blocks this thread until the form is closed.
                 dlg_WaitProcess.ShowDialog();
             }
             catch (Exception ex)
             {
+                formShown.Set();
                 MessageBox.Show(ex.Message, "DisplayProcess");
             }
         }
