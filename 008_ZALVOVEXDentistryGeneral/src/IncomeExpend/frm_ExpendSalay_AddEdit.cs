@@ -143,6 +143,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                 {
                     // This removes the focused row only, even if more rows are selected.
                     tableSourceAddSub.Rows.Remove(gridView_AddSub.GetFocusedDataRow());
+                    GetSalaryDetails(spin_MucLuongChinh.Value, spin_DaChiTra.Value);
                 }
             }
             catch (Exception ex)
