@@ -209,7 +209,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
             this.SumPrice.Name = "SumPrice";
             this.SumPrice.OptionsColumn.AllowEdit = false;
             this.SumPrice.OptionsColumn.AllowFocus = false;
-            this.SumPrice.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.SumPrice.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.SumPrice.Visible = true;
             this.SumPrice.VisibleIndex = 3;
             this.SumPrice.Width = 100;
