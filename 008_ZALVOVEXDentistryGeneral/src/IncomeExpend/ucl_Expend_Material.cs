@@ -97,6 +97,8 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                 }
                 this.BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     // Every fill replaces the shared context. The add, edit and delete handlers
                     // all save through DataLinq.entities.
                     DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
@@ -157,6 +159,11 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                         });
                     }
                     gridControl_ChiVatLieu.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("FillExpendMaterial", ex);
+                    }
                 }));
             }
             catch (Exception ex)
