@@ -459,7 +459,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
             this.HasPay.Name = "HasPay";
             this.HasPay.OptionsColumn.AllowEdit = false;
             this.HasPay.OptionsColumn.AllowFocus = false;
-            this.HasPay.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.HasPay.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.HasPay.Visible = true;
             this.HasPay.VisibleIndex = 4;
             this.HasPay.Width = 110;
@@ -816,7 +816,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
             this.HasPayment_View.OptionsColumn.AllowFocus = false;
             this.HasPayment_View.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "HasPayment_View", "TC: {0:#,### đ}")});
-            this.HasPayment_View.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.HasPayment_View.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.HasPayment_View.Visible = true;
             this.HasPayment_View.VisibleIndex = 6;
             this.HasPayment_View.Width = 90;
