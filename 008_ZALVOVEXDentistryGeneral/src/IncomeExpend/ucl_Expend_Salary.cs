@@ -113,7 +113,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
             catch (Exception ex)
             {
                 Utils.Close_WaitDialogForm();
-                tran.Rollback();
+                if (tran != null) tran.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_AddAll_Salary_Click", ex);
             } finally{
                 DataLinq.entities.Connection.Close();
@@ -142,6 +142,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                 // on this control use that new context.
                 this.BeginInvoke(new Action(() =>
                 {
+                  try{
                     DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName",
                         "Entities_General"));
 
@@ -158,6 +159,10 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
                     listBox_KyLuong.DisplayMember = "MonthYearText";
                     listBox_KyLuong.ValueMember = "MonthYear";
                     listBox_KyLuong.DataSource = monthTable;
+                  }
+                  catch (Exception ex){
+                    Utils.ShowMessageBox_ErrorCode("BindingSalaryForMonthPayment", ex);
+                  }
                 }));
             }
             catch (Exception ex){
@@ -324,7 +329,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
             }
             catch (Exception ex){
                 Utils.Close_WaitDialogForm();
-                tran.Rollback();
+                if (tran != null) tran.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_Del_View_Click", ex);
             } finally{
                 DataLinq.entities.Connection.Close();
