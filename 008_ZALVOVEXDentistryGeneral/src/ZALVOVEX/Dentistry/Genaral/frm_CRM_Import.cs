@@ -19,7 +19,7 @@ namespace ZALVOVEX.Dentistry.Genaral
         int SumRow = 0;
         /// <summary>
         /// Receives one ten-slot record per imported row. It must be assigned before Import is
-        /// pressed, and it is called on the worker thread.
+        /// pressed, and it is called on the UI thread.
         /// </summary>
         public delegate void DelegateImport(string[] arrs);
         public frm_CRM_Import.DelegateImport delegateImport = null;
@@ -107,8 +107,8 @@ namespace ZALVOVEX.Dentistry.Genaral
             {
                 dataGridView1.DataSource = null;
                 DataTable reader;
-                // The combo index is used as a row index into the schema table from Browse.
-                string tableName = tbTable.Rows[cbb_Table.SelectedIndex]["TABLE_NAME"].ToString();
+                // The combo index counts only the schema rows whose name contains "$", as listed in Browse.
+                string tableName = tbTable.Rows.Cast<DataRow>().Select(r => r["TABLE_NAME"].ToString()).Where(n => n.Contains("$")).ElementAt(cbb_Table.SelectedIndex);
                 /// <summary>
                 /// Lấy thông tin bảng từ file excel
                 /// <summary>
@@ -126,15 +126,14 @@ namespace ZALVOVEX.Dentistry.Genaral
         {
             try
             {
-                // ProcessImport runs on a worker thread and writes the progress bar and label
-                // directly. Turning this check off stops WinForms from raising its cross-thread
-                // exception.
-                Control.CheckForIllegalCrossThreadCalls = false;
+                // ProcessImport runs on a worker thread and marshals its progress bar and label
+                // updates to the UI thread. The sheet name is read here and passed in.
                 Thread thread;
                 ParameterizedThreadStart start = new ParameterizedThreadStart(this.ProcessImport);
                 thread = new Thread(start);
                 ArrayList arr = new ArrayList();
                 arr.Add(lb_percent);
+                arr.Add(cbb_Table.Text);
                 thread.Start(arr);
                 // These stay disabled after the import, so the form has to be reopened to run
                 // another one.
@@ -158,14 +157,15 @@ namespace ZALVOVEX.Dentistry.Genaral
             {
                 ArrayList controls = (ArrayList)arrControl;
                 Label lb = (Label)controls[0];
-                lb.Update();
+                string sheetName = (string)controls[1];
+                this.Invoke((MethodInvoker)delegate { lb.Update(); });
                 // The sheet names in the combo had their trailing "$" removed, so it is added back
                 // here. A path ending in .xlsx also contains ".xls", so this branch is taken for
                 // both extensions.
                 if (connectionString.Contains(".xls"))
-                    query = "Select COUNT(*) AS TotalRow From [" + cbb_Table.Text + "$]";
+                    query = "Select COUNT(*) AS TotalRow From [" + sheetName + "$]";
                 else
-                    query = "Select COUNT(*) AS TotalRow From [" + cbb_Table.Text + "]";
+                    query = "Select COUNT(*) AS TotalRow From [" + sheetName + "]";
                 object obj = ExcuteQuery.ExcOleScalar(connectionString, query);
                 // Stops before the progress bar is set up, so an empty sheet never leaves Maximum
                 // at zero for the percent division.
@@ -175,8 +175,11 @@ namespace ZALVOVEX.Dentistry.Genaral
                     return;
                 }
                 SumRow = int.Parse(obj.ToString());
-                progressBar1.Maximum = int.Parse(obj.ToString());
-                progressBar1.Minimum = 0;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    progressBar1.Maximum = SumRow;
+                    progressBar1.Minimum = 0;
+                });
                 // Only ticked rows are used. Column 1 of the grid table holds the Excel header
                 // name.
                 DataTable dt = ds.Tables["ColumnName"].Copy();
@@ -203,7 +206,7 @@ namespace ZALVOVEX.Dentistry.Genaral
                     Utils.ShowMessageBox_Infomation("Vui lòng chọn cột có tên 'Giới tính'.", "Thông báo");
                     return;
                 }
-                reader = ExcuteQuery.ExcOleReaderDataSource(connectionString, cbb_Table.Text, arr);
+                reader = ExcuteQuery.ExcOleReaderDataSource(connectionString, sheetName, arr);
                 // The entity context is replaced before any row is read, so delegateImport works
                 // against this connection.
                 Dentistry.General.DataLinq.entities = new Dentistry.General.Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
@@ -250,15 +253,18 @@ namespace ZALVOVEX.Dentistry.Genaral
                             arrKH[9] = reader["Ghi chú"].ToString().Trim();
                         else
                             arrKH[9] = "";
-                        delegateImport(arrKH);
+                        this.Invoke((MethodInvoker)delegate { delegateImport(arrKH); });
                     }
+                    this.Invoke((MethodInvoker)delegate
+                    {
                     progressBar1.Value = Counter;
                     progressBar1.Update();
                     // Integer percent, for example row 37 of 150 gives 3700 / 150 = 24 %. Maximum
                     // is never zero here because a zero or null count returns earlier.
                     lb.Text = progressBar1.Value * 100 / progressBar1.Maximum + " %";
+                    });
                 }
-                lb.Text = "100 %";
+                this.Invoke((MethodInvoker)delegate { lb.Text = "100 %"; });
                 Utils.ShowMessageBox_Infomation("Đã lấy dữ liệu hoàn tất", "Thông báo");
             }
             catch (Exception ex)
