@@ -44,7 +44,7 @@ namespace ZALVOVEX.Dentistry.Genaral
                 {
                     this.txt_FileName.Text = dialog.FileName;
                     //Create connection string to Excel work book          
-                    if (Path.GetExtension(txt_FileName.Text).ToLower().Trim() == ".xlsx" && !Environment.Is64BitOperatingSystem)
+                    if (Path.GetExtension(txt_FileName.Text).ToLower().Trim() == ".xls" && !Environment.Is64BitOperatingSystem)
                         connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.txt_FileName.Text + ";Extended Properties=\"Excel 8.0;HDR=Yes;IMEX=2\"";
                     else
                         connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + this.txt_FileName.Text + ";Extended Properties=\"Excel 12.0;HDR=Yes;IMEX=2\"";
@@ -103,9 +103,8 @@ namespace ZALVOVEX.Dentistry.Genaral
             try
             {
                 dataGridView1.DataSource = null;
-                // The combo box holds only entries that contained "$", so its index lines up with
-                // the schema rows only when every schema row is a sheet.
-                string TableName = tbTable.Rows[cbb_Table.SelectedIndex]["TABLE_NAME"].ToString();
+                // The combo index counts only the schema rows whose name contains "$", as listed in Browse.
+                string TableName = tbTable.Rows.Cast<DataRow>().Select(r => r["TABLE_NAME"].ToString()).Where(n => n.Contains("$")).ElementAt(cbb_Table.SelectedIndex);
 
                 DataTable tabColum = new DataTable();
                 tabColum = ExcuteQuery.ExcOleDbSchemaColumn(connectionString, TableName);
@@ -120,15 +119,15 @@ namespace ZALVOVEX.Dentistry.Genaral
         {
             try
             {                
-                // ProcessImport runs on a worker thread and sets the progress bar, label and
-                // grid-linked values directly, so the cross-thread check is turned off.
-                Control.CheckForIllegalCrossThreadCalls = false;
+                // ProcessImport runs on a worker thread; the sheet name is passed in and the
+                // progress bar and label are updated through Invoke on the UI thread.
                 Thread thread;                
                 ParameterizedThreadStart pa = new ParameterizedThreadStart(ProcessImport);
                 thread = new Thread(pa);
           
                 ArrayList arrcontrol = new ArrayList();            
                 arrcontrol.Add(lb_percent);         
+                arrcontrol.Add(cbb_Table.Text);
 
                 //start thread            
                 thread.Start(arrcontrol);
@@ -155,14 +154,15 @@ namespace ZALVOVEX.Dentistry.Genaral
             {
                 ArrayList arr = (ArrayList)arrControl;
                 Label lb_percent = (Label)arr[0];
-                lb_percent.Update();
+                string sheetName = (string)arr[1];
+                this.Invoke((MethodInvoker)delegate { lb_percent.Update(); });
 
                 // On the ACE (.xlsx) path the sheet name shown in the combo box had its trailing
                 // "$" removed, so it is put back here to name the worksheet.
                 if (connectionString.Contains(".xlsx"))
-                    sqlGetRow = "Select COUNT(*) AS TotalRow From [" + cbb_Table.Text + "$]";
+                    sqlGetRow = "Select COUNT(*) AS TotalRow From [" + sheetName + "$]";
                 else
-                    sqlGetRow = "Select COUNT(*) AS TotalRow From [" + cbb_Table.Text + "]";
+                    sqlGetRow = "Select COUNT(*) AS TotalRow From [" + sheetName + "]";
 
                 Object obj = ExcuteQuery.ExcOleScalar(connectionString, sqlGetRow);                
                 // A null or zero count ends the import before the progress bar is set up, which
@@ -173,8 +173,11 @@ namespace ZALVOVEX.Dentistry.Genaral
                     return;
                 }
                 SumRow = int.Parse(obj.ToString());
-                progressBar1.Maximum = int.Parse(obj.ToString());
-                progressBar1.Minimum = 0;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    progressBar1.Maximum = SumRow;
+                    progressBar1.Minimum = 0;
+                });
 
                 // Only rows whose Check column is True become query columns; each name is wrapped
                 // as "[name]," so a trailing comma is left for getColumnName to split on.
@@ -189,7 +192,7 @@ namespace ZALVOVEX.Dentistry.Genaral
                 // delegateImport is never called.
                 if (str_columnname.Contains("SĐT"))
                 {
-                    reader = ExcuteQuery.ExcOleReaderDataSource(connectionString, cbb_Table.Text, str_columnname);
+                    reader = ExcuteQuery.ExcOleReaderDataSource(connectionString, sheetName, str_columnname);
 
                     // A fresh context is set before the row loop, built from the shared connection
                     // string with the entity name replaced.
@@ -214,16 +217,19 @@ namespace ZALVOVEX.Dentistry.Genaral
                             if (str_columnname.Contains("G tính"))
                                 arrs[3] = reader["G tính"].ToString().Trim(); else arrs[3] = "";
 
-                            delegateImport(arrs);
+                            this.Invoke((MethodInvoker)delegate { delegateImport(arrs); });
                         }
 
-                        progressBar1.Value = cnt;
-                        progressBar1.Update();
-                        // Integer percent, e.g. row 37 of 150 gives 3700 / 150 = 24 %. Maximum is
-                        // never zero here because an empty sheet returned earlier.
-                        lb_percent.Text = ((progressBar1.Value * 100) / progressBar1.Maximum).ToString() + " %";
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            progressBar1.Value = cnt;
+                            progressBar1.Update();
+                            // Integer percent, e.g. row 37 of 150 gives 3700 / 150 = 24 %. Maximum is
+                            // never zero here because an empty sheet returned earlier.
+                            lb_percent.Text = ((progressBar1.Value * 100) / progressBar1.Maximum).ToString() + " %";
+                        });
                     }
-                    lb_percent.Text = "100 %";
+                    this.Invoke((MethodInvoker)delegate { lb_percent.Text = "100 %"; });
                     Utils.ShowMessageBox_Infomation("Đã lấy dữ liệu hoàn tất", "Thông báo");
                 }
                 else
