@@ -49,7 +49,7 @@ namespace ZALVOVEX.Dentistry.Genaral
             if (recordExamPrescriptions.PrescriptionsID == 0)
             {
                 // FILL CHI NHANH
-                Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - Chọn chi nhánh - - -", (Variable._count_branch == 1 ? 9 : Variable._branchID_User));
+                Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - Chọn chi nhánh - - -", Variable._branchID_User);
                 //---------
                 date_NgayKe.DateTime = DateTime.Now;
 
