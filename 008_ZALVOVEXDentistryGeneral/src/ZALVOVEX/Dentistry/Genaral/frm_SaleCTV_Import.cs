@@ -55,10 +55,10 @@ namespace ZALVOVEX.Dentistry.Genaral
                 {
                     txt_FileName.Text = openFile.FileName;
 
-                    // Jet 4.0 is used for .xlsx only on a 32-bit operating system. Every other
+                    // Jet 4.0 is used for .xls only on a 32-bit operating system. Every other
                     // case uses ACE 12.0. HDR=Yes makes the first row supply the column names the
                     // import looks up.
-                    if (Path.GetExtension(txt_FileName.Text).ToLower().Trim() == ".xlsx" && !Environment.Is64BitOperatingSystem)
+                    if (Path.GetExtension(txt_FileName.Text).ToLower().Trim() == ".xls" && !Environment.Is64BitOperatingSystem)
                         connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + txt_FileName.Text + ";" + "Extended Properties=\"Excel 8.0;HDR=Yes;IMEX=2\"";
                     else
                         connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;" + "Data Source=" + txt_FileName.Text + ";" + "Extended Properties=\"Excel 12.0;HDR=Yes;IMEX=2\"";
@@ -122,9 +122,11 @@ namespace ZALVOVEX.Dentistry.Genaral
             {
                 dataGridView1.DataSource = null;
                 DataTable dts;
-                // Indexing into tbTable by combo position assumes every schema row was added to
-                // the combo box, in the same order.
-                string selectedTable = tbTable.Rows[cbb_Table.SelectedIndex]["TABLE_NAME"].ToString();
+                // The schema row is found by matching the displayed name, built the same way as
+                // when the combo box was filled.
+                string selectedItem = Convert.ToString(cbb_Table.SelectedItem);
+                string selectedTable = tbTable.Rows.Cast<DataRow>().Select(r => r["TABLE_NAME"].ToString())
+                    .First(n => n.Replace("'", "").Contains("$") && n.Replace("'", "").Substring(0, n.Replace("'", "").Length - 1) == selectedItem);
                 dts = new DataTable();
 
                 dts = ExcuteQuery.ExcOleDbSchemaColumn(connectionString, selectedTable);
@@ -141,15 +143,16 @@ namespace ZALVOVEX.Dentistry.Genaral
         {
             try
             {
-                // Turning this off lets ProcessImport write to the progress bar and label from its
-                // worker thread. The buttons are disabled after Start and are never re-enabled in
-                // this form, even on early return or error.
-                Control.CheckForIllegalCrossThreadCalls = false;
+                // ProcessImport runs on a worker thread; the sheet name is passed in and the
+                // progress bar and label are updated through Invoke on the UI thread. The buttons
+                // are disabled after Start and are never re-enabled in this form, even on early
+                // return or error.
                 Thread processThread;
                 ParameterizedThreadStart start = new ParameterizedThreadStart(ProcessImport);
                 processThread = new Thread(start);
                 System.Collections.ArrayList arr = new System.Collections.ArrayList();
                 arr.Add(lb_percent);
+                arr.Add(cbb_Table.Text);
                 processThread.Start(arr);
 
                 btn_Browse.Enabled = false;
@@ -173,9 +176,9 @@ namespace ZALVOVEX.Dentistry.Genaral
             {
                 ArrayList lstControls = (ArrayList)arrControl;
                 Label lbProcessImport = (Label)lstControls[0];
-                lbProcessImport.Update();
+                this.Invoke((MethodInvoker)delegate { lbProcessImport.Update(); });
 
-                string sheetName = cbb_Table.Text.Replace("]", "");
+                string sheetName = ((string)lstControls[1]).Replace("]", "");
                 // The sheet names shown in the combo box have had their trailing "$" removed, so
                 // it is added back for the count query. This checks the connection string, not
                 // only the file extension.
@@ -193,8 +196,11 @@ namespace ZALVOVEX.Dentistry.Genaral
                 }
 
                 SumRow = int.Parse(TotalRow.ToString());
-                progressBar1.Maximum = int.Parse(TotalRow.ToString());
-                progressBar1.Minimum = 0;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    progressBar1.Maximum = SumRow;
+                    progressBar1.Minimum = 0;
+                });
 
                 DataTable Importtb = ds.Tables["ColumnName"].Copy();
                 DataView dv = Importtb.DefaultView;
@@ -216,7 +222,7 @@ namespace ZALVOVEX.Dentistry.Genaral
                     return;
                 }
 
-                reader = ExcuteQuery.ExcOleReaderDataSource(connectionString, cbb_Table.Text, part);
+                reader = ExcuteQuery.ExcOleReaderDataSource(connectionString, (string)lstControls[1], part);
 
 
                 // A new shared context is created for each import, so tracked objects from earlier
@@ -352,18 +358,19 @@ namespace ZALVOVEX.Dentistry.Genaral
 
 
                         // The caller must set delegateImport before import starts; it is invoked
-                        // on the worker thread once per saved lead.
-                        delegateImport(Customer);
+                        // on the UI thread once per saved lead.
+                        this.Invoke((MethodInvoker)delegate { delegateImport(Customer); });
                     }
-                    // Progress is set from the worker thread; this only works because cross-thread
-                    // checks were turned off before the thread started.
-                    progressBar1.Value = i;
-                    progressBar1.Update();
-                    // Integer percent of rows read so far. For example, 37 of 150 rows shows 24 %.
-                    // Maximum is never 0 here, because an empty sheet returns earlier.
-                    lbProcessImport.Text = (progressBar1.Value * 100 / progressBar1.Maximum) + " %";
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        progressBar1.Value = i;
+                        progressBar1.Update();
+                        // Integer percent of rows read so far. For example, 37 of 150 rows shows 24 %.
+                        // Maximum is never 0 here, because an empty sheet returns earlier.
+                        lbProcessImport.Text = (progressBar1.Value * 100 / progressBar1.Maximum) + " %";
+                    });
                 }
-                lbProcessImport.Text = 100 + " %";
+                this.Invoke((MethodInvoker)delegate { lbProcessImport.Text = 100 + " %"; });
                 Utils.ShowMessageBox_Infomation("Đã lấy dữ liệu hoàn tất", "Thông báo");
             }
             catch (Exception ex)
