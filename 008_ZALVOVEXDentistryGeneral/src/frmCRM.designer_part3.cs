@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.General
             this.NhuCau.FieldName = "NhuCau";
             this.NhuCau.Name = "NhuCau";
             this.NhuCau.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
-            this.NhuCau.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.NhuCau.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
             this.NhuCau.Visible = true;
             this.NhuCau.VisibleIndex = 6;
             this.NhuCau.Width = 90;
