@@ -210,7 +210,7 @@ namespace ZALVOVEX.Dentistry.General
                         }
                     }
                 }
-                // A null Content or NDCG makes Trim throw. The catch then returns an empty caption
+                // A null Content makes Trim throw. The catch then returns an empty caption
                 // instead of a partial one.
                 if (!string.IsNullOrEmpty(app.Content.Trim()) && _hienthi_noidung)
                 {
@@ -220,7 +220,7 @@ namespace ZALVOVEX.Dentistry.General
                         textContent = textContent + "\n - ND: " + app.Content;
                 }
                 // Call notes have no display toggle and are always shown when not blank.
-                if (!string.IsNullOrEmpty(app.NDCG.Trim()))
+                if (app.NDCG != null && !string.IsNullOrEmpty(app.NDCG.Trim()))
                 {
                     if (string.IsNullOrEmpty(textContent))
                         textContent += app.NDCG;
