@@ -91,9 +91,9 @@ namespace ZALVOVEX.Dentistry.General
                     if (branID > 0) tb = tb.Where(a => a.BranchID == branID);
                     if (Variable._rightIDs != null && Variable._rightIDs.Contains(1160)) tb = tb.Where(a => a.EmployeeID == Variable._userLogin.EmployeeID);
 
-                    // Filters on the text of lookUp_PhanLoaiKH_DanhSach while the condition tests
-                    // lookUp_PhanLoaiKH_New, so the two controls decide this filter together.
-                    if (lookUp_PhanLoaiKH_New.ItemIndex > 0) tb = tb.Where(a => a.TypePatient.Contains(lookUp_PhanLoaiKH_DanhSach.Text));
+                    // Filters on the text of lookUp_PhanLoaiKH_New, the same control the condition
+                    // tests, so one control decides this filter.
+                    if (lookUp_PhanLoaiKH_New.ItemIndex > 0) tb = tb.Where(a => a.TypePatient.Contains(lookUp_PhanLoaiKH_New.Text));
                     if (lookUp_BacSi_TuVan.ItemIndex > 0)
                     {
                         int bsID = Convert.ToInt32(lookUp_BacSi_TuVan.EditValue);
