@@ -269,7 +269,8 @@ namespace ZALVOVEX.Dentistry.General
                             }
 
                             //+ Add vào Danh sách Mới - theo Lễ tân
-                            tableAppointment_DanhSach = Utils.ContructorDataTableColumns("AppointmentsID", "STT", "NgayHen", "ThoiGian", "PatientCode", "PatientName", "BirthDay", "Sex", "Mobile", "EmployeeName", "Status", "Content", "PhanLoaiKH", "Notes", "BranchID");
+                            if (tableAppointment_DanhSach == null)
+                                tableAppointment_DanhSach = Utils.ContructorDataTableColumns("AppointmentsID", "STT", "NgayHen", "ThoiGian", "PatientCode", "PatientName", "BirthDay", "Sex", "Mobile", "EmployeeName", "Status", "Content", "PhanLoaiKH", "Notes", "BranchID");
                             tableAppointment_DanhSach.Rows.Add(new object[]{frm1.recordAppointment.AppointmentsID,
                                 gridView_LichHen_DanhSach.RowCount+1,
                                 frm1.recordAppointment.BeginTime,   
