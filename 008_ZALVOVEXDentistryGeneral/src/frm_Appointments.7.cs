@@ -391,7 +391,7 @@ namespace ZALVOVEX.Dentistry.General
                             #region New Appointment
 
                             Function.WriteUserLog("Cập nhật cuộc hẹn: khách hàng (" + dlg_AddEdit_New.recordAppointment.t_patient.PatientName + "), bác sĩ (" +
-                                                  dlg_AddEdit_New.recordAppointment.t_employee.EmployeeName + "), thời gian từ (" + dlg_AddEdit_New.recordAppointment.BeginTime.ToString("HH:mm") +
+                                                  (dlg_AddEdit_New.recordAppointment.t_employee != null ? dlg_AddEdit_New.recordAppointment.t_employee.EmployeeName : "") + "), thời gian từ (" + dlg_AddEdit_New.recordAppointment.BeginTime.ToString("HH:mm") +
                                                   " - " + dlg_AddEdit_New.recordAppointment.EndTime.ToString("HH:mm") + " " + dlg_AddEdit_New.recordAppointment.BeginTime.ToString("dd/MM/yyyy") + ")");
 
                             if (dlg_AddEdit_New.nextType != "")
