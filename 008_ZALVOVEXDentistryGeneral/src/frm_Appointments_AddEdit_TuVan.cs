@@ -304,7 +304,7 @@ namespace ZALVOVEX.Dentistry.General
                 // matching, within the branch passed in by the caller. When both phone fields are
                 // empty, two empty strings also match.
                 tempAppNew = (from i in DataLinq.entities.t_appointment_new
-                            where i.PatientName.ToLower() == txt_FullName.Text.ToLower().Trim() && (i.Mobile == mobile || i.Mobile2 == mobile2) && i.BranchID == branchID
+                            where i.PatientName.ToLower() == txt_FullName.Text.ToLower().Trim() && (i.Mobile == mobile || (mobile2 != "" && i.Mobile2 == mobile2)) && i.BranchID == branchID
                             select i).FirstOrDefault();
 
                 // kiem tra trung du lieu
@@ -458,7 +458,8 @@ namespace ZALVOVEX.Dentistry.General
         {
             // This handler and spin_Tuoi_EditValueChanged set each other's value. The loop ends
             // because the age and year agree after one round.
-            spin_Tuoi.EditValue = DateTime.Now.Year - date_NamSinh.DateTime.Year;
+            if (date_NamSinh.EditValue == null) spin_Tuoi.EditValue = null;
+            else spin_Tuoi.EditValue = DateTime.Now.Year - date_NamSinh.DateTime.Year;
         }
 
         private void txt_DiDong_EditValueChanged(object sender, EventArgs e)
