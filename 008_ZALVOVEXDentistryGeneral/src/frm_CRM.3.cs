@@ -138,8 +138,8 @@ namespace ZALVOVEX.Dentistry.General
                 }
 
                 // Selects and focuses the first row after a reload so a row is already chosen.
-                gridView_TaiPhong.SelectRow(0); gridView_TaiPhong.FocusedRowHandle = 0;
-                gridView_TaiPhong.ViewCaption = "Danh sách hẹn tái khám (" + gridView_TaiPhong.RowCount.ToString() + ")";
+                gridView_HenTaiKham.SelectRow(0); gridView_HenTaiKham.FocusedRowHandle = 0;
+                gridView_HenTaiKham.ViewCaption = "Danh sách hẹn tái khám (" + gridView_HenTaiKham.RowCount.ToString() + ")";
 
             }
             catch (Exception ex)
