@@ -101,14 +101,14 @@ namespace ZALVOVEX.Dentistry.General
         {
             try
             {
-                if (gridView_HenTaiKham.SelectedRowsCount == 0)
+                if (gridView_GiaoViec_KH.SelectedRowsCount == 0)
                 {
                     Utils.ShowMessageBox_Warning("Không có khách hàng nào được chọn.", CatchObject._messageBoxTitle);
                     return;
                 }
 
                 // Only the first selected row is used; any further selected rows are ignored.
-                DataRow row = gridView_HenTaiKham.GetDataRow(gridView_HenTaiKham.GetSelectedRows()[0]);
+                DataRow row = gridView_GiaoViec_KH.GetDataRow(gridView_GiaoViec_KH.GetSelectedRows()[0]);
 
                 long patientID = Convert.ToInt64(row["PatientID"]);
 
