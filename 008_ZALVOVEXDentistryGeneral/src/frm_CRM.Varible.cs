@@ -335,7 +335,15 @@ namespace ZALVOVEX.Dentistry.General
                 item.EmployeeID_TuVan = ZALVOVEX.Separate.Variable._userLogin.EmployeeID;
 
                 DataLinq.entities.t_tuvankhachhang.AddObject(item);
-                DataLinq.entities.SaveChanges();
+                try
+                {
+                    DataLinq.entities.SaveChanges();
+                }
+                catch
+                {
+                    DataLinq.entities.t_tuvankhachhang.Detach(item);
+                    throw;
+                }
 
                 tableTuVanKhac.Rows.Add(item.KHID, item.NgayTuVan, item.HoTen, item.Sex ? "Nam" : "Nữ",
                     item.Mobile, item.Email, item.Address, item.NhuCau, item.DanhGiaNhuCau,
