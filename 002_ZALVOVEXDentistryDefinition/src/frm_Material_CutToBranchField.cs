@@ -42,6 +42,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // is shown first and the database work runs afterwards on the UI thread.
                 this.BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     // Reloads the primary branch's store rows with ClientWins, so stock figures
                     // shown later reflect the database.
                     DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_material_store.Where(a => a.BranchID == ZALVOVEX.Separate.Variable._branchID_Primary));//load store main
@@ -123,6 +125,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     gridView_Vatlieu_Search.DoubleClick += new EventHandler(gridControl_VatLieu_Search_DoubleClick);
 
                     BindingMaterial_AddedDetail();//binding detail in setting
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("frm_Material_CutToBranchField_Load", ex);
+                    }
                 }));
             }
             catch (Exception ex)
