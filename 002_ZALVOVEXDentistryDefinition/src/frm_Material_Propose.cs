@@ -44,6 +44,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // thread. Exceptions thrown inside it do not reach the catch below.
                 this.BeginInvoke((Action)(delegate ()
                 {
+                    try
+                    {
                     // With a single branch, or in home or local mode, the warehouse picker is
                     // hidden. The new-record fill then preselects the user's own branch instead of
                     // the -1 placeholder.
@@ -146,6 +148,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     // loaded.
                     date_NgayNhap.Properties.MaxValue = NtpTime.GetNetworkTime();
                     Utils.Gridview_CreateEvent_Fillter(new DevExpress.XtraGrid.Views.Grid.GridView[] { gridView_Vatlieu_Thuoc, gridView_Vatlieu_Search });
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("frm_Material_Import_AddEdit_Load", ex);
+                    }
                 }));
             }
             catch (Exception ex)
