@@ -122,15 +122,22 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // Rows are added through BeginInvoke, so they appear only after Load returns and
                 // the message queue runs the delegate. An exception thrown inside the delegate is
-                // not caught by this try block.
+                // caught by the delegate's own try block.
                 base.BeginInvoke(new MethodInvoker(delegate
                 {
+                    try
+                    {
                     var listRecords = DataLinq.entities.t_operation_group.OrderBy(f => f.Index);
 
                     foreach (var recordOperationGroup in listRecords.ToList())
                     {
                         tableSource.Rows.Add(recordOperationGroup.OperationGroupID, recordOperationGroup.OperationGroupName, recordOperationGroup.Symbol, recordOperationGroup.SumPercent, recordOperationGroup.PrimaryDoctorPercent,
                                              recordOperationGroup.AssistantPercent, recordOperationGroup.ConsultPercent, recordOperationGroup.SalePercent, recordOperationGroup.Index, recordOperationGroup.Notes, recordOperationGroup.AssistantSubLabo);
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
                     }
                 }));
             }
