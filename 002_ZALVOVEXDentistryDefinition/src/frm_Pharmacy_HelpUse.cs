@@ -114,9 +114,11 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 // The queries run after Load returns, because BeginInvoke only posts them to the
                 // message loop. An exception inside this block is therefore raised outside this
-                // try block and is not reported through this catch.
+                // try block and is reported through the block's own catch.
                 this.BeginInvoke((Action)(() =>
                     {
+                        try
+                        {
                         var source_DayUse = from a in DataLinq.entities.t_pharmacy_dayuse
                                             orderby a.Index
                                             select new
@@ -143,6 +145,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource_TimeUse = Utils.LINQToDataTable(source_TimeUse);
                         if (tableSource_TimeUse == null) tableSource_TimeUse = Utils.ContructorDataTableColumns(new string[] { "TimeUseID", "TimeUseName", "Index_TimeUse" });
                         grid_TimeUse.DataSource = tableSource_TimeUse;
+                        }
+                        catch (Exception ex)
+                        {
+                            Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                        }
                     }));
             }
             catch (Exception ex)
