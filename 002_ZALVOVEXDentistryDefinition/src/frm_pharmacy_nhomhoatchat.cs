@@ -154,6 +154,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // handler runs on; any code there that touches tableSource would see null.
                 this.BeginInvoke(new System.Action(() =>
                 {
+                    try
+                    {
                     tableSource = Utils.LINQToDataTable(from f in DataLinq.entities.t_pharmacy_nhomhoatchat orderby f.GroupName select f);
 
                     // A null result is replaced by an empty table with just GroupID and GroupName,
@@ -164,6 +166,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     }
 
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
