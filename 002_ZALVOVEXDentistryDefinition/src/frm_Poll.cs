@@ -117,6 +117,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // being set yet.
                 MethodInvoker invoker = delegate
                 {
+                    try
+                    {
                     tableSource = Utils.LINQToDataTable(DataLinq.entities.t_poll.OrderBy(f => f.Index));
                     // A null result gets an empty table with the same three columns, so Add can
                     // still append rows when t_poll has no records.
@@ -125,6 +127,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource = Utils.ContructorDataTableColumns(new string[] { "PollID", "PollName", "Index" });
                     }
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 };
                 this.BeginInvoke(invoker);
             }
