@@ -111,6 +111,8 @@ namespace ZALVOVEX.Dentistry.Definition
             {
                 this.BeginInvoke((Action)(() =>
                 {
+                    try
+                    {
                     var lloaitheDV = from a in DataLinq.entities.t_servicecard_type
                                   orderby a.ServiceCardTypeCode
                                   select new
@@ -130,6 +132,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     tableSource.Columns["NotPayment"].DataType = typeof(bool);
                     gridControl1.DataSource = tableSource;
 
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
 
             }
