@@ -171,9 +171,11 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // The load runs through BeginInvoke, so it happens after the Load handler returns,
-                // and any exception raised inside the delegate is not caught by the try below.
+                // and any exception raised inside the delegate is caught by the delegate's own try.
                 this.BeginInvoke((Action)(delegate()
                 {
+                    try
+                    {
                     var sources = from a in DataLinq.entities.t_tooth_area_choose orderby a.Name select new { a.AreaChooseID, NameDesc = a.Name, a.Image, a.Color };
                     tableSource = Utils.LINQToDataTable(sources);
                     // When the query yields nothing, the table is rebuilt with the same four
@@ -185,6 +187,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     // image. This must run before the table is bound to the grid.
                     tableSource.Columns["Image"].DataType = typeof(byte[]);
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
