@@ -179,6 +179,34 @@ namespace Dentistry.Tests.Definition
         }
 
         [Fact]
+        public void Transfer_QuantityAboveTheStock_FallsBackToOne_WithItsTotal()
+        {
+            Sql("insert into t_material_added (AddedCode, BranchID, DateAdded) values ('NK9203', 9, date_sub(now(), interval 1 day))");
+            Sql("insert into t_material_added_detail (AddedID, MaterialID, SL_Nhap, Gia) select AddedID, 9201, 4, 1000 from t_material_added where AddedCode = 'NK9203'");
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            string line = null;
+            Ui.WhenShown<frm_Material_Tranfer>(d =>
+            {
+                Ui.Get<LookUpEdit>(d, "lookUp_DenKhoa").EditValue = 9202;
+                Ui.Get<LookUpEdit>(d, "lookUp_TuKhoa").EditValue = 9;
+                Ui.Settle(d);
+                GridView search = Ui.Get<GridView>(d, "gridView_Vatlieu_Search");
+                Select(search, Enumerable.Range(0, search.RowCount).First(h => search.GetRowCellValue(h, "MaterialID_Left").ToString() == "9201"));
+                Ui.Click(d, "btn_Add_ToTemp_Click");
+                UserInput.TypeInCell(Ui.Get<GridView>(d, "gridView_Vatlieu_Thuoc"), 0, Ui.Get<GridColumn>(d, "SL_Right"), "50");
+                DataRow row = Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows[0];
+                line = row["SL"] + " | " + Convert.ToDecimal(row["ThanhTien"]).ToString("0");
+                d.DialogResult = DialogResult.Cancel;
+            });
+            Press(form, "tab_ChuyenVT", "btn_Chuyen");
+            Assert.Equal("1 | 1000", line);
+            Assert.Contains(Ui.Messages, m => m.Contains("không đủ so với số lượng mà bạn vừa nhập"));
+            form.Dispose();
+        }
+
+        [Fact]
         public void NewProposal_IsCountedAndShownWithItsLinesAndTotal()
         {
             TestSession.LogIn();
