@@ -67,6 +67,18 @@ namespace Dentistry.Tests.Definition
         }
 
         [Fact]
+        public void ExchangeRate_IsSaved_WhenNoneIsStoredYet()
+        {
+            Sql("delete from t_config_server where Script = 'PriceUSD'");
+            frm_PriceUSD form = Ui.Show(new frm_PriceUSD());
+            Ui.Get<SpinEdit>(form, "spin_Price").Value = 25000;
+            Ui.Click(form, "btn_Save_Click");
+            Assert.StartsWith("25000,", Convert.ToString(ExcuteQuery.ExcScalar("select Value from t_config_server where Script = 'PriceUSD'", TestDatabase.StoreConnectionString)));
+            form.Dispose();
+            Sql("delete from t_config_server where Script = 'PriceUSD'");
+        }
+
+        [Fact]
         public void ScreenOfTheMenu_ListsAddsEditsAndDeletes_AndKeepsAUnitInUse()
         {
             Sql("insert into t_material_unit (UnitID, UnitName) values (9301, 'Lọ')");
@@ -93,6 +105,28 @@ namespace Dentistry.Tests.Definition
             Sql("delete from t_material where MaterialID = 9301");
             Sql("delete from t_material_group where MaterialGroupID = 9301");
             Sql("delete from t_material_unit where UnitID = 9301");
+        }
+
+        [Fact]
+        public void RoomWithBeds_IsKept_WhenNoBedIsSelected()
+        {
+            Sql("insert into t_field (FieldID, FieldName, Code) values (9501, 'Khoa 9501', 'K9501')");
+            Sql("insert into t_room (RoomID, RoomName, FieldID) values (9501, 'Phòng 9501', 9501)");
+            Sql("insert into t_room_bed (RoomID, BedName) values (9501, 'Giường 1')");
+            frm_RoomBed form = Ui.Show(new frm_RoomBed());
+            GridView fields = Ui.Get<GridView>(form, "gridView_Field"), rooms = Ui.Get<GridView>(form, "gridView_Room");
+            Select(fields, "FieldName", "Khoa 9501");
+            Ui.WaitFor(() => { Ui.Settle(form); return rooms.RowCount == 1 && rooms.GetRowCellValue(0, "RoomName").ToString() == "Phòng 9501"; }, "the rooms of Khoa 9501");
+            Select(rooms, "RoomName", "Phòng 9501");
+            Ui.Settle(form);
+            Ui.Get<GridView>(form, "gridView_Bed").ClearSelection();
+            Ui.Click(form, "btn_Del_Room_Click");
+            Assert.Equal(1, Count("t_room", "RoomID = 9501"));
+            Assert.Contains("Không thể xóa phòng này vì đã tồn tại giường bệnh.", Ui.Messages);
+            form.Dispose();
+            Sql("delete from t_room_bed where RoomID = 9501");
+            Sql("delete from t_room where RoomID = 9501");
+            Sql("delete from t_field where FieldID = 9501");
         }
 
         [Fact]
@@ -214,6 +248,29 @@ namespace Dentistry.Tests.Definition
                 "from t_prescriptions_template_set s join t_prescriptions_template t on t.PrescriptionsTemplateID = s.PrescriptionsTemplateID where PrescriptionsTemplateName = 'Nhổ răng'", TestDatabase.StoreConnectionString));
             Assert.Empty(Ui.Messages);
             form.Dispose();
+        }
+
+        [Fact]
+        public void DrugGroups_DeletedTogether_KeepTheDefaultGroup()
+        {
+            bool hadDefault = Count("t_pharmacy_group", "PharmacyGroupID = 24") == 1;
+            if (!hadDefault) Sql("insert into t_pharmacy_group (PharmacyGroupID, PharmacyGroupName) values (24, 'Thuốc mặc định')");
+            Sql("insert into t_pharmacy_group (PharmacyGroupID, PharmacyGroupName) values (9601, 'Kháng viêm')");
+            frm_Prescriptions_Template form = Ui.Show(new frm_Prescriptions_Template());
+            ListBoxControl groups = Ui.Get<ListBoxControl>(form, "listBox_NhomHieuThuoc");
+            int other = Enumerable.Range(0, groups.ItemCount).First(i => Convert.ToInt32(groups.GetItemValue(i)) == 9601);
+            int main = Enumerable.Range(0, groups.ItemCount).First(i => Convert.ToInt32(groups.GetItemValue(i)) == 24);
+            groups.UnSelectAll();
+            groups.SetSelected(other, true);
+            groups.SetSelected(main, true);
+            Ui.Settle(form);
+            Assert.Equal(9601, Convert.ToInt32(groups.SelectedValue));
+            Ui.Click(form, "btn_Del_NhomVatLieu_Click");
+            Assert.Equal(1, Count("t_pharmacy_group", "PharmacyGroupID = 24"));
+            Assert.Contains("Đây là nhóm hiệu thuốc mặc định không thể thao tác!", Ui.Messages);
+            form.Dispose();
+            Sql("delete from t_pharmacy_group where PharmacyGroupID = 9601");
+            if (!hadDefault) Sql("delete from t_pharmacy_group where PharmacyGroupID = 24");
         }
 
         [Fact]
