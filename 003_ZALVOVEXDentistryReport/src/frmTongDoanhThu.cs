@@ -292,6 +292,8 @@ namespace ZALVOVEX.Dentistry.Report
             {
                 // The mode is taken from the control's Name, so renaming a radio check breaks the
                 // switch here and in button_Print_Click.
+                // Only the radio that has just become checked sets the mode.
+                if (!(sender as DevExpress.XtraEditors.CheckEdit).Checked) return;
                 this.checkName = (sender as DevExpress.XtraEditors.CheckEdit).Name;
                 switch (checkName)
                 {
