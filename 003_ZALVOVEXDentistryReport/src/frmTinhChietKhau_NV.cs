@@ -166,6 +166,8 @@ namespace ZALVOVEX.Dentistry.Report
             try
             {
                 // The three radio-style checks share RadioGroupIndex 1 and this handler.
+                // Only the radio that has just become checked sets the mode.
+                if (!((DevExpress.XtraEditors.CheckEdit)sender).Checked) return;
                 checkName = ((DevExpress.XtraEditors.CheckEdit)sender).Name;
                 switch (checkName)
                 {
