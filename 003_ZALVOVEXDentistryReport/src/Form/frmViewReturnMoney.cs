@@ -274,6 +274,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
         {
             try
             {
+                // Only the radio that has just become checked sets the mode.
+                if (!((CheckEdit)sender).Checked) return;
                 checkName = ((CheckEdit)sender).Name;
                 switch (checkName)
                 {
