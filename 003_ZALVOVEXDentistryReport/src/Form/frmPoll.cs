@@ -239,6 +239,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
             {
                 // One handler serves all three radio edits. The sender's Name selects the mode and
                 // must match the case labels here and in button_Print_Click.
+                // Only the radio that has just become checked sets the mode.
+                if (!(sender as CheckEdit).Checked) return;
                 checkName = (sender as CheckEdit).Name;
                 switch (checkName)
                 {
