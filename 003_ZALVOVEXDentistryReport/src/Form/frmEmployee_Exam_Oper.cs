@@ -286,6 +286,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 // The switch below matches the designer Name of each radio check, so renaming a
                 // control breaks it. All three checks share RadioGroupIndex 1 and this one
                 // handler.
+                // Only the radio that has just become checked sets the mode.
+                if (!((DevExpress.XtraEditors.CheckEdit)sender).Checked) return;
                 checkName = ((DevExpress.XtraEditors.CheckEdit)sender).Name;
 
                 switch (checkName)
