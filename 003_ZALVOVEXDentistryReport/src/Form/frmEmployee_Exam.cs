@@ -172,6 +172,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 // The sender's control name is kept in checkName so other code can tell which
                 // period mode (month, quarter or date range) is active. Each mode enables only its
                 // own inputs.
+                // Only the radio that has just become checked sets the mode.
+                if (!edit.Checked) return;
                 this.checkName = edit.Name;
                 string checkName = this.checkName;
                 if (checkName != null)
