@@ -505,6 +505,8 @@ namespace ZALVOVEX.Dentistry.Report
                 // The mode is the name of the checked radio button. The names must match the cases
                 // here and in button_Print_Click. Other names fall through and leave every date
                 // picker disabled.
+                // Only the radio that has just become checked sets the mode.
+                if (sender != null && !((CheckEdit)sender).Checked) return;
                 if (sender == null) checkName = "check_Ngay"; else checkName = ((CheckEdit)sender).Name;
 
                 switch (checkName)
