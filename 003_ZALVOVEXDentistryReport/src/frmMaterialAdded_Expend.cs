@@ -159,7 +159,7 @@ namespace ZALVOVEX.Dentistry.Report
                 }
                 // -1 is the value given to the first employee item at load. Any other value
                 // filters by that employee.
-                if (Convert.ToInt32(lookUpEdit_Employee.EditValue) != -1)
+                if (lookUpEdit_Employee.EditValue != null && Convert.ToInt32(lookUpEdit_Employee.EditValue) != -1)
                 {
                     int employeeID = Convert.ToInt32(lookUpEdit_Employee.EditValue);
                     list = list.Where(a => a.EmployeeID == employeeID);
