@@ -102,7 +102,7 @@ namespace ZALVOVEX.Dentistry.Report
 
                 // -1 is the value given to the "all staff" row when the list is filled; any other
                 // value narrows the log to that employee.
-                if (Convert.ToInt32(lookUpEdit_Employee.EditValue) != -1)
+                if (lookUpEdit_Employee.EditValue != null && Convert.ToInt32(lookUpEdit_Employee.EditValue) != -1)
                 {
                     // Copied into a local so the query captures a plain int rather than reading
                     // the control when it runs.
