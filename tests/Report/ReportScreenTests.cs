@@ -196,6 +196,98 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void InvoicePreview_VisitOfATaxedDepartment_ShowsItsCostWithTax()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                // A visit of department 1 (10 % tax) costing 150.000: 165.000 to pay.
+                Exec("update t_examination set FieldID = 1, HasCost = 150000 where ExaminationID = 9001; insert into t_patient_costs (CostsID, ExaminationID, CreateDate) values (9001, 9001, '2024-03-05 09:00:00')");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmHoaDon_XemTruoc());
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                Ui.Click(form, "btn_Duoi_View_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                var view = Ui.Get<GridView>(form, "gridView_DanhSachGhiNo");
+                int row = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToString(view.GetRowCellValue(i, "ExamID")) == "9001");
+                Assert.Equal(165000m, Convert.ToDecimal(view.GetRowCellValue(row, "TongThanhToan")));
+                form.Close();
+            }
+            finally { Exec("delete from t_patient_costs where CostsID = 9001"); Clear(); }
+        }
+
+        [Fact]
+        public void UserLog_EmployeeWithTwoAccounts_ListsEachEntryOnce()
+        {
+            try
+            {
+                TestSession.LogIn();
+                Clear();
+                Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, Sex, StatusWork) values (9611, 'NV9611', 'Lâm Văn Nha', 1, 'Đang làm');"
+                    + "insert into t_users (UserName, Password, EmployeeID, RightKind) values ('bs9611', '', 9611, 'Treatment'), ('lt9611', '', 9611, 'Recipients');"
+                    + "insert into t_user_log (ActionDate, EmployeeID, Content) values ('2024-03-05 10:00:00', 9611, 'Sửa lịch hẹn KH9611')");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmUserLog());
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                Assert.Equal(1, PreviewText(form).Split('\n').Count(l => l == "Sửa lịch hẹn KH9611"));
+                form.Close();
+            }
+            finally { Exec("delete from t_user_log where EmployeeID = 9611; delete from t_users where EmployeeID = 9611"); Clear(); }
+        }
+
+        [Fact]
+        public void Debts_ACustomerWithTwoDebts_TotalIsTheDebtListed()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                // Two visits of one customer, each leaving a debt: the list keeps the later one.
+                Exec("insert into t_examination (ExaminationID, PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, HasCost, DebtCost, DiscountCost, Money) values (9002, 9001, 9, '2024-03-06 09:00:00', '2024-03-06 09:00:00', 'Cạo vôi răng', 'Cạo vôi', 100000, 50000, 50000, 0, 50000)");
+                Exec("insert into t_patient_costs (CostsID, ExaminationID, CreateDate, CostsDebt) values (9001, 9001, '2024-03-05 09:00:00', 200000), (9002, 9002, '2024-03-06 09:00:00', 50000)");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmPatientDebt_LS());
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                string text = PreviewText(form);
+                Assert.Contains("50.000  đồng", text);
+                Assert.DoesNotContain("250.000", text);
+                form.Close();
+            }
+            finally { Exec("delete from t_patient_costs where CostsID in (9001, 9002)"); Clear(); }
+        }
+
+        [Fact]
+        public void Order_PrintedTwice_ShowsTheCustomerOnce()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmExamination_ChiDinh { examID = 9001 });
+                Ui.Get<MemoEdit>(form, "txt_CodeNumber").Text = "Chụp phim toàn cảnh";
+                Ui.Click(form, "button_Print_Click");
+                Ui.Get<MemoEdit>(form, "txt_CodeNumber").Text = "Chụp phim quanh chóp";
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                string text = PreviewText(form);
+                Assert.Equal(1, text.Split('\n').Count(l => l == "NGUYỄN VĂN BÁO"));
+                Assert.Contains("Chụp phim quanh chóp", text);
+                Assert.DoesNotContain("Chụp phim toàn cảnh", text);
+                form.Close();
+            }
+            finally { Clear(); }
+        }
+
+        [Fact]
         public void EmployeeList_FilteredByTheDoctorsKind_ListsTheDoctors()
         {
             try
