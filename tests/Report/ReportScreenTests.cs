@@ -288,6 +288,27 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void DailyIncome_EndDayPickedAtMidnight_ListsTheEndDay()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                Exec("update t_examination set ExaminationDate = '2024-02-29 09:00:00' where ExaminationID = 9001");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmThuChiHangNgay());
+                // The start keeps a time of day, the end day is picked in its calendar (midnight).
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 2, 28, 10, 0, 0);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 2, 29);
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                Assert.Contains("300.000", PreviewText(form));
+                form.Close();
+            }
+            finally { Clear(); }
+        }
+
+        [Fact]
         public void EmployeeList_FilteredByTheDoctorsKind_ListsTheDoctors()
         {
             try
