@@ -309,6 +309,32 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void ServiceCardLog_ServiceTwiceInTheVisit_ListsTheEntryOnce()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                // A card service done twice in the visit, paid by one deduction from the card.
+                Exec("insert into t_operation (OperationID, OperationName, FieldID) values (9711, 'Tẩy trắng răng', 4);"
+                    + "insert into t_examination_operation_set (ExaminationOperationID, ExaminationID, OperationID, Number) values (9711, 9001, 9711, 1), (9712, 9001, 9711, 1);"
+                    + "insert into t_examination_servicelog (ServiceLogID, ExaminationID, MoneySub, MoneyBefore, DateSub) values (9711, 9001, 300000, 1000000, '2024-03-05 09:30:00')");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmServiceCard_Log());
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                // The service picked in the service box's list
+                var list = UserInput.Inner<ComboBox>(Ui.Get<LookUpEdit>(form, "lookUp_ThuThuat"));
+                list.SelectedIndex = list.Items.Cast<object>().Select(list.GetItemText).ToList().IndexOf("Tẩy trắng răng");
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                Assert.Equal(1, PreviewText(form).Split('\n').Count(l => l == "Nguyễn Văn Báo (KH9001)"));
+                form.Close();
+            }
+            finally { Exec("delete from t_examination_servicelog where ServiceLogID = 9711; delete from t_examination_operation_set where ExaminationOperationID in (9711, 9712); delete from t_operation where OperationID = 9711"); Clear(); }
+        }
+
+        [Fact]
         public void EmployeeList_FilteredByTheDoctorsKind_ListsTheDoctors()
         {
             try
