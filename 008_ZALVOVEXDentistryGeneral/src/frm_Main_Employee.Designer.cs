@@ -347,7 +347,7 @@ namespace ZALVOVEX.Dentistry.General
             this.HasPay.Name = "HasPay";
             this.HasPay.OptionsColumn.AllowEdit = false;
             this.HasPay.OptionsColumn.AllowFocus = false;
-            this.HasPay.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.HasPay.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.HasPay.Visible = true;
             this.HasPay.VisibleIndex = 4;
             this.HasPay.Width = 110;
