@@ -902,7 +902,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Payment.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
             this.Payment.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
             new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Payment", "{0:#,###}")});
-            this.Payment.UnboundType = DevExpress.Data.UnboundColumnType.DateTime;
+            this.Payment.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
             this.Payment.Visible = true;
             this.Payment.VisibleIndex = 17;
             this.Payment.Width = 90;
