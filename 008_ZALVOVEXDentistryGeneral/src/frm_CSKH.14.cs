@@ -229,7 +229,7 @@ namespace ZALVOVEX.Dentistry.General
         {
             try
             {
-                DataLinq.entities.Refresh(RefreshMode.ClientWins, DataLinq.entities.t_config_sms);
+                DataLinq.entities.Refresh(RefreshMode.ClientWins, DataLinq.entities.t_config_zalozns);
 
                 t_config_zalozns tc_zns = new t_config_zalozns();
                 tc_zns = DataLinq.entities.t_config_zalozns.Where(a => a.Script == "ZNS_SNHN_NewSend" && a.BranchID == branchID_CauHinh_Zalo).FirstOrDefault();
