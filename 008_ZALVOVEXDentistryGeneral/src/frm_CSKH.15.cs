@@ -11,10 +11,8 @@ namespace ZALVOVEX.Dentistry.General
         {
             try
             {
-                // t_config_sms is refreshed with ClientWins, but the value read below comes from
-                // t_config_zalozns. That value therefore comes from whatever the context has
-                // already cached or what the query materialises.
-                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_sms);
+                // t_config_zalozns, which the value below is read from, is the table refreshed.
+                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_zalozns);
                 // Only the first matching row is used if a branch has duplicate Script rows. If no
                 // row exists, the text box keeps its previous content.
                 var config = DataLinq.entities.t_config_zalozns.Where(s => s.Script == "ZNS_DichVu_NewSend" && s.BranchID == branchID_CauHinh_Zalo).FirstOrDefault();
@@ -199,7 +197,7 @@ namespace ZALVOVEX.Dentistry.General
             {
                 // Same refresh pattern as the after-treatment refresh, reading the reminder
                 // last-sent row instead.
-                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_sms);
+                DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.ClientWins, DataLinq.entities.t_config_zalozns);
                 var config = DataLinq.entities.t_config_zalozns.Where(s => s.Script == "ZNS_LichHen_NewSend" && s.BranchID == branchID_CauHinh_Zalo).FirstOrDefault();
                 if (config != null)
                     txt_TimeSendNew_LichHen_Zalo.Text = config.Value;
