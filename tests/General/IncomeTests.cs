@@ -98,5 +98,20 @@ namespace Dentistry.Tests.General
             }
             Assert.Empty(Ui.Messages);
         }
+
+        [Fact]
+        public void PatientIncome_AVisitLeftInDebt_ShowsTheDebtAsOwed()
+        {
+            string name = "Ghi nợ " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            long patientID = GeneralData.Patient(name);
+            GeneralData.Exec("INSERT INTO t_examination (PatientID, ExaminationDate, TotalCost, HasCost, DebtCost, CheckDebt, EmployeeID, BranchID, WorkDesc, OperationDesc, Money) VALUES (@p0, NOW(), 500000, 400000, 100000, 1, 1, 9, '', '', 0)", patientID);
+            using (frm_Main_Income_Expend form = Open())
+            {
+                ucl_Income_Patient view = Ui.Get<ucl_Income_Patient>(form, "ucl_Income_Patient");
+                Ui.Click(view, "btn_Find_XemLai_Click");
+                GridView grid = Ui.Get<GridView>(view, "gridView_ChiTietThanhToan");
+                Assert.Equal(100000m, Convert.ToDecimal(grid.GetRowCellValue(Row(grid, "PatientName_Costs", name), "DebtCost_Costs")));
+            }
+        }
     }
 }
