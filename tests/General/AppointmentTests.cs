@@ -190,5 +190,35 @@ namespace Dentistry.Tests.General
             }
             Assert.Equal("0911000005", GeneralData.Scalar("SELECT Mobile FROM t_appointment_new WHERE PatientName = @p0", "Khách tư vấn " + tag));
         }
+
+        [Fact]
+        public void Consultation_OfANameBookedBeforeWithAnotherPhoneAndNoSecondPhone_IsSaved()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long doctorID = GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, EmployeeName_LichHen, StatusWork, DisplayAll, DisplayDoctorList, HienThiLichHen) VALUES (@p0, @p1, @p1, 'Đang làm', 1, 1, 1)",
+                "NV" + GeneralData.Digits(), "Tư vấn " + tag);
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.OK);
+            using (frm_Appointments form = Ui.Show(new frm_Appointments()))
+            {
+                form.Appointments_LoadForm();
+                Ui.Get<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 3;
+                // Two namesakes, each with a phone of their own and no second phone.
+                foreach (string phone in new[] { "0911000006", "0911000007" })
+                {
+                    GeneralData.WhenShown<frm_Appointments_AddEdit_TuVan>(dialog =>
+                    {
+                        Ui.Get<TextEdit>(dialog, "txt_FullName").Text = "Trùng tên " + tag;
+                        Ui.Get<LookUpEdit>(dialog, "lookUp_BacSi").EditValue = (int)doctorID;
+                        Ui.Get<TextEdit>(dialog, "txt_DiDong").Focus();
+                        UserInput.Type(dialog, phone);
+                        Ui.Click(dialog, "btn_Save_Click");
+                    });
+                    Ui.Click(form, "btn_Add_Click");
+                    GeneralData.Check();
+                }
+            }
+            Assert.Equal(2L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_appointment_new WHERE PatientName = @p0", "Trùng tên " + tag)));
+        }
     }
 }
