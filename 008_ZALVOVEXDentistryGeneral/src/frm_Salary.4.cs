@@ -105,6 +105,8 @@ namespace ZALVOVEX.Dentistry.General
                 // inside it therefore do not reach this method's catch block.
                 BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     tableSalary_View.Rows.Clear();
                     if (lookUp_ChiNhanh_TheoKy.ItemIndex > 0) branchID_TheoKy = Convert.ToInt32(lookUp_ChiNhanh_TheoKy.EditValue);
                     var beginMonthYear = new DateTime(date_Nam.DateTime.Year, date_Thang.DateTime.Month, 1);
@@ -157,6 +159,11 @@ namespace ZALVOVEX.Dentistry.General
                               salaryObj.STKThuocNganHang,salaryObj.DongBHXH,salaryObj.DongBHYT);
                             Utils.Close_WaitDialogForm();
                         }
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingSalaryForMonthPayment", ex);
                     }
                 }));
             }
