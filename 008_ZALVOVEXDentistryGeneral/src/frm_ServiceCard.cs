@@ -39,10 +39,12 @@ namespace ZALVOVEX.Dentistry.General
             try
             {
                 // The body is queued with BeginInvoke so it runs after Load has finished and the
-                // controls are ready. An exception thrown inside the delegate does not reach the
-                // catch below.
+                // controls are ready. An exception thrown inside the delegate is caught there, as
+                // it does not reach the catch below.
                 this.BeginInvoke(new Action(delegate
                 {
+                    try
+                    {
                     // A new Entities context replaces the shared DataLinq.entities, so later edits
                     // and deletes work on freshly read data.
                     DataLinq.entities = new Entities(ZALVOVEX.Utilities.CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
@@ -81,6 +83,11 @@ namespace ZALVOVEX.Dentistry.General
                     gridView_TheDichVu.RowCountChanged += new EventHandler(gridView_TheDichVu_RowCountChanged);
                     gridView_TheDichVu_naptien.RowCountChanged += new EventHandler(gridView_TheDichVu_naptien_RowCountChanged);
 
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("frm_ServiceCard_Load", ex);
+                    }
                 }));
                 
             }
@@ -104,6 +111,8 @@ namespace ZALVOVEX.Dentistry.General
                 // load dữ liệu vào Grid_TheDichVu
                 this.BeginInvoke(new Action(delegate
                 {
+                    try
+                    {
                     // The query is not run until ToList below, so every filter added in the
                     // branches is sent to the database together with this projection.
                     var list = DataLinq.entities.t_patient_servicecard.OrderByDescending(a => a.BuyDate).Select(a => new
@@ -207,6 +216,11 @@ namespace ZALVOVEX.Dentistry.General
                     gridView_TheDichVu.ViewCaption = ViewCaption_CountRow(gridView_TheDichVu.RowCount);
 
                     ReleaseMemory.FlushMemory();
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingServiceCard", ex);
+                    }
                 }));
             }
             catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("BindingServiceCard", ex); }
@@ -659,6 +673,8 @@ namespace ZALVOVEX.Dentistry.General
                 // load dữ liệu vào Grid_TheDichVu_naptien
                 this.BeginInvoke(new Action(delegate
                 {
+                    try
+                    {
                     var list = DataLinq.entities.t_patient_servicecard_addlog.OrderByDescending(a => a.DateAdded).Select(a => new
                     {
                         a.AddedID,
@@ -717,6 +733,11 @@ namespace ZALVOVEX.Dentistry.General
                     gridView_TheDichVu_naptien.ViewCaption = ViewCaption_NapThe_CountRow(gridView_TheDichVu_naptien.RowCount);
 
                     ReleaseMemory.FlushMemory();
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingServiceCard", ex);
+                    }
                 }));
             }
             catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("BindingServiceCard", ex); }
