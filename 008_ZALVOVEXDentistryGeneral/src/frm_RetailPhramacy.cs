@@ -97,6 +97,8 @@ namespace ZALVOVEX.Dentistry.General
             {
                 this.BeginInvoke(new Action(() =>
                 {
+                    try
+                    {
                     // Rows are cleared first, so each search replaces the list rather than adding
                     // to it.
                     this.tableRetail.Rows.Clear();
@@ -167,6 +169,11 @@ namespace ZALVOVEX.Dentistry.General
                     gridView_Main.ViewCaption = ViewCaption_CountRow(this.gridView_Main.RowCount);
 
                     ReleaseMemory.FlushMemory();
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingRetail", ex);
+                    }
                 }));
             }
             catch(Exception ex)
