@@ -186,11 +186,13 @@ namespace ZALVOVEX.Dentistry.General
             try
             {
                 // The delegate is queued to run later on the UI thread, so this try/catch only
-                // covers queuing it. An exception thrown while loading is raised from the message
-                // loop and never reaches the catch below.
+                // covers queuing it. An exception thrown while loading is caught inside the
+                // delegate.
                 BeginInvoke(new System.Action(
                     delegate()
                     {
+                        try
+                        {
                         //Xoa data tren bang
                         tableWork.Rows.Clear();
 
@@ -268,6 +270,12 @@ namespace ZALVOVEX.Dentistry.General
                         schedulerStorage.Appointments.DataSource = tableWork;
 
                         Utils.Close_WaitDialogForm();
+                        }
+                        catch (Exception ex)
+                        {
+                            Utils.Close_WaitDialogForm();
+                            Utils.ShowMessageBox_ErrorCode("GetDataCalendarWork", ex);
+                        }
                     }
                     ));
             }
