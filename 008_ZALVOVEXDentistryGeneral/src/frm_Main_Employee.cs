@@ -42,6 +42,8 @@ namespace ZALVOVEX.Dentistry.General
         {
             Action process = () =>
                 {
+                    try
+                    {
                     // A fresh context is created here so later queries read current rows rather
                     // than entities cached by an earlier context.
                     DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
@@ -104,11 +106,16 @@ namespace ZALVOVEX.Dentistry.General
                     #endregion
                     date_TuNgay.Focus();
                     ReleaseMemory.FlushMemory();
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("frm_Main_Employee_Load", ex);
+                    }
                 };
             try
             {
-                // BeginInvoke queues the loading to run on the UI thread after Load returns. This
-                // try covers only the queuing, not the body of the action.
+                // BeginInvoke queues the loading to run on the UI thread after Load returns. The
+                // action catches its own errors, since this try covers only the queuing.
                 BeginInvoke(process);
             }
             catch (Exception ex)
@@ -147,6 +154,8 @@ namespace ZALVOVEX.Dentistry.General
         {
             Action process = () =>
                 {
+                    try
+                    {
                     // Detail rows are cleared before salary rows so no detail row is left pointing
                     // at a parent that has already been removed.
                     tableAddSub.Rows.Clear();
@@ -168,6 +177,12 @@ namespace ZALVOVEX.Dentistry.General
                         tableSalary.Rows[tableSalary.Rows.Count - 1]["Debt"] = debt;
                     }
                     Utils.Close_WaitDialogForm();
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.Close_WaitDialogForm();
+                        Utils.ShowMessageBox_ErrorCode("BindingSalarysEmployees", ex);
+                    }
                 };
             try
             {
@@ -239,6 +254,8 @@ namespace ZALVOVEX.Dentistry.General
         {
             Action process = () =>
             {
+                try
+                {
                 tableWork.Rows.Clear();
                 // The query is materialised before the loop so the count passed to the wait dialog
                 // matches the rows that are iterated.
@@ -284,6 +301,12 @@ namespace ZALVOVEX.Dentistry.General
                 }
                 gridControl_LichCongTac.DataSource = tableWork;
                 Utils.Close_WaitDialogForm();
+                }
+                catch (Exception ex)
+                {
+                    Utils.Close_WaitDialogForm();
+                    Utils.ShowMessageBox_ErrorCode("GetDataCalendarWork", ex);
+                }
             };
             try
             {
@@ -318,6 +341,8 @@ namespace ZALVOVEX.Dentistry.General
         {
             Action process = () =>
             {
+                try
+                {
                 tableAppointment.Rows.Clear();
                 var listAppoints = DataLinq.entities.t_appointment.Where(a => a.BeginTime >= date_TuNgay.DateTime && a.BeginTime <= date_DenNgay.DateTime && a.EmployeeID == Variable._userLogin.EmployeeID).OrderByDescending(a => a.BeginTime);
                 foreach (var item in listAppoints.ToList())
@@ -325,6 +350,11 @@ namespace ZALVOVEX.Dentistry.General
                     tableAppointment.Rows.Add(new object[] { item.AppointmentsID, item.BeginTime, item.EndTime, item.t_patient.PatientName, Function.GetDisplayStatusAppointmentType(item.Status), item.Content, item.ReasonCancel, item.t_patient.t_branch.BranchName, item.Notes });
                 }
                 gridControl_LichHen.DataSource = tableAppointment;
+                }
+                catch (Exception ex)
+                {
+                    Utils.ShowMessageBox_ErrorCode("BindingAppointments", ex);
+                }
             };
             try
             {
@@ -370,6 +400,8 @@ namespace ZALVOVEX.Dentistry.General
         {
             Action process = () =>
             {
+                try
+                {
                 // The join keeps examinations in which the logged-in employee took part. If the
                 // employee is linked to an examination more than once, that examination appears
                 // more than once.
@@ -402,6 +434,11 @@ namespace ZALVOVEX.Dentistry.General
                 foreach (var item in data)
                 {
                     tableExams.Rows.Add(item.ExaminationID, item.ExaminationDate, item.PatientCode, item.PatientName_DieuTri, Function.GetDisplayStatusType_Examination(item.Status), item.OperationDesc, item.BranchName, item.Notes_DieuTri);
+                }
+                }
+                catch (Exception ex)
+                {
+                    Utils.ShowMessageBox_ErrorCode("BindingExamination", ex);
                 }
             };
             try
