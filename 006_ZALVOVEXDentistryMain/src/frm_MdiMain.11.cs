@@ -82,20 +82,19 @@ namespace ZALVOVEX.Dentistry.Main
                                             // segment count uses the stripped text.
                                             cskhSend.ContentSMS = Utils.ConvertToUnsign(cskhSend.ContentSMS);
 
-                                            string result = Utils.SendSMS(configSendSMS.Value, appointment.t_patient.Mobile, cskhSend.ContentSMS, "");
+                                            t_config_sms SMS_SendResult = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SendResult" && a.BranchID == branch.BranchID select a).FirstOrDefault();
+                                            string result = SMS_SendResult == null ? "" : Utils.SendSMS(configSendSMS.Value, appointment.t_patient.Mobile, cskhSend.ContentSMS, "");
                                             // Segment count rounds up per 160 characters: 160
                                             // gives 1, 161 gives 2, 320 gives 2, and an empty text
                                             // gives 0.
                                             cskhSend.NumberMessage = (cskhSend.ContentSMS.Length + 159) / 160;
                                             cskhSend.TimeSend = DateTime.Now;
 
-                                            t_config_sms SMS_SendResult = (from a in DataLinq_Main.entities.t_config_sms where a.Script == "SMS_SendResult" && a.BranchID == branch.BranchID select a).FirstOrDefault();
                                             if (SMS_SendResult == null)
                                             {
                                                 Utils.ShowMessageBox_Warning("Phân tích kết quả tin nhắn chưa được cấu hình.", CatchObject._messageBoxTitle);
-                                                // Leaves the whole tick after this message was sent
-                                                // but before it is logged; the day stays unmarked,
-                                                // so later ticks in the window repeat the run.
+                                                // Leaves the whole tick before this message is
+                                                // sent or logged; the day stays unmarked.
                                                 return;
                                             }
                                             // The setting reads "separator,index,successValue";
@@ -105,9 +104,10 @@ namespace ZALVOVEX.Dentistry.Main
                                             string[] configSmsSend = SMS_SendResult.Value.Split(',');
                                             char[] splitChar = configSmsSend[0].ToCharArray();
                                             string[] sentSplit = result.Split(splitChar[0]);
-                                            // An index beyond the reply's parts throws, and the
-                                            // outer catch ends the whole tick.
-                                            string valueField = sentSplit[Convert.ToInt32(configSmsSend[1])];
+                                            // An index beyond the reply's parts takes the whole
+                                            // reply, which is then logged as the error.
+                                            int valueIndex = Convert.ToInt32(configSmsSend[1]);
+                                            string valueField = valueIndex < sentSplit.Length ? sentSplit[valueIndex] : result;
                                             if (valueField == configSmsSend[2])
                                                 cskhSend.Status = "DAGUI";
                                             else
