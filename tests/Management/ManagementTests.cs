@@ -35,6 +35,8 @@ namespace Dentistry.Tests.Management
         public void Dispose()
         {
             if (form != null) form.Dispose();
+            Exec("delete from t_branch_symbol_set where BranchID = 9");
+            Exec("delete from t_user_branch_set where UserID = 9101");
             Exec("delete from t_user_right_set where UserID in (select UserID from t_users where EmployeeID = 9101)");
             Exec("delete from t_user_branch_set where UserID in (select UserID from t_users where EmployeeID = 9101)");
             Exec("delete from t_users where EmployeeID = 9101");
@@ -47,6 +49,38 @@ namespace Dentistry.Tests.Management
             Exec("delete from t_config_server where Script = 'CloudSync_Enabled' or Script like 'PhieuThu\\_%'");
             Exec("update t_config_server set Value = '0' where Script = 'SoNgayXemDoanhThu'");
             if (cloudUrl != null) Exec("update t_config_server set Value = '" + cloudUrl + "' where Script = 'CloudSync_ServerUrl'");
+        }
+
+        [Fact]
+        public void EmployeeWithAnAdminAccount_IsDeletedWithItsAccountsBranchRows()
+        {
+            Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, BirthDay, Sex) values (9101, 'NV09101', 'Trần Văn Bình', '1990-01-01', 1)");
+            Exec("insert into t_users (UserID, UserName, Password, EmployeeID, RightKind, LoginBranchID) values (9101, 'quanly_binh', '1?2#3@', 9101, 'Admin', 9)");
+            Exec("insert into t_user_branch_set (UserID, BranchID) values (9101, 9)");
+            Open();
+            GridView employees = Ui.Get<GridView>(Ui.Get<ucl_EmpList>(form, "ucl_Employee"), "gridView1");
+            employees.FocusedRowHandle = employees.LocateByValue("EmployeeID", 9101);
+
+            Link("navBarGroup_Employee", "navBarItem_Emp_Del");
+
+            Assert.Null(Scalar("select EmployeeID from t_employee where EmployeeID = 9101"));
+            Assert.Null(Scalar("select UserID from t_users where UserID = 9101"));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_user_branch_set where UserID = 9101")));
+        }
+
+        [Fact]
+        public void BranchSymbol_Changed_KeepsTheBranchsInsuranceAndPrescriptionCodes()
+        {
+            Exec("insert into t_branch_symbol_set (BranchID, Symbol, MaBaoHiem_CSKCB, Symbol_MaDT, ChieuDai_MaDT) values (9, 'A', '79001', 'DT', 9)");
+            Open();
+            Link("navBarGroup_Info", "navBarItem_Dental_Config");
+            ucl_Config config = Ui.Get<ucl_Config>(form, "ucl_Config");
+
+            Ui.Get<TextEdit>(config, "txt_Branch_Symbol").Text = "B";
+            Ui.Get<SimpleButton>(config, "btn_Save_Branch").PerformClick();
+
+            Assert.Equal("Thiết lập ký tự cho chi nhánh này đã được lưu.", Ui.Messages.Last());
+            Assert.Equal("B|79001|DT|9", Convert.ToString(Scalar("select concat_ws('|', Symbol, MaBaoHiem_CSKCB, Symbol_MaDT, ChieuDai_MaDT) from t_branch_symbol_set where BranchID = 9")));
         }
 
         [Fact]
