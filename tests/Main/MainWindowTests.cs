@@ -588,6 +588,48 @@ namespace Dentistry.Tests.Main
         }
 
         [Fact]
+        public void ServiceSms_SentByTheTimerWithNoLastSendStamp_StampsTheDay()
+        {
+            long patientID;
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            {
+                conn.Open();
+                var insert = new MySqlCommand("insert into t_patient (PatientCode, PatientName, Sex, Mobile, Address, BranchID, CreateDate, EmployeeIDCreate) values ('KHDV01', 'Đỗ Văn Dịch', 1, '0912000888', 'Huế', 9, now(), 1)", conn);
+                insert.ExecuteNonQuery();
+                patientID = insert.LastInsertedId;
+            }
+            Exec("insert into t_examination (PatientID, ExaminationDate, BranchID, WorkDesc, OperationDesc, Money) values (" + patientID + ", now(), 9, '', '', 0);" +
+                 "insert into t_cskh_time_plan (Number, Type, Script, Content, BranchID) values (0, 'Day', 'DichVu', 'Cam on [NAME]', 9);" +
+                 "insert into t_config_sms (Script, Value, BranchID) values ('SMS_TimeSendAuto', '1', 9), ('SMS_DichVu_AutoSend', 'True', 9), ('SMS_DichVu_BeginTime', '00:00', 9), ('SMS_DichVu_EndTime', '23:59', 9);" +
+                 "update t_config_server set Value = '1' where Script = 'SendSMSDefaultEmpID';");
+            try
+            {
+                frm_MdiMain main = Start();
+                try
+                {
+                    Ui.Answer(DialogResult.OK);
+                    Ui.Call(main, "timer_DV_Tick");
+
+                    Assert.Empty(Ui.Messages);
+                    using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+                    {
+                        conn.Open();
+                        Assert.Equal(1, Convert.ToInt32(new MySqlCommand("select count(*) from t_cskh_sendsms where PatientID = " + patientID, conn).ExecuteScalar()));
+                        Assert.StartsWith(DateTime.Now.ToString("dd-MM-yyyy"), Convert.ToString(new MySqlCommand("select Value from t_config_sms where Script = 'SMS_DichVu_NewSend' and BranchID = 9", conn).ExecuteScalar()));
+                    }
+                }
+                finally { Close(main); }
+            }
+            finally
+            {
+                Exec("update t_config_server set Value = '0' where Script = 'SendSMSDefaultEmpID';" +
+                     "delete from t_config_sms where Script in ('SMS_TimeSendAuto', 'SMS_DichVu_AutoSend', 'SMS_DichVu_BeginTime', 'SMS_DichVu_EndTime', 'SMS_DichVu_NewSend');" +
+                     "delete from t_cskh_time_plan where Script = 'DichVu' and BranchID = 9;" +
+                     "delete from t_cskh_sendsms where PatientID = " + patientID + "; delete from t_examination where PatientID = " + patientID + "; delete from t_patient where PatientID = " + patientID + ";");
+            }
+        }
+
+        [Fact]
         public void Backup_WritesADumpThroughMysqldump_KeepingItsVietnameseLetters()
         {
             string folder = Path.Combine(Path.GetTempPath(), "dentistry_backup_" + Guid.NewGuid().ToString("N"));
