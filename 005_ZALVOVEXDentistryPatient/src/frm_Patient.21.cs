@@ -130,6 +130,13 @@ namespace ZALVOVEX.Dentistry.Patient
                 // medicine row copies PrescriptionsID from it.
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
+                    // The medicine rows' numeric cells are read once before anything is saved.
+                    foreach (DataRow rowCheck in frm.tableSourcePharmacy.Rows)
+                    {
+                        Convert.ToInt32(rowCheck["STT"]);
+                        int.Parse(rowCheck["DonVi"].ToString());
+                        float.Parse(rowCheck["TongSoLuong"].ToString());
+                    }
                     //master
                     DataLinq.entities.t_examination_prescriptions.AddObject(frm.recordExamPrescriptions);
                     DataLinq.entities.SaveChanges();
@@ -163,9 +170,9 @@ namespace ZALVOVEX.Dentistry.Patient
 
                     //detail
                     t_examination_prescriptions_pharmacy recordPharmacy;
-                    // Each medicine row is saved on its own. If one fails, for example an empty
-                    // DonVi or TongSoLuong that cannot be parsed, the prescription and the earlier
-                    // rows stay saved and only the error box is shown.
+                    // Each medicine row is saved on its own. Its cells were already read above,
+                    // so an empty DonVi or TongSoLuong stops the add before the prescription is
+                    // saved.
                     foreach (DataRow r in frm.tableSourcePharmacy.Rows)
                     {
                         recordPharmacy = new t_examination_prescriptions_pharmacy();
