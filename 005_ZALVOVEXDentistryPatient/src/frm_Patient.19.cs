@@ -269,7 +269,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         // ratio 3 gives 0 rather than 0.75.
                         record_D.SL_QD = (rowDetail["SL_QD"] != DBNull.Value && Convert.ToInt32(rowDetail["SL_QD"]) > 0) && (dt.t_material.Tile_QD > 0 && dt.t_material.Tile_QD != null) ? (int?)((int)(record_D.SL * (dt.t_material.Tile_QD))) : null;
                         record_D.Gia = dt.Gia;
-                        record_D.Gia_QD = Convert.ToDecimal(rowDetail["Gia_QD"]) > 0 ? dt.Gia_QD : (decimal?)null;
+                        record_D.Gia_QD = rowDetail["Gia_QD"] != DBNull.Value && Convert.ToDecimal(rowDetail["Gia_QD"]) > 0 ? dt.Gia_QD : (decimal?)null;
 
                         // The line total always uses the base-unit price, even when a converted
                         // price is stored; for example SL 2.5 at Gia 40000 gives ThanhTien 100000.
