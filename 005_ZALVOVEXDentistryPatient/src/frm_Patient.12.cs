@@ -345,8 +345,8 @@ namespace ZALVOVEX.Dentistry.Patient
                     discount = 0;
                     // The discount amount is turned back into a whole percent of the line total.
                     // For example, 50000 * 100 / (250000 * 2) gives 10. A discount of zero or less
-                    // is shown as 0%.
-                    if (item.Discount > 0) discount = Convert.ToInt32(item.Discount * 100 / (item.UnitPrice * item.Number));
+                    // is shown as 0%, and so is one on a line whose total is zero.
+                    if (item.Discount > 0 && item.UnitPrice * item.Number != 0) discount = Convert.ToInt32(item.Discount * 100 / (item.UnitPrice * item.Number));
 
                     // Null employee and operation group IDs are stored as -1, so the table never
                     // holds nulls in those columns. Values must stay in the column order of
