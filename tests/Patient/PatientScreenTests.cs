@@ -193,6 +193,26 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void NewCustomer_TakenFromTheSaleOfItsPhone_KeepsTheSaleCustomersSex()
+        {
+            General.GeneralData.Exec("insert into t_sale_detail (CustomerName, Sex, Mobile1) values (@p0, 1, '0912000444')", "Đinh Văn Sáng");
+            var form = Open(0);
+            Ui.WhenShown<frm_Patient_AddEdit>(d =>
+            {
+                Ui.Get<TextEdit>(d, "txt_MaBN").Text = "KH-DVS-01";
+                Ui.Get<TextEdit>(d, "txt_DiDong").Focus();
+                UserInput.Type(d, "0912000444");
+                UserInput.Press(d, Keys.Enter);
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Add_Patient_Click");
+            Assert.Contains("Vừa lấy thông tin khách hàng từ bộ phận Sale - CTV dựa vào SĐT", Ui.Messages);
+            // the sale's Sex true is "Nam", as the patient's is
+            Assert.True(Convert.ToBoolean(Scalar("select Sex from t_patient where PatientName = 'Đinh Văn Sáng'")));
+            Close(form);
+        }
+
+        [Fact]
         public void Visit_WithProcedureAndPayment_IsSavedAndSeenAgain()
         {
             long id = NewPatient("Đỗ Thu Hà", "0912000333");
@@ -238,6 +258,24 @@ namespace Dentistry.Tests.Patient
             Ui.Click(form, "btn_Print_Exam_Click");
             Assert.Equal("ĐỖ THU HÀ | Nhổ răng khôn", printed);
             Close(form);
+        }
+
+        [Fact]
+        public void Visit_AddedWithADefaultDoctorSettingThatNamesNoDoctor_IsListed()
+        {
+            long id = NewPatient("Đoàn Văn Khải", "0912001333");
+            long config = General.GeneralData.Exec("insert into t_config_server (Script, Value) values ('ChonBSMacDinhExam', @p0)", "Chọn bác sĩ cụ thể");
+            try
+            {
+                var form = Open(id);
+                ShowTab(form, "tab_KhamDieuTri");
+                Ui.Click(form, "btn_Add_LanKham_Click");
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(1, Ui.Get<GridView>(form, "gridView_LanKham").RowCount);
+                Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from t_examination where PatientID = " + id)));
+                Close(form);
+            }
+            finally { General.GeneralData.Exec("delete from t_config_server where ID = @p0", config); }
         }
 
         [Fact]
@@ -367,6 +405,33 @@ namespace Dentistry.Tests.Patient
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_examination where ExaminationID = " + examID)));
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_examination_oper where ExaminationID = " + examID)));
             Assert.Equal(0, view.RowCount);
+            Close(form);
+        }
+
+        [Fact]
+        public void Visit_DeletedWhileALaterVisitIsFocused_LeavesTheLaterDebtOnTheVisitBeforeIt()
+        {
+            long id = NewPatient("Vũ Thị Nợ", "0912000888");
+            foreach (var v in new[] { new { Date = "2024-01-10 09:00:00", Cost = 100000, Debt = 100000 }, new { Date = "2024-02-10 09:00:00", Cost = 50000, Debt = 150000 }, new { Date = "2024-03-10 09:00:00", Cost = 30000, Debt = 180000 } })
+            {
+                long exam = General.GeneralData.Exec("insert into t_examination (PatientID, BranchID, Chapter, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, DebtCost, Money) values (@p0, 9, 1, @p1, @p1, 'Trám răng', '', @p2, @p3, 0)", id, v.Date, v.Cost, v.Debt);
+                General.GeneralData.Exec("insert into t_examination_oper (ExaminationID, OperationDesc, Number, UnitPrice) values (@p0, 'Trám răng', 1, @p1)", exam, v.Cost);
+            }
+            long last = Convert.ToInt64(Scalar("select max(ExaminationID) from t_examination where PatientID = " + id));
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            var view = Ui.Get<GridView>(form, "gridView_LanKham");
+            // the February visit chosen, the March one still focused
+            view.FocusedRowHandle = 2;
+            view.ClearSelection();
+            view.SelectRow(1);
+
+            Ui.Answer(DialogResult.Yes);
+            Ui.Click(form, "btn_Del_LanKham_Click");
+
+            Assert.Equal(2L, Convert.ToInt64(Scalar("select count(*) from t_examination where PatientID = " + id)));
+            // January's debt 100000 plus March's 30000
+            Assert.Equal(130000m, Convert.ToDecimal(Scalar("select DebtCost from t_examination where ExaminationID = " + last)));
             Close(form);
         }
 
