@@ -536,6 +536,56 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void MaterialsEdit_RefusedForAMaterialOutOfStock_LeavesTheExportAsItWas_AndTheNextEditCountsFromIt()
+        {
+            long id = NewPatient("Trịnh Thị Kho", "0912000124");
+            long examID = General.GeneralData.Exec("insert into t_examination (PatientID, ExaminationDate, BranchID, WorkDesc, OperationDesc, Money) values (@p0, '2024-04-03 09:00:00', 9, '', '', 0)", id);
+            long unit = General.GeneralData.Exec("insert into t_material_unit (UnitName) values ('Ống')");
+            long gel = General.GeneralData.Exec("insert into t_material (MaterialCode, MaterialName, UnitID) values (@p0, 'Thuốc tê', @p1)", "VTA" + id, unit);
+            long none = General.GeneralData.Exec("insert into t_material (MaterialCode, MaterialName, UnitID) values (@p0, 'Chỉ khâu', @p1)", "VTB" + id, unit);
+            long added = General.GeneralData.Exec("insert into t_material_added (AddedCode, BranchID, DateAdded) values (@p0, 9, now())", "NKA" + id);
+            long lot = General.GeneralData.Exec("insert into t_material_added_detail (AddedID, MaterialID, SL_Nhap, SL_Xuat, Gia, Empty) values (@p0, @p1, 5, 0, 20000, 0)", added, gel);
+            var form = Open(id);
+            ShowTab(form, "tab_VatLieu");
+            Ui.WhenShown<frm_VatTu_AddEdit>(d =>
+            {
+                Ui.Get<LookUpEdit>(d, "lookUp_LanKham").EditValue = examID;
+                Ui.Click(d, "btn_Add_Click");
+                Ui.Get<GridView>(d, "gridView_VatTu").SetRowCellValue(0, "MaterialID", gel);
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Add_VatTu_Click");
+            var visits = Ui.Get<GridView>(form, "gridView_VatTu");
+            var details = Ui.Get<DataTable>(form, "tableSourceVatTu_Detail");
+            visits.FocusedRowHandle = 0;
+            visits.SelectRow(0);
+
+            // a second material that no receipt holds
+            Ui.WhenShown<frm_VatTu_AddEdit>(d =>
+            {
+                Ui.Click(d, "btn_Add_Click");
+                Ui.Get<GridView>(d, "gridView_VatTu").SetRowCellValue(1, "MaterialID", none);
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Edit_VatTu_Click");
+            Assert.Contains(Ui.Messages, m => m.StartsWith("Số lượng trong kho không đủ xuất cho Mã vật tư VTB" + id));
+            Assert.Equal(1, details.Rows.Count);
+            Assert.Equal(1m, Convert.ToDecimal(Scalar("select SL_Xuat from t_material_added_detail where ID = " + lot)));
+
+            // the first material alone, two of it
+            Ui.Answer(DialogResult.Yes);
+            Ui.WhenShown<frm_VatTu_AddEdit>(d =>
+            {
+                Ui.Get<GridView>(d, "gridView_VatTu").SetRowCellValue(0, "SL", 2);
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Edit_VatTu_Click");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(2m, Convert.ToDecimal(Scalar("select SL_Xuat from t_material_added_detail where ID = " + lot)));
+            Close(form);
+        }
+
+        [Fact]
         public void TreatmentPlan_IsSavedAndSeenAgain()
         {
             long id = NewPatient("Hoàng Mai Anh", "0912000666");
