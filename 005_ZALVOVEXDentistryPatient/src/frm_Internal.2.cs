@@ -177,7 +177,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // The career name is read only when a CareerID is set, and the insurance text only
                 // when an insurance type is set; otherwise the box is left empty.
                 txt_NgheNghiep.Text = P_T_Patient.CareerID != null ? P_T_Patient.t_career.CareerName : "";
-                txt_BaoHiem.Text = P_T_Patient.InsureTypeID != null ? P_T_Patient.t_insure.InsureTypeName + " (" + P_T_Patient.InsureNumber + " -> " + P_T_Patient.InsureToDate.Value.ToString("dd/MM/yyyy)") : "";
+                txt_BaoHiem.Text = P_T_Patient.InsureTypeID != null ? P_T_Patient.t_insure.InsureTypeName + " (" + P_T_Patient.InsureNumber + " -> " + (P_T_Patient.InsureToDate.HasValue ? P_T_Patient.InsureToDate.Value.ToString("dd/MM/yyyy)") : ")") : "";
                 // A photo is shown only when the patient has one stored.
                 if (P_T_Patient.Image != null) picture_Image.Image = (Image)Utils.GetImageFromBytes(P_T_Patient.Image);
                 #endregion
