@@ -330,6 +330,28 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void VisitServices_AFullyDiscountedLineWithALaboDeduction_IsListedAgain()
+        {
+            // a service line discounted in full, with a labo deduction
+            long id = NewPatient("Lạc Thị Giang", "0912001666");
+            Scalar("insert into t_examination (PatientID, ExaminationDate, BranchID, WorkDesc, OperationDesc, Money) values (" + id + ", '2024-05-06 09:00:00', 9, '', 'Bọc sứ', 0)");
+            long examID = Convert.ToInt64(Scalar("select ExaminationID from t_examination where PatientID = " + id));
+            Scalar("insert into t_examination_oper (ExaminationID, OperationDesc, Number, UnitPrice, DiscountCost, SubLaboPercent) values (" + examID + ", 'Bọc sứ', 1, 500000, 500000, 100000)");
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            int listed = -1;
+            Ui.WhenShown<frm_Patient_ExamOper_AddEdit>(d =>
+            {
+                listed = Ui.Get<GridView>(d, "gridView_LanKham").RowCount;
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "repositoryItemButton_Operation_ButtonClick");
+            Assert.Equal(1, listed);
+            Assert.DoesNotContain(Ui.Messages, m => m.Contains("frm_Patient_ExamOper_AddEdit_Load"));
+            Close(form);
+        }
+
+        [Fact]
         public void VisitDiagnosis_TypedWithICDTicked_IsStoredAsTheMatchPickedWithEnter()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
