@@ -250,7 +250,7 @@ namespace ZALVOVEX.Dentistry.General
                            spin_ThanNhiet.EditValue = null;
                            spin_Mach.EditValue = null;
 
-                           Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - - - Chọn chi nhánh - - - - -", Variable._count_branch == 1 ? 9 : Variable._branchID_User);
+                           Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - - - Chọn chi nhánh - - - - -", Variable._branchID_User);
 
                            txt_Search.Focus();
                        } //END if (recordExamPrescriptions.PrescriptionsID == 0)
