@@ -123,7 +123,7 @@ namespace ZALVOVEX.Dentistry.General
                     // Non-admin users get the doctor list filtered by the branch employee list;
                     // admins see every matching doctor. The -1 selects the placeholder row.
                     this.FillLookUpEdit_SelectedIndex_Emps_DisplayName(this.lookUp_BacSi, firstItem_BacSi, -1, Variable._userLogin.RightKind.Contains("Admin") ? false : true, "DisplayAll = 1 || DisplayDoctorList = 1 and HienThiLichHen = 1", Variable._empForBranchs_Where);
-                    Utils.FillLookUpEdit_SelectedIndex(this.lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - - - Chọn chi nhánh - - - - -", Variable._count_branch == 1 ? 9 : Variable._branchID_User);
+                    Utils.FillLookUpEdit_SelectedIndex(this.lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - - - Chọn chi nhánh - - - - -", Variable._branchID_User);
 
                     this.cbb_TrangThai.SelectedIndex = 0;
                     // In add mode the interval choices stay disabled until the interval option is
