@@ -116,9 +116,9 @@ namespace ZALVOVEX.Dentistry.General
                     date_Send.Enabled = false;
                 }
 
-                // With a single branch the preselected ID is 9, otherwise the user's own branch.
+                // The preselected ID is the user's own branch.
                 Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - - - Chọn chi nhánh - - - - -",
-                                            (Variable._count_branch == 1 ? 9 : Variable._branchID_User));
+                                            Variable._branchID_User);
 
                 // The placeholder sits at index 0. The selection handler and the save step both
                 // treat index 0 as "no visit".
