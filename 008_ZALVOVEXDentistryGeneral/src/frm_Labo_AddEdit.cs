@@ -87,9 +87,8 @@ namespace ZALVOVEX.Dentistry.General
                     date_Recieve.EditValue = null;
 
                     Utils.FillLookUpEdit_SelectedIndex_Emps(lookUp_BacSi, nullTextBacSi, -1, !Variable._userLogin.RightKind.Contains("Admin"), "DisplayAll = 1 || DisplayDoctorList = 1 || DisplayDalneroTa = 1", Variable._empForBranchs_Where);
-                    // With a single branch the default is fixed to BranchID 9, otherwise the
-                    // user's branch.
-                    Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - Chọn chi nhánh - - -", (Variable._count_branch == 1 ? 9 : Variable._branchID_User));
+                    // The default is the user's branch.
+                    Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - Chọn chi nhánh - - -", Variable._branchID_User);
 
                 }
                 else
