@@ -56,9 +56,8 @@ namespace ZALVOVEX.Dentistry.Patient
             // including a negative one, loads the saved fields below.
             if (recordExamPrescriptions.PrescriptionsID == 0)
             {
-                // With a single branch the preselected BranchID is the fixed value 9. Otherwise it
-                // is the logged-in user's branch.
-                Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - Chọn chi nhánh - - -", Variable._count_branch == 1 ? 9 : Variable._branchID_User);
+                // The preselected BranchID is the logged-in user's branch.
+                Utils.FillLookUpEdit_SelectedIndex(lookUp_ChiNhanh, "t_branch", "BranchID", "BranchName", "- - - Chọn chi nhánh - - -", Variable._branchID_User);
                 
                 // The prescription date comes from network time, not the local clock.
                 date_NgayKe.DateTime = NtpTime.GetNetworkTime();
