@@ -122,23 +122,23 @@ namespace ZALVOVEX.Dentistry.Definition
                     return;
                 }
 
-                // ItemIndex 0 is taken as nothing chosen. This check and the unit check apply only
-                // to new records (MaterialID == 0), so an edit skips them.
-                if (lookUp_GroupMaterial.ItemIndex == 0 && recordMaterial.MaterialID == 0)
+                // ItemIndex 0 is taken as nothing chosen. This check and the unit check apply to
+                // new and edited records.
+                if (lookUp_GroupMaterial.ItemIndex == 0)
                 {
                     Utils.ShowMessageBox_Warning("Nhóm vật tư chưa được chọn.", CatchObject._messageBoxTitle);
                     lookUp_GroupMaterial.Focus();
                     return;
                 }
 
-                if (string.IsNullOrEmpty(txt_Name.Text))
+                if (string.IsNullOrWhiteSpace(txt_Name.Text))
                 {
                     Utils.ShowMessageBox_Warning("Bạn chưa nhập vào tên vật tư", CatchObject._messageBoxTitle);
                     txt_Name.Focus();
                     return;
                 }
 
-                if (lookUp_Unit.ItemIndex == 0 && recordMaterial.MaterialID == 0)
+                if (lookUp_Unit.ItemIndex == 0)
                 {
                     Utils.ShowMessageBox_Warning("Đơn vị tính chưa được chọn.", CatchObject._messageBoxTitle);
                     lookUp_Unit.Focus();
