@@ -92,6 +92,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 //Invoke một Trường hợp không làm thay đổi dữ liệu nên để chế độ bất đồng bộ
                 BeginInvoke((Action)delegate()
                 {
+                    try
+                    {
                     this.tableSource = Utils.LINQToDataTable(DataLinq.entities.t_district.OrderBy(f => f.DistrictName));
                     if (this.tableSource == null)
                     {
@@ -101,6 +103,11 @@ namespace ZALVOVEX.Dentistry.Definition
                     }
 
                     gridControl1.DataSource = this.tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 });
             }
             catch (Exception ex)
@@ -126,7 +133,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     // The entity is saved before the grid row is added, so the row can carry the
                     // DistrictID filled in by the save.
                     DataLinq.entities.t_district.AddObject(frm_AddEdit_Frm.recordDis);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_district.Detach(frm_AddEdit_Frm.recordDis);
+                        throw;
+                    }
 
                     //Add dòng dữ liệu vừa add lên gridView
                     this.tableSource.Rows.Add(
@@ -240,7 +255,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_district.DeleteObject(record);
                     // Each deletion is saved on its own. If a later save fails, the earlier rows
                     // stay deleted and the loop stops there.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(record, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     //Xóa dòng đang chọn lên gridView
                     this.tableSource.Rows.Remove(row);
