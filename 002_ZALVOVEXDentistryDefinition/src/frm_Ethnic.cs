@@ -120,6 +120,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // sees the old value.
                 BeginInvoke(new Action(() =>
                     {
+                        try
+                        {
                         tableSource = Utils.LINQToDataTable(DataLinq.entities.t_ethnic.OrderBy(f => f.EthnicName));
                         if (tableSource == null)
                         {
@@ -129,6 +131,11 @@ namespace ZALVOVEX.Dentistry.Definition
                             tableSource = Utils.ContructorDataTableColumns("EthnicID", "EthnicName", "Notes");
                         }
                         gridControl1.DataSource = tableSource;
+                        }
+                        catch (Exception ex)
+                        {
+                            Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                        }
                     }));
             }
             catch (Exception ex)
@@ -148,7 +155,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     DataLinq.entities.t_ethnic.AddObject(f.recordEthinic);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_ethnic.Detach(f.recordEthinic);
+                        throw;
+                    }
                     //--------------------------------
                     tableSource.Rows.Add(new object[] { f.recordEthinic.EthnicID, f.recordEthinic.EthnicName, f.recordEthinic.Notes });
                     //--------------------------------
@@ -241,7 +256,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     int id = int.Parse(initDataRow[0].ToString());
                     record = DataLinq.entities.t_ethnic.Where(f => f.EthnicID == id).FirstOrDefault();
                     DataLinq.entities.t_ethnic.DeleteObject(record);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(record, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     // Each row is saved and removed on its own, so if a later SaveChanges throws,
                     // the rows before it stay deleted in both the database and the grid.
                     tableSource.Rows.Remove(initDataRow);
