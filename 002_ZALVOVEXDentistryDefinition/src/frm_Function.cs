@@ -109,9 +109,11 @@ namespace ZALVOVEX.Dentistry.Definition
             try
             {
                 // BeginInvoke runs the query after Load returns. Exceptions inside the delegate
-                // are not caught by this try block.
+                // are not caught by this try block; the delegate has its own.
                 BeginInvoke(new Action(delegate()
                 {
+                    try
+                    {
                     tableSource = Utils.LINQToDataTable(from f in DataLinq.entities.t_function
                                    orderby f.FunctionName
                                    select f);
@@ -128,6 +130,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         });
                     }
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -147,7 +154,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     //Lưu
                     DataLinq.entities.t_function.AddObject(frm.recordFunction);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_function.Detach(frm.recordFunction);
+                        throw;
+                    }
 
                     //Hiển thị lên grid
                     tableSource.Rows.Add(new object[] 
@@ -246,7 +261,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_function.DeleteObject(findRecord);
                     // SaveChanges runs once per row. If a later row fails, the earlier rows are
                     // already deleted from the database and removed from the grid.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(findRecord, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     tableSource.Rows.Remove(dtR);
 
