@@ -117,6 +117,8 @@ namespace ZALVOVEX.Dentistry.Definition
                 // pass, after the Load handler has returned and the events below are wired.
                 this.BeginInvoke(new Action(delegate()
                 {
+                    try
+                    {
                     tableSource = Utilities.Utils.LINQToDataTable(DataLinq.entities.t_labo_typetooth.OrderBy(f => f.TypeTooth));
                     if (tableSource == null)
                     {
@@ -125,6 +127,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         tableSource = Utilities.Utils.ContructorDataTableColumns(new string[] { "TypeID", "TypeTooth", "Notes" });
                     }
                     gridControl1.DataSource = tableSource;
+                    }
+                    catch (Exception ex)
+                    {
+                        Utilities.Utils.ShowMessageBox_ErrorCode("BindingAllRecord", ex);
+                    }
                 }));
             }
             catch (Exception ex)
@@ -147,7 +154,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 {
                     //** Save Database.
                     DataLinq.entities.t_labo_typetooth.AddObject(frm.recordTypeTooth);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_labo_typetooth.Detach(frm.recordTypeTooth);
+                        throw;
+                    }
 
                     //** Binding to TableSource.
                     tableSource.Rows.Add(new object[]{
@@ -255,7 +270,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_labo_typetooth.DeleteObject(recordSelected);
                     // Each row is saved on its own, so if one delete fails, the rows before it
                     // stay deleted in both the database and the grid and the rest are left.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(recordSelected, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     //** Delete TableSource.
                     tableSource.Rows.Remove(row);
