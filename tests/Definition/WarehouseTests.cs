@@ -65,6 +65,53 @@ namespace Dentistry.Tests.Definition
         }
 
         [Fact]
+        public void IssueFoundByMaterialOrIssueCode_IsListedOnce_WithItsIssuer()
+        {
+            Sql("replace into t_employee (EmployeeID, EmployeeCode, EmployeeName, BirthDay, Sex, StatusWork, DisplayAll) values (9203, 'NV9203', 'Thủ kho 2', '1990-01-01', 1, 'Đang làm', 1)");
+            Sql("insert into t_material_export_parent (Code, DateExport, EmployeeID, BranchID) values ('XK9201', now(), 1, 9)");
+            Sql("insert into t_material_export (MaterialID, SL, Gia, ThanhTien, EmployeeIDExport, ID_Parent, BranchID) select 9201, 1, 1000, 1000, e.EmployeeID, p.ID, 9 from t_material_export_parent p join t_employee e on e.EmployeeID in (1, 9203) where p.Code = 'XK9201'");
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            GridView issues = Ui.Get<GridView>(form, "gridView_CacLanXuat");
+            Func<string[]> shown = () => Enumerable.Range(0, issues.RowCount).Where(h => issues.GetRowCellValue(h, "Code").ToString() == "XK9201").Select(h => issues.GetRowCellValue(h, "EmployeeName").ToString()).ToArray();
+
+            Ui.Get<TextEdit>(form, "txt_MaVT_Xuat").Text = "VT9201";
+            Press(form, "tab_VatLieuDung", "btn_Find_CacLanXuat");
+            Assert.Equal(new[] { "Quản trị viên" }, shown());
+
+            Ui.Get<TextEdit>(form, "txt_MaVT_Xuat").Text = "";
+            Ui.Get<TextEdit>(form, "txt_MaXuat").Text = "XK9201";
+            Press(form, "tab_VatLieuDung", "btn_Find_CacLanXuat");
+            Assert.Equal(new[] { "Quản trị viên" }, shown());
+            Assert.Empty(Ui.Messages);
+            form.Dispose();
+            Sql("delete from t_employee where EmployeeID = 9203");
+        }
+
+        [Fact]
+        public void MaterialEdit_RefusesThePromptRowAsItsGroup()
+        {
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            Ui.Get<LookUpEdit>(form, "lookUp_Khoa_Kho").EditValue = 9;
+            Stock(form);
+            GridView materials = Ui.Get<GridView>(form, "gridView_VatLieu");
+            Select(materials, Enumerable.Range(0, materials.RowCount).First(h => materials.GetRowCellValue(h, "MaterialID").ToString() == "9201"));
+            Ui.WhenShown<frm_Material_AddEdit>(d =>
+            {
+                Ui.Get<LookUpEdit>(d, "lookUp_GroupMaterial").ItemIndex = 0;
+                Ui.Click(d, "btn_Save_Click");
+                if (d.Visible) d.DialogResult = DialogResult.Cancel;
+            });
+            Press(form, "tab_VatLieuTrongKho", "btn_Edit_VatLieu");
+            Assert.Equal(9201, Convert.ToInt32(Scalar("select MaterialGroupID from t_material where MaterialID = 9201")));
+            Assert.Equal(new[] { "Nhóm vật tư chưa được chọn." }, Ui.Messages);
+            form.Dispose();
+        }
+
+        [Fact]
         public void StockList_ExportedWithXuat_IsAWorkbook()
         {
             Sql("insert into t_material_added (AddedCode, BranchID) values ('NK9201', 9)");
