@@ -155,6 +155,26 @@ namespace Dentistry.Tests.Definition
         }
 
         [Fact]
+        public void CountryTree_KeepsTheDistrictItDoesNotDelete()
+        {
+            Sql("insert into t_country (CountryID, CountryName) values (9303, 'Thái Lan')");
+            Sql("insert into t_province (ProvinceID, ProvinceName, CountryID) values (9303, 'Băng Cốc', 9303)");
+            Sql("insert into t_district (DistrictID, DistrictName, ProvinceID) values (9303, 'Pathum Wan', 9303)");
+            frm_Country form = Ui.Show(new frm_Country());
+            TreeList tree = Ui.Get<TreeList>(form, "treeList1");
+            Ui.WaitFor(() => tree.Nodes.Count > 0 && tree.Nodes[0].Nodes.Count > 0, "the country tree");
+            var province = tree.Nodes[0].Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().First(n => n.GetValue("DisplayText").ToString() == "Thái Lan").Nodes[0];
+            tree.FocusedNode = province.Nodes[0];
+            Ui.Click(form, "btn_Del_Click");
+            Assert.Equal(1, Count("t_district", "DistrictID = 9303"));
+            Assert.Equal(new[] { "Pathum Wan" }, province.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => n.GetValue("DisplayText").ToString()));
+            form.Dispose();
+            Sql("delete from t_district where DistrictID = 9303");
+            Sql("delete from t_province where ProvinceID = 9303");
+            Sql("delete from t_country where CountryID = 9303");
+        }
+
+        [Fact]
         public void CountryDialog_ShowsTheNameItEdits()
         {
             Sql("insert into t_country (CountryName) values ('Cam-pu-chia')");
