@@ -197,6 +197,31 @@ namespace Dentistry.Tests.Definition
         }
 
         [Fact]
+        public void ReceiptEdit_ThatFails_KeepsTheReceiptsLines()
+        {
+            Sql("insert into t_material_added (AddedCode, BranchID) values ('NK9201', 9)");
+            Sql("insert into t_material_added_detail (AddedID, MaterialID, SL_Nhap, Gia) select AddedID, 9201, 4, 1000 from t_material_added where AddedCode = 'NK9201'");
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            GridView receipts = Ui.Get<GridView>(form, "gridView_CacLanNhap");
+            Ui.Get<TextEdit>(form, "txt_MaLanNhap").Text = "NK9201";
+            Press(form, "tab_NhapVatLieu", "btn_Find_CacLanNhap");
+            Select(receipts, 0);
+
+            // the price of the line is cleared, so the new line cannot be made
+            Ui.WhenShown<frm_Material_Import>(d =>
+            {
+                Ui.WaitFor(() => Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc") != null && Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows.Count == 1, "the receipt's line");
+                Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows[0]["Gia"] = DBNull.Value;
+                Ui.Get<SimpleButton>(d, "btn_Save").PerformClick();
+            });
+            Press(form, "tab_NhapVatLieu", "btn_Edit_CacLanNhap");
+            Assert.Equal("4 | 1000", Convert.ToString(Scalar("select group_concat(concat(d.SL_Nhap, ' | ', round(d.Gia))) from t_material_added_detail d join t_material_added a on a.AddedID = d.AddedID where a.AddedCode = 'NK9201'")));
+            form.Dispose();
+        }
+
+        [Fact]
         public void Transfer_KeepsItsNote_OnItsSlipAndInTheList()
         {
             TestSession.LogIn();
