@@ -147,7 +147,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     DataLinq.entities.t_baocao_dichvu.AddObject(dlg.recordBo);
                     // Save here so the new template gets its TempID before any group row refers to
                     // it.
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_baocao_dichvu.Detach(dlg.recordBo);
+                        throw;
+                    }
                     // Only the services ticked in the dialog are stored.
                     DataRow[] rows = dlg.tableSource_Detail.Select("Choose=true");
                     if (rows != null)
@@ -168,14 +176,30 @@ namespace ZALVOVEX.Dentistry.Definition
                                 DataLinq.entities.t_baocao_dichvu_group.AddObject(tmpGroup);
                                 // Save each group at once so tmpGroup.ID exists before it is
                                 // copied into ID_Parent below.
-                                DataLinq.entities.SaveChanges();
+                                try
+                                {
+                                    DataLinq.entities.SaveChanges();
+                                }
+                                catch
+                                {
+                                    DataLinq.entities.t_baocao_dichvu_group.Detach(tmpGroup);
+                                    throw;
+                                }
                             }
 
                             t_baocao_dichvu_group_oper newOper = new t_baocao_dichvu_group_oper();
                             newOper.ID_Parent = tmpGroup.ID;
                             newOper.OperationID = Convert.ToInt32(dr["OperationID"]);
                             DataLinq.entities.t_baocao_dichvu_group_oper.AddObject(newOper);
-                            DataLinq.entities.SaveChanges();
+                            try
+                            {
+                                DataLinq.entities.SaveChanges();
+                            }
+                            catch
+                            {
+                                DataLinq.entities.t_baocao_dichvu_group_oper.Detach(newOper);
+                                throw;
+                            }
                         }
                     }
 
@@ -340,17 +364,41 @@ namespace ZALVOVEX.Dentistry.Definition
                             // Children are removed before parents so that every SaveChanges leaves
                             // no orphaned link.
                             DataLinq.entities.t_baocao_dichvu_group_oper.DeleteObject(item2);
-                            DataLinq.entities.SaveChanges();
+                            try
+                            {
+                                DataLinq.entities.SaveChanges();
+                            }
+                            catch
+                            {
+                                DataLinq.entities.ObjectStateManager.ChangeObjectState(item2, System.Data.Entity.EntityState.Unchanged);
+                                throw;
+                            }
                         }
                         // The pane showed the deleted template's services, so it is emptied here.
                         tableSource_Detail.Rows.Clear();
                         //Xoa Group
                         DataLinq.entities.t_baocao_dichvu_group.DeleteObject(item);
-                        DataLinq.entities.SaveChanges();
+                        try
+                        {
+                            DataLinq.entities.SaveChanges();
+                        }
+                        catch
+                        {
+                            DataLinq.entities.ObjectStateManager.ChangeObjectState(item, System.Data.Entity.EntityState.Unchanged);
+                            throw;
+                        }
                     }
 
                     DataLinq.entities.t_baocao_dichvu.DeleteObject(deleteBo);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(deleteBo, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
 
                     // Remove the grid row only after the database delete has succeeded, so a
                     // failure leaves the row visible.
