@@ -100,7 +100,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_ba_danhmuc_chon.AddObject(frm.recordDanhMuc);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_ba_danhmuc_chon.Detach(frm.recordDanhMuc);
+                        throw;
+                    }
                     tableSource.Rows.Add(frm.recordDanhMuc.ID, frm.recordDanhMuc.Type, frm.recordDanhMuc.Desc);
                     gridView1.ClearSelection();
                     gridView1.SelectRow(gridView1.RowCount - 1);
@@ -171,7 +179,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     int id = int.Parse(row["ID"].ToString());
                     t_ba_danhmuc_chon record = DataLinq.entities.t_ba_danhmuc_chon.Where(f => f.ID == id).FirstOrDefault();
                     DataLinq.entities.t_ba_danhmuc_chon.DeleteObject(record);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(record, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     tableSource.Rows.Remove(row);
                     Function.WriteUserLog("Xóa danh mục bệnh án: " + record.Desc);
                 }
