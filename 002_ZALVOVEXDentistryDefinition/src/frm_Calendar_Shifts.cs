@@ -100,7 +100,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_calendar_shifts.AddObject(frm.recordShifts);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_calendar_shifts.Detach(frm.recordShifts);
+                        throw;
+                    }
                     tableSource.Rows.Add(frm.recordShifts.ShiftsID, frm.recordShifts.ShiftsName, frm.recordShifts.BeginTime, frm.recordShifts.EndTime);
                     gridView1.ClearSelection();
                     gridView1.SelectRow(gridView1.RowCount - 1);
@@ -172,7 +180,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     int id = int.Parse(row["ShiftsID"].ToString());
                     t_calendar_shifts record = DataLinq.entities.t_calendar_shifts.Where(f => f.ShiftsID == id).FirstOrDefault();
                     DataLinq.entities.t_calendar_shifts.DeleteObject(record);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(record, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     tableSource.Rows.Remove(row);
                     Function.WriteUserLog("Xóa ca làm việc: " + record.ShiftsName);
                 }
