@@ -99,7 +99,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_chandoan.AddObject(frm.recordChanDoan);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_chandoan.Detach(frm.recordChanDoan);
+                        throw;
+                    }
                     tableSource.Rows.Add(frm.recordChanDoan.ID, frm.recordChanDoan.Name, frm.recordChanDoan.Notes);
                     gridView1.ClearSelection();
                     gridView1.SelectRow(gridView1.RowCount - 1);
@@ -170,7 +178,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     int id = int.Parse(row["ID"].ToString());
                     t_chandoan record = DataLinq.entities.t_chandoan.Where(f => f.ID == id).FirstOrDefault();
                     DataLinq.entities.t_chandoan.DeleteObject(record);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(record, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     tableSource.Rows.Remove(row);
                     Function.WriteUserLog("Xóa chẩn đoán: " + record.Name);
                 }
