@@ -100,7 +100,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_insure.AddObject(frm.recordInsure);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_insure.Detach(frm.recordInsure);
+                        throw;
+                    }
                     tableSource.Rows.Add(frm.recordInsure.InsureTypeID, frm.recordInsure.InsureTypeName, frm.recordInsure.Notes);
                     gridView1.ClearSelection();
                     gridView1.SelectRow(gridView1.RowCount - 1);
@@ -172,7 +180,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     int id = int.Parse(row["InsureTypeID"].ToString());
                     t_insure record = DataLinq.entities.t_insure.Where(f => f.InsureTypeID == id).FirstOrDefault();
                     DataLinq.entities.t_insure.DeleteObject(record);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(record, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     tableSource.Rows.Remove(row);
                     Function.WriteUserLog("Xóa bảo hiểm: " + record.InsureTypeName);
                 }
