@@ -205,7 +205,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_material_group.AddObject(frm.recordGroup);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_material_group.Detach(frm.recordGroup);
+                        throw;
+                    }
                     tableSourceParent.Rows.Add(frm.recordGroup.MaterialGroupID, frm.recordGroup.MaterialGroupName);
                     gridView_Group.FocusedRowHandle = gridView_Group.RowCount - 1;
                     Function.WriteUserLog("Thêm mới nhóm vật tư: " + frm.recordGroup.MaterialGroupName);
@@ -259,7 +267,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 int id = Convert.ToInt32(row["MaterialGroupID"]);
                 t_material_group group = DataLinq.entities.t_material_group.Where(a => a.MaterialGroupID == id).FirstOrDefault();
                 DataLinq.entities.t_material_group.DeleteObject(group);
-                DataLinq.entities.SaveChanges();
+                try
+                {
+                    DataLinq.entities.SaveChanges();
+                }
+                catch
+                {
+                    DataLinq.entities.ObjectStateManager.ChangeObjectState(group, System.Data.Entity.EntityState.Unchanged);
+                    throw;
+                }
                 tableSourceParent.Rows.Remove(row);
                 Function.WriteUserLog("Xóa nhóm vật tư: " + group.MaterialGroupName);
             }
@@ -281,7 +297,15 @@ namespace ZALVOVEX.Dentistry.Definition
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataLinq.entities.t_material.AddObject(frm.recordMaterial);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.t_material.Detach(frm.recordMaterial);
+                        throw;
+                    }
                     BindingRecordForGroup(gridView_Group.FocusedRowHandle);
                     Function.WriteUserLog("Thêm mới vật tư: " + frm.recordMaterial.MaterialName);
                 }
@@ -336,7 +360,15 @@ namespace ZALVOVEX.Dentistry.Definition
                     int id = Convert.ToInt32(row["MaterialID"]);
                     t_material material = DataLinq.entities.t_material.Where(a => a.MaterialID == id).FirstOrDefault();
                     DataLinq.entities.t_material.DeleteObject(material);
-                    DataLinq.entities.SaveChanges();
+                    try
+                    {
+                        DataLinq.entities.SaveChanges();
+                    }
+                    catch
+                    {
+                        DataLinq.entities.ObjectStateManager.ChangeObjectState(material, System.Data.Entity.EntityState.Unchanged);
+                        throw;
+                    }
                     tableSourceChild_All.Rows.Remove(tableSourceChild_All.Rows.Find(id));
                     tableSourceChild.Rows.Remove(row);
                     Function.WriteUserLog("Xóa vật tư: " + material.MaterialName);
