@@ -255,6 +255,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
         private void btn_Edit_DeXuat_Click(object sender, EventArgs e)
         {
+            System.Data.Common.DbTransaction tran = null;
             try
             {
                 if (gridView_DeXuat.SelectedRowsCount == 0)
@@ -279,6 +280,9 @@ namespace ZALVOVEX.Dentistry.Definition
                 fMaterial_Propose._khoTong = khoTong;
                 if (fMaterial_Propose.ShowDialog() == DialogResult.OK)
                 {
+                    DataLinq.entities.Connection.Open();
+                    tran = DataLinq.entities.Connection.BeginTransaction();
+
                     // Header changes made in the dialog are tracked on the same context, so this
                     // call persists them before the lines are replaced.
                     DataLinq.entities.SaveChanges();
@@ -324,6 +328,9 @@ namespace ZALVOVEX.Dentistry.Definition
                         }
                     }
 
+                    tran.Commit();
+                    tran = null;
+
                     RowSelected["DatePropose"] = fMaterial_Propose.recordMaterialAdded.DatePropose;
                     RowSelected["SumPrice_DeXuat"] = tongTien;
                     RowSelected["Notes"] = fMaterial_Propose.recordMaterialAdded.Notes;
@@ -341,7 +348,12 @@ namespace ZALVOVEX.Dentistry.Definition
             }
             catch (Exception ex)
             {
+                if (tran != null) tran.Rollback();
                 ZALVOVEX.Utilities.Utils.ShowMessageBox_ErrorCode(System.Reflection.MethodInfo.GetCurrentMethod().Name, ex);
+            }
+            finally
+            {
+                DataLinq.entities.Connection.Close();
             }
         }
         private void btn_Del_DeXuat_Click(object sender, EventArgs e)
