@@ -279,6 +279,29 @@ namespace Dentistry.Tests.Definition
         }
 
         [Fact]
+        public void ProposalEdit_ThatFails_KeepsTheProposalsLines()
+        {
+            Sql("insert into t_material_propose (ProposeCode, DatePropose, EmployeeID, BranchID) values ('DX9201', now(), 1, 9)");
+            Sql("insert into t_material_propose_detail (ProposeID, MaterialID, SL_Nhap, Gia) select ProposeID, 9201, 2, 1000 from t_material_propose where ProposeCode = 'DX9201'");
+            TestSession.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            frm_Material form = Ui.Show(new frm_Material());
+            GridView proposals = Ui.Get<GridView>(form, "gridView_DeXuat");
+            Select(proposals, Enumerable.Range(0, proposals.RowCount).First(h => proposals.GetRowCellValue(h, "ProposeCode").ToString() == "DX9201"));
+
+            // the price of the line is cleared, so the new line cannot be made
+            Ui.WhenShown<frm_Material_Propose>(d =>
+            {
+                Ui.WaitFor(() => Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc") != null && Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows.Count == 1, "the proposal's line");
+                Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").Rows[0]["Gia"] = DBNull.Value;
+                Ui.Get<SimpleButton>(d, "btn_Save").PerformClick();
+            });
+            Press(form, "tab_Propose", "btn_Edit_DeXuat");
+            Assert.Equal("2 | 1000", Convert.ToString(Scalar("select group_concat(concat(d.SL_Nhap, ' | ', round(d.Gia))) from t_material_propose_detail d join t_material_propose p on p.ProposeID = d.ProposeID where p.ProposeCode = 'DX9201'")));
+            form.Dispose();
+        }
+
+        [Fact]
         public void NewProposal_IsCountedAndShownWithItsLinesAndTotal()
         {
             TestSession.LogIn();
