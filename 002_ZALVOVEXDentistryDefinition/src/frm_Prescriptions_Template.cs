@@ -298,7 +298,6 @@ namespace ZALVOVEX.Dentistry.Definition
 
 				// Every selected group is checked, so group 24 is refused even when it is not
 				// the primary selection.
-				if (Convert.ToInt32(listBox_NhomHieuThuoc.SelectedValue) == 24) { Utils.ShowMessageBox_Error("Đây là nhóm hiệu thuốc mặc định không thể thao tác!", CatchObject._messageBoxTitle); return; }
 				foreach (var item in listBox_NhomHieuThuoc.SelectedItems)
 				{
 					if (Convert.ToInt32((item as DataRowView)[0]) == 24) { Utils.ShowMessageBox_Error("Đây là nhóm hiệu thuốc mặc định không thể thao tác!", CatchObject._messageBoxTitle); return; }

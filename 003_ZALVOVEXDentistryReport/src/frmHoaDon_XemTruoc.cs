@@ -112,9 +112,10 @@ namespace ZALVOVEX.Dentistry.Report
                         // characters of the total's text and appends "000", so it rounds down to
                         // whole thousands. For example, cost 123450 gives tax 12345 and total
                         // 135795, which becomes "135" + "000" = 135000.
-                        if (Math.Truncate(thanhToan).ToString().Length > 3)
+                        string wholeText = Math.Truncate(thanhToan).ToString();
+                        if (wholeText.Length > 3)
                         {
-                            strDem = Math.Truncate(thanhToan).ToString().Remove(Math.Truncate(thanhToan).ToString().Length - 3);
+                            strDem = wholeText.Remove(wholeText.Length - 3);
                             strDem += "000";
                             thanhToan = Convert.ToDecimal(strDem);
                         }
@@ -186,9 +187,10 @@ namespace ZALVOVEX.Dentistry.Report
                         // Same truncation to whole thousands as in the list below the amount. For
                         // example, cost 250000 gives tax 25000 and total 275000, which stays
                         // 275000.
-                        if (Math.Truncate(thanhToan).ToString().Length > 3)
+                        string wholeText = Math.Truncate(thanhToan).ToString();
+                        if (wholeText.Length > 3)
                         {
-                            strDem = Math.Truncate(thanhToan).ToString().Remove(Math.Truncate(thanhToan).ToString().Length - 3);
+                            strDem = wholeText.Remove(wholeText.Length - 3);
                             strDem += "000";
                             thanhToan = Convert.ToDecimal(strDem);
                         }

@@ -131,12 +131,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     // The medicine rows' numeric cells are read once before anything is saved.
-                    foreach (DataRow rowCheck in frm.tableSourcePharmacy.Rows)
-                    {
-                        Convert.ToInt32(rowCheck["STT"]);
-                        int.Parse(rowCheck["DonVi"].ToString());
-                        float.Parse(rowCheck["TongSoLuong"].ToString());
-                    }
+                    CheckPharmacyRows(frm.tableSourcePharmacy);
                     //master
                     DataLinq.entities.t_examination_prescriptions.AddObject(frm.recordExamPrescriptions);
                     DataLinq.entities.SaveChanges();

@@ -73,11 +73,7 @@ namespace ZALVOVEX.Dentistry.Patient {
                     // this point, so a failure here leaves only part of the lines in place. ToList
                     // copies the collection because deleting changes it while it is being read.
                     // The new lines' numeric cells are read once before any old line is deleted.
-                    foreach (DataRow rowCheck in _frmPres.tableSourcePharmacy.Rows) {
-                        int.Parse(rowCheck["DonVi"].ToString());
-                        float.Parse(rowCheck["TongSoLuong"].ToString());
-                        Convert.ToInt32(rowCheck["STT"]);
-                    }
+                    CheckPharmacyRows(_frmPres.tableSourcePharmacy);
                     foreach (var item in _frmPres.recordExamPrescriptions.t_examination_prescriptions_pharmacy.ToList()) {
                         DataLinq.entities.t_examination_prescriptions_pharmacy.DeleteObject(item);
                         DataLinq.entities.SaveChanges();
@@ -402,6 +398,20 @@ namespace ZALVOVEX.Dentistry.Patient {
             catch (Exception ex)
             {
                 Utils.ShowMessageBox_ErrorCode("btn_GuiDonLienThong_Click", ex);
+            }
+        }
+
+        /// <summary>
+        /// Reads the numeric cells of every medicine row, so a cell that does not parse throws
+        /// before anything of the prescription is saved or deleted.
+        /// </summary>
+        private static void CheckPharmacyRows(DataTable table)
+        {
+            foreach (DataRow rowCheck in table.Rows)
+            {
+                int.Parse(rowCheck["DonVi"].ToString());
+                float.Parse(rowCheck["TongSoLuong"].ToString());
+                Convert.ToInt32(rowCheck["STT"]);
             }
         }
 
