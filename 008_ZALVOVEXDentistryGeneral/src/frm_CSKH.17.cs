@@ -221,6 +221,7 @@ namespace ZALVOVEX.Dentistry.General
                     tableTime_HoanTats.Rows.Add(new object[] { item.ID, item.Number, (item.Type == "Day" ? "Ngày" : "Tháng"), item.Content });
                 }
                 // The edit handler is attached only after the rows have been loaded.
+                this.gridView_Time.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_Time_CellValueChanged);
                 this.gridView_Time.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_Time_CellValueChanged);
 
                 config = (from a in DataLinq.entities.t_config_sms
@@ -263,6 +264,7 @@ namespace ZALVOVEX.Dentistry.General
                     // months.
                     tableTime_LichHens.Rows.Add(new object[] { item.ID, item.Number, (item.Type == "Day" ? "Ngày" : "Tháng"), item.Content });
                 }
+                this.gridView_LichHen_TuDong.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_LichHen_TuDong_CellValueChanged);
                 this.gridView_LichHen_TuDong.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gridView_LichHen_TuDong_CellValueChanged);
 
 
