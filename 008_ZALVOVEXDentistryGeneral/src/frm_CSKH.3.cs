@@ -120,9 +120,9 @@ namespace ZALVOVEX.Dentistry.General
                 else if (check_DSKH_TiepNhan.Checked == true)
                 {
                     // This branch is filtered by the database. Patients without a mobile number
-                    // are left out, and both dates are compared with their time parts, so the time
-                    // part of the end date limits the last day.
-                    var dataShow = DataLinq.entities.t_patient.Where(a => a.CreateDate >= this.date_DSKH_TuNgay.DateTime && a.CreateDate <= this.date_DSKH_DenNgay.DateTime && a.Mobile != null && a.Mobile != "").OrderByDescending(a => a.CreateDate).Select(a => new { a.PatientID, a.PatientCode, a.PatientName, a.BirthDay, Sex = (a.Sex == true ? "Nam" : "Nữ"), a.Mobile, a.Address, Check = false, a.BranchID }).Distinct();
+                    // are left out, and the whole end day is included.
+                    DateTime denNgayKeTiep = this.date_DSKH_DenNgay.DateTime.Date.AddDays(1);
+                    var dataShow = DataLinq.entities.t_patient.Where(a => a.CreateDate >= this.date_DSKH_TuNgay.DateTime && a.CreateDate < denNgayKeTiep && a.Mobile != null && a.Mobile != "").OrderByDescending(a => a.CreateDate).Select(a => new { a.PatientID, a.PatientCode, a.PatientName, a.BirthDay, Sex = (a.Sex == true ? "Nam" : "Nữ"), a.Mobile, a.Address, Check = false, a.BranchID }).Distinct();
                     if (branchIdSelect > 0)
                         dataShow = dataShow.Where(a => a.BranchID == branchIdSelect);
 
