@@ -155,7 +155,7 @@ namespace ZALVOVEX.Dentistry.General
                             {
                                 this.tableServices.Rows.Add(new object[] { sub.PatientID, "", "", "", 
                                     "", "", "", "", sub.WorkDesc, sub.OperationDesc,
-                                    EmployeeOpers(item.ExaminationID), sub.ExaminationDate, sub.BranchID, sub.chiphi, sub.HasCost,sub.DebtCost, sub.Debt, number,
+                                    EmployeeOpers(sub.ExaminationID), sub.ExaminationDate, sub.BranchID, sub.chiphi, sub.HasCost,sub.DebtCost, sub.Debt, number,
                                     sub.NDCG,  sub.Tooth, sub.ExaminationID, sub.StatusID, sub.TypePatient, item.Notes });
 
                             }
@@ -261,7 +261,7 @@ namespace ZALVOVEX.Dentistry.General
                             {
                                 this.tableServices.Rows.Add(new object[] { sub2.PatientID, "", "", "", 
                                         "", "", "", "", sub2.WorkDesc, sub2.OperationDesc,
-                                        EmployeeOpers(item2.ExaminationID), sub2.ExaminationDate, sub2.BranchID, sub2.chiphi, 
+                                        EmployeeOpers(sub2.ExaminationID), sub2.ExaminationDate, sub2.BranchID, sub2.chiphi, 
                                         sub2.HasCost, sub2.DebtCost, sub2.Debt, number2, sub2.NDCG, sub2.Tooth, sub2.ExaminationID,
                                 sub2.StatusID,sub2.TypePatient,item2.Notes });
 
