@@ -74,6 +74,7 @@ namespace ZALVOVEX.Dentistry.General
                             // fails, the next attempt sees a matching branch and skips reloading
                             // unless the token is still empty.
                             Variable._zalo_BranchID = BranchID;
+                            Variable._zalo_TokenAccess = null;
                             t_config_zalozns TokenAccessConfig = DataLinq.entities.t_config_zalozns.Where(a => a.Script == "AccessToken" && a.BranchID == BranchID).FirstOrDefault();
                             if (TokenAccessConfig == null)
                             {
@@ -143,8 +144,7 @@ namespace ZALVOVEX.Dentistry.General
                         t_cskh_sendsms SendSms = new t_cskh_sendsms();
                         if (dr.Table.Columns.Contains("PatientID") && dr["PatientID"] != DBNull.Value) SendSms.PatientID = Convert.ToInt64(dr["PatientID"]);
                         // A PatientID of zero or less is stored as null rather than as an invalid
-                        // key. PatientID is nullable on this path; the SMS path below converts it
-                        // without checking.
+                        // key. PatientID is nullable on this path and on the SMS path below.
                         if (SendSms.PatientID <= 0) SendSms.PatientID = null;
                         SendSms.NguoiNhan = dr["PatientName"].ToString();
                         SendSms.MobileSend = MobileNumber;
@@ -192,7 +192,7 @@ namespace ZALVOVEX.Dentistry.General
                         }
 
                         t_cskh_sendsms SendSms = new t_cskh_sendsms();
-                        SendSms.PatientID = Convert.ToInt64(dr["PatientID"]);
+                        if (dr["PatientID"] != DBNull.Value) SendSms.PatientID = Convert.ToInt64(dr["PatientID"]);
                         SendSms.MobileSend = dr["Mobile"].ToString();
                         SendSms.ContentSMS = dr["ContentSMS"].ToString();
                         SendSms.Type = "NHANCONG";
