@@ -237,6 +237,7 @@ namespace ZALVOVEX.Dentistry.General
                 }
 
                 // config SmsType
+                config = null;
                 if (cbb_SmsType_Select.SelectedIndex == 0)
                     config = DataLinq.entities.t_config_sms.Where(a => a.Script == "SMSType_QC" && a.BranchID == branchID_CauHinh).FirstOrDefault();
                 else if (cbb_SmsType_Select.SelectedIndex == 1)
@@ -246,7 +247,7 @@ namespace ZALVOVEX.Dentistry.General
                 else if (cbb_SmsType_Select.SelectedIndex == 3)
                     config = DataLinq.entities.t_config_sms.Where(a => a.Script == "SMSType_DS_CoDinh" && a.BranchID == branchID_CauHinh).FirstOrDefault();
 
-                if (config == null)
+                if (config == null && cbb_SmsType_Select.SelectedIndex >= 0)
                 {
                     config = new t_config_sms();
 
@@ -266,7 +267,7 @@ namespace ZALVOVEX.Dentistry.General
                     DataLinq.entities.t_config_sms.AddObject(config);
                     DataLinq.entities.SaveChanges();
                 }
-                else
+                else if (config != null)
                 {
                     config.Value = txt_SMSType.Text.Trim();
                     DataLinq.entities.SaveChanges();
