@@ -95,7 +95,10 @@ namespace ZALVOVEX.Dentistry.General
                         // consecutive rows of one branch reuse them.
                         if (string.IsNullOrEmpty(Variable._zalo_TokenAccess) || Variable._zalo_BranchID != branchID)
                         {
+                            // The token is cleared first and set only once every setting is read,
+                            // so a missing setting leaves no token and the next send reloads.
                             Variable._zalo_BranchID = branchID;
+                            Variable._zalo_TokenAccess = null;
                             var conf1 = (from a in DataLinq.entities.t_config_zalozns where a.Script == "AccessToken" && a.BranchID == branchID select a).FirstOrDefault();
                             if (conf1 == null)
                             {
@@ -103,7 +106,6 @@ namespace ZALVOVEX.Dentistry.General
                                 Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
                                 return;
                             }
-                            Variable._zalo_TokenAccess = conf1.Value;
 
                             var conf2 = (from a in DataLinq.entities.t_config_zalozns where a.Script == "LinkSendMessage" && a.BranchID == branchID select a).FirstOrDefault();
                             if (conf2 == null)
@@ -122,6 +124,7 @@ namespace ZALVOVEX.Dentistry.General
                                 return;
                             }
                             Variable._zalo_ResultMess = conf4.Value;
+                            Variable._zalo_TokenAccess = conf1.Value;
                         }
 
                         // Each token is checked against the template's parameters rather than the
