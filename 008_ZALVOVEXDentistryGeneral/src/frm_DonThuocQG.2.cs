@@ -36,10 +36,12 @@ namespace ZALVOVEX.Dentistry.General
                 tableSourceDonThuoc.Rows.Clear();
 
                 // The branch filter only changes branchID when the branch panel is visible and a
-                // real branch is picked. Index 0 means "all". An earlier selection stays in
-                // branchID if the user later picks index 0 again.
+                // real branch is picked. Index 0 means "all", and picking it resets branchID to 0
+                // so an earlier selection is cleared.
                 if (panel_Branch.Visible && lookUp_ChiNhanh.ItemIndex > 0)
                     branchID = Convert.ToInt32(lookUp_ChiNhanh.EditValue);
+                else if (panel_Branch.Visible)
+                    branchID = 0;
 
                 int idx = 0;
 
