@@ -170,10 +170,10 @@ namespace ZALVOVEX.Dentistry.General
                 // login on the settings tab caches the token alone).
                 if (string.IsNullOrEmpty(Variable._donthuoc_TokenAccess) || Variable._donthuoc_BranchID != branchID || Variable._donthuoc_LinkSend == null)
                 {
-                    // The branch ID is stored before the three settings are checked. If a setting
-                    // is missing, the method returns with this ID already set, so a later send for
-                    // the same branch skips the lookup whenever a token is already cached.
-                    Variable._donthuoc_BranchID = branchID;
+                    // The cached branch ID is cleared first and stored only after all three settings
+                    // are found. If a setting is missing, the method returns with no branch cached,
+                    // so a later send for any branch looks them up again.
+                    Variable._donthuoc_BranchID = 0;
 
                     t_config_donthuoc t_config_donthuoc = DataLinq.entities.t_config_donthuoc.Where(a => a.Script == "AccessToken_BS" && a.BranchID == branchID).FirstOrDefault();
                     if (t_config_donthuoc == null || string.IsNullOrEmpty(t_config_donthuoc.Value))
@@ -198,6 +198,7 @@ namespace ZALVOVEX.Dentistry.General
                         return;
                     }
                     Variable._donthuoc_ResultMess = t_config_donthuoc.Value;
+                    Variable._donthuoc_BranchID = branchID;
                 }
 
                 if (XtraMessageBox.Show("Bạn muốn gửi lệnh liên thông đơn thuốc đang chọn\nđến hệ thống Đơn thuốc quốc gia?", CatchObject._messageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) return;
