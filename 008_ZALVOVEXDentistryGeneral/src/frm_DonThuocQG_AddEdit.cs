@@ -886,6 +886,7 @@ namespace ZALVOVEX.Dentistry.General
                 gridView_Vatlieu_Thuoc.SetRowCellValue(gridView_Vatlieu_Thuoc.FocusedRowHandle, CachDung, rowFilter["CachDung_Filter1"].ToString());
                 gridView_Filter_CachDung.ApplyFindFilter("\"" + rowFilter["CachDung_Filter1"].ToString().Trim() + "\"");
                 popupContainer_Filter_CachDung.Hide();
+                flagValidate = true;
 
                 // The usage cell stays open for editing, so the picked text can still be adjusted.
                 gridView_Vatlieu_Thuoc.ShowEditor();
