@@ -108,11 +108,16 @@ namespace ZALVOVEX.Dentistry.General
                         return;
                     }
 
-                    //Trước tiên cần xoá toàn bộ các thuốc nếu mẫu đơn thuốc đó có thuốc để lưu lại như Sửa
-                    foreach (var item in template.t_prescriptions_template_set.ToList())
+                    // The existing medicines are collected first; they are removed in the same save
+                    // that stores the new ones and the template changes.
+                    var oldSets = template.t_prescriptions_template_set.ToList();
+
+                    //Danh sách thuốc sẽ Add vào mẫu đơn thuốc tương ứng
+                    SaveListPharmacyToTemp(tempID);
+
+                    foreach (var item in oldSets)
                     {
                         DataLinq.entities.t_prescriptions_template_set.DeleteObject(item);
-                        DataLinq.entities.SaveChanges();
                     }
 
                     //Tiến hành Lưu mẫu đơn thuốc như Sửa
@@ -122,9 +127,6 @@ namespace ZALVOVEX.Dentistry.General
                     template.SoNgayDung = _SoNgayDung;
                     template.HinhThucDieuTri = _HinhThucDT;
                     DataLinq.entities.SaveChanges();
-
-                    //Danh sách thuốc sẽ Add vào mẫu đơn thuốc tương ứng
-                    SaveListPharmacyToTemp(tempID);
 
                     //Ghi log
                     Function.WriteUserLog("Ghi đè mẫu đơn thuốc: " + template.PrescriptionsTemplateName);
@@ -162,6 +164,7 @@ namespace ZALVOVEX.Dentistry.General
 
                     //Danh sách thuốc sẽ Add vào mẫu đơn thuốc tương ứng
                     SaveListPharmacyToTemp(template.PrescriptionsTemplateID);
+                    DataLinq.entities.SaveChanges();
 
                     //Ghi log
                     Function.WriteUserLog("Thêm mới mẫu đơn thuốc: " + template.PrescriptionsTemplateName);
@@ -186,6 +189,7 @@ namespace ZALVOVEX.Dentistry.General
             try
             {
                 t_prescriptions_template_set prestemp;
+                List<t_prescriptions_template_set> listSet = new List<t_prescriptions_template_set>();
                 foreach (DataRow row in tableSourceVatLieu_Thuoc.Rows)
                 {
                     prestemp = new t_prescriptions_template_set();
@@ -199,13 +203,17 @@ namespace ZALVOVEX.Dentistry.General
                     prestemp.SumNumber = float.Parse(row["TongSoLuong"].ToString());
                     prestemp.CachDung = row["CachDung"].ToString();
                     prestemp.HoatChat = row["HoatChat"].ToString();
-                    DataLinq.entities.t_prescriptions_template_set.AddObject(prestemp);
-                    DataLinq.entities.SaveChanges();
+                    listSet.Add(prestemp);
+                }
+                // Every row is read before any is added; the caller saves the changes.
+                foreach (var set in listSet)
+                {
+                    DataLinq.entities.t_prescriptions_template_set.AddObject(set);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Utils.ShowMessageBox_ErrorCode("SaveListPharmacyToTemp", ex);
+                throw;
             }
         }
 
