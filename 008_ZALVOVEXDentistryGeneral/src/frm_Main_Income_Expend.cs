@@ -125,6 +125,9 @@ namespace ZALVOVEX.Dentistry.General
                 else
                     _ck.Font = new Font(_ck.Font.FontFamily.Name, 9, FontStyle.Regular);
 
+                if (!_ck.Checked)
+                    return;
+
 
                 // Views are created on first use and kept afterwards; switching only brings the
                 // chosen one to the front, so each keeps its state.
