@@ -86,7 +86,9 @@ namespace ZALVOVEX.Dentistry.General
                 // only as the null text, because the patient lookup has no data source yet.
                 if (recordRetail.PatientID > 0)
                 { 
-                    if(string.IsNullOrEmpty(patientName))
+                    if (!string.IsNullOrEmpty(patientName))
+                        lookUp_BenhNhan.Properties.NullText = patientName;
+                    else if (recordRetail.t_patient != null)
                         lookUp_BenhNhan.Properties.NullText = recordRetail.t_patient.PatientName;
                     groupBox_BenhNhan.Enabled = false;
                 }
