@@ -176,8 +176,6 @@ namespace ZALVOVEX.Dentistry.General
                         DataLinq.entities.t_sale_group.DeleteObject(objGroup);
                         DataLinq.entities.SaveChanges();
 
-                        tableGroup.Rows.Remove(dtRow);
-
                         // The group's code and name are read from the entity after DeleteObject,
                         // so the log still names it.
                         ZALVOVEX.Separate.Function.WriteUserLog("Xóa nhóm chiến lược Sale: Mã nhóm (" + objGroup.GroupCode + ") , tên nhóm (" + objGroup.GroupName + ")");
@@ -187,6 +185,11 @@ namespace ZALVOVEX.Dentistry.General
 
                     }
                 }
+
+                // Grid rows are removed only after every deletion has been saved, because moving
+                // the focus reloads the prospect list and replaces the shared context.
+                foreach (var row in arList_SetGroupCode)
+                    tableGroup.Rows.Remove(row);
 
                 // The focus moves to another row after removal. Selecting it keeps selection and
                 // focus together.
@@ -643,7 +646,7 @@ namespace ZALVOVEX.Dentistry.General
                         _sales.recordSale.Email,
                         _sales.recordSale.CustomerType,
                         strStatus,
-                        _sales.recordSale.Operation_QuanTam,
+                        strOperation,
                         _sales.recordSale.ChiPhi,
                         _sales.recordSale.t_employee != null? _sales.recordSale.t_employee.EmployeeName:"",
                         _sales.recordSale.Notes_Sale,
