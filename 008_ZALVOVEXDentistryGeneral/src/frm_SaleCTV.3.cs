@@ -169,10 +169,10 @@ namespace ZALVOVEX.Dentistry.General
                     row["CreateDate"] = frmCustomerDialog.recordSale.CreateDate;
                     row["EmployeeName_Sale"] = frmCustomerDialog.recordSale.t_employee.EmployeeName;
                     row["Notes_Sale"] = frmCustomerDialog.recordSale.Notes_Sale;
-                    row["NgayHenDenTuVan"] = DBNull.Value;
+                    row["NgayHenDenTuVan"] = (object)frmCustomerDialog.recordSale.NgayHenDenTuVan ?? DBNull.Value;
                     row["EmployeeName_TuVan"] = frmCustomerDialog.recordSale.EmployeeID_TuVan != null ? frmCustomerDialog.recordSale.t_employee1.EmployeeName : "";
                     row["Notes_TuVan"] = frmCustomerDialog.recordSale.Notes_TuVan;
-                    row["NgayGoiCSKH"] = DBNull.Value;
+                    row["NgayGoiCSKH"] = (object)frmCustomerDialog.recordSale.NgayGoiCSKH ?? DBNull.Value;
                     row["EmployeeName_CSKH"] = frmCustomerDialog.recordSale.EmployeeID_CSKH != null ? frmCustomerDialog.recordSale.t_employee2.EmployeeName : "";
                     row["Notes_CSKH"] = frmCustomerDialog.recordSale.Notes_CSKH;
                     row["PhanLoaiData"] = PhanLoaiData;
