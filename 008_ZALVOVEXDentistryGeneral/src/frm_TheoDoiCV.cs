@@ -138,8 +138,8 @@ namespace ZALVOVEX.Dentistry.General
                 this.tableCongViec.Rows.Clear();
                 int branID = this.branchID;
                 // Item 0 of lookUp_Branch is the "all" entry with key -1, so only later items
-                // narrow the list. When the picker is hidden, the user's own branch is used.
-                if(this.panel_Branch.Visible && this.lookUp_Branch.ItemIndex > 0) 
+                // narrow the list. When the picker is hidden or empty, the user's own branch is used.
+                if(this.panel_Branch.Visible && this.lookUp_Branch.ItemIndex >= 0) 
                     branID = Convert.ToInt32(this.lookUp_Branch.EditValue);
 
                 // The key is lower-cased before Contains. Whether the match then ignores case
@@ -496,17 +496,17 @@ namespace ZALVOVEX.Dentistry.General
                                             .FirstOrDefault();
                 if (config != null)
                 {
-                    // Color.Name is a known colour name for named colours and an ARGB hex string
-                    // otherwise. Prefixing "#" gives the form ColorTranslator.FromHtml reads back
+                    // The colour is stored as an ARGB hex string for every colour, named or not.
+                    // Prefixing "#" gives the form ColorTranslator.FromHtml reads back
                     // in BindingConfig_ForBranch.
-                    config.Value = "#" + this.colorPick_MauChu.Color.Name;
+                    config.Value = "#" + this.colorPick_MauChu.Color.ToArgb().ToString("x8");
                     DataLinq.entities.SaveChanges();
                 }
                 else
                 {
                     config = new t_theodoicongviec_cauhinh();
                     config.Script = "ColorWord";
-                    config.Value = "#" + this.colorPick_MauChu.Color.Name;
+                    config.Value = "#" + this.colorPick_MauChu.Color.ToArgb().ToString("x8");
                     config.BranchID = this.branchID_CauHinh;
                     DataLinq.entities.t_theodoicongviec_cauhinh.AddObject(config);
                     DataLinq.entities.SaveChanges();
@@ -517,14 +517,14 @@ namespace ZALVOVEX.Dentistry.General
                                             .FirstOrDefault();
                 if (config != null)
                 {
-                    config.Value = "#" + this.colorPick_MauNen.Color.Name;
+                    config.Value = "#" + this.colorPick_MauNen.Color.ToArgb().ToString("x8");
                     DataLinq.entities.SaveChanges();
                 }
                 else
                 {
                     config = new t_theodoicongviec_cauhinh();
                     config.Script = "ColorBackgroud";
-                    config.Value = "#" + this.colorPick_MauNen.Color.Name;
+                    config.Value = "#" + this.colorPick_MauNen.Color.ToArgb().ToString("x8");
                     config.BranchID = this.branchID_CauHinh;
                     DataLinq.entities.t_theodoicongviec_cauhinh.AddObject(config);
                     DataLinq.entities.SaveChanges();
