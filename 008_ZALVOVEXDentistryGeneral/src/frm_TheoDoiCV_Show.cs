@@ -121,6 +121,7 @@ namespace ZALVOVEX.Dentistry.General
                     timer.Interval = 1000 * Convert.ToInt32(modeTimeLoad.Value);
                     timer.Tick += new EventHandler(timer_Tick);
                     timer.Start();
+                    this.FormClosed += (s, args) => { timer.Stop(); timer.Dispose(); };
                 }
             }
             catch (Exception ex) { Utils.ShowMessageBox_ErrorCode("frm_Operation_AddEdit_Load", ex); }
