@@ -203,7 +203,7 @@ namespace ZALVOVEX.Dentistry.General
                     // The NewSend row is created only together with the first EndTime row for this
                     // branch, so its starting value is written once per branch and never reset by
                     // later saves.
-                    tc_zns.Value = DateTime.Now.AddDays(-1).ToString("dd-mm-yyyy HH:mm:ss");
+                    tc_zns.Value = DateTime.Now.AddDays(-1).ToString("dd-MM-yyyy HH:mm:ss");
                     tc_zns.BranchID = branchID_CauHinh_Zalo;
                     DataLinq.entities.t_config_zalozns.AddObject(tc_zns);
                     DataLinq.entities.SaveChanges();
@@ -303,7 +303,7 @@ namespace ZALVOVEX.Dentistry.General
                     tc_zns.Script = "ZNS_DichVu_NewSend";
                     // The NewSend row is created only when the EndTime row is first added for this
                     // branch, so later saves leave the last-send value alone.
-                    tc_zns.Value = DateTime.Now.AddDays(-1).ToString("dd-mm-yyyy HH:mm:ss");
+                    tc_zns.Value = DateTime.Now.AddDays(-1).ToString("dd-MM-yyyy HH:mm:ss");
                     tc_zns.BranchID = branchID_CauHinh_Zalo;
                     DataLinq.entities.t_config_zalozns.AddObject(tc_zns);
                     DataLinq.entities.SaveChanges();
