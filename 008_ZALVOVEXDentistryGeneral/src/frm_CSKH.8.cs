@@ -70,9 +70,8 @@ namespace ZALVOVEX.Dentistry.General
                         // is not picked up while the branch and the token stay the same.
                         if (String.IsNullOrEmpty(Variable._zalo_TokenAccess) || Variable._zalo_BranchID != BranchID)
                         {
-                            // The branch is recorded before the lookups succeed. If a lookup then
-                            // fails, the next attempt sees a matching branch and skips reloading
-                            // unless the token is still empty.
+                            // The token is cleared first and set only once every lookup succeeds,
+                            // so after a failed lookup the next attempt reloads.
                             Variable._zalo_BranchID = BranchID;
                             Variable._zalo_TokenAccess = null;
                             t_config_zalozns TokenAccessConfig = DataLinq.entities.t_config_zalozns.Where(a => a.Script == "AccessToken" && a.BranchID == BranchID).FirstOrDefault();
@@ -82,7 +81,6 @@ namespace ZALVOVEX.Dentistry.General
                                 Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
                                 return;
                             }
-                            Variable._zalo_TokenAccess = TokenAccessConfig.Value;
 
                             t_config_zalozns LinkSendMessageConfig = DataLinq.entities.t_config_zalozns.Where(a => a.Script == "LinkSendMessage" && a.BranchID == BranchID).FirstOrDefault();
                             if (LinkSendMessageConfig == null)
@@ -101,6 +99,7 @@ namespace ZALVOVEX.Dentistry.General
                                 return;
                             }
                             Variable._zalo_ResultMess = ResultMessageConfig.Value;
+                            Variable._zalo_TokenAccess = TokenAccessConfig.Value;
                         }
 
                         // Placeholders are replaced in the copy, but each check reads the original
