@@ -75,10 +75,10 @@ namespace ZALVOVEX.Dentistry.Main
 
                                 if (string.IsNullOrEmpty(Variable._zalo_TokenAccess) || Variable._zalo_BranchID != branch.BranchID)
                                 {
-                                    // The branch ID is set before the token is loaded; if a config
-                                    // row is missing, the method returns with this ID set and the
-                                    // token kept from the previous branch.
+                                    // The token is cleared first and set only once every config row
+                                    // is read, so a missing row makes the next tick reload.
                                     Variable._zalo_BranchID = branch.BranchID;
+                                    Variable._zalo_TokenAccess = null;
                                     var configAccessToken = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "AccessToken" && a.BranchID == branch.BranchID).FirstOrDefault();
                                     if (configAccessToken == null)
                                     {
@@ -88,7 +88,6 @@ namespace ZALVOVEX.Dentistry.Main
                                         // every tick.
                                         return;
                                     }
-                                    Variable._zalo_TokenAccess = configAccessToken.Value;
 
                                     var configLinkSendMess = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "LinkSendMessage" && a.BranchID == branch.BranchID).FirstOrDefault();
                                     if (configLinkSendMess == null)
@@ -105,6 +104,7 @@ namespace ZALVOVEX.Dentistry.Main
                                         return;
                                     }
                                     Variable._zalo_ResultMess = configResultMess.Value;
+                                    Variable._zalo_TokenAccess = configAccessToken.Value;
                                 }
 
                                 var timePlanList = DataLinq_Main.entities.t_cskh_time_plan_zalozns.Where(a => a.Script == "DichVu" && a.BranchID == branch.BranchID).ToList();
@@ -302,6 +302,7 @@ namespace ZALVOVEX.Dentistry.Main
                                 if (string.IsNullOrEmpty(Variable._zalo_TokenAccess) || Variable._zalo_BranchID != branch.BranchID)
                                 {
                                     Variable._zalo_BranchID = branch.BranchID;
+                                    Variable._zalo_TokenAccess = null;
                                     var configAccessToken = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "AccessToken" && a.BranchID == branch.BranchID).FirstOrDefault();
                                     var configLinkSendMess = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "LinkSendMessage" && a.BranchID == branch.BranchID).FirstOrDefault();
                                     if (configAccessToken == null || configLinkSendMess == null)
@@ -309,7 +310,6 @@ namespace ZALVOVEX.Dentistry.Main
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
                                         return;
                                     }
-                                    Variable._zalo_TokenAccess = configAccessToken.Value;
                                     Variable._zalo_LinkSendMess = configLinkSendMess.Value;
 
                                     var configResultMess = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "SendResult" && a.BranchID == branch.BranchID).FirstOrDefault();
@@ -319,6 +319,7 @@ namespace ZALVOVEX.Dentistry.Main
                                         return;
                                     }
                                     Variable._zalo_ResultMess = configResultMess.Value;
+                                    Variable._zalo_TokenAccess = configAccessToken.Value;
                                 }
 
                                 //Load template
