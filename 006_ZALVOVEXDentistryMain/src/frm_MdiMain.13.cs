@@ -77,14 +77,15 @@ namespace ZALVOVEX.Dentistry.Main
                                 if (string.IsNullOrEmpty(Variable._zalo_TokenAccess) || Variable._zalo_BranchID != branch.BranchID)
                                 {
                                     Variable._zalo_BranchID = branch.BranchID;
+                                    Variable._zalo_TokenAccess = null;
                                     t_config_zalozns TokenAccess = DataLinq_Main.entities.t_config_zalozns.FirstOrDefault(a => a.Script == "AccessToken" && a.BranchID == branch.BranchID);
                                     if (TokenAccess == null)
                                     {
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
                                         // A missing setting returns from the whole tick, not just
                                         // this branch, so the remaining branches are also skipped
-                                        // until the setting is added. The cached branch ID has
-                                        // already been updated by this point.
+                                        // until the setting is added. No token is cached then, so
+                                        // the next tick reloads this branch's settings.
                                         return;
                                     }
                                     else Variable._zalo_TokenAccess = TokenAccess.Value;
@@ -92,6 +93,7 @@ namespace ZALVOVEX.Dentistry.Main
                                     TokenAccess = DataLinq_Main.entities.t_config_zalozns.FirstOrDefault(a => a.Script == "LinkSendMessage" && a.BranchID == branch.BranchID);
                                     if (TokenAccess == null)
                                     {
+                                        Variable._zalo_TokenAccess = null;
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
                                         return;
                                     }
@@ -100,6 +102,7 @@ namespace ZALVOVEX.Dentistry.Main
                                     TokenAccess = DataLinq_Main.entities.t_config_zalozns.FirstOrDefault(a => a.Script == "SendResult" && a.BranchID == branch.BranchID);
                                     if (TokenAccess == null)
                                     {
+                                        Variable._zalo_TokenAccess = null;
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình Phân tích kết quả Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
                                         return;
                                     }
