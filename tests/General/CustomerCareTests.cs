@@ -108,5 +108,75 @@ namespace Dentistry.Tests.General
             Assert.Equal(0L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_cskh_called WHERE PatientID = @p0", patientID)));
             Assert.Equal(DBNull.Value, GeneralData.Scalar("SELECT Called_ID FROM t_appointment WHERE AppointmentsID = @p0", appID));
         }
+
+        [Fact]
+        public void RegistrationList_TakesInTheWholePickedEndDay()
+        {
+            long patientID = GeneralData.Patient("Tiếp nhận " + GeneralData.Digits());
+            GeneralData.Exec("UPDATE t_patient SET CreateDate = @p0 WHERE PatientID = @p1", DateTime.Today.AddHours(10), patientID);
+
+            using (frm_CSKH form = Open())
+            {
+                // Registered from today to today, both picked as days.
+                Ui.Get<CheckEdit>(form, "check_DSKH_TiepNhan").Checked = true;
+                Ui.Get<DateEdit>(form, "date_DSKH_TuNgay").DateTime = DateTime.Today;
+                Ui.Get<DateEdit>(form, "date_DSKH_DenNgay").DateTime = DateTime.Today;
+                Ui.Click(form, "btn_View_DS_Click");
+                Assert.Contains(Rows(Ui.Get<GridView>(form, "gridView_DSKH")), r => Convert.ToInt64(r["PatientID"]) == patientID);
+            }
+            Assert.Empty(Ui.Messages);
+        }
+
+        [Fact]
+        public void ServiceSearch_RelatedVisitShowsItsOwnStaff()
+        {
+            string tag = GeneralData.Digits();
+            long patientID = GeneralData.Patient("Tái khám " + tag);
+            long first = Employee("BS Một " + tag), second = Employee("BS Hai " + tag);
+            long pulled = Visit(patientID, "Nhổ răng 38", first);
+            long related = Visit(patientID, "Cạo vôi răng", second);
+
+            using (frm_CSKH form = Open())
+            {
+                // Today's visits (the dates the screen opens with) of the patient, by operation.
+                Ui.Get<CheckEdit>(form, "check_Ngay_DV").Checked = true;
+                Ui.Get<TextEdit>(form, "txt_Key_DV").Text = "Tái khám " + tag;
+                Ui.Get<TextEdit>(form, "txt_Oper").Text = "Nhổ răng";
+                Ui.Click(form, "cbb_Find_DV_Click");
+                DataRow[] rows = Rows(Ui.Get<GridView>(form, "gridView_DV"));
+                Assert.Equal("BS Một " + tag, rows.Single(r => Convert.ToInt64(r["ExaminationID"]) == pulled)["EmployeeName"]);
+                Assert.Equal("BS Hai " + tag, rows.Single(r => Convert.ToInt64(r["ExaminationID"]) == related)["EmployeeName"]);
+            }
+            Assert.Empty(Ui.Messages);
+        }
+
+        static long Employee(string name)
+        {
+            return GeneralData.Exec("INSERT INTO t_employee (EmployeeCode, EmployeeName, StatusWork, DisplayAll) VALUES (@p0, @p1, 'Đang làm', 1)", "NV" + GeneralData.Digits(), name);
+        }
+
+        /// <summary>A visit of the patient in chapter 1, done by one employee.</summary>
+        static long Visit(long patientID, string operation, long employeeID)
+        {
+            long examID = GeneralData.Exec("INSERT INTO t_examination (PatientID, ExaminationDate, TotalCost, HasCost, EmployeeID, BranchID, WorkDesc, OperationDesc, Money, Chapter) VALUES (@p0, NOW(), 300000, 300000, 1, 9, '', @p1, 0, 1)", patientID, operation);
+            GeneralData.Exec("INSERT INTO t_examination_employee (ExaminationID, EmployeeID, `Key`) VALUES (@p0, @p1, 1)", examID, employeeID);
+            return examID;
+        }
+
+        [Fact]
+        public void ZaloBirthdaySettings_FirstSaveStoresTheLastSendDayAsDayMonthYear()
+        {
+            GeneralData.Exec("DELETE FROM t_config_zalozns WHERE BranchID = 9 AND Script IN ('ZNS_SNHN_EndTime', 'ZNS_SNHN_NewSend')");
+            long tempID = GeneralData.Exec("INSERT INTO t_cskh_zalozns_mautin (STT, TempName, Send_Modes, Template_Codes, Sender_Codes, Params, BranchID) VALUES (1, 'Chúc mừng sinh nhật', 'ZNS', 'SINH_NHAT', 'NHAKHOA', '\"name\":\"[NAME]\"', 9)");
+
+            using (frm_CSKH form = Open())
+            {
+                Ui.Get<LookUpEdit>(form, "lookUp_MauTin_CMSN").EditValue = (int)tempID;
+                Ui.Click(form, "btn_Save_CMSN_Zalo_Click");
+                Assert.Equal("Đã lưu cấu hình thành công!", Ui.Messages.Single());
+            }
+            string stored = (string)GeneralData.Scalar("SELECT Value FROM t_config_zalozns WHERE BranchID = 9 AND Script = 'ZNS_SNHN_NewSend'");
+            Assert.Equal(DateTime.Now.AddDays(-1).ToString("dd-MM-yyyy"), stored.Substring(0, 10));
+        }
     }
 }

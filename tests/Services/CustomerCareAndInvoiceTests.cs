@@ -95,6 +95,30 @@ namespace Dentistry.Tests.Services
         }
 
         [Fact]
+        public void SentSmsToAContactWithoutPatient_IsResentAndLogged()
+        {
+            string mobile = NewMobile();
+            GeneralData.Exec("INSERT INTO t_cskh_sendsms (PatientID, NguoiNhan, MobileSend, ContentSMS, Type, Status, TimeSend, FromSend, NumberMessage, BranchID, LoaiTin) VALUES (NULL, 'Khách ngoài', @p0, 'Moi ban den kham', 'NHANCONG', 'CHUAGUI', NOW(), '7', 1, 9, 'SMS')", mobile);
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            using (frm_CSKH form = Ui.Show(new frm_CSKH()))
+            {
+                Ui.Get<CheckEdit>(form, "check_BN_Send").Checked = true;
+                Ui.Get<TextEdit>(form, "txt_BN_Send").Text = mobile;
+                Ui.Click(form, "btn_View_Send_Click");
+                GridView sent = Ui.Get<GridView>(form, "gridView_SendSMS");
+                Assert.Equal(1, sent.RowCount);
+                sent.ClearSelection();
+                sent.SelectRow(0);
+                Ui.Click(form, "btn_Send_Reply_Click");
+            }
+
+            // The resend is logged beside the first message, as sent.
+            Assert.Equal(1L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_cskh_sendsms WHERE MobileSend = @p0 AND Status = 'DAGUI'", mobile)));
+            Assert.Equal("84" + mobile.Substring(1), LastRecord("sms")["phone"]);
+        }
+
+        [Fact]
         public void EInvoice_IsIssuedWithTheServicesNumberThenItsPdfSaved()
         {
             long patientID = GeneralData.Patient("Phạm Minh Châu");
