@@ -173,6 +173,7 @@ namespace ZALVOVEX.Dentistry.Genaral
                 gridView_Vatlieu_Thuoc.SetRowCellValue(gridView_Vatlieu_Thuoc.FocusedRowHandle, CachDung, row["CachDung_Filter1"].ToString());
                 gridView_Filter_CachDung.ApplyFindFilter("\"" + row["CachDung_Filter1"].ToString().Trim() + "\"");
                 popupContainer_Filter_CachDung.Hide();
+                flagValidate = true;
                 gridView_Vatlieu_Thuoc.ShowEditor();
             }
             catch (Exception ex)
