@@ -116,7 +116,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// A row stays uncommitted while flagValidate is false. That is the case while Down has
         /// moved focus into a suggestion list, so leaving the half-typed row does not raise errors.
-        /// FocusedColumnChanged sets the flag back to true.
+        /// FocusedColumnChanged, or picking a usage phrase, sets the flag back to true.
         /// </summary>
         private void gridView_Vatlieu_Thuoc_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e)
         {
@@ -499,6 +499,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 gridView_Vatlieu_Thuoc.SetRowCellValue(gridView_Vatlieu_Thuoc.FocusedRowHandle, CachDung, rowClick[CachDung_Filter1.FieldName].ToString());
                 gridView_Filter_CachDung.ApplyFindFilter("\"" + rowClick[CachDung_Filter1.FieldName].ToString().Trim() + "\"");
                 popupContainer_Filter_CachDung.Hide();
+                flagValidate = true;
 
                 gridView_Vatlieu_Thuoc.ShowEditor();
             }
