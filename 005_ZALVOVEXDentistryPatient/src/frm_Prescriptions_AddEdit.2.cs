@@ -27,6 +27,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // list is already narrowed to it when the popup opens again.
                 gridView_Filter_CachDung.ApplyFindFilter("\"" + dr["CachDung_Filter1"].ToString().Trim() + "\"");
                 popupContainer_Filter_CachDung.Hide();
+                flagValidate = true;
                 // Reopens the cell editor in the medicine grid after the popup closes, so editing
                 // can continue in place.
                 this.gridView_Vatlieu_Thuoc.ShowEditor();
