@@ -303,7 +303,6 @@ namespace ZALVOVEX.Dentistry.Patient {
                 int branchID_Pres = pres.BranchID != null ? pres.BranchID.Value : pa.BranchID;
                 if (string.IsNullOrEmpty(Variable._donthuoc_TokenAccess) || Variable._donthuoc_BranchID != branchID_Pres)
                 {
-                    Variable._donthuoc_BranchID = branchID_Pres;
                     string[] scripts = { "AccessToken_BS", "LinkAPI_GuiDonThuoc", "PostResult_GuiDonThuoc" };
                     string[] values = new string[3];
                     for (int i = 0; i < 3; i++)
@@ -320,6 +319,7 @@ namespace ZALVOVEX.Dentistry.Patient {
                     Variable._donthuoc_TokenAccess = values[0];
                     Variable._donthuoc_LinkSend = values[1];
                     Variable._donthuoc_ResultMess = values[2];
+                    Variable._donthuoc_BranchID = branchID_Pres;
                 }
 
                 if (XtraMessageBox.Show("Bạn muốn gửi lệnh liên thông đơn thuốc đang chọn\nđến hệ thống Đơn thuốc quốc gia?", CatchObject._messageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No) return;
