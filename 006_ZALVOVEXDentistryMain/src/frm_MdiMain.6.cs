@@ -272,7 +272,7 @@ namespace ZALVOVEX.Dentistry.Main
                         httpWebRequest.Method = "POST";
                         using (var streamWriter = new System.IO.StreamWriter(httpWebRequest.GetRequestStream()))
                         {
-                            string json = "{\"ma_lien_thong_bac_si\":\"" + MaLienThong_BS.Value + "\",\"ma_lien_thong_co_so_kham_chua_benh\":\"" + MaLienThong_CSKCB.Value + "\",\"password\":\"" + Password.Value + "\"}";
+                            string json = "{\"ma_lien_thong_bac_si\":\"" + JsonEscape(MaLienThong_BS.Value) + "\",\"ma_lien_thong_co_so_kham_chua_benh\":\"" + JsonEscape(MaLienThong_CSKCB.Value) + "\",\"password\":\"" + JsonEscape(Password.Value) + "\"}";
                             streamWriter.Write(json);
                         }
 
