@@ -24,10 +24,13 @@ namespace ZALVOVEX.Dentistry.General
 
                 tableSource.Rows.Clear();
 
-                // branchID changes only when the branch panel is visible and an item past index 0
-                // is chosen. Otherwise the field keeps whatever value it already holds.
+                // branchID changes only when the branch panel is visible: an item past index 0
+                // picks that branch, and index 0 ("all") resets it to 0 so an earlier selection
+                // is cleared. Otherwise the field keeps whatever value it already holds.
                 if (panel_Branch.Visible && lookUp_ChiNhanh.ItemIndex > 0)
                     branchID = Convert.ToInt32(lookUp_ChiNhanh.EditValue);
+                else if (panel_Branch.Visible)
+                    branchID = 0;
 
                 int count = 0;
                 // The key is lower-cased and trimmed, so PatientCode is lowered inside the query
