@@ -205,6 +205,7 @@ namespace ZALVOVEX.Dentistry.General
         private void btn_Add_Click(object sender, EventArgs e)
         {
             System.Data.Common.DbTransaction trans = null;
+            System.Data.DataRow newRow = null;
             try
             {
                 // Open form
@@ -221,7 +222,7 @@ namespace ZALVOVEX.Dentistry.General
 
                     // RetailID is read after SaveChanges because the key is filled in by that
                     // save.
-                    tableRetail.Rows.Add(frm.recordRetail.RetailID, string.Format("{0:d7}", frm.recordRetail.RetailID), frm.recordRetail.DateEstablished, frm.recordRetail.Total);
+                    newRow = tableRetail.Rows.Add(frm.recordRetail.RetailID, string.Format("{0:d7}", frm.recordRetail.RetailID), frm.recordRetail.DateEstablished, frm.recordRetail.Total);
 
                     /// Xử lý hàng hóa bắt đầu
                     foreach (System.Data.DataRow field in frm.tableSourceDetail.Rows)
@@ -277,6 +278,7 @@ namespace ZALVOVEX.Dentistry.General
                             // On shortage the whole transaction is rolled back and the handler
                             // returns. Neither Commit nor the user log is reached for this sale.
                             trans.Rollback();
+                            DiscardRetail(newRow);
                             return;
                         }
                     } // foreach (System.Data.DataRow field in frm.tableSourceDetail.Rows)
@@ -309,6 +311,7 @@ namespace ZALVOVEX.Dentistry.General
             catch (Exception ex)
             {
                 if (trans != null) trans.Rollback();
+                if (trans != null) DiscardRetail(newRow);
                 Utils.ShowMessageBox_ErrorCode("btn_Add_Click", ex);
             }
             finally
@@ -317,6 +320,17 @@ namespace ZALVOVEX.Dentistry.General
                 // on every path, including cancel and failure.
                 DataLinq.entities.Connection.Close();
             }
+        }
+
+        /// <summary>
+        /// After a rollback: the shared context, which still holds the rolled-back work as
+        /// saved or pending, is made anew, and a new sale's row leaves the grid
+        /// </summary>
+        private void DiscardRetail(System.Data.DataRow newRow)
+        {
+            DataLinq.entities.Connection.Close();
+            DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_General"));
+            if (newRow != null) tableRetail.Rows.Remove(newRow);
         }
 
         /// <summary>
@@ -383,6 +397,7 @@ namespace ZALVOVEX.Dentistry.General
             catch (Exception ex)
             {
                 if (trans != null) trans.Rollback();
+                if (trans != null) DiscardRetail(null);
                 Utils.ShowMessageBox_ErrorCode("btn_Edit_Click", ex);
             }
             finally
@@ -439,13 +454,14 @@ namespace ZALVOVEX.Dentistry.General
                     DataLinq.entities.t_retail.DeleteObject(recordToDel);
                     DataLinq.entities.SaveChanges();
 
-                    // Xóa trên datagridview
-                    tableRetail.Rows.Remove(dtRow);
                     Function.WriteUserLog("Xóa đơn thuốc bán lẻ: Mã đơn (" + string.Format("{0:d7}", recordToDel.RetailID) + ")");
                 } // foreach (System.Data.DataRow dtRow in dataRows)
                 // One commit covers every selected sale, so a failure on any of them rolls back
-                // all the deletions.
+                // all the deletions; the rows leave the grid only once it is done.
                 trans.Commit();
+
+                // Xóa trên datagridview
+                foreach (System.Data.DataRow dtRow in dataRows) tableRetail.Rows.Remove(dtRow);
                 this.gridView_Main.SelectRow(this.gridView_Main.FocusedRowHandle);
                 this.gridView_Main.ViewCaption = ViewCaption_CountRow(this.gridView_Main.RowCount);
                 DisplayValueFields(this.gridView_Main.FocusedRowHandle);
@@ -455,6 +471,7 @@ namespace ZALVOVEX.Dentistry.General
             catch (Exception ex)
             {
                 if (trans != null) trans.Rollback();
+                if (trans != null) DiscardRetail(null);
                 Utils.ShowMessageBox_ErrorCode("btn_Del_Click", ex);
             }
             finally
