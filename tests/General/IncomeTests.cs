@@ -12,7 +12,8 @@ namespace Dentistry.Tests.General
     /// <summary>
     /// The income and expense screen (frm_Main_Income_Expend) and its views: a slip of other
     /// income adds to the day's total (one without its kind is refused), a slip of other expense
-    /// is stored and listed, and a visit paid today shows in the income from patients.
+    /// is stored and listed, and a visit paid today shows in the income from patients; a user
+    /// without the right to the income from patients never gets its view.
     /// </summary>
     public class IncomeTests
     {
@@ -81,6 +82,32 @@ namespace Dentistry.Tests.General
             Assert.Equal(300000m, Convert.ToDecimal(GeneralData.Scalar(
                 "SELECT d.MoneyUse FROM t_income_expend_detail d JOIN t_income_expend i ON i.IncomeExpendID = d.IncomeExpendID WHERE i.IncomeExpendName = @p0 AND i.Type = 0", kind)));
             Assert.Empty(Ui.Messages);
+        }
+
+        [Fact]
+        public void AUserWithoutThePatientIncomeRight_SwitchingToExpenses_GetsNoPatientIncomeView()
+        {
+            // A cashier with other income (1350) and other expenses (1500), not income from visits (1300).
+            string userName = "thuchi_" + GeneralData.Digits();
+            long userID = GeneralData.Exec("INSERT INTO t_users (UserName, Password, EmployeeID, RightKind, LoginBranchID) VALUES (@p0, '1?2#3@', 1, 'Recipients', 9)", userName);
+            GeneralData.Exec("INSERT INTO t_user_right_set (UserID, RightID) VALUES (@p0, 1350), (@p0, 1500)", userID);
+            try
+            {
+                Assert.Null(TestSession.LogIn(userName, "123"));
+                Ui.Answer(DialogResult.OK);
+                using (frm_Main_Income_Expend form = Ui.Show(new frm_Main_Income_Expend()))
+                {
+                    Ui.Get<CheckEdit>(form, "check_4").Checked = true;
+                    Control panel = Ui.Get<Control>(form, "panel_Content");
+                    Assert.IsType<ucl_Expend_Other>(panel.Controls[0]);
+                    Assert.DoesNotContain(panel.Controls.Cast<Control>(), c => c is ucl_Income_Patient);
+                }
+            }
+            finally
+            {
+                GeneralData.Exec("DELETE FROM t_user_right_set WHERE UserID = @p0; DELETE FROM t_users WHERE UserID = @p0", userID);
+                GeneralData.LogIn();
+            }
         }
 
         [Fact]

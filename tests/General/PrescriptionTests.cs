@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using ZALVOVEX.Dentistry.General;
@@ -15,7 +16,8 @@ namespace Dentistry.Tests.General
     /// is deleted; the prescription dialog refuses a prescription without a diagnosis; a
     /// prescription written in the dialog, its two drugs typed into its drug list, is sent, after
     /// the doctor's login on the settings tab, to the national system's stand-in with its patient,
-    /// diagnosis and drugs, and is marked as sent.
+    /// diagnosis and drugs, and is marked as sent; one whose usage is picked from the phrase list
+    /// by keyboard is saved with it.
     /// </summary>
     public class PrescriptionTests
     {
@@ -102,6 +104,47 @@ namespace Dentistry.Tests.General
             Assert.Equal("K02", ((IDictionary)((IList)sent["chan_doan"])[0])["ma_chan_doan"]);
             var drugs = ((IList)sent["thong_tin_don_thuoc"]).Cast<IDictionary>().ToList();
             Assert.Equal(new[] { "Amoxicillin QG" + tag + " 10", "Paracetamol QG" + tag + " 6" }, drugs.Select(d => d["ten_thuoc"] + " " + d["so_luong"]));
+        }
+
+        [Fact]
+        public void Prescription_WhoseUsageIsPickedFromItsListByKeyboard_IsSaved()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long patientID = GeneralData.Patient("Cách dùng " + tag);
+            long unitID = GeneralData.Exec("INSERT INTO t_material_unit (UnitName) VALUES ('Viên')");
+            GeneralData.Exec("INSERT INTO t_pharmacy (PharmacyCode, PharmacyName, HoatChat, UnitID, Notes) VALUES (@p0, @p1, 'Amoxicillin', @p2, '')", "C" + tag, "Amoxicillin CD" + tag, unitID);
+            GeneralData.Exec("INSERT INTO t_pharmacy_cachdung (CachDung) VALUES (@p0), (@p1)", "Uống " + tag + " sáng", "Uống " + tag + " tối");
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+
+            using (frm_DonThuocQG form = Ui.Show(new frm_DonThuocQG()))
+            {
+                GeneralData.WhenShown<ZALVOVEX.Dentistry.Genaral.frm_DonThuocQG_AddEdit>(dialog =>
+                {
+                    Ui.Get<LookUpEdit>(dialog, "lookUp_BenhNhan").EditValue = patientID;
+                    Ui.Get<LookUpEdit>(dialog, "lookUp_BacSi").EditValue = 1;
+                    Ui.Get<TextEdit>(dialog, "txt_MaDon").Text = "CD" + tag;
+                    Ui.Get<MemoEdit>(dialog, "rich_ChanDoan").Text = "[K02] Sâu răng - Viêm tủy";
+                    PrescriptionDrugs.Add(dialog, "Amoxicillin CD" + tag, "10");
+
+                    // the usage typed in its cell and Enter, Down into the phrases shown under it,
+                    // Enter on the second one; the usage cell stays open, and Save is clicked
+                    GridView view = Ui.Get<GridView>(dialog, "gridView_Vatlieu_Thuoc");
+                    GridColumn usage = Ui.Get<GridColumn>(dialog, "CachDung");
+                    UserInput.ClickCell(view, 0, usage);
+                    Ui.WaitFor(() => view.IsEditing && view.FocusedColumn == usage, "the usage's cell editor");
+                    UserInput.Type(dialog, "Uống " + tag);
+                    GridView phrases = Ui.Get<GridView>(dialog, "gridView_Filter_CachDung");
+                    Ui.WaitFor(() => Ui.Get<Control>(dialog, "popupContainer_Filter_CachDung").Visible && phrases.RowCount == 2, "the usage phrases under the cell");
+                    UserInput.Press(dialog, Keys.Enter);
+                    UserInput.Press(dialog, Keys.Down);
+                    UserInput.Press(dialog, Keys.Enter);
+                    Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
+                });
+                Ui.Get<SimpleButton>(form, "btn_Add_DonThuoc").PerformClick();
+                GeneralData.Check();
+            }
+            Assert.Equal("Uống " + tag + " tối", GeneralData.Scalar("SELECT p.CachDung FROM t_examination_prescriptions_pharmacy p JOIN t_examination_prescriptions e ON e.PrescriptionsID = p.PrescriptionsID WHERE e.MaDon = @p0", "CD" + tag));
         }
     }
 }
