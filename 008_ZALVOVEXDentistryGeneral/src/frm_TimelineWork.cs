@@ -693,7 +693,7 @@ namespace ZALVOVEX.Dentistry.General
                 DataRow row = tableWork.Rows.Find(workDateID);
                 if (row != null)
                 {
-                    row["SubjectContent"] = status == 0 ? row["SubjectContent"].ToString().Replace("Chưa hoàn tất", "Đã hoàn tất")
+                    row["SubjectContent"] = status != 0 ? row["SubjectContent"].ToString().Replace("Chưa hoàn tất", "Đã hoàn tất")
                                       : row["SubjectContent"].ToString().Replace("Đã hoàn tất", "Chưa hoàn tất");
                     row["LabelID"] = status;
                 }
