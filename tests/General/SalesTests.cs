@@ -16,8 +16,9 @@ namespace Dentistry.Tests.General
     /// <summary>
     /// The sales screen (frm_SaleCTV): a strategy group is added through its dialog (which refuses
     /// a group without a name) and deleted; a workbook of prospects is imported into a group; a
-    /// prospect added with a phone typed into its masked box keeps the whole number; one saved as
-    /// Nam / Facebook opens with "Sửa" as Nam / Facebook and is stored unchanged.
+    /// prospect added with a phone typed into its masked box keeps the whole number; one added with a
+    /// service from the price list lists it in its row; one saved as Nam / Facebook opens with
+    /// "Sửa" as Nam / Facebook and is stored unchanged.
     /// </summary>
     public class SalesTests
     {
@@ -131,6 +132,39 @@ namespace Dentistry.Tests.General
                 GeneralData.Check();
             }
             Assert.Equal("0911000004", GeneralData.Scalar("SELECT Mobile1 FROM t_sale_detail WHERE GroupID = @p0", groupID));
+        }
+
+        [Fact]
+        public void Prospect_AddedWithAServiceFromThePriceList_ListsThatServiceInItsRow()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long groupID = Group(tag);
+            string service = "Tẩy trắng " + tag;
+            GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName) VALUES (@p0, @p1, 500000, 'Lần')", "DV" + tag, service);
+            using (frm_SaleCTV form = Open())
+            {
+                GridView groups = Ui.Get<GridView>(form, "gridView_Group");
+                groups.FocusedRowHandle = Row(groups, "GroupID", groupID);
+                GeneralData.WhenShown<frm_SaleCTV_Sale_AddEdit>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_FullName").Text = "Cộng tác " + tag;
+                    Ui.Get<TextEdit>(dialog, "txt_DiDong").Focus();
+                    UserInput.Type(dialog, "0911000006");
+                    // A service row, its name typed in the cell and the price list's match taken with Enter.
+                    GridView lines = Ui.Get<GridView>(dialog, "gridView_LanKham");
+                    Ui.Click(dialog, "btn_Add_Click");
+                    Ui.WaitFor(() => lines.IsEditing, "the service name's cell editor");
+                    UserInput.Type(dialog, service);
+                    Ui.WaitFor(() => Ui.Get<Control>(dialog, "popupContainer_Filter").Visible && Ui.Get<GridView>(dialog, "gridView_Filter").RowCount == 1, "the service under the cell");
+                    UserInput.Press(dialog, Keys.Enter);
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Add_Customer_Click");
+                GeneralData.Check();
+
+                GridView sales = Ui.Get<GridView>(form, "gridView_Sale");
+                Assert.Equal(service, sales.GetRowCellValue(Row(sales, "SaleID", GeneralData.Scalar("SELECT SaleID FROM t_sale_detail WHERE GroupID = @p0", groupID)), "OperationDesc"));
+            }
         }
 
         [Fact]
