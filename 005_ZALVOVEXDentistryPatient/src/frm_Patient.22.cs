@@ -337,7 +337,7 @@ namespace ZALVOVEX.Dentistry.Patient {
                         string desc = lstITEM[2].Contains("-") ? lstITEM[2].Split('-')[0].Trim() : lstITEM[2];
                         string ketluan = lstITEM[2].Contains("-") ? lstITEM[2].Split('-')[1].Trim() : ".";
                         if (!string.IsNullOrEmpty(chandoan)) chandoan += ",";
-                        chandoan += "{\"ma_chan_doan\":\"" + JsonEscape(lstITEM[1]) + "\",\"ten_chan_doan\":\"" + JsonEscape(desc) + "\",\"ket_luan\":\"" + JsonEscape(ketluan) + "\"}";
+                        chandoan += "{\"ma_chan_doan\":\"" + Utils.JsonEscape(lstITEM[1]) + "\",\"ten_chan_doan\":\"" + Utils.JsonEscape(desc) + "\",\"ket_luan\":\"" + Utils.JsonEscape(ketluan) + "\"}";
                     }
                 }
 
@@ -350,25 +350,25 @@ namespace ZALVOVEX.Dentistry.Patient {
                         return;
                     }
                     if (!string.IsNullOrEmpty(thuoc)) thuoc += ",";
-                    thuoc += "{\"ma_thuoc\":\"" + JsonEscape(line.PharmacyCode) + "\",\"biet_duoc\":\"" + JsonEscape(line.HoatChat)
-                        + "\",\"ten_thuoc\":\"" + JsonEscape(line.PharmacyName) + "\",\"don_vi_tinh\":\"" + JsonEscape(line.t_material_unit.UnitName)
-                        + "\",\"so_luong\":" + line.SumNumber + ",\"cach_dung\":\"" + JsonEscape(line.CachDung) + "\"}";
+                    thuoc += "{\"ma_thuoc\":\"" + Utils.JsonEscape(line.PharmacyCode) + "\",\"biet_duoc\":\"" + Utils.JsonEscape(line.HoatChat)
+                        + "\",\"ten_thuoc\":\"" + Utils.JsonEscape(line.PharmacyName) + "\",\"don_vi_tinh\":\"" + Utils.JsonEscape(line.t_material_unit.UnitName)
+                        + "\",\"so_luong\":" + line.SumNumber + ",\"cach_dung\":\"" + Utils.JsonEscape(line.CachDung) + "\"}";
                 }
 
-                string jsonString = "{\"loai_don_thuoc\":\"c\",\"ma_don_thuoc\":\"" + JsonEscape(pres.MaDon)
-                    + "\",\"ho_ten_benh_nhan\":\"" + JsonEscape(pa.PatientName)
-                    + "\",\"ma_dinh_danh_y_te\":\"\",\"ma_dinh_danh_cong_dan\":\"" + JsonEscape(pa.SoDDCN_CCCD)
-                    + "\",\"ngay_sinh_benh_nhan\":\"" + JsonEscape(pa.BirthDay.Length == 4 ? pa.BirthDay.Insert(0, "01/01/") : pa.BirthDay)
-                    + "\",\"can_nang\":\"" + JsonEscape(pa.CanNang != null ? pa.CanNang.ToString() : "")
+                string jsonString = "{\"loai_don_thuoc\":\"c\",\"ma_don_thuoc\":\"" + Utils.JsonEscape(pres.MaDon)
+                    + "\",\"ho_ten_benh_nhan\":\"" + Utils.JsonEscape(pa.PatientName)
+                    + "\",\"ma_dinh_danh_y_te\":\"\",\"ma_dinh_danh_cong_dan\":\"" + Utils.JsonEscape(pa.SoDDCN_CCCD)
+                    + "\",\"ngay_sinh_benh_nhan\":\"" + Utils.JsonEscape(pa.BirthDay.Length == 4 ? pa.BirthDay.Insert(0, "01/01/") : pa.BirthDay)
+                    + "\",\"can_nang\":\"" + Utils.JsonEscape(pa.CanNang != null ? pa.CanNang.ToString() : "")
                     + "\",\"gioi_tinh\":" + (pa.Sex ? 2 : 3)
-                    + ",\"ma_so_the_bao_hiem_y_te\":\"" + JsonEscape(pa.InsureNumber)
-                    + "\",\"thong_tin_nguoi_giam_ho\":\"" + JsonEscape(hoten)
-                    + "\",\"dia_chi\":\"" + JsonEscape(pa.Address)
+                    + ",\"ma_so_the_bao_hiem_y_te\":\"" + Utils.JsonEscape(pa.InsureNumber)
+                    + "\",\"thong_tin_nguoi_giam_ho\":\"" + Utils.JsonEscape(hoten)
+                    + "\",\"dia_chi\":\"" + Utils.JsonEscape(pa.Address)
                     + "\",\"chan_doan\":[" + chandoan
                     + "],\"luu_y\":\"\",\"hinh_thuc_dieu_tri\":" + pres.HinhThucDieuTri
                     + ",\"dot_dung_thuoc\":[],\"thong_tin_don_thuoc\":[" + thuoc
-                    + "],\"loi_dan\":\"" + JsonEscape(pres.HelpAdvice)
-                    + "\",\"so_dien_thoai_nguoi_kham_benh\":\"" + JsonEscape(pa.Mobile)
+                    + "],\"loi_dan\":\"" + Utils.JsonEscape(pres.HelpAdvice)
+                    + "\",\"so_dien_thoai_nguoi_kham_benh\":\"" + Utils.JsonEscape(pa.Mobile)
                     + "\",\"ngay_tai_kham\":\"\",\"ngay_gio_ke_don\":\"" + pres.DateEstablished.ToString("yyyy-MM-dd HH:mm:ss") + "\",\"signature\":\"\"}";
 
                 string result = Utils.SendDonThuocQG(Variable._donthuoc_TokenAccess, Variable._donthuoc_LinkSend, jsonString);
@@ -413,28 +413,6 @@ namespace ZALVOVEX.Dentistry.Patient {
                 float.Parse(rowCheck["TongSoLuong"].ToString());
                 Convert.ToInt32(rowCheck["STT"]);
             }
-        }
-
-        private static string JsonEscape(string value)
-        {
-            if (string.IsNullOrEmpty(value)) return "";
-            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                switch (c)
-                {
-                    case '"': sb.Append("\\\""); break;
-                    case '\\': sb.Append("\\\\"); break;
-                    case '\n': sb.Append("\\n"); break;
-                    case '\r': sb.Append("\\r"); break;
-                    case '\t': sb.Append("\\t"); break;
-                    default:
-                        if (c < 0x20) sb.Append("\\u").Append(((int)c).ToString("x4"));
-                        else sb.Append(c);
-                        break;
-                }
-            }
-            return sb.ToString();
         }
     }
 }

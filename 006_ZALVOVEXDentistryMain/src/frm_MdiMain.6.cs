@@ -161,7 +161,7 @@ namespace ZALVOVEX.Dentistry.Main
                         httpWebRequest.Method = "POST";
                         using (var streamWriter = new System.IO.StreamWriter(httpWebRequest.GetRequestStream()))
                         {
-                            string json = "{\"username\":\"" + JsonEscape(Username.Value) + "\",\"password\":\"" + JsonEscape(Password.Value) + "\",\"media_code\":\"" + JsonEscape(Media_code == null ? null : Media_code.Value) + "\"}";
+                            string json = "{\"username\":\"" + Utils.JsonEscape(Username.Value) + "\",\"password\":\"" + Utils.JsonEscape(Password.Value) + "\",\"media_code\":\"" + Utils.JsonEscape(Media_code == null ? null : Media_code.Value) + "\"}";
                             streamWriter.Write(json);
                         }
 
@@ -234,12 +234,6 @@ namespace ZALVOVEX.Dentistry.Main
             }
         }
 
-        private static string JsonEscape(string s)
-        {
-            if (s == null) return "";
-            return s.Replace("\\", "\\\\").Replace("\"", "\\\"");
-        }
-
         /// <summary>
         /// Runs once per branch, as GetAccessToken_ForBranchs does for Zalo ZNS: renews the national
         /// e-prescription doctor token (t_config_donthuoc AccessToken_BS, Token_Type_BS,
@@ -272,7 +266,7 @@ namespace ZALVOVEX.Dentistry.Main
                         httpWebRequest.Method = "POST";
                         using (var streamWriter = new System.IO.StreamWriter(httpWebRequest.GetRequestStream()))
                         {
-                            string json = "{\"ma_lien_thong_bac_si\":\"" + JsonEscape(MaLienThong_BS.Value) + "\",\"ma_lien_thong_co_so_kham_chua_benh\":\"" + JsonEscape(MaLienThong_CSKCB.Value) + "\",\"password\":\"" + JsonEscape(Password.Value) + "\"}";
+                            string json = "{\"ma_lien_thong_bac_si\":\"" + Utils.JsonEscape(MaLienThong_BS.Value) + "\",\"ma_lien_thong_co_so_kham_chua_benh\":\"" + Utils.JsonEscape(MaLienThong_CSKCB.Value) + "\",\"password\":\"" + Utils.JsonEscape(Password.Value) + "\"}";
                             streamWriter.Write(json);
                         }
 

@@ -245,9 +245,9 @@ namespace ZALVOVEX.Dentistry.General
                             chandoan += ",";
 
                         chandoan +=
-                              "{\"ma_chan_doan\":\"" + JsonEscape(lstITEM[1])
-                            + "\",\"ten_chan_doan\":\"" + JsonEscape(desc)
-                            + "\",\"ket_luan\":\"" + JsonEscape(ketluan) + "\"}";
+                              "{\"ma_chan_doan\":\"" + Utils.JsonEscape(lstITEM[1])
+                            + "\",\"ten_chan_doan\":\"" + Utils.JsonEscape(desc)
+                            + "\",\"ket_luan\":\"" + Utils.JsonEscape(ketluan) + "\"}";
                     }
                 }
 
@@ -265,35 +265,35 @@ namespace ZALVOVEX.Dentistry.General
                     if (!string.IsNullOrEmpty(thuoc)) thuoc += ",";
 
                     thuoc +=
-                          "{\"ma_thuoc\":\"" + JsonEscape(lineMedicine.PharmacyCode)
-                        + "\",\"biet_duoc\":\"" + JsonEscape(lineMedicine.HoatChat)
-                        + "\",\"ten_thuoc\":\"" + JsonEscape(lineMedicine.PharmacyName)
-                        + "\",\"don_vi_tinh\":\"" + JsonEscape(lineMedicine.t_material_unit.UnitName)
+                          "{\"ma_thuoc\":\"" + Utils.JsonEscape(lineMedicine.PharmacyCode)
+                        + "\",\"biet_duoc\":\"" + Utils.JsonEscape(lineMedicine.HoatChat)
+                        + "\",\"ten_thuoc\":\"" + Utils.JsonEscape(lineMedicine.PharmacyName)
+                        + "\",\"don_vi_tinh\":\"" + Utils.JsonEscape(lineMedicine.t_material_unit.UnitName)
                         + "\",\"so_luong\":" + lineMedicine.SumNumber
-                        + ",\"cach_dung\":\"" + JsonEscape(lineMedicine.CachDung) + "\"}";
+                        + ",\"cach_dung\":\"" + Utils.JsonEscape(lineMedicine.CachDung) + "\"}";
                 }
 
                 // The request body is built by hand. Every text value passes through JsonEscape,
                 // while gioi_tinh, hinh_thuc_dieu_tri and so_luong are inserted as raw values.
                 string jsonString =
                       "{\"loai_don_thuoc\":\"c\",\"ma_don_thuoc\":\""
-                    + JsonEscape(t_examination_prescriptions.MaDon)
+                    + Utils.JsonEscape(t_examination_prescriptions.MaDon)
                     + "\",\"ho_ten_benh_nhan\":\""
-                    + JsonEscape(t_examination_prescriptions.t_patient.PatientName)
+                    + Utils.JsonEscape(t_examination_prescriptions.t_patient.PatientName)
                     + "\",\"ma_dinh_danh_y_te\":\"\",\"ma_dinh_danh_cong_dan\":\""
-                    + JsonEscape(t_examination_prescriptions.t_patient.SoDDCN_CCCD)
+                    + Utils.JsonEscape(t_examination_prescriptions.t_patient.SoDDCN_CCCD)
                     + "\",\"ngay_sinh_benh_nhan\":\""
-                    + JsonEscape(t_examination_prescriptions.t_patient.BirthDay.Length == 4 ? t_examination_prescriptions.t_patient.BirthDay.Insert(0, "01/01/") : t_examination_prescriptions.t_patient.BirthDay)
+                    + Utils.JsonEscape(t_examination_prescriptions.t_patient.BirthDay.Length == 4 ? t_examination_prescriptions.t_patient.BirthDay.Insert(0, "01/01/") : t_examination_prescriptions.t_patient.BirthDay)
                     + "\",\"can_nang\":\""
-                    + JsonEscape(t_examination_prescriptions.t_patient.CanNang != null ? t_examination_prescriptions.t_patient.CanNang.ToString() : "")
+                    + Utils.JsonEscape(t_examination_prescriptions.t_patient.CanNang != null ? t_examination_prescriptions.t_patient.CanNang.ToString() : "")
                     + "\",\"gioi_tinh\":"
                     + (t_examination_prescriptions.t_patient.Sex ? 2 : 3)
                     + ",\"ma_so_the_bao_hiem_y_te\":\""
-                    + JsonEscape(t_examination_prescriptions.t_patient.InsureNumber)
+                    + Utils.JsonEscape(t_examination_prescriptions.t_patient.InsureNumber)
                     + "\",\"thong_tin_nguoi_giam_ho\":\""
-                    + JsonEscape(hoten)
+                    + Utils.JsonEscape(hoten)
                     + "\",\"dia_chi\":\""
-                    + JsonEscape(t_examination_prescriptions.t_patient.Address)
+                    + Utils.JsonEscape(t_examination_prescriptions.t_patient.Address)
                     + "\",\"chan_doan\":["
                     + chandoan
                     + "],\"luu_y\":\"\",\"hinh_thuc_dieu_tri\":"
@@ -301,9 +301,9 @@ namespace ZALVOVEX.Dentistry.General
                     + ",\"dot_dung_thuoc\":[],\"thong_tin_don_thuoc\":["
                     + thuoc
                     + "],\"loi_dan\":\""
-                    + JsonEscape(t_examination_prescriptions.HelpAdvice)
+                    + Utils.JsonEscape(t_examination_prescriptions.HelpAdvice)
                     + "\",\"so_dien_thoai_nguoi_kham_benh\":\""
-                    + JsonEscape(t_examination_prescriptions.t_patient.Mobile)
+                    + Utils.JsonEscape(t_examination_prescriptions.t_patient.Mobile)
                     + "\",\"ngay_tai_kham\":\"\",\"ngay_gio_ke_don\":\""
                     + t_examination_prescriptions.DateEstablished.ToString("yyyy-MM-dd HH:mm:ss")
                     + "\",\"signature\":\"\"}";
@@ -383,28 +383,6 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
         #endregion
-
-        private static string JsonEscape(string value)
-        {
-            if (string.IsNullOrEmpty(value)) return "";
-            System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
-            foreach (char c in value)
-            {
-                switch (c)
-                {
-                    case '"': sb.Append("\\\""); break;
-                    case '\\': sb.Append("\\\\"); break;
-                    case '\n': sb.Append("\\n"); break;
-                    case '\r': sb.Append("\\r"); break;
-                    case '\t': sb.Append("\\t"); break;
-                    default:
-                        if (c < 0x20) sb.Append("\\u").Append(((int)c).ToString("x4"));
-                        else sb.Append(c);
-                        break;
-                }
-            }
-            return sb.ToString();
-        }
 
         /// <summary>
         /// Insert chẩn đoán (vào catalog ICD) nếu chưa có

@@ -92,8 +92,8 @@ namespace ZALVOVEX.Dentistry.General
                     // The body is built by string concatenation with each value escaped as a JSON
                     // string. Both values are trimmed before sending.
                     string jsonString = "{\"" +
-                                        "ma_lien_thong_co_so_kham_chua_benh" + "\":\"" + JsonEscape(txt_MaLienThong_CSKCB.Text.Trim()) + "\",\"" +
-                                        "password" + "\":\"" + JsonEscape(txt_MatKhau_CSKCB.Text.Trim()) + "\"}";
+                                        "ma_lien_thong_co_so_kham_chua_benh" + "\":\"" + Utils.JsonEscape(txt_MaLienThong_CSKCB.Text.Trim()) + "\",\"" +
+                                        "password" + "\":\"" + Utils.JsonEscape(txt_MatKhau_CSKCB.Text.Trim()) + "\"}";
                     streamWriter.Write(jsonString);
                 }
                 // A non-success HTTP status makes GetResponse throw WebException, which lands in
@@ -229,9 +229,9 @@ namespace ZALVOVEX.Dentistry.General
                 using (StreamWriter streamWriter = new StreamWriter(httpWebRequest.GetRequestStream()))
                 {
                     string jsonString = "{\"" +
-                                        "ma_lien_thong_bac_si" + "\":\"" + JsonEscape(txt_MaLienThong_BS.Text.Trim()) + "\",\"" +
-                                        "ma_lien_thong_co_so_kham_chua_benh" + "\":\"" + JsonEscape(txt_MaLienThong_CSKCB.Text.Trim()) + "\",\"" +
-                                        "password" + "\":\"" + JsonEscape(txt_MatKhau_BS.Text.Trim()) + "\"}";
+                                        "ma_lien_thong_bac_si" + "\":\"" + Utils.JsonEscape(txt_MaLienThong_BS.Text.Trim()) + "\",\"" +
+                                        "ma_lien_thong_co_so_kham_chua_benh" + "\":\"" + Utils.JsonEscape(txt_MaLienThong_CSKCB.Text.Trim()) + "\",\"" +
+                                        "password" + "\":\"" + Utils.JsonEscape(txt_MatKhau_BS.Text.Trim()) + "\"}";
                     streamWriter.Write(jsonString);
                 }
                 var httpResponse = (HttpWebResponse)httpWebRequest.GetResponse();

@@ -1938,7 +1938,15 @@ namespace ZALVOVEX.Utilities
         /// </summary>
         private static string JsonString(string value)
         {
-            StringBuilder sb = new StringBuilder("\"");
+            return "\"" + JsonEscape(value) + "\"";
+        }
+
+        /// <summary>
+        /// Text escaped for use inside a JSON string literal, without the quotes.
+        /// </summary>
+        public static string JsonEscape(string value)
+        {
+            StringBuilder sb = new StringBuilder();
             foreach (char c in value ?? "")
             {
                 switch (c)
@@ -1954,7 +1962,7 @@ namespace ZALVOVEX.Utilities
                         break;
                 }
             }
-            return sb.Append('"').ToString();
+            return sb.ToString();
         }
 
         /// <summary>
