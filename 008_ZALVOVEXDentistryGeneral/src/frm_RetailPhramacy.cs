@@ -310,8 +310,11 @@ namespace ZALVOVEX.Dentistry.General
             }
             catch (Exception ex)
             {
-                if (trans != null) trans.Rollback();
-                if (trans != null) DiscardRetail(newRow);
+                if (trans != null)
+                {
+                    trans.Rollback();
+                    DiscardRetail(newRow);
+                }
                 Utils.ShowMessageBox_ErrorCode("btn_Add_Click", ex);
             }
             finally
@@ -396,8 +399,11 @@ namespace ZALVOVEX.Dentistry.General
             }
             catch (Exception ex)
             {
-                if (trans != null) trans.Rollback();
-                if (trans != null) DiscardRetail(null);
+                if (trans != null)
+                {
+                    trans.Rollback();
+                    DiscardRetail(null);
+                }
                 Utils.ShowMessageBox_ErrorCode("btn_Edit_Click", ex);
             }
             finally
@@ -470,8 +476,11 @@ namespace ZALVOVEX.Dentistry.General
             }
             catch (Exception ex)
             {
-                if (trans != null) trans.Rollback();
-                if (trans != null) DiscardRetail(null);
+                if (trans != null)
+                {
+                    trans.Rollback();
+                    DiscardRetail(null);
+                }
                 Utils.ShowMessageBox_ErrorCode("btn_Del_Click", ex);
             }
             finally
