@@ -18,14 +18,14 @@ namespace ZALVOVEX.Dentistry.Report {
         #region Accessor
 
         public bool today {
-            set { nw = value; }
-            get { return nw; }
+            set { _today = value; }
+            get { return _today; }
         }
         #endregion
 
         #region Field
 
-        private bool nw = false;
+        private bool _today = false;
 
         #endregion
 
