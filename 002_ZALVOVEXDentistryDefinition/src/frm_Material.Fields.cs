@@ -12,8 +12,8 @@ namespace ZALVOVEX.Dentistry.Definition
         private int _countAdded;
         private System.Collections.Generic.List<t_material_added_detail> _collAddDetail;
 
-        // The controls InitializeComponent (frm_Material.14.cs) creates, declared here; the pieces
-        // that set them up (Part2 ... Part10) declare none of them.
+        // The controls InitializeComponent (frm_Material.ControlCreation.cs) creates, declared here;
+        // the pieces that set them up (Part2 ... Part10) declare none of them.
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraGrid.Columns.GridColumn TonKho_Kho;
         private DevExpress.XtraTab.XtraTabPage tab_NhapVatLieu;
