@@ -51,7 +51,7 @@ INSERT INTO t_config_invoice (Script, Value, Description, BranchID) VALUES
   ('Viettel_Password', 'dentistry', 'E-invoice password', 9),
   ('Viettel_PostResult_Login', '",3,access_token', 'Login answer split on ", token at piece 3', 9),
   ('Viettel_PostResult_Post', '",13,invoiceNo', 'Issue answer split on ", invoice number at piece 13', 9),
--- The seller's settings that issuing an invoice reads (frm_HoaDon.4 btn_KetNoiXuat_Click), as the
+-- The seller's settings that issuing an invoice reads (frm_HoaDon.SendInvoice btn_KetNoiXuat_Click), as the
 -- invoice settings tab ("Lưu thông tin hoá đơn") saves them; none given but the country code.
   ('Viettel_SellerFaxNumber', '', 'Seller fax number', 9),
   ('Viettel_SellerEmail', '', 'Seller email', 9),
@@ -91,7 +91,7 @@ INSERT INTO t_config_server (Script, Value, Description) VALUES
 -- holder or changes how a screen fills a field (Chặn xuất Excel, the date locks ...) is given to no
 -- kind: the administrator gives it to a user. Administrator and Admin users are checked against none.
 INSERT INTO t_right (RightID, RightName, QuanLy, Treatment, Recipients, KeToan, ThuKho, CSKH, Sale) VALUES
--- Danh mục (menu Khai báo; frm_MdiMain.7 SetRightUser) and their report buttons (003 frm_Main_Report SetRights)
+-- Danh mục (menu Khai báo; frm_MdiMain.UserRights SetRightUser) and their report buttons (003 frm_Main_Report SetRights)
   (100, 'Danh mục: Tiền sử bệnh', 1, 1, 0, 0, 0, 0, 0),
   (260, 'Danh mục: Nhóm thủ thuật', 1, 0, 0, 0, 0, 0, 0),
   (300, 'Danh mục: Bảng giá dịch vụ', 1, 0, 0, 0, 0, 0, 0),
@@ -284,7 +284,7 @@ INSERT INTO t_right (RightID, RightName, QuanLy, Treatment, Recipients, KeToan, 
 -- the reports' letterheads read it, rHeader).
 INSERT INTO t_dental_info (ID, DentalName, Website) VALUES (1, 'Nha khoa', '');
 
--- The switches of the administration screen's configuration (ucl_Config.2.cs): the screen saves its
+-- The switches of the administration screen's configuration (ucl_Config.LoadSettings.cs): the screen saves its
 -- settings (the receipt's "Thiết lập", the switches themselves) only once one of these rows exists
 -- (flagAllowSave). Each holds the value that the program reads when the row is missing.
 INSERT INTO t_config_server (Script, Value, Description) VALUES
@@ -299,9 +299,9 @@ INSERT INTO t_config_server (Script, Value, Description) VALUES
   ('AllowInsertChanDoanICD', 'False', 'A typed diagnosis not in the list is saved to it'),
   ('AllowInsertDanhMucBenhAn', 'False', 'Medical record entries are saved to their lists');
 
--- Settings that no screen adds. The appointment book's display switches (008 frm_Appointments.2.cs
+-- Settings that no screen adds. The appointment book's display switches (008 frm_Appointments.LoadAndMultiDay.cs
 -- Appointments_LoadForm, off when missing): the blocks of the day calendar show the customer's code,
--- name, phone, the content, the note and the time. The day limits of the configuration (ucl_Config.5.cs
+-- name, phone, the content, the note and the time. The day limits of the configuration (ucl_Config.ReceiptAndDoctors.cs
 -- "Lưu" updates these rows only; 0 limits nothing): revenue seen, materials received and issued edited.
 INSERT INTO t_config_server (Script, Value, Description) VALUES
   ('Appointment_MaBN', 'True', 'An appointment block shows the customer code'),

@@ -8,7 +8,7 @@ namespace ZALVOVEX.Dentistry.Report
 {
     /// <summary>
     /// Entity mapped to the t_material_added_expend type of dentistryModel. Copied into this part from
-    /// 008_ZALVOVEXDentistryGeneral/src/entities.2.cs (the fullest version in the repository), since this
+    /// 008_ZALVOVEXDentistryGeneral/src/entities.MaterialUserEntities.cs (the fullest version in the repository), since this
     /// part's context or code names it.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_added_expend")]

@@ -8,7 +8,7 @@ namespace ZALVOVEX.Dentistry.Report
 {
     /// <summary>
     /// Entity mapped to the t_material_send type of dentistryModel. Copied into this part from
-    /// 008_ZALVOVEXDentistryGeneral/src/dentistryModel.3.Designer.cs (the fullest version in the repository), since this
+    /// 008_ZALVOVEXDentistryGeneral/src/dentistryModel.InternalMaterialEntities.Designer.cs (the fullest version in the repository), since this
     /// part's context or code names it.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_material_send")]

@@ -8,7 +8,7 @@ namespace ZALVOVEX.Dentistry.Report
 {
     /// <summary>
     /// Entity mapped to the t_prescriptions_template type of dentistryModel. Copied into this part from
-    /// 008_ZALVOVEXDentistryGeneral/src/dentistry.2.Designer.cs (the fullest version in the repository), since this
+    /// 008_ZALVOVEXDentistryGeneral/src/dentistry.PharmacyPaymentEntities.Designer.cs (the fullest version in the repository), since this
     /// part's context or code names it.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_prescriptions_template")]

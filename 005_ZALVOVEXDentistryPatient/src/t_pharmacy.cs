@@ -8,7 +8,7 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     /// <summary>
     /// Entity mapped to the t_pharmacy type of dentistryModel. Copied into this part from
-    /// 003_ZALVOVEXDentistryReport/src/dentistryModel.2.Designer.cs (the fullest version in the repository), since this
+    /// 003_ZALVOVEXDentistryReport/src/dentistryModel.PharmacyPollEntities.Designer.cs (the fullest version in the repository), since this
     /// part's context or code names it.
     /// Navigation properties to classes this part does not hold are left out.
     /// </summary>

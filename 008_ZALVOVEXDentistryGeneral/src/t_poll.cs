@@ -8,7 +8,7 @@ namespace ZALVOVEX.Dentistry.General
 {
     /// <summary>
     /// Entity mapped to the t_poll type of dentistryModel. Copied into this part from
-    /// 003_ZALVOVEXDentistryReport/src/dentistryModel.2.Designer.cs (the fullest version in the repository), since this
+    /// 003_ZALVOVEXDentistryReport/src/dentistryModel.PharmacyPollEntities.Designer.cs (the fullest version in the repository), since this
     /// part's context or code names it.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_poll")]

@@ -722,7 +722,7 @@ namespace Dentistry.Tests.Patient
                 Ui.Call(d, "picture_Chart_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 40, 25, 0));
                 Ui.Click(d, "btn_Save_Click");
             });
-            // the plan row's tooth button (frm_Patient.15) keeps the drawing on the store
+            // the plan row's tooth button (frm_Patient.PlanGrid) keeps the drawing on the store
             Ui.Click(form, "repositoryItemButton_Operation_Plan_ButtonClick", "repositoryItemButton_DVT");
             Assert.Equal("11", Scalar("select Tooth from t_patient_plan where PatientID = " + id));
             Assert.Equal("40,25 3 255,255,0,0 1", ftp.DownloadString(file).Trim());
@@ -739,7 +739,7 @@ namespace Dentistry.Tests.Patient
                 Ui.Click(d, "btn_XoaHinh_Click");
                 Ui.Click(d, "btn_Save_Click");
             });
-            // the visit's tooth button (frm_Patient.7) reads it back, and an emptied drawing removes it
+            // the visit's tooth button (frm_Patient.VisitGridButtons) reads it back, and an emptied drawing removes it
             Ui.Click(form, "rButton_ViTriRang_ButtonClick");
             Assert.Equal("40,25", shown);
             Assert.Throws<System.Net.WebException>(() => ftp.DownloadString(file));

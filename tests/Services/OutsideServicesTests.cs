@@ -40,7 +40,7 @@ namespace Dentistry.Tests.Services
 
         static string Issue(string token, string items, string command = "createInvoice")
         {
-            // The pieces as frm_HoaDon.4 btn_KetNoiXuat_Click writes them.
+            // The pieces as frm_HoaDon.SendInvoice btn_KetNoiXuat_Click writes them.
             return Utils.SendInvoiceViettel(token, Config("t_config_invoice", "Viettel_LinkAPI_Post") + "InvoiceAPI/InvoiceWS/" + command + "/0312345678",
                 "\"transactionUuid\": \"" + Guid.NewGuid() + "\",\"invoiceType\": \"1\",\"templateCode\": \"1/001\",\"invoiceSeries\": \"K24TAA\",\"invoiceIssuedDate\": " +
                 Utils.ToUnixMilliseconds(DateTime.Now) + ",\"currencyCode\": \"VND\",\"exchangeRate\": 1,\"adjustmentType\": \"1\",\"paymentStatus\": true,\"cusGetInvoiceRight\": true",

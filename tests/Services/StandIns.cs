@@ -57,7 +57,7 @@ namespace Dentistry.Tests.Services
         }
 
         /// <summary>
-        /// A login as the screens post it (frm_CSKH.13, frm_HoaDon.9, frm_DonThuocQG.7): JSON in,
+        /// A login as the screens post it (frm_CSKH.ZaloAccountSettings, frm_HoaDon.AccessToken, frm_DonThuocQG.AccessTokens): JSON in,
         /// the answer's text out.
         /// </summary>
         public static string Login(string url, string json)
