@@ -15,7 +15,7 @@ namespace ZALVOVEX.Dentistry.Patient
     {
         #region Private methods
 
-        private void gc()
+        private void BenhAn_AddEdit_LoadForm()
         {
             // Cac chuc nang lien quan toi Branch
             if (Variable._app_Active == "home" || Variable._app_Active == "local" || Variable._count_branch == 1)

@@ -174,7 +174,7 @@ namespace ZALVOVEX.Dentistry.Patient
         {
             try
             {
-                gc();
+                BenhAn_AddEdit_LoadForm();
             }
             catch (Exception ex)
             {

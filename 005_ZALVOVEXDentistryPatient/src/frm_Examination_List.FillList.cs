@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// Fills the examination list for recordPatient: refreshes its related data, applies
         /// rights, shows patient details, binds the grids and warns about disease history.
         /// </summary>
-        private void ju()
+        private void Examination_List_LoadForm()
         {
             // ClientWins keeps pending local edits to these collections while pulling in rows
             // added or removed elsewhere since the context loaded them.

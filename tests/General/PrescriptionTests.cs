@@ -39,7 +39,7 @@ namespace Dentistry.Tests.General
 
                 GeneralData.WhenShown<ZALVOVEX.Dentistry.Genaral.frm_DonThuocQG_AddEdit>(dialog =>
                 {
-                    // The dialog fills itself once shown (jf, queued by its Load); what it says of
+                    // The dialog fills itself once shown (DonThuocQG_AddEdit_LoadForm, queued by its Load); what it says of
                     // the prescription code's type (read from configDefault.xml beside the test
                     // host, which every test run on this machine shares) is no part of this check.
                     Ui.WaitFor(() => dialog.tableSourcePharmacy != null, "the prescription dialog's deferred load");

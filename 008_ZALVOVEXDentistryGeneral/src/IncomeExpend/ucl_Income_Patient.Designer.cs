@@ -7,7 +7,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
 {
     partial class ucl_Income_Patient
     {
-        private void nw()
+        private void Income_Patient_LoadForm()
         {
             // kiem tra chi nhanh hay cong ty
             if ((Separate.Variable._app_Active == "home") || (Separate.Variable._app_Active == "local") ||

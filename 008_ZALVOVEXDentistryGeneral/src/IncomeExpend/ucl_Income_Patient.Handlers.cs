@@ -113,7 +113,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>The debts list and the payment history, built by nw() on load.</summary>
+        /// <summary>The debts list and the payment history, built by Income_Patient_LoadForm() on load.</summary>
         private DataTable tableDebt = null;
         private DataTable tableHistory = null;
 
@@ -126,7 +126,7 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
         {
             try
             {
-                nw();
+                Income_Patient_LoadForm();
             }
             catch (Exception ex)
             {

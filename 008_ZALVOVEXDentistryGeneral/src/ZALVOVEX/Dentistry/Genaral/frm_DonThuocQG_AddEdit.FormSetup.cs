@@ -13,7 +13,7 @@ namespace ZALVOVEX.Dentistry.Genaral
 {
     public partial class frm_DonThuocQG_AddEdit : DevExpress.XtraEditors.XtraForm
     {
-        void jf()
+        void DonThuocQG_AddEdit_LoadForm()
         {
             string _default_MaDon = ZALVOVEX.Utilities.Utils.GetXMLElement("frm_Prescriptions_AddEdit_cbb_Type_MaDon", "configDefault.xml"); if (_default_MaDon != null) cbb_Type_MaDon.Text = _default_MaDon;
             cbb_Type_MaDon.SelectedIndexChanged += new EventHandler(cbb_Type_MaDon_SelectedIndexChanged);

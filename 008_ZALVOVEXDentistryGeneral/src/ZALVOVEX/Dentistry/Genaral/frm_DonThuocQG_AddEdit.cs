@@ -171,10 +171,10 @@ namespace ZALVOVEX.Dentistry.Genaral
         {
             try
             {
-                // The load runs once the form is shown: jf() fills the dialog.
+                // The load runs once the form is shown: DonThuocQG_AddEdit_LoadForm() fills the dialog.
                 this.BeginInvoke((Action)(() =>
                 {
-                    jf();
+                    DonThuocQG_AddEdit_LoadForm();
                 }));
             }
             catch (Exception ex)
