@@ -147,7 +147,7 @@ namespace ZALVOVEX.Dentistry.General
                     }
                 }
 
-                bz x = new bz();
+                AttendanceCell x = new AttendanceCell();
                 // The day is read from the focused column's name, which must be "Ngay" plus the
                 // day number; for example, "Ngay12" gives Substring(4) = "12", which is the 12th
                 // of the chosen month.
@@ -388,7 +388,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// The day and the employee of the attendance cell being marked.
         /// </summary>
-        private sealed class bz
+        private sealed class AttendanceCell
         {
             public DateTime ngayCC;
             public int empID;

@@ -16,7 +16,7 @@ namespace ZALVOVEX.Dentistry.General
         /// Predicate keeping only items whose BranchID equals branchID_TheoKy; other branches are
         /// dropped.
         /// </summary>
-        private bool Where(bn<DateTime, int> a)
+        private bool Where(MonthAndBranch<DateTime, int> a)
         {
             // Plain int equality, so a stale branchID_TheoKy filters by the previous branch.
             return a.BranchID == branchID_TheoKy;

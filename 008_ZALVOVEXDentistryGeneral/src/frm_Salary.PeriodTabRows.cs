@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.General
     }
 
     /// <summary>A pay month and its branch, as frm_Salary's Where predicate reads them.</summary>
-    internal class bn<TMonthYear, TBranchID>
+    internal class MonthAndBranch<TMonthYear, TBranchID>
     {
         public TMonthYear MonthYear { get; set; }
         public int BranchID { get; set; }
