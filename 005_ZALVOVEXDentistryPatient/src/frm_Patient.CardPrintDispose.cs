@@ -40,8 +40,7 @@ namespace ZALVOVEX.Dentistry.Patient
 		{
 			// components stays null when the designer added no container-owned components, so it
 			// is checked before disposing.
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

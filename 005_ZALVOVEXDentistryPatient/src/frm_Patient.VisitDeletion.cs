@@ -262,7 +262,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     // selected value as the status ID.
                     if (this.lookUp_TrangThai.ItemIndex > 0)
                     {
-                        this.recordPatient.StatusID = new int?(Convert.ToInt32(this.lookUp_TrangThai.EditValue));
+                        this.recordPatient.StatusID = Convert.ToInt32(this.lookUp_TrangThai.EditValue);
                     }
                     else
                     {

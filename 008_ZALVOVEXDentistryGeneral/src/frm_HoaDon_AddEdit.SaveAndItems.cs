@@ -81,10 +81,10 @@ namespace ZALVOVEX.Dentistry.General
                     }
                     else
                     {
-                        this.recordInvoice.EmployeeID = new int?(Convert.ToInt32(this.lookUp_NVLapHD.EditValue));
+                        this.recordInvoice.EmployeeID = Convert.ToInt32(this.lookUp_NVLapHD.EditValue);
                         this.recordInvoice.GeneralInvoiceInfo_currencyCode = "VND";
                         // The invoice type falls back to 1 when the spin editor is empty.
-                        this.recordInvoice.GeneralInvoiceInfo_invoiceType = new int?((this.spin_MaLoaiHD.EditValue != null) ? Convert.ToInt32(this.spin_MaLoaiHD.EditValue) : 1);
+                        this.recordInvoice.GeneralInvoiceInfo_invoiceType = (this.spin_MaLoaiHD.EditValue != null) ? Convert.ToInt32(this.spin_MaLoaiHD.EditValue) : 1;
                         this.recordInvoice.GeneralInvoiceInfo_templateCode = this.txt_KyHieuMau.Text.Trim();
                         this.recordInvoice.GeneralInvoiceInfo_invoiceSeries = this.txt_KyHieuHD.Text.Trim();
                         this.recordInvoice.SellerInfo_sellerLegalName = this.txt_TenCongTy.Text.Trim();
@@ -110,16 +110,16 @@ namespace ZALVOVEX.Dentistry.General
                         this.recordInvoice.SummarizeInfo_totalAmountWithTaxInWords = Number2Letter.Convert((float) ((float) this.recordInvoice.SummarizeInfo_totalAmountWithTax));
                         this.recordInvoice.CreateDate = this.date_NgayLap.DateTime;
                         // The issue date is always the same as the chosen creation date.
-                        this.recordInvoice.GeneralInvoiceInfo_invoiceIssuedDate = new DateTime?(this.recordInvoice.CreateDate);
+                        this.recordInvoice.GeneralInvoiceInfo_invoiceIssuedDate = this.recordInvoice.CreateDate;
                         if (this.lookUp_ChiNhanh.Visible)
                         {
                             // The branch comes from the lookup when it is shown. Otherwise it
                             // comes from the form's branch.
-                            this.recordInvoice.BranchID = new int?(Convert.ToInt32(this.lookUp_ChiNhanh.EditValue));
+                            this.recordInvoice.BranchID = Convert.ToInt32(this.lookUp_ChiNhanh.EditValue);
                         }
                         else
                         {
-                            this.recordInvoice.BranchID = new int?(this.branchID);
+                            this.recordInvoice.BranchID = this.branchID;
                         }
                         // These defaults are set only for new invoices. An edited invoice keeps
                         // its existing status and adjustment type.

@@ -20,14 +20,13 @@ namespace ZALVOVEX.Dentistry.General.IncomeExpend
         /// </summary>
         private void GetSalaryDetails(int salaryID, decimal primaryWage, decimal hasPay, ref decimal totalRecieve, ref decimal debt, string type)
         {
-            var SSalaryID = salaryID;
             var totalSubtract = new decimal(0);
             var totalAdd = new decimal(0);
             try
             {
                 var tSalaryAdd_SubQ =
                     from a in DataLinq.entities.t_salary_add_sub
-                    where a.SalaryID == SSalaryID
+                    where a.SalaryID == salaryID
                     orderby a.Type
                     select new
                                {
