@@ -25,16 +25,16 @@ namespace ZALVOVEX.Dentistry.Patient
                 recordPatient = null;
                 // Only the active tab's tables are emptied here. The other tabs keep their rows
                 // and only have their caption counts rewritten below.
-                switch (((Control)tab_main.SelectedTabPage).Name)
+                switch (tab_main.SelectedTabPage.Name)
                 {
                     case "tab_KhamDieuTri":
                         tableExamination.Rows.Clear();
-                        ((Control)tab_KhamDieuTri).Text = " " + _header_Exam + " (0) ";
+                        tab_KhamDieuTri.Text = " " + _header_Exam + " (0) ";
                         break;
                     case "tab_BenhAn":
                         tableBenhAn.Rows.Clear();
                         tableBenhAn_QTDT.Rows.Clear();
-                        ((Control)tab_BenhAn).Text = " " + _header_BenhAn + " (0) ";
+                        tab_BenhAn.Text = " " + _header_BenhAn + " (0) ";
                         break;
                     case "tab_KeHoach":
                         // The data source is detached before the columns are cleared, so the
@@ -42,32 +42,32 @@ namespace ZALVOVEX.Dentistry.Patient
                         lookUp_GroupPlan.Properties.DataSource = null;
                         lookUp_GroupPlan.Properties.Columns.Clear();
                         tableSourcePlan.Rows.Clear();
-                        ((Control)lb_TienPhaiTra).Text = "0";
-                        ((Control)lb_TongChiPhi).Text = "0";
-                        ((Control)lb_KhuyenMai).Text = "0";
-                        ((Control)tab_KeHoach).Text = " " + _header_Plan + " (0) ";
+                        lb_TienPhaiTra.Text = "0";
+                        lb_TongChiPhi.Text = "0";
+                        lb_KhuyenMai.Text = "0";
+                        tab_KeHoach.Text = " " + _header_Plan + " (0) ";
                         break;
                     case "tab_DonThuoc":
                         tableSourceVatLieu_Thuoc.Rows.Clear();
                         tableSourceDonThuoc.Rows.Clear();
-                        ((Control)tab_DonThuoc).Text = " " + _header_Pres + " (0) ";
+                        tab_DonThuoc.Text = " " + _header_Pres + " (0) ";
                         break;
                     case "tab_Labo":
                         tableSourceLabo.Rows.Clear();
-                        ((Control)tab_Labo).Text = " " + _header_Labo + " (0) ";
+                        tab_Labo.Text = " " + _header_Labo + " (0) ";
                         break;
                     case "tab_Appoint":
                         tableSourceLichHen.Rows.Clear();
-                        ((Control)tab_Appoint).Text = " " + _header_LichHen + " (0) ";
+                        tab_Appoint.Text = " " + _header_LichHen + " (0) ";
                         break;
                     case "tab_HinhAnh":
                         tableSourceHinhAnh.Rows.Clear();
-                        ((Control)tab_HinhAnh).Text = " " + _header_Image + " (0) ";
+                        tab_HinhAnh.Text = " " + _header_Image + " (0) ";
                         break;
                     case "tab_VatLieu":
                         tableSourceVatTu_Detail.Rows.Clear();
                         tableSourceVatTu.Rows.Clear();
-                        ((Control)tab_VatLieu).Text = " " + _header_VatLieu + " (0) ";
+                        tab_VatLieu.Text = " " + _header_VatLieu + " (0) ";
                         break;
                     // The info tab has no count in its caption, so clearing its detail fields is
                     // all it needs.
@@ -77,15 +77,15 @@ namespace ZALVOVEX.Dentistry.Patient
                 }
                 if (index < 0)
                 {
-                    ((Control)tab_KhamDieuTri).Text = " " + _header_Exam + " (0) ";
-                    ((Control)tab_BenhAn).Text = " " + _header_BenhAn + " (0) ";
-                    ((Control)tab_VatLieu).Text = " " + _header_VatLieu + " (0) ";
-                    ((Control)tab_DonThuoc).Text = " " + _header_Pres + " (0) ";
-                    ((Control)tab_HinhAnh).Text = " " + _header_Image + " (0) ";
-                    ((Control)tab_Labo).Text = " " + _header_Labo + " (0) ";
-                    ((Control)tab_Appoint).Text = " " + _header_LichHen + " (0) ";
-                    ((Control)tab_KeHoach).Text = " " + _header_Plan + " (0) ";
-                    ((Control)this).Parent.Parent.Text = Variable._dental_title_display;
+                    tab_KhamDieuTri.Text = " " + _header_Exam + " (0) ";
+                    tab_BenhAn.Text = " " + _header_BenhAn + " (0) ";
+                    tab_VatLieu.Text = " " + _header_VatLieu + " (0) ";
+                    tab_DonThuoc.Text = " " + _header_Pres + " (0) ";
+                    tab_HinhAnh.Text = " " + _header_Image + " (0) ";
+                    tab_Labo.Text = " " + _header_Labo + " (0) ";
+                    tab_Appoint.Text = " " + _header_LichHen + " (0) ";
+                    tab_KeHoach.Text = " " + _header_Plan + " (0) ";
+                    this.Parent.Parent.Text = Variable._dental_title_display;
                     lookUp_TrangThai.ItemIndex = 0;
                 }
                 else if (gridView_BenhNhan.SelectedRowsCount > 0)
@@ -93,14 +93,14 @@ namespace ZALVOVEX.Dentistry.Patient
                     // Only the first selected row is used. Its column 0 must hold the patient ID
                     // in a form long.Parse accepts, or the parse throws and the catch below
                     // reports it.
-                    DataRow dataRow = ((DevExpress.XtraGrid.Views.Base.ColumnView)gridView_BenhNhan).GetDataRow(((DevExpress.XtraGrid.Views.Base.ColumnView)gridView_BenhNhan).GetSelectedRows()[0]);
+                    DataRow dataRow = gridView_BenhNhan.GetDataRow(gridView_BenhNhan.GetSelectedRows()[0]);
                     long paID = long.Parse(dataRow[0].ToString());
                     // A fresh context is built on each selection from the shared connection
                     // string, with the Entities_Patient model name substituted in. Later queries
                     // in this method all go through DataLinq.entities.
                     DataLinq.entities = new Entities(CatchObject._connectionString_Linq.Replace("EntitiesName", "Entities_Patient"));
                     recordPatient = Queryable.FirstOrDefault<t_patient>((IQueryable<t_patient>)DataLinq.entities.t_patient, (System.Linq.Expressions.Expression<Func<t_patient, bool>>)((p => p.PatientID == paID)));
-                    ((Control)this).Parent.Parent.Text = recordPatient.PatientName + " | " + Variable._dental_title_display;
+                    this.Parent.Parent.Text = recordPatient.PatientName + " | " + Variable._dental_title_display;
                     if (!recordPatient.StatusID.HasValue)
                     {
                         lookUp_TrangThai.ItemIndex = 0;
@@ -117,24 +117,24 @@ namespace ZALVOVEX.Dentistry.Patient
                     // with GroupID 7 are counted. The other tab counts cover every row for the
                     // patient.
                     int count = Queryable.Count<t_patient_plan>((IQueryable<t_patient_plan>)DataLinq.entities.t_patient_plan, (System.Linq.Expressions.Expression<Func<t_patient_plan, bool>>)((a => a.GroupID == DataLinq.entities.t_patient_plan_group.Where(b => b.PatientID == recordPatient.PatientID).Max(c => c.GroupID))));
-                    ((Control)tab_KeHoach).Text = " " + _header_Plan + " (" + count + ") ";
+                    tab_KeHoach.Text = " " + _header_Plan + " (" + count + ") ";
                     count = Queryable.Count<t_examination_material>((IQueryable<t_examination_material>)DataLinq.entities.t_examination_material, (System.Linq.Expressions.Expression<Func<t_examination_material, bool>>)((a => a.PatientID == recordPatient.PatientID)));
-                    ((Control)tab_VatLieu).Text = " " + _header_VatLieu + " (" + count + ") ";
+                    tab_VatLieu.Text = " " + _header_VatLieu + " (" + count + ") ";
                     count = Queryable.Count<t_examination>((IQueryable<t_examination>)DataLinq.entities.t_examination, (System.Linq.Expressions.Expression<Func<t_examination, bool>>)((a => a.PatientID == recordPatient.PatientID)));
-                    ((Control)tab_KhamDieuTri).Text = " " + _header_Exam + " (" + count + ") ";
+                    tab_KhamDieuTri.Text = " " + _header_Exam + " (" + count + ") ";
                     count = Queryable.Count<t_examination_prescriptions>((IQueryable<t_examination_prescriptions>)DataLinq.entities.t_examination_prescriptions, (System.Linq.Expressions.Expression<Func<t_examination_prescriptions, bool>>)((a => a.PatientID == recordPatient.PatientID)));
-                    ((Control)tab_DonThuoc).Text = " " + _header_Pres + " (" + count + ") ";
+                    tab_DonThuoc.Text = " " + _header_Pres + " (" + count + ") ";
                     count = Queryable.Count<t_appointment>((IQueryable<t_appointment>)DataLinq.entities.t_appointment, (System.Linq.Expressions.Expression<Func<t_appointment, bool>>)((a => a.PatientID == recordPatient.PatientID)));
-                    ((Control)tab_Appoint).Text = " " + _header_LichHen + " (" + count + ") ";
+                    tab_Appoint.Text = " " + _header_LichHen + " (" + count + ") ";
                     count = Queryable.Count<t_patient_image>((IQueryable<t_patient_image>)DataLinq.entities.t_patient_image, (System.Linq.Expressions.Expression<Func<t_patient_image, bool>>)((a => a.PatientID == recordPatient.PatientID)));
-                    ((Control)tab_HinhAnh).Text = " " + _header_Image + " (" + count + ") ";
+                    tab_HinhAnh.Text = " " + _header_Image + " (" + count + ") ";
                     count = Queryable.Count<t_labo>((IQueryable<t_labo>)DataLinq.entities.t_labo, (System.Linq.Expressions.Expression<Func<t_labo, bool>>)((a => a.PatientID == recordPatient.PatientID)));
-                    ((Control)tab_Labo).Text = " " + _header_Labo + " (" + count + ") ";
+                    tab_Labo.Text = " " + _header_Labo + " (" + count + ") ";
                     count = Queryable.Count<t_benhan_ngoaitru>((IQueryable<t_benhan_ngoaitru>)DataLinq.entities.t_benhan_ngoaitru, (System.Linq.Expressions.Expression<Func<t_benhan_ngoaitru, bool>>)((a => a.PatientID == recordPatient.PatientID)));
-                    ((Control)tab_BenhAn).Text = " " + _header_BenhAn + " (" + count + ") ";
+                    tab_BenhAn.Text = " " + _header_BenhAn + " (" + count + ") ";
                     // Only the active tab loads its full data. The other tabs show just the counts
                     // set above.
-                    switch (((Control)tab_main.SelectedTabPage).Name)
+                    switch (tab_main.SelectedTabPage.Name)
                     {
                         case "tab_VatLieu":
                             BindingVatTuTieuHao();
