@@ -205,14 +205,14 @@ void InitializeComponentPart3()
     this.layoutControlItem8.TextSize = new System.Drawing.Size(0, 0);
     this.layoutControlItem8.TextToControlDistance = 0;
     this.layoutControlItem8.TextVisible = false;
-    this.tab_LichHen_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.layoutControl6));
+    this.tab_LichHen_QuaHan.Controls.Add(this.layoutControl6);
     this.tab_LichHen_QuaHan.Name = "tab_LichHen_QuaHan";
     this.tab_LichHen_QuaHan.Size = new System.Drawing.Size(1469, 673);
     this.tab_LichHen_QuaHan.Text = "KH trễ hẹn";
-    this.layoutControl6.Controls.Add((System.Windows.Forms.Control)(this.panel13));
-    this.layoutControl6.Controls.Add((System.Windows.Forms.Control)(this.labelControl78));
-    this.layoutControl6.Controls.Add((System.Windows.Forms.Control)(this.panel8));
-    this.layoutControl6.Controls.Add((System.Windows.Forms.Control)(this.gridControl_LichHen_QuaHan));
+    this.layoutControl6.Controls.Add(this.panel13);
+    this.layoutControl6.Controls.Add(this.labelControl78);
+    this.layoutControl6.Controls.Add(this.panel8);
+    this.layoutControl6.Controls.Add(this.gridControl_LichHen_QuaHan);
     this.layoutControl6.Dock = System.Windows.Forms.DockStyle.Fill;
     this.layoutControl6.Location = new System.Drawing.Point(0, 0);
     this.layoutControl6.Name = "layoutControl6";
@@ -223,15 +223,15 @@ void InitializeComponentPart3()
     // 
     // panel13
     // 
-    this.panel13.Controls.Add((System.Windows.Forms.Control)(this.panel19));
-    this.panel13.Controls.Add((System.Windows.Forms.Control)(this.labelControl87));
-    this.panel13.Controls.Add((System.Windows.Forms.Control)(this.lb_Cancel));
-    this.panel13.Controls.Add((System.Windows.Forms.Control)(this.panel20));
-    this.panel13.Controls.Add((System.Windows.Forms.Control)(this.lb_Finish));
-    this.panel13.Controls.Add((System.Windows.Forms.Control)(this.panel22));
-    this.panel13.Controls.Add((System.Windows.Forms.Control)(this.panel21));
-    this.panel13.Controls.Add((System.Windows.Forms.Control)(this.labelControl83));
-    this.panel13.Controls.Add((System.Windows.Forms.Control)(this.lb_Unfinish));
+    this.panel13.Controls.Add(this.panel19);
+    this.panel13.Controls.Add(this.labelControl87);
+    this.panel13.Controls.Add(this.lb_Cancel);
+    this.panel13.Controls.Add(this.panel20);
+    this.panel13.Controls.Add(this.lb_Finish);
+    this.panel13.Controls.Add(this.panel22);
+    this.panel13.Controls.Add(this.panel21);
+    this.panel13.Controls.Add(this.labelControl83);
+    this.panel13.Controls.Add(this.lb_Unfinish);
     this.panel13.Location = new System.Drawing.Point(2, 651);
     this.panel13.Name = "panel13";
     this.panel13.Size = new System.Drawing.Size(546, 20);
@@ -332,9 +332,9 @@ void InitializeComponentPart3()
     // panel8
     // 
     this.panel8.AutoScroll = true;
-    this.panel8.Controls.Add((System.Windows.Forms.Control)(this.panel_Branch_QuaHan));
-    this.panel8.Controls.Add((System.Windows.Forms.Control)(this.panel_QuaHan));
-    this.panel8.Controls.Add((System.Windows.Forms.Control)(this.panel14));
+    this.panel8.Controls.Add(this.panel_Branch_QuaHan);
+    this.panel8.Controls.Add(this.panel_QuaHan);
+    this.panel8.Controls.Add(this.panel14);
     this.panel8.Location = new System.Drawing.Point(2, 2);
     this.panel8.Name = "panel8";
     this.panel8.Size = new System.Drawing.Size(1463, 64);
@@ -343,8 +343,8 @@ void InitializeComponentPart3()
     // 
     // panel_Branch_QuaHan
     // 
-    this.panel_Branch_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.labelControl80));
-    this.panel_Branch_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.lookUp_ChiNhanh_LichHen_QuaHan));
+    this.panel_Branch_QuaHan.Controls.Add(this.labelControl80);
+    this.panel_Branch_QuaHan.Controls.Add(this.lookUp_ChiNhanh_LichHen_QuaHan);
     this.panel_Branch_QuaHan.Dock = System.Windows.Forms.DockStyle.Left;
     this.panel_Branch_QuaHan.Location = new System.Drawing.Point(0, 0);
     this.panel_Branch_QuaHan.Name = "panel_Branch_QuaHan";
@@ -380,13 +380,13 @@ void InitializeComponentPart3()
     // 
     // panel_QuaHan
     // 
-    this.panel_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.labelControl82));
-    this.panel_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.spin_SoNgay_QuaHan));
-    this.panel_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.check_Ngay_LichHen_QuaHan));
-    this.panel_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.txt_Key_QuaHan));
-    this.panel_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.btn_Find_LichHen_QuaHan));
-    this.panel_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.labelControl81));
-    this.panel_QuaHan.Controls.Add((System.Windows.Forms.Control)(this.cbb_TreHen));
+    this.panel_QuaHan.Controls.Add(this.labelControl82);
+    this.panel_QuaHan.Controls.Add(this.spin_SoNgay_QuaHan);
+    this.panel_QuaHan.Controls.Add(this.check_Ngay_LichHen_QuaHan);
+    this.panel_QuaHan.Controls.Add(this.txt_Key_QuaHan);
+    this.panel_QuaHan.Controls.Add(this.btn_Find_LichHen_QuaHan);
+    this.panel_QuaHan.Controls.Add(this.labelControl81);
+    this.panel_QuaHan.Controls.Add(this.cbb_TreHen);
     this.panel_QuaHan.Location = new System.Drawing.Point(182, 0);
     this.panel_QuaHan.Name = "panel_QuaHan";
     this.panel_QuaHan.Size = new System.Drawing.Size(406, 64);
@@ -508,10 +508,10 @@ void InitializeComponentPart3()
     // 
     // panel14
     // 
-    this.panel14.Controls.Add((System.Windows.Forms.Control)(this.btn_Send_LichHen_ZNS_QuaHan));
-    this.panel14.Controls.Add((System.Windows.Forms.Control)(this.btn_Excel_HenTaiKham_QuaHan));
-    this.panel14.Controls.Add((System.Windows.Forms.Control)(this.btn_Called_LichHen_QuaHan));
-    this.panel14.Controls.Add((System.Windows.Forms.Control)(this.btn_Send_LichHen_QuaHan));
+    this.panel14.Controls.Add(this.btn_Send_LichHen_ZNS_QuaHan);
+    this.panel14.Controls.Add(this.btn_Excel_HenTaiKham_QuaHan);
+    this.panel14.Controls.Add(this.btn_Called_LichHen_QuaHan);
+    this.panel14.Controls.Add(this.btn_Send_LichHen_QuaHan);
     this.panel14.Dock = System.Windows.Forms.DockStyle.Right;
     this.panel14.Location = new System.Drawing.Point(1054, 0);
     this.panel14.Name = "panel14";
