@@ -116,7 +116,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 // The Standard style lets staff type into the employee lookup. The Modified and
                 // ButtonClick handlers below clear the typed text.
                 lookUp_BacSi.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-                ((DevExpress.XtraEditors.BaseEdit)this.lookUp_BacSi).Modified += new System.EventHandler(this.lookUp_BacSi_Modified);
+                this.lookUp_BacSi.Modified += new System.EventHandler(this.lookUp_BacSi_Modified);
                 this.lookUp_BacSi.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lookUp_BacSi_ButtonClick);
 
                 //- Load checkbox
