@@ -43,7 +43,7 @@ namespace ZALVOVEX.Dentistry.Report
                        || Variable._userLogin.RightKind == "Treatment" || Variable._userLogin.RightKind == "Recipients")
                 {
                     branchID = Variable._branchID_User;
-                    ((Control)lookUp_ChiNhanh).Visible = false;
+                    lookUp_ChiNhanh.Visible = false;
                 }
                 else
                 {
