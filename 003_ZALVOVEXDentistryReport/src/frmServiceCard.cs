@@ -138,7 +138,7 @@ namespace ZALVOVEX.Dentistry.Report
                 // Stops the report from asking for parameter values before it builds the document.
                 r.RequestParameters = false;
                 
-                ((DevExpress.XtraReports.UI.XtraReportBase)r).DataSource = _dsGeneral;
+                r.DataSource = _dsGeneral;
                 r.CreateDocument();
 
                 ucReport.P_PrintBarManager.PrintControl.ShowPageMargins = false;
