@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.SimpleButton: a WinForms Button with appearance, tooltip and image location; a cast to BaseStyleControl/BaseControl gives a view of the same button.
+// Stand-in for DevExpress.XtraEditors.SimpleButton: a WinForms Button with appearance, tooltip and image location.
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -13,7 +13,6 @@ namespace DevExpress.XtraEditors
         readonly ToolTip toolTip = new ToolTip();
         ImageLocation imageLocation;
         string toolTipText;
-        StyleView view;
 
         public SimpleButton()
         {
@@ -60,32 +59,6 @@ namespace DevExpress.XtraEditors
         {
             if (disposing) toolTip.Dispose();
             base.Dispose(disposing);
-        }
-
-        /// <summary>The code casts buttons to BaseStyleControl/BaseControl to set Appearance and ToolTip; the cast gives a view that writes through to this button.</summary>
-        public static explicit operator BaseStyleControl(SimpleButton button)
-        {
-            if (button == null) return null;
-            return button.view ?? (button.view = new StyleView(button));
-        }
-
-        sealed class StyleView : BaseStyleControl
-        {
-            readonly SimpleButton button;
-
-            public StyleView(SimpleButton button)
-            {
-                this.button = button;
-            }
-
-            public override AppearanceObject Appearance { get { return button.Appearance; } }
-            public override UserLookAndFeel LookAndFeel { get { return button.LookAndFeel; } }
-
-            public override string ToolTip
-            {
-                get { return button.ToolTip; }
-                set { button.ToolTip = value; }
-            }
         }
     }
 }
