@@ -8,7 +8,7 @@ namespace ZALVOVEX.Dentistry.General
 {
     /// <summary>
     /// Entity mapped to the t_examination_consult type of dentistryModel. Copied into this part from
-    /// 005_ZALVOVEXDentistryPatient/src/dentistryModel.Context.cs (the fullest version in the repository), since this
+    /// 005_ZALVOVEXDentistryPatient/src/dentistryModel.ExaminationStaffMaterialEntities.Designer.cs (the fullest version in the repository), since this
     /// part's context or code names it.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_examination_consult")]
