@@ -8,7 +8,7 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     /// <summary>
     /// Entity mapped to the t_branch_symbol_set type of dentistryModel. Copied into this part from
-    /// 008_ZALVOVEXDentistryGeneral/src/ZALVOVEXDataContext.Designer.cs (the fullest version in the repository), since this
+    /// 008_ZALVOVEXDentistryGeneral/src/dentistryModel.BranchEntities.Designer.cs (the fullest version in the repository), since this
     /// part's context or code names it.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_branch_symbol_set")]

@@ -8,7 +8,7 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     /// <summary>
     /// Entity mapped to the t_cskh_time_plan_zalozns type of dentistryModel. Copied into this part from
-    /// 008_ZALVOVEXDentistryGeneral/src/t_cskh_time_plan_zaloz.Entity.cs (the fullest version in the repository), since this
+    /// 008_ZALVOVEXDentistryGeneral/src/t_cskh_time_plan_zalozns.cs (the fullest version in the repository), since this
     /// part's context or code names it.
     /// </summary>
     [EdmEntityTypeAttribute(NamespaceName="dentistryModel", Name="t_cskh_time_plan_zalozns")]
