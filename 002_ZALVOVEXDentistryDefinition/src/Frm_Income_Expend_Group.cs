@@ -21,7 +21,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Income_Expend_Load(object sender, EventArgs e)
+        private void frm_Income_Expend_Group_Load(object sender, EventArgs e)
         {
             try
             {

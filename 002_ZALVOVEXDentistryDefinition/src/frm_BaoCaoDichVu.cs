@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Function_Load(object sender, EventArgs e)
+        private void frm_BaoCaoDichVu_Load(object sender, EventArgs e)
         {
             try
             {
@@ -1068,7 +1068,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Padding = new System.Windows.Forms.Padding(5);
             this.ShowIcon = false;
             this.Text = "Nhóm Báo Cáo Dịch Vụ";
-            this.Load += new System.EventHandler(this.frm_Function_Load);
+            this.Load += new System.EventHandler(this.frm_BaoCaoDichVu_Load);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.splitContainerControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).EndInit();

@@ -257,7 +257,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_BenhAn_Temp";
             this.ShowIcon = false;
             this.Text = "Mẫu Bệnh Án Ngoại Trú";
-            this.Load += new System.EventHandler(this.frm_Address_Load);
+            this.Load += new System.EventHandler(this.frm_BenhAn_Temp_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).EndInit();

@@ -17,7 +17,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Address_Load(object sender, EventArgs e)
+        private void frm_BenhAn_Temp_Load(object sender, EventArgs e)
         {
             try
             {

@@ -274,7 +274,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_BoPhan";
             this.ShowIcon = false;
             this.Text = "Bộ Phận";
-            this.Load += new System.EventHandler(this.frm_Function_Load);
+            this.Load += new System.EventHandler(this.frm_BoPhan_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).EndInit();

@@ -35,7 +35,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
         #region Events
 
-        private void frm_Function_Load(object sender, EventArgs e)
+        private void frm_BoPhan_Load(object sender, EventArgs e)
         {
             try
             {

@@ -248,7 +248,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_CachDungThuoc";
             this.ShowIcon = false;
             this.Text = "Cách Dùng Thuốc";
-            this.Load += new System.EventHandler(this.frm_Address_Load);
+            this.Load += new System.EventHandler(this.frm_CachDungThuoc_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).EndInit();

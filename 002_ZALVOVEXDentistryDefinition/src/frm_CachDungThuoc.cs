@@ -21,7 +21,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Address_Load(object sender, EventArgs e)
+        private void frm_CachDungThuoc_Load(object sender, EventArgs e)
         {
             try
             {
@@ -105,7 +105,7 @@ namespace ZALVOVEX.Dentistry.Definition
         {
             try
             {
-                // The load is queued with BeginInvoke, so it runs after frm_Address_Load returns;
+                // The load is queued with BeginInvoke, so it runs after frm_CachDungThuoc_Load returns;
                 // tableSource is still null until then, and an Add before it runs would fail on
                 // Rows.Add.
                 this.BeginInvoke(new Action(delegate()

@@ -18,7 +18,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Career_cs_Load(object sender, EventArgs e)
+        private void frm_Dictrict_Load(object sender, EventArgs e)
         {
             try
             {

@@ -24,7 +24,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
         #region Event Controls
 
-        private void frm_Career_cs_Load(object sender, EventArgs e)
+        private void frm_Ethnic_Load(object sender, EventArgs e)
         {
             try
             {

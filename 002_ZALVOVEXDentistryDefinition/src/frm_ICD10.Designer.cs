@@ -251,7 +251,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "ICD10";
-            this.Load += new System.EventHandler(this.frm_Career_cs_Load);
+            this.Load += new System.EventHandler(this.frm_ICD10_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_TextFind.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();

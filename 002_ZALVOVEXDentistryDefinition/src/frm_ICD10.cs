@@ -13,7 +13,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Career_cs_Load(object sender, EventArgs e)
+        private void frm_ICD10_Load(object sender, EventArgs e)
         {
             try
             {

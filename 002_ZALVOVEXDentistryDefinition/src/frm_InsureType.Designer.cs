@@ -292,7 +292,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Đối Tượng Bảo Hiểm";
-            this.Load += new System.EventHandler(this.frm_Insure_Load);
+            this.Load += new System.EventHandler(this.frm_InsureType_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_TextFind.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();

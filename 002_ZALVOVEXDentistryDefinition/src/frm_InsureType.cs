@@ -39,7 +39,7 @@ namespace ZALVOVEX.Dentistry.Definition
             return true;
         }
 
-        private void frm_Insure_Load(object sender, EventArgs e)
+        private void frm_InsureType_Load(object sender, EventArgs e)
         {
             try
             {

@@ -757,7 +757,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Đối Tác Labo";
-            this.Load += new System.EventHandler(this.frm_Prescriptions_Template_Load);
+            this.Load += new System.EventHandler(this.frm_LaboPartner_Load);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl3)).EndInit();
             this.layoutControl3.ResumeLayout(false);
             this.panel7.ResumeLayout(false);

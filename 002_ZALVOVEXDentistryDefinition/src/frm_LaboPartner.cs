@@ -38,7 +38,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// Deferred with BeginInvoke so the work runs after Load returns. Any exception inside the
         /// deferred action is raised later, outside this try block.
         /// </summary>
-        private void frm_Prescriptions_Template_Load(object sender, EventArgs e)
+        private void frm_LaboPartner_Load(object sender, EventArgs e)
         {
             try
             {

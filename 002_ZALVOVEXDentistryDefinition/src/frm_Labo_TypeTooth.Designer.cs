@@ -257,7 +257,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_Labo_TypeTooth";
             this.ShowIcon = false;
             this.Text = "Loại Răng";
-            this.Load += new System.EventHandler(this.frm_LaboPartner_Load);
+            this.Load += new System.EventHandler(this.frm_Labo_TypeTooth_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).EndInit();

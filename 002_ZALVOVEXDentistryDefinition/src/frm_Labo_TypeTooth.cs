@@ -18,7 +18,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_LaboPartner_Load(object sender, EventArgs e)
+        private void frm_Labo_TypeTooth_Load(object sender, EventArgs e)
         {
             try
             {

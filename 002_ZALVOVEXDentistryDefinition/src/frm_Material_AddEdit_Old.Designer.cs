@@ -516,7 +516,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_Material_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Thêm Mới Vật Liệu";
-            this.Load += new System.EventHandler(this.frm_Material_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Material_AddEdit_Old_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.spin_TiLeQD.Properties)).EndInit();

@@ -38,7 +38,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Material_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Material_AddEdit_Old_Load(object sender, EventArgs e)
         {
             try
             {

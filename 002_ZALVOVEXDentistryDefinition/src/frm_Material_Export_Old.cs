@@ -31,7 +31,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Material_Import_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Material_Export_Old_Load(object sender, EventArgs e)
         {
             try
             {

@@ -954,7 +954,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "frm_Material_Import_AddEdit";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.frm_Material_Import_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Material_Propose_Load);
             ((System.ComponentModel.ISupportInitialize)(this.date_NgayNhap.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.date_NgayNhap.Properties)).EndInit();
             this.groupBox2.ResumeLayout(false);

@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
         #region Xử lí thông tin chính trên form - load, Nút lưu
 
-        private void frm_Material_Import_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Material_Propose_Load(object sender, EventArgs e)
         {
             try
             {

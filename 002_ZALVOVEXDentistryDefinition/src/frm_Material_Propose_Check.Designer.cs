@@ -191,7 +191,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_Material_Propose_Check";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Duyệt Đề Xuất";
-            this.Load += new System.EventHandler(this.frm_MaterialUnit_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Material_Propose_Check_Load);
             ((System.ComponentModel.ISupportInitialize)(this.memo_NoiDung.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbb_TrangThai.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_BacSi.Properties)).EndInit();

@@ -22,7 +22,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_MaterialUnit_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Material_Propose_Check_Load(object sender, EventArgs e)
         {
             try
             {

@@ -225,7 +225,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_Material_Propose_Import";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Nhập Kho Từ Đề Xuất";
-            this.Load += new System.EventHandler(this.frm_MaterialUnit_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Material_Propose_Import_Load);
             ((System.ComponentModel.ISupportInitialize)(this.memo_NoiDung.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbb_TrangThai.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_BacSi.Properties)).EndInit();

@@ -923,7 +923,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Chuyển Vật Tư";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.frm_Material_Import_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Material_Tranfer_Load);
             ((System.ComponentModel.ISupportInitialize)(this.date_NgayXuat.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.date_NgayXuat.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer_ThuThuat_Duoi)).EndInit();

@@ -30,7 +30,7 @@ namespace ZALVOVEX.Dentistry.Definition
         }
 
         #region Methods
-        private void frm_Material_Import_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Material_Tranfer_Load(object sender, EventArgs e)
         {
             try
             {

@@ -402,7 +402,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_NoiKhoaKham";
             this.ShowIcon = false;
             this.Text = "Nơi Khám - Khoa Khám";
-            this.Load += new System.EventHandler(this.frm_Function_Load);
+            this.Load += new System.EventHandler(this.frm_NoiKhoaKham_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_NoiKham)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_NoiKham)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).EndInit();

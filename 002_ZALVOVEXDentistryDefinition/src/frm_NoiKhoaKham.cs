@@ -22,7 +22,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Function_Load(object sender, EventArgs e)
+        private void frm_NoiKhoaKham_Load(object sender, EventArgs e)
         {
             try
             {

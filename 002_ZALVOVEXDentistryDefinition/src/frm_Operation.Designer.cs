@@ -676,7 +676,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Padding = new System.Windows.Forms.Padding(3);
             this.ShowIcon = false;
             this.Text = "Bảng giá dịch vụ";
-            this.Load += new System.EventHandler(this.frm_Operation1_Load);
+            this.Load += new System.EventHandler(this.frm_Operation_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).EndInit();

@@ -21,7 +21,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Operation1_Load(object sender, EventArgs e)
+        private void frm_Operation_Load(object sender, EventArgs e)
         {
             try
             {

@@ -692,7 +692,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Mẫu Dịch Vụ";
-            this.Load += new System.EventHandler(this.frm_Prescriptions_Template_Load);
+            this.Load += new System.EventHandler(this.frm_Operation_Temp_Service_Load);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl3)).EndInit();
             this.layoutControl3.ResumeLayout(false);
             this.panel7.ResumeLayout(false);

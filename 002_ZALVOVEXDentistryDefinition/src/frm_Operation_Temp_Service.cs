@@ -37,7 +37,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Prescriptions_Template_Load(object sender, EventArgs e)
+        private void frm_Operation_Temp_Service_Load(object sender, EventArgs e)
         {
             try
             {

@@ -788,7 +788,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_Operation_Temp_Service_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Mẫu Dịch Vụ";
-            this.Load += new System.EventHandler(this.frm_Patient_ExamOper_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Operation_Temp_Service_AddEdit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_LanKham)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_LanKham)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rSpin_Number)).EndInit();

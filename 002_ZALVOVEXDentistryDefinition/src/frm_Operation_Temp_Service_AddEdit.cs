@@ -63,7 +63,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
         #region [ EVENT FORM ]
 
-        private void frm_Patient_ExamOper_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Operation_Temp_Service_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {

@@ -992,7 +992,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Thêm Mẫu Đơn Thuốc";
-            this.Load += new System.EventHandler(this.frm_Prescriptions_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Prescriptions_Template_AddEdit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_VatLieu_Thuoc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_Vatlieu_Thuoc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemSpin_SoLuong)).EndInit();

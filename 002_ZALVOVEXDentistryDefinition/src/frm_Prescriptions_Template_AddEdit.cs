@@ -29,7 +29,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
         #endregion
-        private void frm_Prescriptions_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Prescriptions_Template_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {

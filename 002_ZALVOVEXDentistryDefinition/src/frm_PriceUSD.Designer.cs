@@ -182,7 +182,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_PriceUSD";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Cập Nhật Tỷ Giá USD";
-            this.Load += new System.EventHandler(this.frm_Address_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_PriceUSD_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.spin_Price.Properties)).EndInit();

@@ -22,7 +22,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frm_Address_AddEdit_Load(object sender, EventArgs e)
+        private void frm_PriceUSD_Load(object sender, EventArgs e)
         {
             try
             {

@@ -287,7 +287,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Phụ Cấp Cộng/Trừ Lương Nhân Viên";
-            this.Load += new System.EventHandler(this.frm_Income_Expend_Load);
+            this.Load += new System.EventHandler(this.frm_Salary_DalneroCap_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_TextFind.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();

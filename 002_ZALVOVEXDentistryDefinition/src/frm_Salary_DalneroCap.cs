@@ -19,7 +19,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
         #region Function Mouse Event
 
-        private void frm_Income_Expend_Load(object sender, EventArgs e)
+        private void frm_Salary_DalneroCap_Load(object sender, EventArgs e)
         {
             try
             {

@@ -326,7 +326,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Trạng Thái Khách Hàng";
-            this.Load += new System.EventHandler(this.frm_Poll_Load);
+            this.Load += new System.EventHandler(this.frm_Status_Patient_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_TextFind.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();

@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
         #region Event
 
-        private void frm_Poll_Load(object sender, EventArgs e)
+        private void frm_Status_Patient_Load(object sender, EventArgs e)
         {
             try
             {

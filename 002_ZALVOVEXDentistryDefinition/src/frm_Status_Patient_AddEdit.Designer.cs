@@ -236,7 +236,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.MinimizeBox = false;
             this.Name = "frm_Status_Patient_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.frm_Poll_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Status_Patient_AddEdit_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.memo_GhiChu.Properties)).EndInit();

@@ -17,7 +17,7 @@ namespace ZALVOVEX.Dentistry.Definition
 
         #region Function
 
-        private void frm_Poll_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Status_Patient_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {

@@ -291,7 +291,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Mô Tả Vùng Răng";
-            this.Load += new System.EventHandler(this.frm_ToothDesc_Load);
+            this.Load += new System.EventHandler(this.frm_ToothDesc_Choose_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_TextFind.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();

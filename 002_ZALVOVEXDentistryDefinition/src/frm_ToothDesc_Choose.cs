@@ -31,7 +31,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_ToothDesc_Load(object sender, EventArgs e)
+        private void frm_ToothDesc_Choose_Load(object sender, EventArgs e)
         {
             try
             {

@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Definition
         /// <summary>
         /// Sự kiện lúc mới bắt đầu vào cửa sổ thêm mới, hoặc cập nhật
         /// </summary>
-        private void frm_ToothDesc_Symbol_AddEdit_Load(object sender, EventArgs e)
+        private void frm_ToothDesc_Choose_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {
@@ -421,7 +421,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.Name = "frm_ToothDesc_Choose_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "frm_ToothDesc_Symbol_AddEdit_Load";
-            this.Load += new System.EventHandler(this.frm_ToothDesc_Symbol_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_ToothDesc_Choose_AddEdit_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txt_NguonAnh.Properties)).EndInit();

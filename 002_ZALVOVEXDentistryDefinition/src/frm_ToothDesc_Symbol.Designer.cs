@@ -297,7 +297,7 @@ namespace ZALVOVEX.Dentistry.Definition
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Ký Hiệu Trên Răng";
-            this.Load += new System.EventHandler(this.frm_ToothDesc_Load);
+            this.Load += new System.EventHandler(this.frm_ToothDesc_Symbol_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_TextFind.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();

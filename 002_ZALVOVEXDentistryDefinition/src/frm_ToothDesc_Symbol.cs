@@ -14,7 +14,7 @@ namespace ZALVOVEX.Dentistry.Definition
         {
             InitializeComponent();
         }
-        private void frm_ToothDesc_Load(object sender, EventArgs e)
+        private void frm_ToothDesc_Symbol_Load(object sender, EventArgs e)
         {
             try
             {

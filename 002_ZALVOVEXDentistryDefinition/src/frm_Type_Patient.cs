@@ -18,7 +18,7 @@ namespace ZALVOVEX.Dentistry.Definition
             InitializeComponent();
         }
 
-        private void frm_Poll_Load(object sender, EventArgs e)
+        private void frm_Type_Patient_Load(object sender, EventArgs e)
         {
             try
             {

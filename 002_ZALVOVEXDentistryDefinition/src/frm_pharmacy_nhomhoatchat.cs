@@ -31,8 +31,8 @@ namespace ZALVOVEX.Dentistry.Definition
 
         #region event zone
 
-        #region frm_Career_cs_Load
-        private void frm_Career_cs_Load(object sender, EventArgs e)
+        #region frm_Pharmacy_NhomHoatChat_Load
+        private void frm_Pharmacy_NhomHoatChat_Load(object sender, EventArgs e)
         {
             try
             {

@@ -218,7 +218,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmBenhAnNgoaiTru";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Bệnh Án Ngoại Trú";
-            this.Load += new System.EventHandler(this.frmPatient_Load);
+            this.Load += new System.EventHandler(this.frmBenhAnNgoaiTru_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_End.Properties.VistaTimeProperties)).EndInit();

@@ -40,7 +40,7 @@ namespace ZALVOVEX.Dentistry.Report
         }
 
         #region [FUNCTION]
-        private void frmPatient_Load(object sender, EventArgs e)
+        private void frmBenhAnNgoaiTru_Load(object sender, EventArgs e)
         {
             try
             {

@@ -287,7 +287,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmBieuDoLuotBN";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Biểu Đồ Lượt Khám Bệnh";
-            this.Load += new System.EventHandler(this.frmPatient_Load);
+            this.Load += new System.EventHandler(this.frmBieuDoLuotBN_Load);
             ((System.ComponentModel.ISupportInitialize)(this.date_Thang.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.date_Thang.Properties)).EndInit();
             this.panel_Top.ResumeLayout(false);

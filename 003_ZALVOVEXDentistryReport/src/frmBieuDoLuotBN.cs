@@ -14,7 +14,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
         // Load form
-        private void frmPatient_Load(object sender, EventArgs e)
+        private void frmBieuDoLuotBN_Load(object sender, EventArgs e)
         {
             try
             {   //Kết nối cơ sở dữ liệu

@@ -168,7 +168,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmCVDT";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Bán Thẻ Dịch Vụ";
-            this.Load += new System.EventHandler(this.frmMaterialExport_Load);
+            this.Load += new System.EventHandler(this.frmCVDT_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_Khoa.Properties)).EndInit();

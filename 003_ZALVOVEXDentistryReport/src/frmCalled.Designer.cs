@@ -296,7 +296,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmCalled";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Lịch Sử Gọi CSKH";
-            this.Load += new System.EventHandler(this.frmPatient_Load);
+            this.Load += new System.EventHandler(this.frmCalled_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChiNhanh.Properties)).EndInit();

@@ -30,7 +30,7 @@ namespace ZALVOVEX.Dentistry.Report
         {
             InitializeComponent();
         }
-        private void frmPatient_Load(object sender, EventArgs e)
+        private void frmCalled_Load(object sender, EventArgs e)
         {
             try
             {

@@ -278,7 +278,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmDoanhThuNguoiGioiDalvovik";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Doanh Thu Người Giới Thiệu";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmDoanhThuNguoiGioiDalvovik_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

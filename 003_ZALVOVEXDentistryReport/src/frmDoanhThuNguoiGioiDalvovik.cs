@@ -46,7 +46,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
 
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmDoanhThuNguoiGioiDalvovik_Load(object sender, EventArgs e)
         {
             try
             {

@@ -237,7 +237,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmEmployeeInfo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Thông Tin Nhân Viên";
-            this.Load += new System.EventHandler(this.frmMaterialAdded_Load);
+            this.Load += new System.EventHandler(this.frmEmployeeInfo_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit_Employee.Properties)).EndInit();

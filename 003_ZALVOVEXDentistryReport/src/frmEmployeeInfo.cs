@@ -20,7 +20,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
 
-        private void frmMaterialAdded_Load(object sender, EventArgs e)
+        private void frmEmployeeInfo_Load(object sender, EventArgs e)
         {
             try
             {

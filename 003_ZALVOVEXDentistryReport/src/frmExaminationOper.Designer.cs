@@ -45,7 +45,7 @@ namespace ZALVOVEX.Dentistry.Report
 
         #region frm - Form --------------------------------------------------------------------------
 
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmExaminationOper_Load(object sender, EventArgs e)
         {
             try
             {

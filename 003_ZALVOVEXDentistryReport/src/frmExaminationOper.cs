@@ -316,7 +316,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmExaminationOper";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Loại Dịch Vụ Khám Bệnh";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmExaminationOper_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -254,7 +254,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmExaminationOper_Group";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Nhóm Dịch Vụ Khám Bệnh";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmExaminationOper_Group_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// then defaults the range to today (00:00:00 to 23:59:59) with the date editors disabled
         /// to match check_Today, which starts checked.
         /// </summary>
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmExaminationOper_Group_Load(object sender, EventArgs e)
         {
             try
             {

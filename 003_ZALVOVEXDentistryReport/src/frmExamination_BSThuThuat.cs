@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Report
         }
 
         // ReSharper disable once InconsistentNaming
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmExamination_BSThuThuat_Load(object sender, EventArgs e)
         {
             try
             {
@@ -496,7 +496,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmExamination_BSThuThuat";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Thủ Thuật Theo Nhân Viên Điều Trị";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmExamination_BSThuThuat_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -303,7 +303,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmIncomeExam";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Biểu Đồ Doanh Thu";
-            this.Load += new System.EventHandler(this.frmPatient_Load);
+            this.Load += new System.EventHandler(this.frmIncomeExam_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Year.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Year.Properties)).EndInit();
             this.panel_Top.ResumeLayout(false);

@@ -22,7 +22,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
 
-        private void frmPatient_Load(object sender, EventArgs e)
+        private void frmIncomeExam_Load(object sender, EventArgs e)
         {
             try
             {

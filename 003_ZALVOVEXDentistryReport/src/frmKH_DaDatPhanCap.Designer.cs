@@ -255,7 +255,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmKH_DaDatPhanCap";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Khách Hàng Đạt Phân Cấp";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmKH_DaDatPhanCap_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

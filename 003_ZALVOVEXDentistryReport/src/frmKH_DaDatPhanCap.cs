@@ -32,7 +32,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
 
-        private void frmPatientCosts_DayAdmin_Load(object sender, System.EventArgs e)
+        private void frmKH_DaDatPhanCap_Load(object sender, System.EventArgs e)
         {
             try
             {

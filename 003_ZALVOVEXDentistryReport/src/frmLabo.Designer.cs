@@ -395,7 +395,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmLabo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Đặt Labo";
-            this.Load += new System.EventHandler(this.frm_Labo_Load);
+            this.Load += new System.EventHandler(this.frmLabo_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

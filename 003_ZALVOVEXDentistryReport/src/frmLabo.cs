@@ -29,7 +29,7 @@ namespace ZALVOVEX.Dentistry.Report
         #endregion
         #region Sự kiện các button
         //Kiểm tra sự kiện trên form.
-        private void frm_Labo_Load(object sender, EventArgs e)
+        private void frmLabo_Load(object sender, EventArgs e)
         {
             try
             {

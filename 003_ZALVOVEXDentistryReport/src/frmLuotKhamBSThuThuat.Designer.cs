@@ -256,7 +256,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmLuotKhamBSThuThuat";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Lượt Khám Bác Sĩ Theo Thủ Thuật";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmLuotKhamBSThuThuat_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

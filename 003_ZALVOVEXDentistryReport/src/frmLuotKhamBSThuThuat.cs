@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
 
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmLuotKhamBSThuThuat_Load(object sender, EventArgs e)
         {
             try
             {

@@ -387,7 +387,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmMaKhuyenMai_DaDung";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Mã Khuyến Mãi Đã Dùng";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmMaKhuyenMai_DaDung_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

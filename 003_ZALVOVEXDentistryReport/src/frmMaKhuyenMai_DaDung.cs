@@ -39,7 +39,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// Prepares the filters. The month mode starts active, and the branch choice depends on how
         /// the app is deployed.
         /// </summary>
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmMaKhuyenMai_DaDung_Load(object sender, EventArgs e)
         {
             try
             {

@@ -273,7 +273,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmMaterial_HoanVatTu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Vật Tư Hoàn Lại Kho";
-            this.Load += new System.EventHandler(this.frmMaterialExport_Load);
+            this.Load += new System.EventHandler(this.frmMaterial_HoanVatTu_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_End.Properties.VistaTimeProperties)).EndInit();

@@ -17,7 +17,7 @@ namespace ZALVOVEX.Dentistry.Report
         {
             InitializeComponent();
         }
-        private void frmMaterialExport_Load(object sender, EventArgs e)
+        private void frmMaterial_HoanVatTu_Load(object sender, EventArgs e)
         {
             try
             {

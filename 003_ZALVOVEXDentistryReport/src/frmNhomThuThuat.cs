@@ -21,7 +21,7 @@ namespace ZALVOVEX.Dentistry.Report
 
         #region Form load
 
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmNhomThuThuat_Load(object sender, EventArgs e)
         {
             try
             {

@@ -492,7 +492,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmPatientCosts_BacSi";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Doanh Thu Theo Bác Sĩ";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmPatientCosts_BacSi_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -37,7 +37,7 @@ namespace ZALVOVEX.Dentistry.Report
         /// <summary>
         /// Sự kiện load form
         /// </summary>
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmPatientCosts_BacSi_Load(object sender, EventArgs e)
         {
             try
             {

@@ -139,7 +139,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmPatientInfo_TiepNhan";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "In Phiếu - Tiếp Nhận Khách Hàng";
-            this.Load += new System.EventHandler(this.frmPatientInfo_Load);
+            this.Load += new System.EventHandler(this.frmPatientInfo_TiepNhan_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_TopRight.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.check_58.Properties)).EndInit();

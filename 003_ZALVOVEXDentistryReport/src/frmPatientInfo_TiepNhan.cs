@@ -27,7 +27,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
         //========
-        private void frmPatientInfo_Load(object sender, EventArgs e)
+        private void frmPatientInfo_TiepNhan_Load(object sender, EventArgs e)
         {
             try
             {

@@ -246,7 +246,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmPatientRepaid";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Trả Lại Tiền";
-            this.Load += new System.EventHandler(this.frmPatientCosts_Load);
+            this.Load += new System.EventHandler(this.frmPatientRepaid_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

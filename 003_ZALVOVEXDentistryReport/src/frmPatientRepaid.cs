@@ -32,7 +32,7 @@ namespace ZALVOVEX.Dentistry.Report
         #endregion
 
         #region ===========> EVENT FORM <===========
-        private void frmPatientCosts_Load(object sender, EventArgs e)
+        private void frmPatientRepaid_Load(object sender, EventArgs e)
         {
             try
             {

@@ -232,7 +232,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmPatient_Implant_List";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Bệnh Nhân Implant";
-            this.Load += new System.EventHandler(this.frmPatient_Load);
+            this.Load += new System.EventHandler(this.frmPatient_Implant_List_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_End.Properties.VistaTimeProperties)).EndInit();

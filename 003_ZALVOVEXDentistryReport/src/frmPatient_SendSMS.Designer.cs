@@ -326,7 +326,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmPatient_SendSMS";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Tin Nhắn Đã Gửi";
-            this.Load += new System.EventHandler(this.frmPatient_Load);
+            this.Load += new System.EventHandler(this.frmPatient_SendSMS_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChiNhanh.Properties)).EndInit();

@@ -31,7 +31,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
 
-        private void frmPatient_Load(object sender, EventArgs e)
+        private void frmPatient_SendSMS_Load(object sender, EventArgs e)
         {
             try
             {

@@ -198,7 +198,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmSalary";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Bảng Lương Nhân Viên";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmSalary_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

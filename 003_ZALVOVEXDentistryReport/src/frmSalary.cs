@@ -19,7 +19,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
 
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmSalary_Load(object sender, EventArgs e)
         {
             try
             {

@@ -273,7 +273,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmServiceCard";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Bán Thẻ Dịch Vụ";
-            this.Load += new System.EventHandler(this.frmMaterialExport_Load);
+            this.Load += new System.EventHandler(this.frmServiceCard_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_End.Properties.VistaTimeProperties)).EndInit();

@@ -20,7 +20,7 @@ namespace ZALVOVEX.Dentistry.Report
         }
 
         #region frmServiceCard_Log_Load
-        private void frmMaterialExport_Load(object sender, EventArgs e)
+        private void frmServiceCard_Log_Load(object sender, EventArgs e)
         {
             try
             {

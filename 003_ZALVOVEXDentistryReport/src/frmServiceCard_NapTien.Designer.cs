@@ -252,7 +252,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmServiceCard_NapTien";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Nạp Thêm Tiền Vào Thẻ";
-            this.Load += new System.EventHandler(this.frmMaterialExport_Load);
+            this.Load += new System.EventHandler(this.frmServiceCard_NapTien_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_Begin.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_End.Properties.VistaTimeProperties)).EndInit();

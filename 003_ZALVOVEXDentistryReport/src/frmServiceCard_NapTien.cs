@@ -21,7 +21,7 @@ namespace ZALVOVEX.Dentistry.Report
 
         #region LoadData
 
-        private void frmMaterialExport_Load(object sender, EventArgs e)
+        private void frmServiceCard_NapTien_Load(object sender, EventArgs e)
         {
             try
             {

@@ -48,7 +48,7 @@ namespace ZALVOVEX.Dentistry.Report
 
         #region Events
 
-        private void frmPatient_Load(object sender, EventArgs e)
+        private void frmTaxCode_Load(object sender, EventArgs e)
         {
             try
             {

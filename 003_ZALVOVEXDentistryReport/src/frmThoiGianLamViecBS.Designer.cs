@@ -267,7 +267,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmThoiGianLamViecBS";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Thời Gian Làm Việc";
-            this.Load += new System.EventHandler(this.frmPatientCosts_Load);
+            this.Load += new System.EventHandler(this.frmThoiGianLamViecBS_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

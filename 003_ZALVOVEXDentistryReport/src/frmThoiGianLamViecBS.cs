@@ -26,7 +26,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
 
-        private void frmPatientCosts_Load(object sender, EventArgs e)
+        private void frmThoiGianLamViecBS_Load(object sender, EventArgs e)
         {
             try
             {

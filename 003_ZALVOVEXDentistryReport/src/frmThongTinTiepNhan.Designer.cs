@@ -54,7 +54,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmThongTinTiepNhan";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "In - Thông Tin Tiếp Nhận";
-            this.Load += new System.EventHandler(this.frmPatientInfo_Load);
+            this.Load += new System.EventHandler(this.frmThongTinTiepNhan_Load);
             this.ResumeLayout(false);
 
         }

@@ -46,7 +46,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
         //========
-        private void frmPatientInfo_Load(object sender, EventArgs e)
+        private void frmThongTinTiepNhan_Load(object sender, EventArgs e)
         {
             try
             {

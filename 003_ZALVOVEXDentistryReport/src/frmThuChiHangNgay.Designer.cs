@@ -216,7 +216,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmThuChiHangNgay";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Thu Chi Hằng Ngày";
-            this.Load += new System.EventHandler(this.frmIncomeExpendOther_Load);
+            this.Load += new System.EventHandler(this.frmThuChiHangNgay_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

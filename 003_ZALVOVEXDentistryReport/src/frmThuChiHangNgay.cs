@@ -29,7 +29,7 @@ namespace ZALVOVEX.Dentistry.Report
         }
 
         //frm Load
-        private void frmIncomeExpendOther_Load(object sender, EventArgs e)
+        private void frmThuChiHangNgay_Load(object sender, EventArgs e)
         {
             try
             {

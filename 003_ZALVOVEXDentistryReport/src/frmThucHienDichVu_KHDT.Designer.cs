@@ -410,7 +410,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmThucHienDichVu_KHDT";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Khách Hàng Thực Hiện Dịch Vụ";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmThucHienDichVu_KHDT_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

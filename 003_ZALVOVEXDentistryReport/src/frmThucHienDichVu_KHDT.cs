@@ -33,7 +33,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
         #region Event
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmThucHienDichVu_KHDT_Load(object sender, EventArgs e)
         {
             try
             {

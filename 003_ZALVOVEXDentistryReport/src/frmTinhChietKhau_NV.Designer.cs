@@ -374,7 +374,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmTinhChietKhau_NV";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Tính % Chiết Khấu Nhân Viên";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmTinhChietKhau_NV_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.Report
         }
 
         #region Event Handles
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmTinhChietKhau_NV_Load(object sender, EventArgs e)
         {
             try
             {

@@ -343,7 +343,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmTongHopDoanhThu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Tổng Hợp Doanh Thu";
-            this.Load += new System.EventHandler(this.frmPatientDebt_Load);
+            this.Load += new System.EventHandler(this.frmTongHopDoanhThu_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

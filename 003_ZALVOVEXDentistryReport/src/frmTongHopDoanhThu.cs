@@ -33,7 +33,7 @@ namespace ZALVOVEX.Dentistry.Report
         #endregion
         #region Các sự kiện
 
-        private void frmPatientDebt_Load(object sender, EventArgs e)
+        private void frmTongHopDoanhThu_Load(object sender, EventArgs e)
         {
             try
             {

@@ -256,7 +256,7 @@ namespace ZALVOVEX.Dentistry.Report
             this.Name = "frmTongHopThuThuat";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Tổng Hợp Theo Thủ Thuật";
-            this.Load += new System.EventHandler(this.frmPatientCosts_DayAdmin_Load);
+            this.Load += new System.EventHandler(this.frmTongHopThuThuat_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -23,7 +23,7 @@ namespace ZALVOVEX.Dentistry.Report
             InitializeComponent();
         }
 
-        private void frmPatientCosts_DayAdmin_Load(object sender, EventArgs e)
+        private void frmTongHopThuThuat_Load(object sender, EventArgs e)
         {
             try
             {

@@ -102,7 +102,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Lý Do Bạn Muốn Xoá Hồ Sơ?";
-            this.Load += new System.EventHandler(this.frm_TemplatePrescriptions_Add_Load);
+            this.Load += new System.EventHandler(this.frmLyDoXoa_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_Name.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

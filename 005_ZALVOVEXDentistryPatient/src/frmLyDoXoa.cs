@@ -16,7 +16,7 @@ namespace ZALVOVEX.Dentistry.Patient
             InitializeComponent();
         }
 
-        private void frm_TemplatePrescriptions_Add_Load(object sender, EventArgs e)
+        private void frmLyDoXoa_Load(object sender, EventArgs e)
         {
             try
             {

@@ -2129,7 +2129,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.Name = "frm_BenhAn_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Thêm Mới Bệnh Án";
-            this.Load += new System.EventHandler(this.frm_Patient_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_BenhAn_AddEdit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.cbb_DoiTuong.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_LyDoVaoVien.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memo_QuaTrinhBenhLy.Properties)).EndInit();

@@ -170,7 +170,7 @@ namespace ZALVOVEX.Dentistry.Patient
             InitializeComponent();
         }
 
-        private void frm_Patient_AddEdit_Load(object sender, EventArgs e)
+        private void frm_BenhAn_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {

@@ -154,7 +154,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Lưu Mẫu Bệnh Án";
-            this.Load += new System.EventHandler(this.frm_TemplatePrescriptions_Add_Load);
+            this.Load += new System.EventHandler(this.frm_BenhAn_Temp_Add_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_Name.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChonMauBA.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.check_GhiDe.Properties)).EndInit();

@@ -31,7 +31,7 @@ namespace ZALVOVEX.Dentistry.Patient
 
         #endregion
 
-        private void frm_TemplatePrescriptions_Add_Load(object sender, EventArgs e)
+        private void frm_BenhAn_Temp_Add_Load(object sender, EventArgs e)
         {
             try
             {

@@ -208,7 +208,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Chọn Công Tác Điều Trị";
-            this.Load += new System.EventHandler(this.frm_TemplatePrescriptions_Add_Load);
+            this.Load += new System.EventHandler(this.frm_ChonCTDT_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_ThamMy)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_LanKham)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rSpin_Number)).EndInit();

@@ -239,7 +239,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Xóa Dữ Liệu Bệnh Nhân";
-            this.Load += new System.EventHandler(this.frm_TemplateOperation_Add_Load);
+            this.Load += new System.EventHandler(this.frm_DeleteData_Load);
             ((System.ComponentModel.ISupportInitialize)(this.check_2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_End.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_End.Properties)).EndInit();

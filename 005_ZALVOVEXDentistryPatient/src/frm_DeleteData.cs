@@ -23,7 +23,7 @@ namespace ZALVOVEX.Dentistry.Patient
         /// <summary>
         /// Presets the range to the whole current day, from midnight through 23:59:59.
         /// </summary>
-        private void frm_TemplateOperation_Add_Load(object sender, EventArgs e)
+        private void frm_DeleteData_Load(object sender, EventArgs e)
         {
             try
             {

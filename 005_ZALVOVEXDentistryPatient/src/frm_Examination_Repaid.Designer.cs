@@ -223,7 +223,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Trả Lại Tiền";
-            this.Load += new System.EventHandler(this.frm_TemplateOperation_Add_Load);
+            this.Load += new System.EventHandler(this.frm_Examination_Repaid_Load);
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_NguoiNhan.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.date_Create.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.date_Create.Properties)).EndInit();

@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Patient
 
         #region Method Events
 
-        private void frm_TemplateOperation_Add_Load(object sender, EventArgs e)
+        private void frm_Examination_Repaid_Load(object sender, EventArgs e)
         {
             try
             {

@@ -2595,7 +2595,7 @@ namespace ZALVOVEX.Dentistry.Patient {
             this.Name = "frm_Patient_Implant_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Bệnh Án Implant";
-            this.Load += new System.EventHandler(this.frm_Patient_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Patient_Implant_AddEdit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_KhopCan.Properties)).EndInit();
             this.groupBox_18.ResumeLayout(false);
             this.groupBox_18.PerformLayout();

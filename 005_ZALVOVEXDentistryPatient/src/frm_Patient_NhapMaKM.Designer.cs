@@ -235,7 +235,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Nhập Mã Khuyến Mãi Voucher";
-            this.Load += new System.EventHandler(this.frm_TemplateOperation_Add_Load);
+            this.Load += new System.EventHandler(this.frm_Patient_NhapMaKM_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_MaKM.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.spin_SoTienDung.Properties)).EndInit();
             this.panel1.ResumeLayout(false);

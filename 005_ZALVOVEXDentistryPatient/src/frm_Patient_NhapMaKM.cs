@@ -57,7 +57,7 @@ namespace ZALVOVEX.Dentistry.Patient
             InitializeComponent();
         }
 
-        private void frm_TemplateOperation_Add_Load(object sender, EventArgs e)
+        private void frm_Patient_NhapMaKM_Load(object sender, EventArgs e)
         {
             try
             {

@@ -163,7 +163,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Lưu Mẫu Lời Dặn Bác Sĩ";
-            this.Load += new System.EventHandler(this.frm_TemplatePrescriptions_Add_Load);
+            this.Load += new System.EventHandler(this.frm_TemplateLoiDan_Add_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_Name.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChonMauDon.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.check_GhiDe.Properties)).EndInit();

@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Patient
             InitializeComponent();
         }
 
-        private void frm_TemplatePrescriptions_Add_Load(object sender, EventArgs e)
+        private void frm_TemplateLoiDan_Add_Load(object sender, EventArgs e)
         {
             try
             {

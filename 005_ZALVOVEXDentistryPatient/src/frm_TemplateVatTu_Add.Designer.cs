@@ -159,7 +159,7 @@ namespace ZALVOVEX.Dentistry.Patient
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Lưu Nhóm Vật tư";
-            this.Load += new System.EventHandler(this.frm_TemplatePrescriptions_Add_Load);
+            this.Load += new System.EventHandler(this.frm_TemplateVatTu_Add_Load);
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChonMauDon.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.check_GhiDe.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.check_Moi.Properties)).EndInit();

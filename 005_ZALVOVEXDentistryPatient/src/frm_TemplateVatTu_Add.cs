@@ -31,7 +31,7 @@ namespace ZALVOVEX.Dentistry.Patient
             InitializeComponent();
         }
 
-        private void frm_TemplatePrescriptions_Add_Load(object sender, EventArgs e)
+        private void frm_TemplateVatTu_Add_Load(object sender, EventArgs e)
         {
             try
             {

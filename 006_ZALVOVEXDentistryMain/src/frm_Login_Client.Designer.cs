@@ -326,7 +326,7 @@ namespace ZALVOVEX.Dentistry.Main
             this.Name = "frm_Login_Client";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ĐĂNG NHẬP HỆ THỐNG";
-            this.Load += new System.EventHandler(this.frm_Login_Load);
+            this.Load += new System.EventHandler(this.frm_Login_Client_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_UserName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_Password.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.check_Remember.Properties)).EndInit();

@@ -34,7 +34,7 @@ namespace ZALVOVEX.Dentistry.Main
 
         #region Action
 
-        private void frm_Login_Load(object sender, EventArgs e)
+        private void frm_Login_Client_Load(object sender, EventArgs e)
         {
             try
             {

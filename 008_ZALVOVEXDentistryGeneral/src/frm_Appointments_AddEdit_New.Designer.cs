@@ -901,8 +901,8 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_Appointments_AddEdit_New";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "frm_Appointments_AddEdit";
-            this.Load += new System.EventHandler(this.frm_Appointments_AddEdit_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_Appointments_AddEdit_KeyDown);
+            this.Load += new System.EventHandler(this.frm_Appointments_AddEdit_New_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_Appointments_AddEdit_New_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_BacSi.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_BenhNhan.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbb_TrangThai.Properties)).EndInit();

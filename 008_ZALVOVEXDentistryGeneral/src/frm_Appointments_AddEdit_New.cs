@@ -30,7 +30,7 @@ namespace ZALVOVEX.Dentistry.General
             InitializeComponent();
         }
 
-        private void frm_Appointments_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Appointments_AddEdit_New_Load(object sender, EventArgs e)
         {
             try
             {
@@ -312,7 +312,7 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
 
-        private void frm_Appointments_AddEdit_KeyDown(object sender, KeyEventArgs e)
+        private void frm_Appointments_AddEdit_New_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {

@@ -662,8 +662,8 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_Appointments_AddEdit_TuVan";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "frm_Appointments_AddEdit";
-            this.Load += new System.EventHandler(this.frm_Appointments_AddEdit_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_Appointments_AddEdit_KeyDown);
+            this.Load += new System.EventHandler(this.frm_Appointments_AddEdit_TuVan_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_Appointments_AddEdit_TuVan_KeyDown);
             this.groupBox_BenhNhan.ResumeLayout(false);
             this.groupBox_BenhNhan.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.spin_Tuoi.Properties)).EndInit();

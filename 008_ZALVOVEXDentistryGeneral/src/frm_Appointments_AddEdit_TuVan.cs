@@ -29,7 +29,7 @@ namespace ZALVOVEX.Dentistry.General
             InitializeComponent();
         }
 
-        private void frm_Appointments_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Appointments_AddEdit_TuVan_Load(object sender, EventArgs e)
         {
             try
             {
@@ -549,7 +549,7 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
 
-        private void frm_Appointments_AddEdit_KeyDown(object sender, KeyEventArgs e)
+        private void frm_Appointments_AddEdit_TuVan_KeyDown(object sender, KeyEventArgs e)
         {            
             try
             {

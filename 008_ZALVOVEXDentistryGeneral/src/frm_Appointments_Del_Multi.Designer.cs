@@ -261,7 +261,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_Appointments_Del_Multi";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Xóa Lịch Hẹn";
-            this.Load += new System.EventHandler(this.frm_Del_Multi_Load);
+            this.Load += new System.EventHandler(this.frm_Appointments_Del_Multi_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChiNhanh.Properties)).EndInit();

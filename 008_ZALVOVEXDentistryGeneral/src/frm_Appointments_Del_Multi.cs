@@ -20,7 +20,7 @@ namespace ZALVOVEX.Dentistry.General
             InitializeComponent();
         }
 
-        private void frm_Del_Multi_Load(object sender, EventArgs e)
+        private void frm_Appointments_Del_Multi_Load(object sender, EventArgs e)
         {
             try
             {

@@ -30,7 +30,7 @@ namespace ZALVOVEX.Dentistry.General
 
         private int branchID = -1;
 
-        private void frm_Del_Multi_Load(object sender, EventArgs e)
+        private void frm_Appointments_Del_Multi_ChinhNha_Load(object sender, EventArgs e)
         {
             try
             {
@@ -55,7 +55,7 @@ namespace ZALVOVEX.Dentistry.General
                 date_EndDate.DateTime = new DateTime(dateFucus.Year, dateFucus.Month, dateFucus.Day, 23, 59, 59);
 
                 // Attached after load so that every later activation puts focus back on date_Day.
-                this.Activated += new System.EventHandler(this.frm_Del_Multi_Activated);
+                this.Activated += new System.EventHandler(this.frm_Appointments_Del_Multi_ChinhNha_Activated);
             }
             catch (Exception ex)
             {
@@ -63,7 +63,7 @@ namespace ZALVOVEX.Dentistry.General
             }
         }
 
-        private void frm_Del_Multi_Activated(object sender, EventArgs e)
+        private void frm_Appointments_Del_Multi_ChinhNha_Activated(object sender, EventArgs e)
         {
             try
             {

@@ -429,7 +429,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_Appointments_Export";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Xuất Lịch Hẹn";
-            this.Load += new System.EventHandler(this.frm_Del_Multi_Load);
+            this.Load += new System.EventHandler(this.frm_Appointments_Export_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_BacSi.Properties)).EndInit();

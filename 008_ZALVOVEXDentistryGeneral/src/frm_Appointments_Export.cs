@@ -22,7 +22,7 @@ namespace ZALVOVEX.Dentistry.General
 
         #region [FormLoad]
 
-        private void frm_Del_Multi_Load(object sender, EventArgs e)
+        private void frm_Appointments_Export_Load(object sender, EventArgs e)
         {
             try
             {

@@ -464,7 +464,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Padding = new System.Windows.Forms.Padding(5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "CRM - Quan Hệ Khách Hàng";
-            this.Load += new System.EventHandler(this.frm_Labo_Load);
+            this.Load += new System.EventHandler(this.frm_CRM_Load);
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
             this.xtraTabControl1.ResumeLayout(false);
             this.tab_TuVan_TaiPhong.ResumeLayout(false);

@@ -310,7 +310,7 @@ namespace ZALVOVEX.Dentistry.General
 		/// Runs on the form's Load event, so it always runs after the constructor has finished. The
 		/// handler name stands as it is; it is the method wired to this form's Load event.
 		/// </summary>
-		private void frm_Labo_Load(object sender, EventArgs e)
+		private void frm_CRM_Load(object sender, EventArgs e)
 		{
 			// Selects the first row of the reminder-time lookup, so the follow-up tab opens with a
 			// reminder period already chosen and does not start empty.

@@ -50,7 +50,7 @@ namespace ZALVOVEX.Dentistry.General
             InitializeComponent();
         }
 
-        private void frm_Labo_Load(object sender, EventArgs e)
+        private void frm_CSKH_Load(object sender, EventArgs e)
         {
             try
             {

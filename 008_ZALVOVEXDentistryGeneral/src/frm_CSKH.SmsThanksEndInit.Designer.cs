@@ -274,7 +274,7 @@ namespace ZALVOVEX.Dentistry.General
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "CHĂM SÓC KH";
-            this.Load += new System.EventHandler(this.frm_Labo_Load);
+            this.Load += new System.EventHandler(this.frm_CSKH_Load);
 
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemSpin_LichHen_Zalo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rComboBox_Type_LichHen_Zalo)).EndInit();

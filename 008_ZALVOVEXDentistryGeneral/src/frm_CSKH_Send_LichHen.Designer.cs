@@ -154,7 +154,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_CSKH_Send_LichHen";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Gửi Tin Nhắn SMS";
-            this.Load += new System.EventHandler(this.frm_Labo_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_CSKH_Send_LichHen_Load);
             ((System.ComponentModel.ISupportInitialize)(this.memo_Content.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

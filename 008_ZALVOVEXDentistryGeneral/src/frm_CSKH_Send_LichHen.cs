@@ -35,7 +35,7 @@ namespace ZALVOVEX.Dentistry.General
             InitializeComponent();
         }
 
-        private void frm_Labo_AddEdit_Load(object sender, EventArgs e)
+        private void frm_CSKH_Send_LichHen_Load(object sender, EventArgs e)
         {
             try
             {

@@ -205,7 +205,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_CSKH_Send_Other";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Gửi Tin Nhắn SMS";
-            this.Load += new System.EventHandler(this.frm_Labo_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_CSKH_Send_Other_Load);
             ((System.ComponentModel.ISupportInitialize)(this.memo_Content.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.check_SendList.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.check_SendNew.Properties)).EndInit();

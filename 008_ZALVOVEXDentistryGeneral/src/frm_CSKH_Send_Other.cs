@@ -20,7 +20,7 @@ namespace ZALVOVEX.Dentistry.General
             InitializeComponent();
         }
 
-        private void frm_Labo_AddEdit_Load(object sender, EventArgs e)
+        private void frm_CSKH_Send_Other_Load(object sender, EventArgs e)
         {
             try
             {

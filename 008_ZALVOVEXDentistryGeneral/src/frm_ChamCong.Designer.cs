@@ -96,7 +96,7 @@ namespace ZALVOVEX.Dentistry.General
 
         #region Private void
 
-        private void frm_Labo_Load(object sender, EventArgs e)
+        private void frm_ChamCong_Load(object sender, EventArgs e)
         {
 
             try

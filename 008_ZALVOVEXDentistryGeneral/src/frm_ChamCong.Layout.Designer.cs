@@ -1594,7 +1594,7 @@ namespace ZALVOVEX.Dentistry.General
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "CHẤM CÔNG";
-            this.Load += new System.EventHandler(this.frm_Labo_Load);
+            this.Load += new System.EventHandler(this.frm_ChamCong_Load);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.panel3.ResumeLayout(false);

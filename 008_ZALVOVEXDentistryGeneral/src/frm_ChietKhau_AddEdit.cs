@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.General
         }
 
         #region "Load"
-        private void frm_Operation_AddEdit_Load(object sender, EventArgs e)
+        private void frm_ChietKhau_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {
@@ -719,7 +719,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_ChietKhau_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "frm_Operation_AddEdit";
-            this.Load += new System.EventHandler(this.frm_Operation_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_ChietKhau_AddEdit_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cbb_Type.Properties)).EndInit();

@@ -2135,7 +2135,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Padding = new System.Windows.Forms.Padding(5, 4, 2, 2);
             this.ShowIcon = false;
             this.Text = "ĐƠN THUỐC QG";
-            this.Load += new System.EventHandler(this.frm_DonThuoc_Load);
+            this.Load += new System.EventHandler(this.frm_DonThuocQG_Load);
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
             this.xtraTabControl1.ResumeLayout(false);
             this.tab_DonThuoc.ResumeLayout(false);

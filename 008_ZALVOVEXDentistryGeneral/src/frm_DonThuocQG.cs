@@ -213,7 +213,7 @@ namespace ZALVOVEX.Dentistry.General
             gridView_DonThuoc.DoubleClick += new EventHandler(gridView_DonThuoc_DoubleClick);
         }
 
-        private void frm_DonThuoc_Load(object sender, EventArgs e)
+        private void frm_DonThuocQG_Load(object sender, EventArgs e)
         {
             try
             {

@@ -170,7 +170,7 @@ namespace ZALVOVEX.Dentistry.General
 
         #region Event
 
-        private void frm_Prescriptions_AddEdit_Load(object sender, EventArgs e)
+        private void frm_DonThuocQG_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {

@@ -1198,7 +1198,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_HoaDon";
             this.Text = "HOÁ ĐƠN ĐIỆN TỬ";
             this.Controls.Add(this.xtraTabControl1);
-            this.Load += new System.EventHandler(this.frm_DonThuoc_Load);
+            this.Load += new System.EventHandler(this.frm_HoaDon_Load);
             this.ResumeLayout(false);
         }
     }

@@ -389,7 +389,7 @@ namespace ZALVOVEX.Dentistry.General
         /// Order matters here. The lookup indexes are set first, then both data sets are bound,
         /// then the saved splitter position is restored.
         /// </summary>
-        private void frm_DonThuoc_Load(object sender, EventArgs e)
+        private void frm_HoaDon_Load(object sender, EventArgs e)
         {
             try
             {

@@ -661,7 +661,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Controls.Add(this.labelControl2);
             this.Controls.Add(this.panel_Patient);
             this.Load += new System.EventHandler(this.frm_HoaDon_AddEdit_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_Appointments_AddEdit_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_HoaDon_AddEdit_KeyDown);
             this.ResumeLayout(false);
         }
     }

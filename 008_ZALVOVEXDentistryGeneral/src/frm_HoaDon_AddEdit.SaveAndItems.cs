@@ -214,7 +214,7 @@ namespace ZALVOVEX.Dentistry.General
         /// <summary>
         /// Escape closes the form with Cancel, so the caller does not save anything.
         /// </summary>
-        private void frm_Appointments_AddEdit_KeyDown(object sender, KeyEventArgs e)
+        private void frm_HoaDon_AddEdit_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {

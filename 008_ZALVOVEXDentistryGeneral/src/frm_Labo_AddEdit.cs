@@ -321,7 +321,7 @@ namespace ZALVOVEX.Dentistry.General
             lookUp_BacSi.Text = "";
         }
 
-        private void frm_Appointments_AddEdit_KeyDown(object sender, KeyEventArgs e)
+        private void frm_Labo_AddEdit_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {

@@ -1046,7 +1046,7 @@ namespace ZALVOVEX.Dentistry.General
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "frm_Appointments_AddEdit";
             this.Load += new System.EventHandler(this.frm_Labo_AddEdit_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_Appointments_AddEdit_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_Labo_AddEdit_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_BacSi.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_BenhNhan.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memo_GhiChu.Properties)).EndInit();

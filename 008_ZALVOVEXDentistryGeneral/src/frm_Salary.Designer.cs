@@ -948,7 +948,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_Salary";
             this.Text = "TÍNH LƯƠNG";
             this.Controls.Add(this.xtraTabControl1);
-            this.Load += new System.EventHandler(this.frm_Labo_Load);
+            this.Load += new System.EventHandler(this.frm_Salary_Load);
             this.ResumeLayout(false);
         }
     }

@@ -168,7 +168,7 @@ namespace ZALVOVEX.Dentistry.General
             InitializeComponent();
         }
 
-        private void frm_Labo_Load(object sender, EventArgs e)
+        private void frm_Salary_Load(object sender, EventArgs e)
         {
             try
             {

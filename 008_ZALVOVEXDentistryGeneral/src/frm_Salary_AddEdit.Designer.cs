@@ -1550,7 +1550,7 @@ namespace ZALVOVEX.Dentistry.General {
             this.Name = "frm_Salary_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "frm_ExpendSalay_AddEdit";
-            this.Load += new System.EventHandler(this.frm_ExpendSalay_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_Salary_AddEdit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.date_KyChi.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.date_KyChi.Properties)).EndInit();
             this.groupbox_0.ResumeLayout(false);

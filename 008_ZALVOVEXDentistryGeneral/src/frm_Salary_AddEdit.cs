@@ -33,7 +33,7 @@ namespace ZALVOVEX.Dentistry.General
         /// anything. An existing record therefore shows its stored results unchanged until one of
         /// the inputs is edited.
         /// </summary>
-        private void frm_ExpendSalay_AddEdit_Load(object sender, EventArgs e)
+        private void frm_Salary_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {

@@ -980,7 +980,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_SaleCTV";
             this.Text = "SALE - CTV";
             this.Controls.Add(this.splitContainerControl1);
-            this.Load += new System.EventHandler(this.frm_Combo_Load);
+            this.Load += new System.EventHandler(this.frm_SaleCTV_Load);
             this.ResumeLayout(false);
         }
     }

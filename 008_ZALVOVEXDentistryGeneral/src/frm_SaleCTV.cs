@@ -387,7 +387,7 @@ namespace ZALVOVEX.Dentistry.General
         /// An ItemIndex below 0 means nothing is selected. Only the lookups on the active tab are
         /// moved to the first entry.
         /// </summary>
-        void frm_Combo_Load(object sender, EventArgs e)
+        void frm_SaleCTV_Load(object sender, EventArgs e)
         {
             if (xtraTabControl1.SelectedTabPage == tab_Sale)
             {
@@ -429,7 +429,7 @@ namespace ZALVOVEX.Dentistry.General
                 if (_flag_Search)
                     return;
 
-                // These are the same defaults as in frm_Combo_Load, so a lookup left with no
+                // These are the same defaults as in frm_SaleCTV_Load, so a lookup left with no
                 // selection gets its first entry before the reload reads it.
                 if (xtraTabControl1.SelectedTabPage == tab_Sale)
                 {

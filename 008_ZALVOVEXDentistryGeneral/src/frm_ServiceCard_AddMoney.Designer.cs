@@ -250,7 +250,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Name = "frm_ServiceCard_AddMoney";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Nạp Thêm Tiền Vào Thẻ";
-            this.Load += new System.EventHandler(this.frm_ServiceCard_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_ServiceCard_AddMoney_Load);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_TheDichVu.Properties)).EndInit();

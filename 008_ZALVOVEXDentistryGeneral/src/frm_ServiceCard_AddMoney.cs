@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.General
             InitializeComponent();
         }
 
-        private void frm_ServiceCard_AddEdit_Load(object sender, EventArgs e)
+        private void frm_ServiceCard_AddMoney_Load(object sender, EventArgs e)
         {
             try
             {

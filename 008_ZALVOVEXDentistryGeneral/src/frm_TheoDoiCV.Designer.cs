@@ -1146,7 +1146,7 @@ namespace ZALVOVEX.Dentistry.General
             this.Padding = new System.Windows.Forms.Padding(5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Theo Dõi Công Việc";
-            this.Load += new System.EventHandler(this.frm_Labo_Load);
+            this.Load += new System.EventHandler(this.frm_TheoDoiCV_Load);
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
             this.xtraTabControl1.ResumeLayout(false);
             this.tab_TheoDoiCV.ResumeLayout(false);

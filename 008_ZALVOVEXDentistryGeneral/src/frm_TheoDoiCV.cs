@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.General
             Contructor();
         }
 
-        private void frm_Labo_Load(object sender, EventArgs e)
+        private void frm_TheoDoiCV_Load(object sender, EventArgs e)
         {
             // Selecting the first item fires EditValueChanged on the settings lookup, which loads
             // that branch's settings.

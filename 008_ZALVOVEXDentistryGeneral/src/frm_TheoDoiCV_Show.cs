@@ -39,7 +39,7 @@ namespace ZALVOVEX.Dentistry.General
         /// failing setting (a bad colour, number or boolean) jumps to the catch, so the settings
         /// after it keep their designer defaults and no timer is started.
         /// </summary>
-        private void frm_Operation_AddEdit_Load(object sender, EventArgs e)
+        private void frm_TheoDoiCV_Show_Load(object sender, EventArgs e)
         {
             try
             {

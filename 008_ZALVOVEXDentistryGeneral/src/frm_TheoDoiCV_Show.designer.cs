@@ -247,7 +247,7 @@ namespace ZALVOVEX.Dentistry.General
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "LỊCH CÔNG VIỆC";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.frm_Operation_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_TheoDoiCV_Show_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_CongViec)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_CongViec)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit9)).EndInit();

@@ -332,7 +332,7 @@ namespace ZALVOVEX.Dentistry.Management.User
             this.Name = "frm_AddEdit_GroupRight";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Thêm Nhóm Quyền";
-            this.Load += new System.EventHandler(this.frm_AddEdit_User_Load);
+            this.Load += new System.EventHandler(this.frm_AddEdit_GroupRight_Load);
             ((System.ComponentModel.ISupportInitialize)(this.txt_GroupName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();

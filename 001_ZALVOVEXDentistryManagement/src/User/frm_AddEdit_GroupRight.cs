@@ -23,7 +23,7 @@ namespace ZALVOVEX.Dentistry.Management.User
             InitializeComponent();
         }
 
-        private void frm_AddEdit_User_Load(object sender, EventArgs e)
+        private void frm_AddEdit_GroupRight_Load(object sender, EventArgs e)
         {
             try
             {

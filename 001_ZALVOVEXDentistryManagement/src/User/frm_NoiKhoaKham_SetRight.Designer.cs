@@ -131,7 +131,7 @@ namespace ZALVOVEX.Dentistry.Management.User
             this.MinimizeBox = false;
             this.Name = "frm_NoiKhoaKham_SetRight";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Load += new System.EventHandler(this.frm_Poll_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_NoiKhoaKham_SetRight_Load);
             ((System.ComponentModel.ISupportInitialize)(this.listbox_NoiKham)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.listbox_Khoa)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.check_All.Properties)).EndInit();

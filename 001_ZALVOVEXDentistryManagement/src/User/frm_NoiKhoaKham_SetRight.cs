@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Management.User
             InitializeComponent();
         }
 
-        private void frm_Poll_AddEdit_Load(object sender, EventArgs e)
+        private void frm_NoiKhoaKham_SetRight_Load(object sender, EventArgs e)
         {
             try
             {

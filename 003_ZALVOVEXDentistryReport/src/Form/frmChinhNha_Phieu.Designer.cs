@@ -145,7 +145,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmChinhNha_Phieu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "In - Phiếu Hẹn Chỉnh Nha";
-            this.Load += new System.EventHandler(this.frmExaminationCosts_Load);
+            this.Load += new System.EventHandler(this.frmChinhNha_Phieu_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txt_CodeNumber.Properties)).EndInit();

@@ -29,7 +29,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             InitializeComponent();
         }
 
-        private void frmExaminationCosts_Load(object sender, EventArgs e)
+        private void frmChinhNha_Phieu_Load(object sender, EventArgs e)
         {
             try
             {

@@ -359,7 +359,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             }
         }
 
-        private void frm_KeyDown(object sender, KeyEventArgs e)
+        private void frmEmployee_Exam_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {
@@ -437,7 +437,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 this.cbb_Quy.Enabled = false;
                 this.date_Nam.Enabled = false;
                 this.date_Thang.Focus();
-                this.KeyDown += new KeyEventHandler(this.frm_KeyDown);
+                this.KeyDown += new KeyEventHandler(this.frmEmployee_Exam_KeyDown);
             }
             catch (Exception exception)
             {

@@ -379,7 +379,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmEmployee_Exam_Oper";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Tổng % Bác Sĩ Thủ Thuật";
-            this.Load += new System.EventHandler(this.frmEmployee_Exam_Load);
+            this.Load += new System.EventHandler(this.frmEmployee_Exam_Oper_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checklist_NhomThuThuat)).EndInit();

@@ -37,7 +37,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
 
         #region Các hàm của "frm"
 
-        private void frmEmployee_Exam_Load(object sender, EventArgs e)
+        private void frmEmployee_Exam_Oper_Load(object sender, EventArgs e)
         {
             try
             {

@@ -393,7 +393,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmEmployee_SaleCTV";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Tổng % NV Sale/CTV";
-            this.Load += new System.EventHandler(this.frmEmployee_Consult_Load);
+            this.Load += new System.EventHandler(this.frmEmployee_SaleCTV_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txt_Search.Properties)).EndInit();

@@ -53,7 +53,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
         /// <summary>
         /// Load - Khoi tao
         /// </summary>
-        private void frmEmployee_Consult_Load(object sender, EventArgs e)
+        private void frmEmployee_SaleCTV_Load(object sender, EventArgs e)
         {
             try
             {
@@ -127,7 +127,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                 date_Thang.Focus();
 
                 // Register event KeyDown of form
-                this.KeyDown += new KeyEventHandler(this.frm_KeyDown);
+                this.KeyDown += new KeyEventHandler(this.frmEmployee_SaleCTV_KeyDown);
             }
             catch (Exception ex)
             {
@@ -140,7 +140,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frm_KeyDown(object sender, KeyEventArgs e)
+        private void frmEmployee_SaleCTV_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {

@@ -23,7 +23,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             InitializeComponent();
         }
 
-        private void frmEmployee_Consult_Load(object sender, EventArgs e)
+        private void frmEmployee_SaleCTV_Sum_Load(object sender, EventArgs e)
         {
             try
             {

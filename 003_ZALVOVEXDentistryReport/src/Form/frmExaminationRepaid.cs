@@ -31,7 +31,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             InitializeComponent();
         }
 
-        private void frmExaminationCosts_Load(object sender, EventArgs e)
+        private void frmExaminationRepaid_Load(object sender, EventArgs e)
         {
             try
             {
@@ -117,7 +117,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmExaminationRepaid";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "In - Phiếu Trả Lại Tiền";
-            this.Load += new EventHandler(this.frmExaminationCosts_Load);
+            this.Load += new EventHandler(this.frmExaminationRepaid_Load);
             this.ResumeLayout(false);
         }
     }

@@ -85,7 +85,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmExamination_Quatation";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "In - Bảng Báo Giá";
-            this.Load += new System.EventHandler(this.frmExamination_Prescriptions_Load);
+            this.Load += new System.EventHandler(this.frmExamination_Quatation_Load);
             this.panel_Top.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.check_USD.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.check_VND.Properties)).EndInit();

@@ -50,7 +50,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
 
         #region Events
 
-        private void frmExamination_Prescriptions_Load(object sender, EventArgs e)
+        private void frmExamination_Quatation_Load(object sender, EventArgs e)
         {
             try
             {

@@ -275,7 +275,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmHoaDon_Ghi";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "In - Ghi Hóa Đơn GTGT";
-            this.Load += new System.EventHandler(this.frmExaminationCosts_Load);
+            this.Load += new System.EventHandler(this.frmHoaDon_Ghi_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txt_DonVi.Properties)).EndInit();

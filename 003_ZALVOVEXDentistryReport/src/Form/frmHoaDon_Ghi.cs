@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
         #endregion
 
         #region Methods
-        private void frmExaminationCosts_Load(object sender, EventArgs e)
+        private void frmHoaDon_Ghi_Load(object sender, EventArgs e)
         {
             try
             {

@@ -304,7 +304,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmPatient_HoSoBenhAn";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "In - Phiếu Khám, Hồ Sơ Bệnh Án";
-            this.Load += new System.EventHandler(this.frmPatientPlan_Load);
+            this.Load += new System.EventHandler(this.frmPatient_HoSoBenhAn_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

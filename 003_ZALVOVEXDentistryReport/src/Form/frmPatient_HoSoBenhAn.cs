@@ -25,7 +25,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             InitializeComponent();
         }
 
-        private void frmPatientPlan_Load(object sender, EventArgs e)
+        private void frmPatient_HoSoBenhAn_Load(object sender, EventArgs e)
         {
             try
             {

@@ -53,7 +53,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmPatient_HoSoBenhAn_NgoaiTru";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "In - Bệnh Án Ngoại Trú";
-            this.Load += new System.EventHandler(this.frmPatientPlan_Load);
+            this.Load += new System.EventHandler(this.frmPatient_HoSoBenhAn_NgoaiTru_Load);
             this.ResumeLayout(false);
 
         }

@@ -36,7 +36,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
         #endregion
 
         #region ----- Event -----
-        private void frmPatientPlan_Load(object sender, EventArgs e)
+        private void frmPatient_HoSoBenhAn_NgoaiTru_Load(object sender, EventArgs e)
         {
             try
             {

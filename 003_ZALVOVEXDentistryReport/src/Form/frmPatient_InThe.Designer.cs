@@ -53,7 +53,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmPatient_InThe";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "In - In Mã Vạch Khách Hàng";
-            this.Load += new System.EventHandler(this.frmPatientPlan_Load);
+            this.Load += new System.EventHandler(this.frmPatient_InThe_Load);
             this.ResumeLayout(false);
 
         }

@@ -22,7 +22,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             InitializeComponent();
         }
 
-        private void frmPatientPlan_Load(object sender, EventArgs e)
+        private void frmPatient_InThe_Load(object sender, EventArgs e)
         {
             try
             {

@@ -40,7 +40,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmPhieuDatMuaVL";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "In - Phiếu Đặt Mua Vật Tư";
-            this.Load += new System.EventHandler(this.frmExamination_Prescriptions_Load);
+            this.Load += new System.EventHandler(this.frmPhieuDatMuaVL_Load);
             this.ResumeLayout(false);
 
         }

@@ -35,7 +35,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             InitializeComponent();
         }
 
-        private void frmExamination_Prescriptions_Load(object sender, EventArgs e)
+        private void frmPhieuDatMuaVL_Load(object sender, EventArgs e)
         {
             try
             {

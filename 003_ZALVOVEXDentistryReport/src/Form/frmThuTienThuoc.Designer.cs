@@ -331,7 +331,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
             this.Name = "frmThuTienThuoc";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo - Thu Tiền Thuốc";
-            this.Load += new System.EventHandler(this.frmEmployee_Exam_Load);
+            this.Load += new System.EventHandler(this.frmThuTienThuoc_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Top.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.check_TheoQuy.Properties)).EndInit();

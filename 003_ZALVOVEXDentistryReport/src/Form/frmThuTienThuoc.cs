@@ -26,7 +26,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
 
         #region Load
 
-        private void frmEmployee_Exam_Load(object sender, EventArgs e)
+        private void frmThuTienThuoc_Load(object sender, EventArgs e)
         {
             try
             {

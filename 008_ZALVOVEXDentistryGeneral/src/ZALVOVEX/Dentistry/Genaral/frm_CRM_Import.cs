@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.Genaral
             InitializeComponent();
         }
 
-        private void frm_Maketing_Import_Load(object sender, EventArgs e)
+        private void frm_CRM_Import_Load(object sender, EventArgs e)
         { 
 
           

@@ -173,7 +173,7 @@ namespace ZALVOVEX.Dentistry.Genaral
             this.Name = "frm_Maketing_Import";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Import dữ liệu Từ Excel";
-            this.Load += new System.EventHandler(this.frm_Maketing_Import_Load);
+            this.Load += new System.EventHandler(this.frm_CSKH_Import_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -28,7 +28,7 @@ namespace ZALVOVEX.Dentistry.Genaral
         public delegate void DelegateImport(string[] arrs);
         public DelegateImport delegateImport;
 
-        private void frm_Maketing_Import_Load(object sender, EventArgs e)
+        private void frm_CSKH_Import_Load(object sender, EventArgs e)
         {
             
         }

@@ -1781,7 +1781,7 @@ namespace ZALVOVEX.Dentistry.Genaral
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "KÊ ĐƠN THUỐC";
-            this.Load += new System.EventHandler(this.frm_Prescriptions_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_DonThuocQG_AddEdit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.date_NgayKe.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.date_NgayKe.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChonMauDon.Properties)).EndInit();

@@ -167,7 +167,7 @@ namespace ZALVOVEX.Dentistry.Genaral
             InitializeComponent();
         }
 
-        private void frm_Prescriptions_AddEdit_Load(object sender, EventArgs e)
+        private void frm_DonThuocQG_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {

@@ -357,7 +357,7 @@ namespace ZALVOVEX.Dentistry.Genaral
             this.Name = "frm_SaleCTV_Group_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "frm_Operation_AddEdit";
-            this.Load += new System.EventHandler(this.frm_Operation_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_SaleCTV_Group_AddEdit_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_ChiNhanh.Properties)).EndInit();

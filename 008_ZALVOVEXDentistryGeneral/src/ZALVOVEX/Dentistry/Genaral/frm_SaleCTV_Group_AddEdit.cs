@@ -29,7 +29,7 @@ namespace ZALVOVEX.Dentistry.Genaral
             InitializeComponent();
         }
 
-        private void frm_Operation_AddEdit_Load(object sender, EventArgs e)
+        private void frm_SaleCTV_Group_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {

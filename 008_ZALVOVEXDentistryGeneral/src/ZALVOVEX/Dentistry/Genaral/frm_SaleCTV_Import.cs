@@ -37,7 +37,7 @@ namespace ZALVOVEX.Dentistry.Genaral
             set { kv = value; }
         }
 
-        private void frm_Maketing_Import_Load(object sender, EventArgs e)
+        private void frm_SaleCTV_Import_Load(object sender, EventArgs e)
         {
         }
         private void btn_Browse_Click(object sender, EventArgs e)

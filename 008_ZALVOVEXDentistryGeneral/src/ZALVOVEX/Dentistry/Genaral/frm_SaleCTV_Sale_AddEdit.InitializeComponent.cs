@@ -1406,7 +1406,7 @@ namespace ZALVOVEX.Dentistry.Genaral
             this.Name = "frm_SaleCTV_Sale_AddEdit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Chọn Dịch Vụ";
-            this.Load += new System.EventHandler(this.frm_Operation_AddEdit_Load);
+            this.Load += new System.EventHandler(this.frm_SaleCTV_Sale_AddEdit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.popupContainer_Filter)).EndInit();
             this.popupContainer_Filter.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl_Filter)).EndInit();

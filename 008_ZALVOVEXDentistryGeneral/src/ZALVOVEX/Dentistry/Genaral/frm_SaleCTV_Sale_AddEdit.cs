@@ -109,7 +109,7 @@ namespace ZALVOVEX.Dentistry.Genaral
         /// exception is caught and reported through ShowMessageBox_ErrorCode, so the form can open
         /// with only part of its fields filled.
         /// </summary>
-        private void frm_Operation_AddEdit_Load(object sender, EventArgs e)
+        private void frm_SaleCTV_Sale_AddEdit_Load(object sender, EventArgs e)
         {
             try
             {
