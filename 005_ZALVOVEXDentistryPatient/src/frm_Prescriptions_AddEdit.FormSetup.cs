@@ -19,7 +19,7 @@ namespace ZALVOVEX.Dentistry.Patient
 {
     public partial class frm_Prescriptions_AddEdit : DevExpress.XtraEditors.XtraForm
     {
-        void set_ContextMenuStrip_Vatlieu_Thuoc()
+        void Prescriptions_AddEdit_LoadForm()
         {
             string macDinh = Utils.GetXMLElement("frm_Prescriptions_AddEdit_cbb_Type_MaDon", "configDefault.xml");
             if (macDinh != null)

@@ -47,7 +47,7 @@ namespace ZALVOVEX.Dentistry.Patient
         {
             try
             {
-                set_ContextMenuStrip_Vatlieu_Thuoc();
+                Prescriptions_AddEdit_LoadForm();
             }
             catch (Exception ex)
             {
