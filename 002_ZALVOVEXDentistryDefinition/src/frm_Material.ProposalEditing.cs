@@ -123,7 +123,7 @@ namespace ZALVOVEX.Dentistry.Definition
                 GridHitInfo info = gridView_DeXuat.CalcHitInfo((e as MouseEventArgs).Location);
                 if (info.InRowCell)
                 {
-                    btn_Edit_CacLanNhap_Click(null, null);
+                    btn_Edit_DeXuat_Click(null, null);
                 }
             }
             catch (Exception ex)

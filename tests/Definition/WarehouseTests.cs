@@ -302,6 +302,22 @@ namespace Dentistry.Tests.Definition
         }
 
         [Fact]
+        public void ProposalDoubleClicked_OpensThatProposalsEditor()
+        {
+            Sql("insert into t_material_propose (ProposeCode, DatePropose, EmployeeID, BranchID) values ('DX9202', now(), 1, 9)");
+            TestSession.LogIn();
+            frm_Material form = Ui.Show(new frm_Material());
+            Ui.Get<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(form, "tab_Propose");
+            GridView proposals = Ui.Get<GridView>(form, "gridView_DeXuat");
+            int handle = Enumerable.Range(0, proposals.RowCount).First(h => proposals.GetRowCellValue(h, "ProposeCode").ToString() == "DX9202");
+            string opened = null;
+            Ui.WhenShown<frm_Material_Propose>(d => { opened = d.recordMaterialAdded.ProposeCode; d.Close(); });
+            UserInput.ClickCell(proposals, handle, proposals.Columns["ProposeCode"], twice: true);
+            Assert.Equal("DX9202", opened);
+            form.Dispose();
+        }
+
+        [Fact]
         public void NewProposal_IsCountedAndShownWithItsLinesAndTotal()
         {
             TestSession.LogIn();

@@ -17,11 +17,11 @@ namespace Dentistry.Tests
     /// </summary>
     public static class UserInput
     {
-        const int WM_KEYDOWN = 0x100, WM_KEYUP = 0x101, WM_CHAR = 0x102, WM_MOUSEMOVE = 0x200, WM_LBUTTONDOWN = 0x201, WM_LBUTTONUP = 0x202, MK_LBUTTON = 1;
+        const int WM_KEYDOWN = 0x100, WM_KEYUP = 0x101, WM_CHAR = 0x102, WM_MOUSEMOVE = 0x200, WM_LBUTTONDOWN = 0x201, WM_LBUTTONUP = 0x202, WM_LBUTTONDBLCLK = 0x203, MK_LBUTTON = 1;
         static readonly MethodInfo WndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
 
         /// <summary>A left click at a point of a control (its client coordinates), on the innermost control shown there.</summary>
-        public static void Click(Control control, Point point)
+        public static void Click(Control control, Point point, bool twice = false)
         {
             Control target = control;
             for (Control child = target.GetChildAtPoint(point, GetChildAtPointSkip.Invisible); child != null; child = target.GetChildAtPoint(point, GetChildAtPointSkip.Invisible))
@@ -34,6 +34,12 @@ namespace Dentistry.Tests
             Send(target, WM_MOUSEMOVE, IntPtr.Zero, where);
             Send(target, WM_LBUTTONDOWN, (IntPtr)MK_LBUTTON, where);
             Send(target, WM_LBUTTONUP, IntPtr.Zero, where);
+            if (twice)
+            {
+                // the second press of a double click comes as its own message
+                Send(target, WM_LBUTTONDBLCLK, (IntPtr)MK_LBUTTON, where);
+                Send(target, WM_LBUTTONUP, IntPtr.Zero, where);
+            }
             Application.DoEvents();
         }
 
@@ -43,11 +49,12 @@ namespace Dentistry.Tests
             Click(control, new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2));
         }
 
-        /// <summary>Clicks a grid cell once the grid shows it.</summary>
-        public static void ClickCell(GridView view, int rowHandle, GridColumn column)
+        /// <summary>Clicks (or double-clicks) a grid cell once the grid shows it.</summary>
+        public static void ClickCell(GridView view, int rowHandle, GridColumn column, bool twice = false)
         {
             Ui.WaitFor(() => view.GetViewInfo().GetGridCellInfo(rowHandle, column) != null, "the cell " + column.FieldName + " on screen");
-            Click(view.GridControl, view.GetViewInfo().GetGridCellInfo(rowHandle, column).Bounds);
+            Rectangle bounds = view.GetViewInfo().GetGridCellInfo(rowHandle, column).Bounds;
+            Click(view.GridControl, new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2), twice);
         }
 
         /// <summary>Clicks a grid cell, types text into the editor it opens and presses Enter.</summary>
