@@ -63,6 +63,14 @@ namespace ZALVOVEX.Dentistry.Patient
                     dataRow["ExaminationDate"] = dlg.recordMater.ID_Exam == null ? "" : dlg.recordMater.t_examination.ExaminationDate.ToString("dd/MM/yyyy HH:mm");
 
                     var material_export_parent = DataLinq.entities.t_material_export_parent.Where(a => a.IDExamMater == dlg.recordMater.ExamMarID).FirstOrDefault();
+                    // A use record saved without an export slip gets one here, as a new record
+                    // does in btn_Add_VatTu_Click: the exports below are filed under it, and a
+                    // delete gives them back to stock through it.
+                    if (material_export_parent == null)
+                    {
+                        material_export_parent = new t_material_export_parent { BranchID = dlg.branchID, Code = CreateExportCode(), PatientID = dlg.recordMater.PatientID, IDExamMater = dlg.recordMater.ExamMarID };
+                        DataLinq.entities.t_material_export_parent.AddObject(material_export_parent);
+                    }
                     if (material_export_parent != null)
                     {
                         material_export_parent.Notes = dlg.recordMater.GhiChu;

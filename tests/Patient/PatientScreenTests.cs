@@ -819,5 +819,37 @@ namespace Dentistry.Tests.Patient
             Assert.Contains(Ui.Messages, m => m.StartsWith("Đã sửa số liệu của 1 / "));
             form.Close();
         }
+
+        #region Material edit and payment (issue 43)
+
+        [Fact]
+        public void MaterialsEdit_OfAUseRecordWithoutAnExportSlip_IsSavedWithItsExportUnderANewSlip()
+        {
+            long id = NewPatient("Trịnh Văn Phiếu", "0912000125");
+            long unit = General.GeneralData.Exec("insert into t_material_unit (UnitName) values ('Gói')");
+            long gauze = General.GeneralData.Exec("insert into t_material (MaterialCode, MaterialName, UnitID) values (@p0, 'Bông gạc', @p1)", "VTC" + id, unit);
+            long added = General.GeneralData.Exec("insert into t_material_added (AddedCode, BranchID, DateAdded) values (@p0, 9, now())", "NKC" + id);
+            long lot = General.GeneralData.Exec("insert into t_material_added_detail (AddedID, MaterialID, SL_Nhap, SL_Xuat, Gia, Empty) values (@p0, @p1, 5, 0, 20000, 0)", added, gauze);
+            // a use record with no export slip (t_material_export_parent) of its own
+            long use = General.GeneralData.Exec("insert into t_examination_material (MaXuat, PatientID, NgayDung, EmployeeID) values (@p0, @p1, now(), 1)", "XC" + id, id);
+            var form = Open(id);
+            ShowTab(form, "tab_VatLieu");
+            var visits = Ui.Get<GridView>(form, "gridView_VatTu");
+            visits.FocusedRowHandle = 0;
+            visits.SelectRow(0);
+            Ui.WhenShown<frm_VatTu_AddEdit>(d =>
+            {
+                Ui.Click(d, "btn_Add_Click");
+                Ui.Get<GridView>(d, "gridView_VatTu").SetRowCellValue(0, "MaterialID", gauze);
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "btn_Edit_VatTu_Click");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(1m, Convert.ToDecimal(Scalar("select SL_Xuat from t_material_added_detail where ID = " + lot)));
+            Assert.Equal(1L, Convert.ToInt64(General.GeneralData.Scalar("select count(*) from t_material_export e join t_material_export_parent p on p.ID = e.ID_Parent where p.IDExamMater = @p0", use)));
+            Close(form);
+        }
+
+        #endregion
     }
 }
