@@ -113,10 +113,10 @@ namespace ZALVOVEX.Dentistry.Patient
                     lb_ChiPhi.Text = chenhlech > 0 ? chenhlech.ToString(Separate.Variable._format_money) : "0";
                     lb_GiamGia.Text = recordExamination.DiscountCost + giamgiachenhlech > 0 ? (recordExamination.DiscountCost + giamgiachenhlech).ToString(Separate.Variable._format_money) : "0";
                     lb_NoTruoc.Text = examDebt > 0 ? examDebt.ToString(Separate.Variable._format_money) : "0";
-                    // The amount due is the difference plus the previous debt, minus both
-                    // discounts. For example, 300,000 + 100,000 − (50,000 + 700,000) gives a
-                    // negative result.
-                    spin_SoTienThanhToan.Value = chenhlech + examDebt - (recordExamination.DiscountCost + giamgiachenhlech);
+                    // The amount due is the difference plus the previous debt, minus the visit's
+                    // own discount; the extra discount is what the difference already leaves out
+                    // of the cost. For example, 300,000 + 100,000 − 50,000 gives 350,000.
+                    spin_SoTienThanhToan.Value = chenhlech + examDebt - recordExamination.DiscountCost;
                 }
                 else
                 {

@@ -850,6 +850,29 @@ namespace Dentistry.Tests.Patient
             Close(form);
         }
 
+        [Fact]
+        public void Payment_OfAnInsuredVisitCostingMoreThanItsDifference_DefaultsToTheDifference()
+        {
+            long id = NewPatient("Võ Thị Bảo", "0912000126");
+            General.GeneralData.Exec("update t_patient set InsureNumber = 'HS4010', InsurePercent = 80, InsureToDate = @p0 where PatientID = @p1", DateTime.Now.AddYears(1), id);
+            long exam = General.GeneralData.Exec("insert into t_examination (PatientID, ExaminationDate, BranchID, WorkDesc, OperationDesc, Money, Status, TotalCost) values (@p0, now(), 9, '', '', 0, 1, 1000000)", id);
+            long service = General.GeneralData.Exec("insert into t_operation (OperationCode, OperationName, InsureUse, PriceMain, PriceInsure) values (@p0, 'Nhổ răng', 1, 500000, 200000)", "DVB" + id);
+            General.GeneralData.Exec("insert into t_examination_operation_set (ExaminationID, OperationID, Number, UnitPrice, Price, InsureUse) values (@p0, @p1, 1, 1000000, 1000000, 1)", exam, service);
+            General.GeneralData.Exec("insert into t_config_server (Script, Value) values ('AllowChenhLech', 'True'), ('TienChenhLech', '5000000')");
+            try
+            {
+                TestSession.LogIn();
+                // as the customer list's "Thanh toán" fills it: the customer and the latest visit
+                var patient = DataLinq.entities.t_patient.First(p => p.PatientID == id);
+                var form = Ui.Show(new frm_Patient_Payment { recordPatient = patient, recordExamination = patient.t_examination.OrderByDescending(a => a.ExaminationDate).First() });
+                Assert.Empty(Ui.Messages);
+                // the difference is 500,000 - 200,000; the 700,000 above it is the extra discount
+                Assert.Equal(300000m, Ui.Get<SpinEdit>(form, "spin_SoTienThanhToan").Value);
+                form.Close();
+            }
+            finally { General.GeneralData.Exec("delete from t_config_server where Script in ('AllowChenhLech', 'TienChenhLech')"); }
+        }
+
         #endregion
     }
 }
