@@ -243,10 +243,11 @@ namespace ZALVOVEX.Dentistry.Patient.Helpers
                             this.barButtonItem_HuyGiuong.Visibility = BarItemVisibility.Always;
 
                             t_room_bed t_room_bed = (t_room_bed)label.Tag;
-                            // Move and cancel are enabled only when the occupied bed belongs to
-                            // the current stay (_internalID). Another patient's bed shows the
-                            // items greyed out.
-                            var internalBed = DataLinq.entities.t_internal_bed.AsEnumerable().Where(ib => ib.BedID == t_room_bed.BedID && ib.InternalID == _internalID).FirstOrDefault();
+                            // Move and cancel are enabled only when the latest stay on the bed,
+                            // the one in it now, belongs to the current stay (_internalID). An
+                            // earlier, closed stay of this patient on it does not count, so
+                            // another patient's bed shows the items greyed out.
+                            var internalBed = DataLinq.entities.t_internal_bed.AsEnumerable().Where(ib => ib.BedID == t_room_bed.BedID).OrderByDescending(ib => ib.InternalRoomID).Take(1).Where(ib => ib.InternalID == _internalID).FirstOrDefault();
                             if (internalBed == null)
                             {
                                 this.barButtonItem_ChuyenGiuong.Enabled = false;
@@ -435,7 +436,9 @@ namespace ZALVOVEX.Dentistry.Patient.Helpers
                 if (XtraMessageBox.Show("Bạn chắc chắn muốn hủy giường này ?", "Thông Báo", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.OK)
                 {
                     t_room_bed t_room_bed = (t_room_bed)_labelSelect.Tag;
-                    var internalBed = DataLinq.entities.t_internal_bed.AsEnumerable().Where(ib => ib.BedID == t_room_bed.BedID && ib.InternalID == _internalID).FirstOrDefault();
+                    // The latest stay on the bed is the one in it now; an earlier stay of this
+                    // patient there was closed when the patient moved away.
+                    var internalBed = DataLinq.entities.t_internal_bed.AsEnumerable().Where(ib => ib.BedID == t_room_bed.BedID).OrderByDescending(ib => ib.InternalRoomID).Take(1).Where(ib => ib.InternalID == _internalID).FirstOrDefault();
                     if (internalBed != null)
                     {
                         DataLinq.entities.t_internal_bed.DeleteObject(internalBed);
@@ -476,7 +479,8 @@ namespace ZALVOVEX.Dentistry.Patient.Helpers
             try
             {
                 t_room_bed t_room_bed = (t_room_bed)_labelSelect.Tag;
-                var internalBed = DataLinq.entities.t_internal_bed.AsEnumerable().Where(ib => ib.BedID == t_room_bed.BedID && ib.InternalID == _internalID).FirstOrDefault();
+                // As in cancel, only the latest stay on the bed is the one in it now.
+                var internalBed = DataLinq.entities.t_internal_bed.AsEnumerable().Where(ib => ib.BedID == t_room_bed.BedID).OrderByDescending(ib => ib.InternalRoomID).Take(1).Where(ib => ib.InternalID == _internalID).FirstOrDefault();
                 if (internalBed != null)
                 {
                     frm_Internal_Bed_Move dlg = new frm_Internal_Bed_Move();
