@@ -158,9 +158,9 @@ namespace ZALVOVEX.Dentistry.Patient
                 button_Del_Internal.Location = button_AddInternal.Location;
 
                 // Insurance counts for this stay only when the patient has an insurance number and
-                // its end date is later than the current moment; otherwise _insureUse is reset to
-                // false.
-                if (!string.IsNullOrEmpty(P_T_Patient.InsureNumber) && ((DateTime)P_T_Patient.InsureToDate) > DateTime.Now)
+                // its end date is later than the current moment; otherwise, and when no end date
+                // is stored, _insureUse is reset to false.
+                if (!string.IsNullOrEmpty(P_T_Patient.InsureNumber) && P_T_Patient.InsureToDate > DateTime.Now)
                     _insureUse = true;
                 else
                     _insureUse = false;
