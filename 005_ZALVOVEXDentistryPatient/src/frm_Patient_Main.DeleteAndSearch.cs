@@ -368,7 +368,10 @@ namespace ZALVOVEX.Dentistry.Patient
             catch (Exception ex)
             {
                 Utils.Close_WaitDialogForm();
-                transaction.Rollback();
+                // The transaction is null when the failure comes before BeginTransaction, for
+                // example when the connection cannot be opened.
+                if (transaction != null)
+                    transaction.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_Del_Patient_Click", ex);
             }
             finally
