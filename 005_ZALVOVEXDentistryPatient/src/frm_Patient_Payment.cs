@@ -71,7 +71,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 // is still valid. The AllowChenhLech setting must be on, and the visit cost plus
                 // prescriptions must be below the TienChenhLech threshold.
                 if (recordPatient.InsurePercent != null && recordPatient.InsurePercent > 0 &&
-                    recordPatient.InsureToDate.Value > DateTime.Now)
+                    recordPatient.InsureToDate > DateTime.Now)
                 {
                     t_config_server chklech = DataLinq.entities.t_config_server.Where(a => a.Script == "AllowChenhLech").FirstOrDefault();
                     if (chklech != null && Convert.ToBoolean(chklech.Value))

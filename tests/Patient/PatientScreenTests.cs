@@ -850,27 +850,46 @@ namespace Dentistry.Tests.Patient
             Close(form);
         }
 
-        [Fact]
-        public void Payment_OfAnInsuredVisitCostingMoreThanItsDifference_DefaultsToTheDifference()
+        /// <summary>
+        /// The payment window of a customer's visit of 1,000,000 with one insured service (main
+        /// price 500,000, insured price 200,000), as the customer list's "Thanh toán" opens it with
+        /// the customer and the latest visit, under difference pricing (below 5,000,000).
+        /// </summary>
+        static frm_Patient_Payment ShowPayment(string name, string mobile, DateTime? insuredTo)
         {
-            long id = NewPatient("Võ Thị Bảo", "0912000126");
-            General.GeneralData.Exec("update t_patient set InsureNumber = 'HS4010', InsurePercent = 80, InsureToDate = @p0 where PatientID = @p1", DateTime.Now.AddYears(1), id);
+            long id = NewPatient(name, mobile);
+            General.GeneralData.Exec("update t_patient set InsureNumber = 'HS4010', InsurePercent = 80, InsureToDate = @p0 where PatientID = @p1", insuredTo, id);
             long exam = General.GeneralData.Exec("insert into t_examination (PatientID, ExaminationDate, BranchID, WorkDesc, OperationDesc, Money, Status, TotalCost) values (@p0, now(), 9, '', '', 0, 1, 1000000)", id);
-            long service = General.GeneralData.Exec("insert into t_operation (OperationCode, OperationName, InsureUse, PriceMain, PriceInsure) values (@p0, 'Nhổ răng', 1, 500000, 200000)", "DVB" + id);
+            long service = General.GeneralData.Exec("insert into t_operation (OperationCode, OperationName, InsureUse, PriceMain, PriceInsure) values (@p0, 'Nhổ răng', 1, 500000, 200000)", "DV" + id);
             General.GeneralData.Exec("insert into t_examination_operation_set (ExaminationID, OperationID, Number, UnitPrice, Price, InsureUse) values (@p0, @p1, 1, 1000000, 1000000, 1)", exam, service);
             General.GeneralData.Exec("insert into t_config_server (Script, Value) values ('AllowChenhLech', 'True'), ('TienChenhLech', '5000000')");
             try
             {
-                TestSession.LogIn();
-                // as the customer list's "Thanh toán" fills it: the customer and the latest visit
+                // the customer screen sets up the data the window reads
+                Close(Open(0));
                 var patient = DataLinq.entities.t_patient.First(p => p.PatientID == id);
-                var form = Ui.Show(new frm_Patient_Payment { recordPatient = patient, recordExamination = patient.t_examination.OrderByDescending(a => a.ExaminationDate).First() });
-                Assert.Empty(Ui.Messages);
-                // the difference is 500,000 - 200,000; the 700,000 above it is the extra discount
-                Assert.Equal(300000m, Ui.Get<SpinEdit>(form, "spin_SoTienThanhToan").Value);
-                form.Close();
+                return Ui.Show(new frm_Patient_Payment { recordPatient = patient, recordExamination = patient.t_examination.OrderByDescending(a => a.ExaminationDate).First() });
             }
             finally { General.GeneralData.Exec("delete from t_config_server where Script in ('AllowChenhLech', 'TienChenhLech')"); }
+        }
+
+        [Fact]
+        public void Payment_OfAnInsuredVisitCostingMoreThanItsDifference_DefaultsToTheDifference()
+        {
+            var form = ShowPayment("Võ Thị Bảo", "0912000126", DateTime.Now.AddYears(1));
+            Assert.Empty(Ui.Messages);
+            // the difference is 500,000 - 200,000; the 700,000 above it is the extra discount
+            Assert.Equal(300000m, Ui.Get<SpinEdit>(form, "spin_SoTienThanhToan").Value);
+            form.Close();
+        }
+
+        [Fact]
+        public void Payment_OfACustomerWithAnInsurancePercentButNoEndDate_OpensAtTheVisitsCost()
+        {
+            var form = ShowPayment("Võ Thị Hạn", "0912000128", null);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(1000000m, Ui.Get<SpinEdit>(form, "spin_SoTienThanhToan").Value);
+            form.Close();
         }
 
         #endregion
