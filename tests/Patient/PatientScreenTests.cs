@@ -831,7 +831,7 @@ namespace Dentistry.Tests.Patient
             long added = General.GeneralData.Exec("insert into t_material_added (AddedCode, BranchID, DateAdded) values (@p0, 9, now())", "NKC" + id);
             long lot = General.GeneralData.Exec("insert into t_material_added_detail (AddedID, MaterialID, SL_Nhap, SL_Xuat, Gia, Empty) values (@p0, @p1, 5, 0, 20000, 0)", added, gauze);
             // a use record with no export slip (t_material_export_parent) of its own
-            long use = General.GeneralData.Exec("insert into t_examination_material (MaXuat, PatientID, NgayDung, EmployeeID) values (@p0, @p1, now(), 1)", "XC" + id, id);
+            long use = General.GeneralData.Exec("insert into t_examination_material (MaXuat, PatientID, NgayDung, EmployeeID) values (@p0, @p1, now(), 1)", "X" + id.ToString("d8"), id);
             var form = Open(id);
             ShowTab(form, "tab_VatLieu");
             var visits = Ui.Get<GridView>(form, "gridView_VatTu");
