@@ -26,6 +26,7 @@ namespace ZALVOVEX.Dentistry.Patient
         decimal tongSpa = 0;   //tổng tiền các dịch vụ đã dùng là SPA
         decimal soTienConLaiTrongThe = 0;  // số tiền còn lại trong tất cả các thẻ dịch vụ
         decimal donthuoc = 0;  // tổng tiền các đơn thuốc chưa thanh toán
+        decimal chiPhi = 0;    // the visit's cost the amount due counts from: the difference under difference pricing
 
         private void frm_Patient_Payment_Load(object sender, EventArgs e)
         {
@@ -100,6 +101,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     }
                 }
 
+                chiPhi = chenhlech > 0 ? chenhlech : recordExamination.TotalCost;
                 if (chenhlech > 0)
                 {
                     //giảm giá nếu thành tiền lớn hơn định mức
@@ -140,7 +142,7 @@ namespace ZALVOVEX.Dentistry.Patient
                 {
                     spin_SoTienThanhToan.Value = tab.HasCost;
 
-                    decimal soTienConLai = (recordExamination.TotalCost + examDebt - recordExamination.DiscountCost) - spin_SoTienThanhToan.Value;
+                    decimal soTienConLai = (chiPhi + examDebt - recordExamination.DiscountCost) - spin_SoTienThanhToan.Value;
                     lb_ConLai.Text = soTienConLai > 0 ? soTienConLai.ToString(Separate.Variable._format_money) : "0";
                 }
                 #endregion
@@ -732,14 +734,14 @@ namespace ZALVOVEX.Dentistry.Patient
                 if (donthuoc > 0 && check_BanThuoc.Checked)
                 {
                     // tính số tiền còn lại của bệnh nhân sau khi thanh toán
-                    soTienConLai = (recordExamination.TotalCost + examDebt + donthuoc - recordExamination.DiscountCost) - spin_SoTienThanhToan.Value;
+                    soTienConLai = (chiPhi + examDebt + donthuoc - recordExamination.DiscountCost) - spin_SoTienThanhToan.Value;
 
                     lb_ConLai.Text = soTienConLai > 0 ? soTienConLai.ToString(Separate.Variable._format_money) : "0";
                 }
                 else
                 {
                     // tính số tiền còn lại của bệnh nhân sau khi thanh toán
-                    soTienConLai = (recordExamination.TotalCost + examDebt - recordExamination.DiscountCost) - spin_SoTienThanhToan.Value;
+                    soTienConLai = (chiPhi + examDebt - recordExamination.DiscountCost) - spin_SoTienThanhToan.Value;
 
                     lb_ConLai.Text = soTienConLai > 0 ? soTienConLai.ToString(Separate.Variable._format_money) : "0";
                 }

@@ -884,6 +884,15 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void Payment_OfAnInsuredVisit_LoweredBelowTheDifference_LeavesTheRestOfTheDifferenceOwed()
+        {
+            var form = ShowPayment("Võ Văn Chênh", "0912000127", DateTime.Now.AddYears(1));
+            Ui.Get<SpinEdit>(form, "spin_SoTienThanhToan").Value = 250000;
+            Assert.Equal(50000m.ToString(ZALVOVEX.Separate.Variable._format_money), Ui.Get<Label>(form, "lb_ConLai").Text);
+            form.Close();
+        }
+
+        [Fact]
         public void Payment_OfACustomerWithAnInsurancePercentButNoEndDate_OpensAtTheVisitsCost()
         {
             var form = ShowPayment("Võ Thị Hạn", "0912000128", null);
