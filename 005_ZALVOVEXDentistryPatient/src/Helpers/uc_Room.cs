@@ -107,11 +107,13 @@ namespace ZALVOVEX.Dentistry.Patient.Helpers
                         else
                         {
                             // Both tables are pulled into memory and joined on the client. An open
-                            // stay is a t_internal with Status false. If none is found, the label
-                            // keeps its default back colour and gets no tooltip.
+                            // stay is a t_internal with Status false; of its stays on this bed the
+                            // latest is the one in it, as an earlier one was closed on a move. If
+                            // none is found, the label keeps its default back colour and gets no
+                            // tooltip.
                             var inter = (from ib in DataLinq.entities.t_internal_bed.AsEnumerable()
                                          join i in DataLinq.entities.t_internal.AsEnumerable() on ib.InternalID equals i.InternalID
-                                         select new { ib, i }).Where(a => a.ib.BedID == item.BedID && a.i.Status == false).Select(a => a.ib).FirstOrDefault();
+                                         select new { ib, i }).Where(a => a.ib.BedID == item.BedID && a.i.Status == false).Select(a => a.ib).OrderByDescending(ib => ib.InternalRoomID).FirstOrDefault();
                             if (inter != null)
                             {
                                 UpdateBedStatus(inter.t_internal.t_patient, label, inter);
@@ -364,7 +366,7 @@ namespace ZALVOVEX.Dentistry.Patient.Helpers
 
                         var inter = (from ib in DataLinq.entities.t_internal_bed.AsEnumerable()
                                      join i in DataLinq.entities.t_internal.AsEnumerable() on ib.InternalID equals i.InternalID
-                                     select new { ib, i }).Where(a => a.ib.BedID == dlg.P_T_Room_Bed.BedID && a.i.Status == false).Select(a => a.ib).FirstOrDefault();
+                                     select new { ib, i }).Where(a => a.ib.BedID == dlg.P_T_Room_Bed.BedID && a.i.Status == false).Select(a => a.ib).OrderByDescending(ib => ib.InternalRoomID).FirstOrDefault();
                         if (inter != null)
                         {
                             UpdateBedStatus(inter.t_internal.t_patient, _labelSelect, inter);
