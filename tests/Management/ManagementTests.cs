@@ -45,7 +45,7 @@ namespace Dentistry.Tests.Management
             Exec("delete from t_branch where BranchName like 'Chi nhánh Quận _'");
             Exec("update t_branch set BranchName = 'Chi nhánh chính' where BranchID = 9");
             Exec("update t_dental_info set DentalName = 'Nha khoa' where ID = 1");
-            Exec("delete from t_user_log where Content = 'Đăng nhập, tên máy (MAY01)'");
+            Exec("delete from t_user_log where Content like 'Đăng nhập, tên máy (MAY0_)'");
             Exec("delete from t_config_server where Script = 'CloudSync_Enabled' or Script like 'PhieuThu\\_%'");
             Exec("update t_config_server set Value = '0' where Script = 'SoNgayXemDoanhThu'");
             if (cloudUrl != null) Exec("update t_config_server set Value = '" + cloudUrl + "' where Script = 'CloudSync_ServerUrl'");
@@ -201,6 +201,26 @@ namespace Dentistry.Tests.Management
             Ui.Settle(form);
 
             Assert.Contains("Đăng nhập, tên máy (MAY01)", Column(log, "Content"));
+        }
+
+        [Fact]
+        public void HistoryLog_DeleteAllInTheList_LeavesTheEntriesTheTextLeftOut()
+        {
+            Exec("insert into t_user_log (ActionDate, EmployeeID, Content) values (NOW(), 1, 'Đăng nhập, tên máy (MAY01)'), (NOW(), 1, 'Đăng nhập, tên máy (MAY02)')");
+            Open();
+            Ui.Get<NavBarControl>(form, "navBar_Main").ActiveGroup = Ui.Get<NavBarGroup>(form, "navBarGroup_ViewLog");
+            Ui.Settle(form);
+
+            ucl_Log log = Ui.Get<ucl_Log>(form, "ucl_Log");
+            Ui.Get<TextEdit>(log, "txt_Content").Text = "MAY01";
+            Ui.Click(log, "btn_LamMoi_Click");
+            Ui.Settle(form);
+            Assert.Equal(new[] { "Đăng nhập, tên máy (MAY01)" }, Column(log, "Content"));
+
+            Link("navBarGroup_ViewLog", "navBarItem_Log_DelAll");
+
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_user_log where Content = 'Đăng nhập, tên máy (MAY01)'")));
+            Assert.Equal(1L, Convert.ToInt64(Scalar("select count(*) from t_user_log where Content = 'Đăng nhập, tên máy (MAY02)'")));
         }
 
         [Fact]

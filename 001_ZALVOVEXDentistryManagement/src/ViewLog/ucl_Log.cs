@@ -140,8 +140,8 @@ namespace ZALVOVEX.Dentistry.Management.ViewLog
                 {
                   try
                   {
-                    // The range is captured here so that deleting every entry later uses the range
-                    // last shown, not whatever the date editors hold by then.
+                    // The range is captured here so that the log entry of deleting every entry later
+                    // names the range last shown, not whatever the date editors hold by then.
                     date_Begin = date_TuNgay.DateTime;
                     date_End = date_DenNgay.DateTime;
 
@@ -303,10 +303,11 @@ namespace ZALVOVEX.Dentistry.Management.ViewLog
 
                 Utils.Show_WaitDialogForm(tableSourceLog.Rows.Count, 10, "Vui lòng chờ...", "Đang xóa dữ liệu", new System.Drawing.Size(160, 50));
 
-                // This removes every entry in the last shown range, whatever the employee, text or
-                // receipt filters were. Entries logged in that range after the last refresh are
-                // removed too.
-                DataLinq.entities.ExecuteStoreCommand("delete from t_user_log where ActionDate >= {0} and ActionDate <= {1}", date_Begin, date_End);
+                // This removes the entries the list shows, one statement per row as for the
+                // selected rows, so entries left out by the employee, text or receipt filters,
+                // and entries logged after the last refresh, stay.
+                foreach (DataRow rowLog in tableSourceLog.Rows)
+                    DataLinq.entities.ExecuteStoreCommand("delete from t_user_log where LogID={0}", Convert.ToInt64(rowLog["LogID"]));
 
                 // The deletion is logged only after the delete runs, so this new entry falls
                 // outside the statement above and survives.
