@@ -95,9 +95,9 @@ namespace ZALVOVEX.Dentistry.General
                     txt_STK.Text = recordSalary.STKNhanLuong;
                     txt_STKNganHang.Text = recordSalary.STKThuocNganHang;
                     /// 2. spin
-                    spin_SoNgayCongTinhLuong.Value = recordSalary.SoNgayCongDiLam.HasValue ? (int)recordSalary.SoNgayCongDiLam.Value : 0;
-                    spin_SoNgayTangCa.Value = recordSalary.SoNgayDuocCongLuong.HasValue ? (int)recordSalary.SoNgayDuocCongLuong.Value : 0;
-                    spin_SoNgayTruLuong.Value = recordSalary.SoNgayNghiTruLuong.HasValue ? (int)recordSalary.SoNgayNghiTruLuong.Value : 0;
+                    spin_SoNgayCongTinhLuong.Value = recordSalary.SoNgayCongDiLam.HasValue ? (decimal)recordSalary.SoNgayCongDiLam.Value : 0;
+                    spin_SoNgayTangCa.Value = recordSalary.SoNgayDuocCongLuong.HasValue ? (decimal)recordSalary.SoNgayDuocCongLuong.Value : 0;
+                    spin_SoNgayTruLuong.Value = recordSalary.SoNgayNghiTruLuong.HasValue ? (decimal)recordSalary.SoNgayNghiTruLuong.Value : 0;
                     spin_TienTangCa.Value = recordSalary.SoTienCongLuong.HasValue ? recordSalary.SoTienCongLuong.Value : 0;
                     spin_TienTruLuong.Value = recordSalary.SoTienTruLuong.HasValue ? recordSalary.SoTienTruLuong.Value : 0;
                     spin_TienChietKhau.Value = recordSalary.TienChietKhauTheoBoPhan.HasValue ? recordSalary.TienChietKhauTheoBoPhan.Value : 0;

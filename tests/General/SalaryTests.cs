@@ -46,6 +46,34 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void SalaryMonth_WithHalfDays_EditedAndSaved_KeepsItsHalfDays()
+        {
+            long employeeID = Employee("Nửa ngày " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            // 25.5 days worked against a standard of 26: half a day missed, as the dialog counts an "X/2".
+            GeneralData.Exec("INSERT INTO t_salary (EmployeeID, MonthYear, PrimaryWage, HasPay, NgayCongChuanLuong, SoNgayCongDiLam, SoNgayNghiTruLuong, SoNgayDuocCongLuong, TienThucLanh) VALUES (@p0, @p1, 8000000, 0, 26, 25.5, 0.5, 0, 8000000)",
+                employeeID, new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1));
+            using (frm_Salary form = OpenSalaries())
+            {
+                ChooseEmployee(form, employeeID);
+                GridView months = Ui.Get<GridView>(form, "gridView_ChiLuong");
+                Ui.WaitFor(() => months.RowCount == 1, "the employee's salary month");
+                months.ClearSelection();
+                months.SelectRow(0);
+
+                GeneralData.WhenShown<frm_Salary_AddEdit>(dialog =>
+                {
+                    Assert.Equal(25.5m, Ui.Get<SpinEdit>(dialog, "spin_SoNgayCongTinhLuong").Value);
+                    Assert.Equal(0.5m, Ui.Get<SpinEdit>(dialog, "spin_SoNgayTruLuong").Value);
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Edit_Salary_Click");
+                GeneralData.Check();
+            }
+            Assert.Equal(25.5, Convert.ToDouble(GeneralData.Scalar("SELECT SoNgayCongDiLam FROM t_salary WHERE EmployeeID = @p0", employeeID)));
+            Assert.Equal(0.5, Convert.ToDouble(GeneralData.Scalar("SELECT SoNgayNghiTruLuong FROM t_salary WHERE EmployeeID = @p0", employeeID)));
+        }
+
+        [Fact]
         public void SalaryMonth_LeftWithTroVe_IsNotSavedWithTheNextOne()
         {
             long employeeID = Employee("Trở về " + Guid.NewGuid().ToString("N").Substring(0, 6));
