@@ -232,7 +232,10 @@ namespace ZALVOVEX.Dentistry.General
 
                 // Only the first selected row is used, even when several are selected.
                 DataRow rowCurrent = gridView_TuVan_Khac.GetDataRow(gridView_TuVan_Khac.GetSelectedRows()[0]);
-                long patientID = Convert.ToInt64(rowCurrent["PatientID"]);
+                // A consultation is no patient's record and its rows carry no patient id, so -1 is
+                // passed, as for a consultation appointment, and the call is logged for the name
+                // and phone given in the dialog.
+                long patientID = -1;
 
                 CalledFromOther(patientID, 7, "Tư vấn qua các loại hình khác");
             }

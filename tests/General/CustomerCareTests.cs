@@ -110,6 +110,36 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void OnlineConsultation_CallIsLoggedForTheNameAndPhoneGiven()
+        {
+            string name = "Tư vấn online " + GeneralData.Digits();
+            GeneralData.Exec("INSERT INTO t_tuvankhachhang (NgayTuVan, HoTen, Sex, Mobile, EmployeeID_TuVan, TrangThai, BranchID) VALUES (NOW(), @p0, 0, '0902000111', 1, 'Chưa đến', 9)", name);
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            using (frm_CRM form = Ui.Show(new frm_CRM()))
+            {
+                // Today's consultations (the dates the screen opens with) found by the name.
+                Ui.Get<TextEdit>(form, "txt_Key_TuVan_Khac").Text = name;
+                Ui.Click(form, "cbb_Find_TuVanKhac_Click");
+                GridView consultations = Ui.Get<GridView>(form, "gridView_TuVan_Khac");
+                Assert.Equal(name, Rows(consultations).Single()["HoTen"]);
+
+                GeneralData.WhenShown<frm_CSKH_AddCalled>(dialog =>
+                {
+                    Ui.Get<TextEdit>(dialog, "txt_HoTen").Text = name;
+                    Ui.Get<TextEdit>(dialog, "txt_SDT").Text = "0902000111";
+                    Ui.Get<MemoEdit>(dialog, "memo_Content").Text = "Đã gọi tư vấn";
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                consultations.ClearSelection();
+                consultations.SelectRow(0);
+                Ui.Click(form, "btn_Called_TuVanKhac_Click");
+                GeneralData.Check();
+            }
+            Assert.Equal("Đã gọi tư vấn", GeneralData.Scalar("SELECT Content FROM t_cskh_called WHERE NguoiNhanCuocGoi = @p0 AND Mobile = '0902000111'", name));
+        }
+
+        [Fact]
         public void RegistrationList_TakesInTheWholePickedEndDay()
         {
             long patientID = GeneralData.Patient("Tiếp nhận " + GeneralData.Digits());
