@@ -133,8 +133,8 @@ namespace ZALVOVEX.Dentistry.Main
                     //Form Mobile
                   
                     if (!Variable._rightIDs.Contains(1154)) Mobile_NhacHen.Visible = false;
-                    // Mobile_NhacHen and Mobile_HomQua are hidden with Visible instead of a bar
-                    // visibility, so RestoreRightUser does not bring them back.
+                    // Mobile_NhacHen and Mobile_HomQua are grid columns, hidden with Visible instead
+                    // of a bar visibility; RestoreRightUser shows them again.
                     if (!Variable._rightIDs.Contains(955)) Mobile_HomQua.Visible = false;
                 }
                     //Cấu hình cho từng người dùng
@@ -267,8 +267,8 @@ namespace ZALVOVEX.Dentistry.Main
         }
 
         /// <summary>
-        /// Sets every menu item handled here back to Always, e.g. before rights are applied for
-        /// another user; the mobile items are not touched.
+        /// Sets every menu item handled here back to Always, and shows the mobile columns again,
+        /// e.g. before rights are applied for another user.
         /// </summary>
         private void RestoreRightUser()
         {
@@ -344,6 +344,10 @@ namespace ZALVOVEX.Dentistry.Main
 
                 //Form HOA DON
                 barLarge_HoaDon.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+
+                //Form Mobile
+                Mobile_NhacHen.Visible = true;
+                Mobile_HomQua.Visible = true;
 
                 //Cấu hình cho từng người dùng
                 //=======================================================================End

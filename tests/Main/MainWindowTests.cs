@@ -389,7 +389,7 @@ namespace Dentistry.Tests.Main
         }
 
         [Fact]
-        public void AdministratorAfterACashier_SeesTheInvoicesButton()
+        public void AdministratorAfterACashier_SeesTheInvoicesButtonAndThePhoneColumns()
         {
             // A cashier (Lễ tân - Thu ngân) without the invoices right (2920).
             Exec("insert into t_users (UserID, UserName, Password, EmployeeID, RightKind, LoginBranchID) values (52, 'thungan_hoadon', '1?2#3@', 1, 'Recipients', 9);" +
@@ -401,11 +401,15 @@ namespace Dentistry.Tests.Main
                 {
                     BarItem invoices = Ui.Get<BarItem>(main, "barLarge_HoaDon");
                     Assert.Equal(BarItemVisibility.Never, invoices.Visibility);
+                    // nor the reminder rights (1154, 955) that show the patients' phone numbers
+                    string[] phones = { "Mobile_NhacHen", "Mobile_HomQua" };
+                    Assert.All(phones, c => Assert.False(Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(main, c).Visible));
 
                     Ui.WhenShown<frm_Login_Client>(login => TestSession.Fill(login, "admin", "123"));
                     Ui.Get<BarItem>(main, "bar_Logout").PerformClick();
 
                     Assert.Equal(BarItemVisibility.Always, invoices.Visibility);
+                    Assert.All(phones, c => Assert.True(Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(main, c).Visible));
                     invoices.PerformClick();
                     Ui.WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "frm_HoaDon" && f.Visible), "the invoices screen");
                 }
