@@ -176,9 +176,9 @@ namespace ZALVOVEX.Dentistry.Patient
                                         row["Tooth"] = plan.Tooth;
                                         break;
                                     case "DiscountPercent":
-                                        // The percent is rebuilt from the stored totals, e.g.
-                                        // Discount 50000 on UnitPrice 200000 gives 25.
-                                        row["DiscountPercent"] = plan.UnitPrice == 0 ? 0 : Convert.ToInt32(plan.Discount * 100 / plan.UnitPrice);
+                                        // The percent is rebuilt per unit from the stored totals,
+                                        // e.g. Discount 40000 on UnitPrice 200000 and Number 2 gives 10.
+                                        row["DiscountPercent"] = plan.UnitPrice * plan.Number == 0 ? 0 : Convert.ToInt32(plan.Discount * 100 / (plan.UnitPrice * plan.Number));
                                         break;
                                     case "Discount":
                                         row["Discount"] = plan.Discount;

@@ -172,12 +172,13 @@ namespace ZALVOVEX.Dentistry.Patient
                         int discountPercent;
                         discountPercent = 0;
                         // The discount is the per-unit discount times the count, and Money is the
-                        // net after it. For example, a unit price of 200000, a per-unit discount
-                        // of 20000 and Number 2 give Discount 40000, a percent of 40000*100/200000
-                        // = 20, and Money 400000-40000 = 360000.
+                        // net after it. The percent is per unit, as the grid keeps it. For example,
+                        // a unit price of 200000, a per-unit discount of 20000 and Number 2 give
+                        // Discount 40000, a percent of 40000*100/(200000*2) = 10, and Money
+                        // 400000-40000 = 360000.
                         recordPlan.Discount = frmChoosePrice.recordOper.DiscountCost > 0 ? frmChoosePrice.recordOper.DiscountCost * recordPlan.Number : 0;
                         if (recordPlan.Discount > 0)
-                            discountPercent = Convert.ToInt32(((recordPlan.Discount * 100) / recordPlan.UnitPrice));
+                            discountPercent = Convert.ToInt32(((recordPlan.Discount * 100) / (recordPlan.UnitPrice * recordPlan.Number)));
                         recordPlan.Money = recordPlan.UnitPrice * recordPlan.Number - recordPlan.Discount;
                         DataLinq.entities.SaveChanges();
                         dataRow["DiscountPercent"] = discountPercent;
@@ -200,7 +201,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             discountPercent = 0;
                             rowNew.Discount = oper.DiscountCost > 0 ? oper.DiscountCost * recordPlan.Number : 0;
                             if (rowNew.Discount > 0)
-                                discountPercent = Convert.ToInt32(((rowNew.Discount * 100) / rowNew.UnitPrice));
+                                discountPercent = Convert.ToInt32(((rowNew.Discount * 100) / (rowNew.UnitPrice * rowNew.Number)));
                             rowNew.Money = rowNew.UnitPrice * rowNew.Number - rowNew.Discount;
                             rowNew.Notes = recordPlan.Notes;
                             rowNew.OperationDesc = oper.OperationName;

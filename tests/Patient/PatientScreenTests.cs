@@ -636,6 +636,62 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void TreatmentPlan_ServiceWithAPerUnitDiscountChosenOnTwoTeeth_IsDiscountedPerToothWhenTeethAreAdded()
+        {
+            string name = "Bọc sứ " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            General.GeneralData.Exec("insert into t_operation (OperationName, TotalCost, DiscountCost) values (@p0, 200000, 20000)", name);
+            long id = NewPatient("Trịnh Văn Khoa", "0912001666");
+            var form = Open(id);
+            ShowTab(form, "tab_KeHoach");
+            Ui.Click(form, "btn_Add_Plan_Click");
+            var view = Ui.Get<GridView>(form, "gridView_Plan");
+            view.FocusedColumn = view.Columns.ColumnByFieldName("Number");
+            view.SetRowCellValue(view.FocusedRowHandle, view.FocusedColumn, 2);
+            Ui.WhenShown<frm_ChoosePrice>(d =>
+            {
+                var opers = Ui.Get<GridView>(d, "gridView_Oper");
+                int row = Enumerable.Range(0, opers.RowCount).First(h => (string)opers.GetDataRow(h)["OperationName"] == name);
+                UserInput.ClickCell(opers, row, opers.Columns.ColumnByFieldName("OperationName"));
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "repositoryItemButton_Operation_Plan_ButtonClick", "repositoryItemButton_Operation_Plan");
+            Ui.WhenShown<frm_ChartTooth>(d =>
+            {
+                foreach (string tooth in new[] { "11", "12", "13" }) ((CheckEdit)d.Controls.Find("check_" + tooth, true)[0]).Checked = true;
+                Ui.Call(d, "picture_Chart_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, 25, 0));
+                Ui.Call(d, "picture_Chart_MouseMove", new MouseEventArgs(MouseButtons.Left, 0, 40, 25, 0));
+                Ui.Call(d, "picture_Chart_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, 40, 25, 0));
+                Ui.Click(d, "btn_Save_Click");
+            });
+            Ui.Click(form, "repositoryItemButton_Operation_Plan_ButtonClick", "repositoryItemButton_DVT");
+            // 3 teeth at 200000 less 20000 each
+            Assert.Equal("3 60000.00 540000.00", General.GeneralData.Scalar("select concat_ws(' ', Number, Discount, Money) from t_patient_plan where PatientID = @p0", id));
+            Close(form);
+        }
+
+        [Fact]
+        public void TreatmentPlan_FinishedRowOfTwoTeeth_KeepsItsPercentWhenAReceptionistsChangeIsRefused()
+        {
+            long id = NewPatient("Đào Thị Thu", "0912001999");
+            long group = General.GeneralData.Exec("insert into t_patient_plan_group (GroupName, PatientID) values ('Kỳ điều trị thứ 1', @p0)", id);
+            General.GeneralData.Exec("insert into t_patient_plan (PatientID, GroupID, OperationDesc, Tooth, Number, UnitPrice, Discount, Money, Finish) values (@p0, @p1, 'Bọc sứ', '11,12', 2, 200000, 40000, 360000, 1)", id, group);
+            General.GeneralData.Exec("insert into t_users (UserName, Password, EmployeeID, RightKind, LoginBranchID) values ('lt_kehoach', '1?2#3@', 1, 'Recipients', 9)");
+            try
+            {
+                var form = Open(id);
+                ShowTab(form, "tab_KeHoach");
+                Assert.Null(TestSession.LogIn("lt_kehoach", "123"));
+                var view = Ui.Get<GridView>(form, "gridView_Plan");
+                view.FocusedColumn = view.Columns.ColumnByFieldName("DiscountPercent");
+                view.SetRowCellValue(0, view.FocusedColumn, 15);
+                Assert.Single(Ui.Messages);
+                Assert.Equal(10, Convert.ToInt32(view.GetDataRow(0)["DiscountPercent"]));
+                Close(form);
+            }
+            finally { General.GeneralData.Exec("delete from t_user_login where UserName = 'lt_kehoach'; delete from t_users where UserName = 'lt_kehoach'"); TestSession.LogIn(); }
+        }
+
+        [Fact]
         public void Appointment_IsSavedAndSeenAgain_AndItsSlipPrints()
         {
             NewDoctor();
