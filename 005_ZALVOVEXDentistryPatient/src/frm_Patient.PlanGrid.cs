@@ -318,7 +318,8 @@ namespace ZALVOVEX.Dentistry.Patient
                         string fileName = "Chart" + recordPatient.PatientID + ".txt";
                         // A chart with shapes is written as Chart<PatientID>.txt and its name is
                         // stored on the patient. An empty chart clears the name and removes the
-                        // file, locally or by an FTP DELE request.
+                        // file, locally where it exists, or by an FTP DELE request where one was
+                        // stored (pathImageChart set above).
                         if (frmChartTooth.DrawingShapes.NumberOfShapes() > 0)
                         {
                             recordPatient.ImageChartFileName = fileName;
@@ -376,7 +377,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                 if (System.IO.File.Exists(pathFile))
                                     System.IO.File.Delete(pathFile);
                             }
-                            else
+                            else if (!string.IsNullOrEmpty(pathImageChart))
                             {
                                 pathFile = _folder_Hosting_FTP + fileName;
                                 if (webClient == null)

@@ -428,7 +428,8 @@ namespace ZALVOVEX.Dentistry.Patient
                     else
                     {
                         // An empty drawing clears the patient's file name and removes the stored
-                        // file, whether it is local or on FTP.
+                        // file, whether it is local or on FTP (where one was stored: imagePath set
+                        // above).
                         recordPatient.ImageChartFileName = null;
                         DataLinq.entities.SaveChanges();
 
@@ -437,7 +438,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             imagePath = _folder_image + fileName;
                             if (File.Exists(imagePath)) File.Delete(imagePath);
                         }
-                        else
+                        else if (!string.IsNullOrEmpty(imagePath))
                         {
                             imagePath = _folder_Hosting_FTP + fileName;
                             if (wc == null)

@@ -804,6 +804,29 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void ToothChart_ConfirmedWithoutADrawingForACustomerWithNoChart_KeepsTheTeethWithoutAnError()
+        {
+            long id = NewPatient("Mai Thị Lan", "0912001777");
+            var form = Open(id);
+            ShowTab(form, "tab_KeHoach");
+            Ui.Click(form, "btn_Add_Plan_Click");
+            Ui.WhenShown<frm_ChartTooth>(d => { ((CheckEdit)d.Controls.Find("check_11", true)[0]).Checked = true; Ui.Click(d, "btn_Save_Click"); });
+            // the plan row's tooth button (frm_Patient.PlanGrid), on the FTP image store that holds no chart
+            Ui.Click(form, "repositoryItemButton_Operation_Plan_ButtonClick", "repositoryItemButton_DVT");
+            Assert.Equal("11", Scalar("select Tooth from t_patient_plan where PatientID = " + id));
+            Assert.Empty(Ui.Messages);
+
+            ShowTab(form, "tab_KhamDieuTri");
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            Ui.WhenShown<frm_ChartTooth>(d => { ((CheckEdit)d.Controls.Find("check_21", true)[0]).Checked = true; Ui.Click(d, "btn_Save_Click"); });
+            // and the visit's (frm_Patient.VisitGridButtons)
+            Ui.Click(form, "rButton_ViTriRang_ButtonClick");
+            Assert.Equal("21", Scalar("select Tooth from t_examination where PatientID = " + id));
+            Assert.Empty(Ui.Messages);
+            Close(form);
+        }
+
+        [Fact]
         public void Image_IsAddedFromAFile_SeenAgain_AndDeleted()
         {
             long id = NewPatient("Đỗ Thị Mai", "0912000888");
