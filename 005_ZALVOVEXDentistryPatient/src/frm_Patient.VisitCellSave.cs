@@ -962,15 +962,15 @@ namespace ZALVOVEX.Dentistry.Patient
                                 if (!string.IsNullOrEmpty(treatmentStr) && !Utils.TestChanDoanICD(treatmentStr))
                                 {
                                     Utils.ShowMessageBox_Warning("Nhập sai định dạng Chẩn đoán ICD, vui lòng nhập lại!" +
-                                     "\n\nCách nhập: Tên chẩn đoán 1 [Mã ICD 1]; Tên chẩn đoán 2 [Mã ICD 2];...", CatchObject._messageBoxTitle);
+                                     "\n\nCách nhập: [Mã ICD 1] Tên chẩn đoán 1; [Mã ICD 2] Tên chẩn đoán 2;...", CatchObject._messageBoxTitle);
                                     return;
                                 }
 
-                                // Each item has the form "Name [CODE]". After splitting on
-                                // brackets, index 1 is the code and index 2 is what follows the
-                                // ']'. That text is matched case-insensitively against the
-                                // catalogue name, and an item with no brackets throws on
-                                // itemArr[1].
+                                // Each item has the form "[CODE] Name", as TestChanDoanICD and the
+                                // ICD picker have it. After splitting on brackets, index 1 is the
+                                // code and index 2 is the name that follows the ']'. That text is
+                                // matched case-insensitively against the catalogue name, and an
+                                // item with no brackets throws on itemArr[1].
                                 string[] ICDArrayTitle = treatmentStr.Split(';');
                                 foreach (string item in ICDArrayTitle)
                                 {

@@ -372,6 +372,33 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void VisitDiagnosis_RefusedByTheICDCheck_IsToldTheFormTheCheckTakes()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            General.GeneralData.Exec("insert into t_ba_chandoan_icd (Code, `Desc`) values ('K03', @p0)", tag + " Mòn răng");
+            General.GeneralData.Exec("update t_config_server set Value = 'False' where Script = 'AllowEnterChanDoanICDnotList'");
+            try
+            {
+                long id = NewPatient("Lò Thị Mai", "0912001888");
+                var form = Open(id);
+                ShowTab(form, "tab_KhamDieuTri");
+                CheckEdit icd = Ui.Get<CheckEdit>(form, "check_ChanDoan_ICD");
+                if (!icd.Checked) UserInput.Click(icd);
+                Ui.Click(form, "btn_Add_LanKham_Click");
+                var view = Ui.Get<GridView>(form, "gridView_LanKham");
+                UserInput.ClickCell(view, 0, view.Columns.ColumnByFieldName("Treatment"));
+                UserInput.Type(form, tag + " Mòn răng [K03]");
+                UserInput.ClickCell(view, 0, view.Columns.ColumnByFieldName("Notes"));
+                // the visit tab's own hint, and the check (Utils.TestChanDoanICD), put the code first
+                Assert.Contains("Cách nhập: [Mã ICD 1] Tên chẩn đoán 1", Ui.Messages.Last());
+                Assert.Equal("", Scalar("select ifnull(Treatment, '') from t_examination where PatientID = " + id));
+                UserInput.Click(icd);
+                Close(form);
+            }
+            finally { General.GeneralData.Exec("update t_config_server set Value = 'True' where Script = 'AllowEnterChanDoanICDnotList'"); }
+        }
+
+        [Fact]
         public void VisitDoctor_IsPickedInItsCellsDropDown_AndReportedUnderThatDoctor()
         {
             NewDoctor();
