@@ -1116,6 +1116,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             // none; an existing date is kept.
                             if (Convert.ToInt32(row["MoneyReimbursed"]) > 0)
                             {
+                                recordExam.DebtCost = recordExam.DebtCost - (recordExam.MoneyReimbursed ?? 0);
                                 recordExam.MoneyReimbursed = Convert.ToDecimal(row["MoneyReimbursed"]);
                                 if (recordExam.ReimbursedDate == null)
                                 {
@@ -1123,9 +1124,9 @@ namespace ZALVOVEX.Dentistry.Patient
                                     row["ReimbursedDate"] = recordExam.ReimbursedDate;
                                 }
 
-                                // The refund adds to DebtCost, and clearing it subtracts the
-                                // stored amount, so the debt is changed both ways by the same
-                                // rule.
+                                // The refund adds to DebtCost in place of the one stored before
+                                // it (taken out above), and clearing it subtracts the stored
+                                // amount, so the debt is changed both ways by the same rule.
                                 recordExam.DebtCost = recordExam.DebtCost + recordExam.MoneyReimbursed.Value;
 
                                 Function.WriteUserLog("Hoàn trả lại tiền: Mã KH (" + recordPatient.PatientCode + ") , họ tên (" + recordPatient.PatientName +

@@ -435,6 +435,21 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void VisitRefund_Corrected_IsCountedInTheDebtOnce()
+        {
+            long id = NewPatient("Hà Văn Tú", "0912002111");
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            var view = Ui.Get<GridView>(form, "gridView_LanKham");
+            view.FocusedColumn = view.Columns.ColumnByFieldName("MoneyReimbursed");
+            view.SetRowCellValue(0, view.FocusedColumn, 100000m);
+            view.SetRowCellValue(0, view.FocusedColumn, 150000m);
+            Assert.Equal(150000m, Convert.ToDecimal(Scalar("select DebtCost from t_examination where PatientID = " + id)));
+            Close(form);
+        }
+
+        [Fact]
         public void Visit_IsDeletedWithItsService()
         {
             long id = NewPatient("Phan Văn Lực", "0912000777");
