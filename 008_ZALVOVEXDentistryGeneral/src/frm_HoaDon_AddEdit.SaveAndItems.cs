@@ -107,7 +107,7 @@ namespace ZALVOVEX.Dentistry.General
                         this.recordInvoice.SummarizeInfo_totalAmountWithoutTax = this._sumItemTotalAmountWithoutTax;
                         this.recordInvoice.SummarizeInfo_totalTaxAmount = this._sumTaxAmount;
                         this.recordInvoice.SummarizeInfo_totalAmountWithTax = this._sumItemTotalAmountWithTax;
-                        this.recordInvoice.SummarizeInfo_totalAmountWithTaxInWords = Number2Letter.Convert((float) ((float) this.recordInvoice.SummarizeInfo_totalAmountWithTax));
+                        this.recordInvoice.SummarizeInfo_totalAmountWithTaxInWords = Number2Letter.Convert(this.recordInvoice.SummarizeInfo_totalAmountWithTax);
                         this.recordInvoice.CreateDate = this.date_NgayLap.DateTime;
                         // The issue date is always the same as the chosen creation date.
                         this.recordInvoice.GeneralInvoiceInfo_invoiceIssuedDate = this.recordInvoice.CreateDate;

@@ -57,6 +57,32 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void Invoice_OfTwentyMillionAndOne_IsSavedWithTheAmountInWordsToTheDong()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long patientID = GeneralData.Patient("Hoá đơn " + tag);
+            string service = "Cấy ghép " + tag;
+            GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName, ThueVAT) VALUES (@p0, @p1, 20000001, 'Lần', 0)", "DV" + tag, service);
+
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.Yes);
+            using (frm_HoaDon form = Ui.Show(new frm_HoaDon()))
+            {
+                GeneralData.WhenShown<frm_HoaDon_AddEdit>(dialog =>
+                {
+                    PickCustomer(dialog, patientID);
+                    FillSellerAndLine(dialog, "Nha khoa " + tag, service);
+                    Ui.Get<SimpleButton>(dialog, "btn_Save").PerformClick();
+                });
+                Ui.Click(form, "btn_Add_HoaDon_Click");
+                GeneralData.Check();
+
+                Assert.Equal("20000001 | Hai mươi triệu không trăm linh một đồng", Convert.ToString(GeneralData.Scalar(
+                    "SELECT CONCAT(ROUND(SummarizeInfo_totalAmountWithTax), ' | ', SummarizeInfo_totalAmountWithTaxInWords) FROM t_invoice_viettel WHERE SellerInfo_sellerLegalName = @p0", "Nha khoa " + tag)));
+            }
+        }
+
+        [Fact]
         public void InvoiceLine_TypedWithTabBetweenCells_KeepsEachValueInItsCell()
         {
             GeneralData.LogIn();

@@ -121,6 +121,23 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void ReceiptWithPrescription_ChapterOfTwentyMillionAndOne_WritesTheAmountToTheDong()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                Exec("update t_examination set TotalCost = 20000001 where ExaminationID = 9001");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmExaminationCosts_Prescriptions { examID = 9001 });
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                Assert.Contains("(Hai mươi triệu không trăm linh một đồng)", PreviewText(form));
+                form.Close();
+            }
+            finally { Clear(); }
+        }
+
+        [Fact]
         public void DoctorRevenue_TwoNewCustomersOfOneDoctor_ReadNoReturningAndTwoNew()
         {
             try
@@ -216,6 +233,33 @@ namespace Dentistry.Tests.Report
                 form.Close();
             }
             finally { Exec("delete from t_patient_costs where CostsID = 9001"); Clear(); }
+        }
+
+        [Fact]
+        public void InvoicePrint_VisitOfTwentyMillionAndOne_WritesTheAmountToTheDong()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                // A visit of department 2 (no tax) costing 20.000.001, and the invoice settings the print reads.
+                Exec("update t_examination set FieldID = 2, HasCost = 20000001 where ExaminationID = 9001; insert into t_patient_costs (CostsID, ExaminationID, CreateDate) values (9001, 9001, '2024-03-05 09:00:00');"
+                    + "insert into t_config_server (Script, Value) values ('KyHieuHoaDon', 'AA/24E'), ('SoHoaDon', '0')");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmHoaDon_XemTruoc());
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                Ui.Click(form, "btn_Tren200_View_Click");
+                var view = Ui.Get<GridView>(form, "gridView_DanhSachGhiNo");
+                int row = Enumerable.Range(0, view.RowCount).Single(i => Convert.ToString(view.GetRowCellValue(i, "ExamID")) == "9001");
+                UserInput.ClickCell(view, row, view.Columns.ColumnByFieldName("PatientName"));
+                string text = null;
+                Ui.WhenShown<ZALVOVEX.Dentistry.Report.Form.frmHoaDon_Ghi>(p => { text = PreviewText(p); p.Close(); });
+                Ui.Click(form, "btn_Tren200_In_Click");
+                Assert.Contains("(Hai mươi triệu không trăm linh một đồng)", text);
+                form.Close();
+            }
+            finally { Exec("delete from t_config_server where Script in ('KyHieuHoaDon', 'SoHoaDon'); delete from t_patient_costs where CostsID = 9001"); Clear(); }
         }
 
         [Fact]

@@ -272,8 +272,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                         }
                     }
                     row.SumAllExam = SumAllExam > 0 ? SumAllExam.ToString(Variable._report_format_money_costs) : Variable._report_zero_money_costs;
-                    // The amount is converted to float before it is turned into words.
-                    row.MoneyWord = "(" + Number2Letter.Convert((float)SumAllExam) + ")";
+                    row.MoneyWord = "(" + Number2Letter.Convert(SumAllExam) + ")";
                     _dsParent.ExaminationCostsPatient.AddExaminationCostsPatientRow(row);
                     #endregion
                 }

@@ -115,9 +115,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     ExaminationCosts_VATRow.Total = TotalPriceDiscount > 0 ? TotalPriceDiscount.ToString(Variable._report_format_money_smile) : Variable._report_zero_money_smile;
                     ExaminationCosts_VATRow.MoneyVAT = TotalPriceVAT > 0 ? TotalPriceVAT.ToString(Variable._report_format_money_smile) : Variable._report_zero_money_smile;
                     ExaminationCosts_VATRow.TotalPayment = TotalPayment > 0 ? TotalPayment.ToString(Variable._report_format_money_smile) : Variable._report_zero_money_smile;
-                    // The amount is cast to float before it is written out in words, so large
-                    // totals can lose their lowest digits in the text.
-                    ExaminationCosts_VATRow.TotalWord = Number2Letter.Convert((float)TotalPayment);
+                    ExaminationCosts_VATRow.TotalWord = Number2Letter.Convert(TotalPayment);
                     _dsParent.ExaminationCosts_VAT.AddExaminationCosts_VATRow(ExaminationCosts_VATRow);
                 }
                 rExaminationCosts_VAT report = new rExaminationCosts_VAT();

@@ -100,9 +100,8 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     r.NgayChi = "Ngày  " + item.DateUse.Day.ToString("d2") + "  tháng  " + item.DateUse.Month.ToString("d2") + "  năm  " + item.DateUse.Year;
                     r.LyDoChi = item.t_income_expend != null ? item.t_income_expend.IncomeExpendName : "";
                     r.TienBangSo = item.MoneyUse.ToString(Variable._report_format_money_costs) + " đ";
-                    // The amount is cast to float before Number2Letter converts it to words in
-                    // brackets.
-                    r.TienBangChu = "(" + Number2Letter.Convert((float)item.MoneyUse) + ")";
+                    // Number2Letter converts the amount to words in brackets.
+                    r.TienBangChu = "(" + Number2Letter.Convert(item.MoneyUse) + ")";
                     r.NguoiChi = item.t_employee != null ? item.t_employee.EmployeeName.ToUpper() : "";
                     this._dsGen.PhieuChi.AddPhieuChiRow(r);
                 }

@@ -135,7 +135,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     _nrow.ThueGTGT_Tien = _tienThue.ToString("#,###");
                     _nrow.TongTien = _tong.ToString("#,###");
                     //** Lấy số thành chữ
-                    _nrow.TienBangChu = "(" + Utilities.Number2Letter.Convert((float)_tong) + ")";
+                    _nrow.TienBangChu = "(" + Utilities.Number2Letter.Convert(_tong) + ")";
                 }
                 else
                 {
@@ -175,7 +175,7 @@ namespace ZALVOVEX.Dentistry.Report.Form
                     _nrow.ThueGTGT_Tien = _tienThue.ToString("#,###");
                     _nrow.TongTien = _tong.ToString("#,###");
                     //** Lấy số thành chữ
-                    _nrow.TienBangChu = "(" + Utilities.Number2Letter.Convert((float)_tong) + ")";
+                    _nrow.TienBangChu = "(" + Utilities.Number2Letter.Convert(_tong) + ")";
                 }
                 _dsHoaDon.InHoaDon.AddInHoaDonRow(_nrow);
                 rHoaDon_Ghi _r = new rHoaDon_Ghi();

@@ -16,6 +16,11 @@ namespace ZALVOVEX.Utilities
             return ConvertAmount((decimal)Math.Round((double)number, 0, MidpointRounding.AwayFromZero));
         }
 
+        public static string Convert(decimal number)
+        {
+            return ConvertAmount(number);
+        }
+
         private static string ConvertAmount(decimal number)
         {
             decimal amount = Math.Round(number, 0, MidpointRounding.AwayFromZero);
