@@ -315,13 +315,15 @@ namespace ZALVOVEX.Dentistry.Report
                             info += "- Giường '" + item.t_room_bed.BedName + "', ngày nhận '" + item.BeginDate.Value.ToString("dd/MM/yyyy") + "', ngày trả 'chưa biết'. ";
                         else
                         {
-                            // Line cost is days times the room's PriceBeds, not the price stored
-                            // on the booking. Example: 3 days at 200,000 gives 600,000. Changing
-                            // this formula here also means changing the total on the next line,
-                            // which repeats it.
+                            // A stay counted in days costs days times the room's PriceBeds, not
+                            // the price stored on the booking. Example: 3 days at 200,000 gives
+                            // 600,000. A stay counted in hours (TypeDay "Hours") holds hours in
+                            // NumberDay and costs the Money its booking was priced at (a percent
+                            // of one day's price). Changing this formula here also means changing
+                            // the total on the next line, which repeats it.
                             info += "- Giường '" + item.t_room_bed.BedName + "', ngày nhận '" + item.BeginDate.Value.ToString("dd/MM/yyyy") + "', ngày trả '" + item.EndDate.Value.ToString("dd/MM/yyyy")
-                                + "', số ngày '" + item.NumberDay + "', thành tiền '" + ((decimal)item.NumberDay.Value * item.t_room_bed.t_room.PriceBeds).ToString(Variable._report_format_money_costs) + "'. ";
-                            totalMoney += (decimal)item.NumberDay.Value * item.t_room_bed.t_room.PriceBeds;
+                                + "', số " + (item.TypeDay == "Hours" ? "giờ" : "ngày") + " '" + item.NumberDay + "', thành tiền '" + (item.TypeDay == "Hours" ? item.Money.Value : (decimal)item.NumberDay.Value * item.t_room_bed.t_room.PriceBeds).ToString(Variable._report_format_money_costs) + "'. ";
+                            totalMoney += item.TypeDay == "Hours" ? item.Money.Value : (decimal)item.NumberDay.Value * item.t_room_bed.t_room.PriceBeds;
                         }
                     }
 

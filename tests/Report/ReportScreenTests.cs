@@ -263,6 +263,26 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void TreatmentSheet_BedBookedByTheHour_ShowsHoursAndTheirPrice()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                // A 5-hour stay in a bed of a 200.000-a-day room, priced at half a day (100.000).
+                Exec("insert into t_field (FieldID, FieldName) values (9801, 'Khoa nội trú'); insert into t_room (RoomID, RoomName, PriceBeds, FieldID) values (9801, 'Phòng 1', 200000, 9801); insert into t_room_bed (BedID, RoomID, BedName) values (9801, 9801, 'G1');"
+                    + "insert into t_internal (InternalID, PatientID, DateIn) values (9801, 9001, '2024-03-05 08:00:00');"
+                    + "insert into t_internal_bed (InternalRoomID, InternalID, BedID, BeginDate, EndDate, NumberDay, Price, TypeDay, Money) values (9801, 9801, 9801, '2024-03-05 08:00:00', '2024-03-05 13:00:00', 5, 200000, 'Hours', 100000)");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmInternal_Print { typePrint = "phieukham", internalID = 9801, fieldID = 9801 });
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                Assert.Contains("số giờ '5', thành tiền '100.000'", PreviewText(form));
+                form.Close();
+            }
+            finally { Exec("delete from t_internal_bed where InternalRoomID = 9801; delete from t_internal where InternalID = 9801; delete from t_room_bed where BedID = 9801; delete from t_room where RoomID = 9801; delete from t_field where FieldID = 9801"); Clear(); }
+        }
+
+        [Fact]
         public void UserLog_EmployeeWithTwoAccounts_ListsEachEntryOnce()
         {
             try
