@@ -429,10 +429,9 @@ namespace ZALVOVEX.Dentistry.Report
                     #endregion
                 }
 
-                // Expenses are taken from the date editors, not beginDate/endDate, and are not
-                // narrowed by branch or doctor; in "today" mode the editors still hold the day set
-                // at load.
-                var itemIEDetail = DataLinq.entities.t_income_expend_detail.Where(a => a.DateUse >= dateEdit_Begin.DateTime && a.DateUse <= dateEdit_End.DateTime && a.t_income_expend.Type == false);
+                // Expenses are taken from the report's period (beginDate/endDate) and are not
+                // narrowed by branch or doctor.
+                var itemIEDetail = DataLinq.entities.t_income_expend_detail.Where(a => a.DateUse >= beginDate && a.DateUse <= endDate && a.t_income_expend.Type == false);
                 decimal totalIEDetail = 0;
                 // Sum over an empty query fails for a non-nullable decimal, so the count check
                 // keeps the total at 0 when there are no expense rows.

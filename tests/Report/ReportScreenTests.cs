@@ -138,6 +138,29 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void DoctorRevenue_TodayPickedAfterEditingTheDates_TakesTodaysExpenses()
+        {
+            try
+            {
+                TestSession.LogIn();
+                Exec("insert into t_income_expend (IncomeExpendID, IncomeExpendName, Type) values (9701, 'Tiền điện', 0); insert into t_income_expend_detail (IncomeExpendDetailID, IncomeExpendID, DateUse, MoneyUse, BranchID) values (9701, 9701, '2024-03-05 10:00:00', 2345678, 9)");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmPatientCosts_BacSi());
+                Ui.Get<CheckEdit>(form, "check_Time").Checked = true;
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                Ui.Get<CheckEdit>(form, "check_Today").Checked = true;
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                string text = PreviewText(form);
+                Assert.Contains("HÔM NAY", text);
+                Assert.DoesNotContain("2.345.678", text);
+                form.Close();
+            }
+            finally { Exec("delete from t_income_expend_detail where IncomeExpendDetailID = 9701; delete from t_income_expend where IncomeExpendID = 9701"); }
+        }
+
+        [Fact]
         public void DoctorRevenue_TwoNewCustomersOfOneDoctor_ReadNoReturningAndTwoNew()
         {
             try
