@@ -139,9 +139,10 @@ namespace ZALVOVEX.Dentistry.Report
                                                                         && a.a.ExaminationDate <= _dateTimeRange.endDate
                                                                         && a.b.OperationGroupID != null
                                                     ).Select(a => a.b);
+                if (branchID > 0) _oper_ItemCount = _oper_ItemCount.Where(a => a.t_examination.BranchID == branchID);
 
                 // _total is the denominator for every row's percent: the value of all examination
-                // procedures in the range that have any group, regardless of the group filter.
+                // procedures in the range and branch that have any group, regardless of the group filter.
                 // With 2 procedures of 1 x 300,000 and 2 x 100,000 the total is 500,000, so a
                 // group holding only the first shows 60 %.
                 if (_oper_ItemCount.Count() > 0)
@@ -172,6 +173,7 @@ namespace ZALVOVEX.Dentistry.Report
                                                                             && a.b.ExaminationDate <= isNull.vt.endDate
                                                                             && a.a.OperationGroupID == isNull.operGroupID
                                                         ).Select(b => b.a);
+                    if (branchID > 0) _oper_Item11 = _oper_Item11.Where(a => a.t_examination.BranchID == branchID);
 
                     int c11 = _oper_Item11.Count();
                     if (c11 > 0)
@@ -220,6 +222,7 @@ namespace ZALVOVEX.Dentistry.Report
                                                                                 && a.b.ExaminationDate <= _item.vu.endDate
                                                                                 && a.a.OperationGroupID == _item.groupOper.OperationGroupID
                                                             ).Select(b => b.a);
+                        if (branchID > 0) _oper_Item = _oper_Item.Where(a => a.t_examination.BranchID == branchID);
 
                         // Count is checked before Sum because an empty set has no rows to sum.
                         int c1 = _oper_Item.Count();

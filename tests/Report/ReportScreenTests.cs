@@ -286,6 +286,43 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void ServiceGroups_OneBranchPicked_SumsThatBranchOnly()
+        {
+            int branchCount = ZALVOVEX.Separate.Variable._count_branch;
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                // The visit's two services (500.000) in a group at the main branch, and a visit of 1.000.000 at a second branch.
+                Exec("insert into t_branch (BranchID, BranchName, `Primary`) values (9002, 'Chi nhánh hai', 0); insert into t_operation_group (OperationGroupID, OperationGroupName) values (9801, 'Nhổ răng');"
+                    + "update t_examination_oper set OperationGroupID = 9801 where ExaminationID = 9001;"
+                    + "insert into t_examination (ExaminationID, PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, HasCost, DebtCost, DiscountCost, Money) values (9002, 9001, 9002, '2024-03-06 09:00:00', '2024-03-06 09:00:00', 'Nhổ răng', 'Nhổ răng 38', 1000000, 1000000, 0, 0, 1000000);"
+                    + "insert into t_examination_oper (ID, ExaminationID, OperationDesc, Number, UnitPrice, DiscountCost, OperationGroupID) values (9003, 9002, 'Nhổ răng', 1, 1000000, 0, 9801)");
+                // The main window counts the branches at login.
+                ZALVOVEX.Separate.Variable._count_branch = 2;
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmExaminationOper_Group());
+                Ui.Get<CheckEdit>(form, "check_Time").Checked = true;
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                var branches = UserInput.Inner<ComboBox>(Ui.Get<LookUpEdit>(form, "lookUp_ChiNhanh"));
+                branches.SelectedIndex = branches.Items.Cast<object>().Select(branches.GetItemText).ToList().IndexOf("Chi nhánh chính");
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                string text = PreviewText(form);
+                Assert.Matches("Nhổ răng\n+500\\.000\n", text);
+                Assert.DoesNotContain("1.500.000", text);
+                form.Close();
+            }
+            finally
+            {
+                Exec("delete from t_examination_oper where ID = 9003; delete from t_operation_group where OperationGroupID = 9801; delete from t_branch where BranchID = 9002");
+                ZALVOVEX.Separate.Variable._count_branch = branchCount;
+                Clear();
+            }
+        }
+
+        [Fact]
         public void TreatmentSheet_BedBookedByTheHour_ShowsHoursAndTheirPrice()
         {
             try
