@@ -107,6 +107,7 @@ namespace ZALVOVEX.Dentistry.Report
                     // Used amount is face value minus remaining; e.g. 1,000,000 face with 250,000
                     // remaining gives 750,000 used.
                     tongDaDung += item.PriceCard - item.MoneyRemaining;
+                    tongBanRa++;
 
                     DataSet.dsGeneral.ServiceCardRow _serviceCard = _dsGeneral.ServiceCard.NewServiceCardRow();
                     // The row number starts at 1 and counts only cards that passed every filter.

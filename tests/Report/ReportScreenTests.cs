@@ -323,6 +323,27 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void ServiceCards_TwoSoldInTheRange_CountTwoSold()
+        {
+            try
+            {
+                TestSession.LogIn();
+                OneVisit();
+                Exec("insert into t_patient_servicecard (ServiceCardID, PatientID, CardCode, PriceCard, MoneyRemaining, BuyDate, ExpiredDate, EmployeeID) values "
+                    + "(9701, 9001, 'TDV9701', 1000000, 250000, '2024-03-05 09:00:00', '2025-03-05 09:00:00', 1), (9702, 9001, 'TDV9702', 2000000, 2000000, '2024-03-06 09:00:00', '2025-03-06 09:00:00', 1)");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmServiceCard());
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                Assert.Matches("Số thẻ bán ra:\n+2\n", PreviewText(form));
+                form.Close();
+            }
+            finally { Exec("delete from t_patient_servicecard where ServiceCardID in (9701, 9702)"); Clear(); }
+        }
+
+        [Fact]
         public void TreatmentSheet_BedBookedByTheHour_ShowsHoursAndTheirPrice()
         {
             try
