@@ -429,9 +429,10 @@ namespace ZALVOVEX.Dentistry.Report
                     #endregion
                 }
 
-                // Expenses are taken from the report's period (beginDate/endDate) and are not
-                // narrowed by branch or doctor.
+                // Expenses are taken from the report's period (beginDate/endDate) and the branch
+                // of the report; they are not narrowed by doctor.
                 var itemIEDetail = DataLinq.entities.t_income_expend_detail.Where(a => a.DateUse >= beginDate && a.DateUse <= endDate && a.t_income_expend.Type == false);
+                if (branchID != -1) itemIEDetail = itemIEDetail.Where(a => a.BranchID == branchID);
                 decimal totalIEDetail = 0;
                 // Sum over an empty query fails for a non-nullable decimal, so the count check
                 // keeps the total at 0 when there are no expense rows.

@@ -185,6 +185,36 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void DoctorRevenue_OneBranchPicked_TakesThatBranchsExpenses()
+        {
+            int branchCount = ZALVOVEX.Separate.Variable._count_branch;
+            try
+            {
+                TestSession.LogIn();
+                Exec("insert into t_branch (BranchID, BranchName, `Primary`) values (9002, 'Chi nhánh hai', 0); insert into t_income_expend (IncomeExpendID, IncomeExpendName, Type) values (9701, 'Tiền điện', 0);"
+                    + "insert into t_income_expend_detail (IncomeExpendDetailID, IncomeExpendID, DateUse, MoneyUse, BranchID) values (9701, 9701, '2024-03-05 10:00:00', 111111, 9), (9702, 9701, '2024-03-05 10:00:00', 2345678, 9002)");
+                // The main window counts the branches at login.
+                ZALVOVEX.Separate.Variable._count_branch = 2;
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmPatientCosts_BacSi());
+                Ui.Get<CheckEdit>(form, "check_Time").Checked = true;
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<DateEdit>(form, "dateEdit_End").DateTime = new DateTime(2024, 3, 31, 23, 59, 59);
+                var branches = UserInput.Inner<ComboBox>(Ui.Get<LookUpEdit>(form, "lookUp_ChiNhanh"));
+                branches.SelectedIndex = branches.Items.Cast<object>().Select(branches.GetItemText).ToList().IndexOf("Chi nhánh chính");
+                Ui.Click(form, "button_Print_Click");
+                Assert.Equal("", string.Join("|", Ui.Messages));
+                Assert.Matches("Chi khác:\n+111\\.111\n", PreviewText(form));
+                form.Close();
+            }
+            finally
+            {
+                Exec("delete from t_income_expend_detail where IncomeExpendDetailID in (9701, 9702); delete from t_income_expend where IncomeExpendID = 9701; delete from t_branch where BranchID = 9002");
+                ZALVOVEX.Separate.Variable._count_branch = branchCount;
+            }
+        }
+
+        [Fact]
         public void Receptionist_WithASevenDayLimit_CannotStartTheRevenueThirtyDaysBack()
         {
             Exec("insert into t_users (UserName, Password, EmployeeID, RightKind, LoginBranchID) values ('lt_7ngay', '1?2#3@', 1, 'Recipients', 9); update t_config_server set Value = '7' where Script = 'SoNgayXemDoanhThu'");
