@@ -115,11 +115,11 @@ namespace ZALVOVEX.Dentistry.Definition
                         SubInventoryFromAdded(materID, soluong_canxuat, row, dateExport, tempExport, isPrint);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                // Errors are shown and swallowed. Batch quantities already saved stay changed even
-                // if the export row was never written.
-                Utils.ShowMessageBox_ErrorCode("SubInventoryFromAdded", ex);
+                // Passed on to the caller, whose transaction then undoes the batch quantities
+                // already saved instead of committing them without their export rows.
+                throw;
             }
         }
         #region Private Function: Popup Print Export
