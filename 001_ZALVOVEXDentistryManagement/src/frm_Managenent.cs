@@ -517,6 +517,9 @@ mặc định hoặc thiết lập rỗng ở những mục liên quan?", CatchO
 
                                     SQLDatabases.ExcuteQuery.ExcNonQuery("update t_benhan_temp set EmployeeID_DaiDienCSKCB = null WHERE EmployeeID_DaiDienCSKCB = " + tempEmp.EmployeeID, CatchObject._connectionString_Store);
 
+                                    DataLinq.entities.ExecuteStoreCommand("update t_patient_image set EmployeeID = 25 WHERE EmployeeID = {0}", tempEmp.EmployeeID);
+                                    DataLinq.entities.ExecuteStoreCommand("update t_branch set EmployeeID = null WHERE EmployeeID = {0}", tempEmp.EmployeeID);
+
                                     // The branch rows the SQL above removed may still be tracked by
                                     // the context (those of an employee added on this screen): it
                                     // forgets them, so that deleting the employee below does not

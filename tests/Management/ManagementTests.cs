@@ -40,6 +40,7 @@ namespace Dentistry.Tests.Management
             Exec("delete from t_user_right_set where UserID in (select UserID from t_users where EmployeeID = 9101)");
             Exec("delete from t_user_branch_set where UserID in (select UserID from t_users where EmployeeID = 9101)");
             Exec("delete from t_users where EmployeeID = 9101");
+            Exec("delete from t_patient_image where PatientID = 9101");
             Exec("delete from t_employeet_branch_set where EmployeeID in (select EmployeeID from t_employee where EmployeeName like 'Phạm Thị H%')");
             Exec("delete from t_employee where EmployeeID = 9101 or EmployeeName like 'Phạm Thị H%'");
             Exec("delete from t_branch where BranchName like 'Chi nhánh Quận _'");
@@ -66,6 +67,22 @@ namespace Dentistry.Tests.Management
             Assert.Null(Scalar("select EmployeeID from t_employee where EmployeeID = 9101"));
             Assert.Null(Scalar("select UserID from t_users where UserID = 9101"));
             Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_user_branch_set where UserID = 9101")));
+        }
+
+        [Fact]
+        public void EmployeeWhoTookImagesAndHeadsABranch_IsDeletedWithNoRowLeftPointingAtIt()
+        {
+            Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, BirthDay, Sex) values (9101, 'NV09101', 'Trần Văn Bình', '1990-01-01', 1)");
+            Exec("insert into t_patient_image (PatientID, EmployeeID) values (9101, 9101)");
+            Exec("insert into t_branch (BranchName, EmployeeID) values ('Chi nhánh Quận 9', 9101)");
+            Open();
+            GridView employees = Ui.Get<GridView>(Ui.Get<ucl_EmpList>(form, "ucl_Employee"), "gridView1");
+            employees.FocusedRowHandle = employees.LocateByValue("EmployeeID", 9101);
+
+            Link("navBarGroup_Employee", "navBarItem_Emp_Del");
+
+            Assert.Null(Scalar("select EmployeeID from t_employee where EmployeeID = 9101"));
+            Assert.Equal("0 | 0", Convert.ToString(Scalar("select concat((select count(*) from t_patient_image where EmployeeID = 9101), ' | ', (select count(*) from t_branch where EmployeeID = 9101))")));
         }
 
         [Fact]
