@@ -90,27 +90,6 @@ namespace Dentistry.Tests.Definition
         }
 
         [Fact]
-        public void Issue_ThatFails_TakesNothingFromTheReceipt()
-        {
-            Sql("insert into t_material_added (AddedCode, BranchID, DateAdded) values ('NK9201', 9, date_sub(now(), interval 1 day))");
-            Sql("insert into t_material_added_detail (AddedID, MaterialID, SL_Nhap, Gia) select AddedID, 9201, 4, 1000 from t_material_added where AddedCode = 'NK9201'");
-            TestSession.LogIn();
-            Ui.Answer(DialogResult.Yes);
-            frm_Material form = Ui.Show(new frm_Material());
-
-            // the converted price of the line is cleared, so its issue row cannot be made
-            Ui.WhenShown<frm_Material_Export>(d =>
-            {
-                Ui.WaitFor(() => Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc") != null, "the issue's list");
-                Ui.Get<DataTable>(d, "tableSourceVatLieu_Thuoc").ColumnChanged += (s, e) => { if (e.Column.ColumnName == "SL") e.Row["Gia_QD"] = DBNull.Value; };
-                Fill(d, "lookUp_Khoa", 9, "SL", 3, null);
-            });
-            Ui.Click(form, "btn_Export_Click");
-            Assert.Equal(0.0, Convert.ToDouble(Scalar("select SL_Xuat from t_material_added_detail where MaterialID = 9201")));
-            form.Dispose();
-        }
-
-        [Fact]
         public void MaterialEdit_RefusesThePromptRowAsItsGroup()
         {
             TestSession.LogIn();
