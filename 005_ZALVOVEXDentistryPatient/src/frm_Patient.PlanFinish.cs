@@ -279,7 +279,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                         // text after the reply's last ':'. For example, a reply
                                         // ending in ":-124}" is stored as "errors: -12".
                                         var strSendError = resultSend.Split(':');
-                                        recordSMS.SendError = "errors: " + strSendError[strSendError.Length - 1].Substring(0, 3);
+                                        recordSMS.SendError = "errors: " + strSendError[strSendError.Length - 1].Substring(0, Math.Min(3, strSendError[strSendError.Length - 1].Length));
                                     }
 
                                     // "8" marks messages sent from this screen. The SMS path below

@@ -536,9 +536,9 @@ namespace ZALVOVEX.Dentistry.Patient
                                                 msg.Status = "CHUAGUI";
                                                 string[] arr2 = result.Split(':');
                                                 // On failure, the error is the first three
-                                                // characters after the last ':' in the response; a
-                                                // shorter tail throws into the outer catch.
-                                                msg.SendError = "errors: " + arr2[arr2.Length - 1].Substring(0, 3);
+                                                // characters after the last ':' in the response, or
+                                                // the whole tail when it is shorter.
+                                                msg.SendError = "errors: " + arr2[arr2.Length - 1].Substring(0, Math.Min(3, arr2[arr2.Length - 1].Length));
                                             }
 
                                             // "8" marks where the send came from and is the same

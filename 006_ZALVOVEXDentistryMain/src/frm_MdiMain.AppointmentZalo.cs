@@ -209,9 +209,8 @@ namespace ZALVOVEX.Dentistry.Main
                                             string[] noi1 = status.Split(ch);
                                             // Any other response is logged as not sent, with the
                                             // first three characters after the last ':' kept as
-                                            // the error code. A tail shorter than three characters
-                                            // throws.
-                                            if (status.Contains(openstatus[2])) ssm.Status = "DAGUI"; else { ssm.Status = "CHUAGUI"; string[] sendStatus = status.Split(':'); ssm.SendError = "errors: " + sendStatus[sendStatus.Length - 1].Substring(0, 3); }
+                                            // the error code (a shorter tail is kept whole).
+                                            if (status.Contains(openstatus[2])) ssm.Status = "DAGUI"; else { ssm.Status = "CHUAGUI"; string[] sendStatus = status.Split(':'); ssm.SendError = "errors: " + sendStatus[sendStatus.Length - 1].Substring(0, Math.Min(3, sendStatus[sendStatus.Length - 1].Length)); }
                                             ssm.FromSend = "5";
                                             ssm.BranchID = branch.BranchID;
                                             DataLinq_Main.entities.t_cskh_sendsms.AddObject(ssm);

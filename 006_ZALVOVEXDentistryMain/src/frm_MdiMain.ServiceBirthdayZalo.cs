@@ -231,10 +231,9 @@ namespace ZALVOVEX.Dentistry.Main
                                                 newSMS.Status = "CHUAGUI";
                                                 string[] errorsSplit = results.Split(':');
                                                 // Stores the first three characters after the last
-                                                // colon of the response; a response whose tail is
-                                                // shorter than three characters makes Substring
-                                                // throw, and that send's row is then never saved.
-                                                newSMS.SendError = "errors: " + errorsSplit[errorsSplit.Length - 1].Substring(0, 3);
+                                                // colon of the response, or the whole tail when it
+                                                // is shorter.
+                                                newSMS.SendError = "errors: " + errorsSplit[errorsSplit.Length - 1].Substring(0, Math.Min(3, errorsSplit[errorsSplit.Length - 1].Length));
                                             }
 
                                             newSMS.FromSend = "6";
@@ -379,7 +378,7 @@ namespace ZALVOVEX.Dentistry.Main
                                         {
                                             newSMS.Status = "CHUAGUI";
                                             string[] errorsSplit = results.Split(':');
-                                            newSMS.SendError = "errors: " + errorsSplit[errorsSplit.Length - 1].Substring(0, 3);
+                                            newSMS.SendError = "errors: " + errorsSplit[errorsSplit.Length - 1].Substring(0, Math.Min(3, errorsSplit[errorsSplit.Length - 1].Length));
                                         }
 
                                         // "4": Chúc mừng sinh nhật (tự động).

@@ -166,9 +166,8 @@ namespace ZALVOVEX.Dentistry.General
                             SendSms.Status = "CHUAGUI";
                             String[] ExceptionMess = MessageCompleted.Split(':');
                             // The error code is taken as the first 3 characters after the last ':'
-                            // in the response. A tail shorter than 3 characters throws and stops
-                            // the batch.
-                            SendSms.SendError = "errors: " + ExceptionMess[ExceptionMess.Length - 1].Substring(0, 3);
+                            // in the response, or the whole tail when it is shorter.
+                            SendSms.SendError = "errors: " + ExceptionMess[ExceptionMess.Length - 1].Substring(0, Math.Min(3, ExceptionMess[ExceptionMess.Length - 1].Length));
                         }
 
                         // "7" marks records created from this screen. The same value is used on

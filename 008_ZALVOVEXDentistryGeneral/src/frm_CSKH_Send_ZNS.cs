@@ -203,7 +203,7 @@ namespace ZALVOVEX.Dentistry.General
                             // The error code is the first three characters after the last ':' in
                             // the response.
                             var sl = content.Split(':');
-                            log.SendError = "errors: " + sl[sl.Length - 1].Substring(0, 3);
+                            log.SendError = "errors: " + sl[sl.Length - 1].Substring(0, Math.Min(3, sl[sl.Length - 1].Length));
                         }
 
                         log.FromSend = fromSend;

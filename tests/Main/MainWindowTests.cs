@@ -633,6 +633,47 @@ namespace Dentistry.Tests.Main
             }
         }
 
+        static string ZnsStamp(string script, int branchID)
+        {
+            using (MySqlConnection conn = new MySqlConnection(TestDatabase.StoreConnectionString))
+            {
+                conn.Open();
+                return Convert.ToString(new MySqlCommand("select Value from t_config_zalozns where Script = '" + script + "' and BranchID = " + branchID, conn).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void AppointmentZns_ASendTheGatewayNeverAnswers_StampsTheDay()
+        {
+            // Branch 3's ZNS gateway link leads nowhere, so the send gives back no answer at all.
+            Exec("insert into t_branch (BranchID, BranchName, Address, Phone, `Primary`) values (3, 'Chi nhánh ba', '', '', 0);" +
+                 "insert into t_config_zalozns (Script, Value, BranchID) values ('TimeSendAuto', '1', 3), ('ZNS_LichHen_AutoSend', 'True', 3), ('ZNS_LichHen_NewSend', '01-01-2000 00:00:00', 3), ('ZNS_LichHen_BeginTime', '00:00', 3), ('ZNS_LichHen_EndTime', '23:59', 3)," +
+                 " ('AccessToken', 'x', 3), ('LinkSendMessage', 'http://127.0.0.1:9/zns/send', 3), ('SendResult', '\",0,Success', 3);" +
+                 "insert into t_cskh_zalozns_mautin (STT, TempName, Send_Modes, Template_Codes, Sender_Codes, Params, BranchID) values (1, 'Nhắc hẹn', 'ZNS', 'NHAC_HEN', 'NHAKHOA', '\"name\":\"[NAME]\"', 3);" +
+                 "insert into t_cskh_time_plan_zalozns (Number, Type, Script, BranchID, TempID) values (0, 'Day', 'LichHen', 3, last_insert_id());" +
+                 "insert into t_patient (PatientCode, PatientName, Sex, Mobile, Address, BranchID, CreateDate, EmployeeIDCreate) values ('KHZN01', 'Lê Văn Hẹn', 1, '0912000777', 'Huế', 3, now(), 1);" +
+                 "insert into t_appointment (PatientID, EmployeeID, BeginTime, EndTime, Content, BranchID) values (last_insert_id(), 1, now(), now(), 'Khám', 3);" +
+                 "update t_config_server set Value = '1' where Script = 'SendSMSDefaultEmpID';");
+            try
+            {
+                frm_MdiMain main = Start();
+                try
+                {
+                    Ui.Answer(DialogResult.OK);
+                    Ui.Call(main, "timer_LichHen_ZNS_Tick");
+
+                    Assert.StartsWith(DateTime.Now.ToString("dd-MM-yyyy"), ZnsStamp("ZNS_LichHen_NewSend", 3));
+                }
+                finally { Close(main); }
+            }
+            finally
+            {
+                Exec("update t_config_server set Value = '0' where Script = 'SendSMSDefaultEmpID';" +
+                     "delete from t_cskh_sendsms where BranchID = 3; delete from t_appointment where BranchID = 3; delete from t_patient where BranchID = 3;" +
+                     "delete from t_cskh_time_plan_zalozns where BranchID = 3; delete from t_cskh_zalozns_mautin where BranchID = 3; delete from t_config_zalozns where BranchID = 3; delete from t_branch where BranchID = 3;");
+            }
+        }
+
         [Fact]
         public void Backup_WritesADumpThroughMysqldump_KeepingItsVietnameseLetters()
         {
