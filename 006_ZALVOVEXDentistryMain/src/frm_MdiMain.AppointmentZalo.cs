@@ -82,11 +82,10 @@ namespace ZALVOVEX.Dentistry.Main
                                     if (TokenAccess == null)
                                     {
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
-                                        // A missing setting returns from the whole tick, not just
-                                        // this branch, so the remaining branches are also skipped
-                                        // until the setting is added. No token is cached then, so
-                                        // the next tick reloads this branch's settings.
-                                        return;
+                                        // A missing setting skips this branch only. No token is
+                                        // cached then, so the next tick reloads this branch's
+                                        // settings.
+                                        continue;
                                     }
                                     else Variable._zalo_TokenAccess = TokenAccess.Value;
 
@@ -95,7 +94,7 @@ namespace ZALVOVEX.Dentistry.Main
                                     {
                                         Variable._zalo_TokenAccess = null;
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
-                                        return;
+                                        continue;
                                     }
                                     else Variable._zalo_LinkSendMess = TokenAccess.Value;
 
@@ -104,7 +103,7 @@ namespace ZALVOVEX.Dentistry.Main
                                     {
                                         Variable._zalo_TokenAccess = null;
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình Phân tích kết quả Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
-                                        return;
+                                        continue;
                                     }
                                     else Variable._zalo_ResultMess = TokenAccess.Value;
                                 }

@@ -83,17 +83,16 @@ namespace ZALVOVEX.Dentistry.Main
                                     if (configAccessToken == null)
                                     {
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
-                                        // Returning here ends the whole tick, so later branches
-                                        // are skipped as well, and the warning can appear again on
-                                        // every tick.
-                                        return;
+                                        // Only this branch is skipped; the warning can appear
+                                        // again on every tick until the setting is added.
+                                        continue;
                                     }
 
                                     var configLinkSendMess = DataLinq_Main.entities.t_config_zalozns.Where(a => a.Script == "LinkSendMessage" && a.BranchID == branch.BranchID).FirstOrDefault();
                                     if (configLinkSendMess == null)
                                     {
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
-                                        return;
+                                        continue;
                                     }
                                     Variable._zalo_LinkSendMess = configLinkSendMess.Value;
 
@@ -101,7 +100,7 @@ namespace ZALVOVEX.Dentistry.Main
                                     if (configResultMess == null)
                                     {
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình Phân tích kết quả Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
-                                        return;
+                                        continue;
                                     }
                                     Variable._zalo_ResultMess = configResultMess.Value;
                                     Variable._zalo_TokenAccess = configAccessToken.Value;
@@ -307,7 +306,7 @@ namespace ZALVOVEX.Dentistry.Main
                                     if (configAccessToken == null || configLinkSendMess == null)
                                     {
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình API dịch vụ Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
-                                        return;
+                                        continue;
                                     }
                                     Variable._zalo_LinkSendMess = configLinkSendMess.Value;
 
@@ -315,7 +314,7 @@ namespace ZALVOVEX.Dentistry.Main
                                     if (configResultMess == null)
                                     {
                                         Utils.ShowMessageBox_Warning("Vui lòng Cấu hình Phân tích kết quả Zalo ZNS cho\nchi nhánh trước khi thực hiện gửi tin.", CatchObject._messageBoxTitle);
-                                        return;
+                                        continue;
                                     }
                                     Variable._zalo_ResultMess = configResultMess.Value;
                                     Variable._zalo_TokenAccess = configAccessToken.Value;

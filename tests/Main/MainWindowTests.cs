@@ -675,6 +675,34 @@ namespace Dentistry.Tests.Main
         }
 
         [Fact]
+        public void ServiceZns_ABranchWithoutItsZaloSettings_LeavesTheNextBranchSending()
+        {
+            // Both branches send by Zalo, but branch 2 has no access token.
+            Exec("insert into t_branch (BranchID, BranchName, Address, Phone, `Primary`) values (2, 'Chi nhánh hai', '', '', 0);" +
+                 "insert into t_config_zalozns (Script, Value, BranchID) values ('TimeSendAuto', '1', 2), ('AccessToken', 'x', 9)," +
+                 " ('ZNS_DichVu_AutoSend', 'True', 2), ('ZNS_DichVu_NewSend', '01-01-2000 00:00:00', 2), ('ZNS_DichVu_BeginTime', '00:00', 2), ('ZNS_DichVu_EndTime', '23:59', 2)," +
+                 " ('ZNS_DichVu_AutoSend', 'True', 9), ('ZNS_DichVu_NewSend', '01-01-2000 00:00:00', 9), ('ZNS_DichVu_BeginTime', '00:00', 9), ('ZNS_DichVu_EndTime', '23:59', 9);" +
+                 "update t_config_server set Value = '1' where Script = 'SendSMSDefaultEmpID';");
+            try
+            {
+                frm_MdiMain main = Start();
+                try
+                {
+                    Ui.Answer(DialogResult.OK);
+                    Ui.Call(main, "timer_DV_ZNS_Tick");
+
+                    Assert.StartsWith(DateTime.Now.ToString("dd-MM-yyyy"), ZnsStamp("ZNS_DichVu_NewSend", 9));
+                }
+                finally { Close(main); }
+            }
+            finally
+            {
+                Exec("update t_config_server set Value = '0' where Script = 'SendSMSDefaultEmpID';" +
+                     "delete from t_config_zalozns where BranchID = 2 or (BranchID = 9 and (Script like 'ZNS_DichVu_%' or (Script = 'AccessToken' and Value = 'x'))); delete from t_branch where BranchID = 2;");
+            }
+        }
+
+        [Fact]
         public void Backup_WritesADumpThroughMysqldump_KeepingItsVietnameseLetters()
         {
             string folder = Path.Combine(Path.GetTempPath(), "dentistry_backup_" + Guid.NewGuid().ToString("N"));
