@@ -21,7 +21,8 @@ namespace ZALVOVEX.Utilities
 
         #region Process form public method
         /// <summary>
-        /// Method opens a modal wait form showing the given message.
+        /// Method opens a wait form showing the given message; it stays open until
+        /// CloseProcessForm.
         /// </summary>
         /// <param name="textMessage">Message shown on the wait form.</param>
         /// <param name="newThread">If True: Wait form will be open in new 
@@ -63,8 +64,9 @@ namespace ZALVOVEX.Utilities
                 dlg_WaitProcess = new frmWaitProcess();
                 dlg_WaitProcess.Title = textTitle;
                 dlg_WaitProcess.Shown += delegate { formShown.Set(); };
-                // ShowDialog blocks this thread until the form is closed.
-                dlg_WaitProcess.ShowDialog();
+                // On its own thread the form needs ShowDialog's message loop, which blocks only
+                // that thread; on the caller's thread it is shown without blocking the caller.
+                if (Thread.CurrentThread == thread) dlg_WaitProcess.ShowDialog(); else dlg_WaitProcess.Show();
             }
             catch (Exception ex)
             {
@@ -89,7 +91,7 @@ namespace ZALVOVEX.Utilities
         }
 
         /// <summary>
-        /// Runs on the calling thread, so it returns only after the form is closed.
+        /// Shows the form on the calling thread and returns at once; CloseWaiting closes it.
         /// </summary>
         public static void ShowWaiting()
         {
