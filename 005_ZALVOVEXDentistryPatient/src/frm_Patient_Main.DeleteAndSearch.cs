@@ -33,6 +33,7 @@ namespace ZALVOVEX.Dentistry.Patient
         private void btn_Del_Patient_Click(object sender, EventArgs e)
         {
             DbTransaction transaction = null;
+            List<object[]> removedRows = new List<object[]>();
             try
             {
                 #region << Check Right >>
@@ -343,7 +344,8 @@ namespace ZALVOVEX.Dentistry.Patient
                     DataLinq.entities.t_patient.DeleteObject(tempPatient);
                     DataLinq.entities.SaveChanges();
                     // The row is removed from the grid source as soon as its patient is saved as
-                    // deleted, so the list shrinks as the loop runs.
+                    // deleted, so the list shrinks as the loop runs; a rollback puts its values back.
+                    removedRows.Add(_DataRow.ItemArray);
                     tableSourcePatients.Rows.Remove(_DataRow);
 
                     Function.WriteUserLog("Xóa bệnh nhân: Mã bệnh nhân (" + patientCode + ") , tên bệnh nhân (" + patientName + ")");
@@ -372,6 +374,8 @@ namespace ZALVOVEX.Dentistry.Patient
                 // example when the connection cannot be opened.
                 if (transaction != null)
                     transaction.Rollback();
+                foreach (object[] row in removedRows)
+                    tableSourcePatients.Rows.Add(row);
                 Utils.ShowMessageBox_ErrorCode("btn_Del_Patient_Click", ex);
             }
             finally
