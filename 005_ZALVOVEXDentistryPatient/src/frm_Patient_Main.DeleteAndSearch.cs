@@ -517,13 +517,12 @@ namespace ZALVOVEX.Dentistry.Patient
                                             nm += i;
                                             if (nm == s)
                                             {
-                                                // The counter width is Value only for codes longer
-                                                // than 10 characters. Shorter codes always use 2
-                                                // digits. Example: s = "CN0503" and the latest code
-                                                // is "CN050307" (8 characters). The step is 2, the
-                                                // counter read is "07", the next value is 8, and the
-                                                // result is "CN050308" when Value is 2.
-                                                int step = number.ToString().Length > 10 ? Convert.ToInt32(item.Value) : 2;
+                                                // The counter is Value digits wide, as it is written
+                                                // below. Example: s = "CN0503" and the latest code
+                                                // is "CN050307" with Value 2. The counter read is
+                                                // "07", the next value is 8, and the result is
+                                                // "CN050308".
+                                                int step = Convert.ToInt32(item.Value);
                                                 numStemp = number.ToString().Substring(nm.Length, step);
                                                 break;
                                             }
