@@ -524,79 +524,81 @@ namespace ZALVOVEX.Dentistry.Patient
                                                                                   a.HasPayment == true && a.Finish == false
                                                                            select a;
 
-                    foreach (t_examination_prescriptions re in prescription.ToList())
-                    {
-                        // Hoàn thành đơn thuốc
-                        re.Finish = true;
-                        DataLinq.entities.SaveChanges();
-
-                        //Tạo bản ghi hóa đơn lẻ
-                        t_retail record_retail = new t_retail();
-                        record_retail.PatientID = re.t_patient.PatientID;
-                        record_retail.DateEstablished = DateTime.Now;
-                        record_retail.EmployeeID = Separate.Variable._userLogin.EmployeeID;
-                        record_retail.Total = re.Total;
-                        record_retail.UseInsure = re.UseInsure;
-                        record_retail.HelpAdvice = re.HelpAdvice;
-                        DataLinq.entities.t_retail.AddObject(record_retail);
-                        DataLinq.entities.SaveChanges();
-
-                        // thêm các loại thuốc khám do bác sĩ mua
-                        foreach (t_examination_prescriptions_pharmacy ep in re.t_examination_prescriptions_pharmacy.ToList())
+                    // The prescriptions are sold only when their money is taken, with the box ticked.
+                    if (check_BanThuoc.Checked)
+                        foreach (t_examination_prescriptions re in prescription.ToList())
                         {
-                            t_retail_material retailMaterial = new t_retail_material();
-
-                            retailMaterial.RetailID = record_retail.RetailID;
-                            retailMaterial.MaterialID = ep.MaterialID;
-                            retailMaterial.Number = (decimal)ep.SumNumber;
-                            retailMaterial.UnitPrice = ep.UnitPrice;
-                            retailMaterial.Money = ep.Money;
-                            retailMaterial.UseInsure = ep.UseInsure;
-
-                            string noteUsed;
-                            // When a dosage schedule exists, the usage note is built from the
-                            // day-use name, amounts, unit and time-use name; otherwise the
-                            // free-text instructions are used.
-                            if (ep.t_pharmacy_dayuse != null)  // có cách sử dụng
-                                noteUsed = ep.t_pharmacy_dayuse.DayUseName + " " +
-                                           ep.NumberInDay + ep.TextAny + ep.NumberAny + " " + ep.t_material_unit.UnitName.ToLower() + " " +
-                                           ep.t_pharmacy_timeuse.TimeUseName;   // lưu note hướng dẫn sử dụng
-                            else  // không có cách sử dụng
-                                noteUsed = ep.HuongDanDung;
-
-                            retailMaterial.Notes = noteUsed;   
-                            retailMaterial.Checked = true;
-                            DataLinq.entities.t_retail_material.AddObject(retailMaterial);
+                            // Hoàn thành đơn thuốc
+                            re.Finish = true;
                             DataLinq.entities.SaveChanges();
+
+                            //Tạo bản ghi hóa đơn lẻ
+                            t_retail record_retail = new t_retail();
+                            record_retail.PatientID = re.t_patient.PatientID;
+                            record_retail.DateEstablished = DateTime.Now;
+                            record_retail.EmployeeID = Separate.Variable._userLogin.EmployeeID;
+                            record_retail.Total = re.Total;
+                            record_retail.UseInsure = re.UseInsure;
+                            record_retail.HelpAdvice = re.HelpAdvice;
+                            DataLinq.entities.t_retail.AddObject(record_retail);
+                            DataLinq.entities.SaveChanges();
+
+                            // thêm các loại thuốc khám do bác sĩ mua
+                            foreach (t_examination_prescriptions_pharmacy ep in re.t_examination_prescriptions_pharmacy.ToList())
+                            {
+                                t_retail_material retailMaterial = new t_retail_material();
+
+                                retailMaterial.RetailID = record_retail.RetailID;
+                                retailMaterial.MaterialID = ep.MaterialID;
+                                retailMaterial.Number = (decimal)ep.SumNumber;
+                                retailMaterial.UnitPrice = ep.UnitPrice;
+                                retailMaterial.Money = ep.Money;
+                                retailMaterial.UseInsure = ep.UseInsure;
+
+                                string noteUsed;
+                                // When a dosage schedule exists, the usage note is built from the
+                                // day-use name, amounts, unit and time-use name; otherwise the
+                                // free-text instructions are used.
+                                if (ep.t_pharmacy_dayuse != null)  // có cách sử dụng
+                                    noteUsed = ep.t_pharmacy_dayuse.DayUseName + " " +
+                                               ep.NumberInDay + ep.TextAny + ep.NumberAny + " " + ep.t_material_unit.UnitName.ToLower() + " " +
+                                               ep.t_pharmacy_timeuse.TimeUseName;   // lưu note hướng dẫn sử dụng
+                                else  // không có cách sử dụng
+                                    noteUsed = ep.HuongDanDung;
+
+                                retailMaterial.Notes = noteUsed;   
+                                retailMaterial.Checked = true;
+                                DataLinq.entities.t_retail_material.AddObject(retailMaterial);
+                                DataLinq.entities.SaveChanges();
                          
-                            // -----xuất kho vật liệu thuốc và lưu phiếu xuất----------
-                            // loại vật liệu thuốc ngoài khoa dược tự động lấy thuốc trong kho của khoa dược
-                            t_material_store_field record_field = DataLinq.entities.t_material_store_field.Where(msf => msf.MaterialID == retailMaterial.MaterialID && msf.FieldID == 7).FirstOrDefault();
-                            decimal materialNumber = retailMaterial.Number;
-                            decimal record_field_TonKho = record_field.SumAdded - record_field.SumExport;
-                            if (record_field_TonKho >= materialNumber)
-                            {
-                                // cập nhập kho nhập và kho xuất (bảng t_material_store_field)
-                                record_field.SumExport += materialNumber;
-                                DataLinq.entities.SaveChanges();
-                                // tạo bản ghi phiếu xuất
-                                t_material_export_field record_export = new t_material_export_field();
-                                record_export.MaterialID = retailMaterial.MaterialID;
-                                record_export.ExportDate = record_retail.DateEstablished;
-                                record_export.ExportNumber = materialNumber;
-                                record_export.FieldID = record_field.FieldID;
-                                record_export.EmployeeIDExport = record_retail.EmployeeID;
-                                DataLinq.entities.t_material_export_field.AddObject(record_export);
-                                DataLinq.entities.SaveChanges();
-                            }
-                            else
-                            {
-                                Utils.ShowMessageBox_Warning("Số lượng tồn kho của loại thuốc '" + record_field.t_material.MaterialName + "' tại khoa dược\nchỉ còn " + record_field_TonKho + " " + record_field.t_material.t_material_unit.UnitName.ToLower() + ", không đủ để xuất thêm " + materialNumber + " " + record_field.t_material.t_material_unit.UnitName.ToLower() + ". Vui lòng\nnhập thêm vào kho vật tư tại khoa này.", ZALVOVEX.Utilities.CatchObject._messageBoxTitle);
-                                dbTran.Rollback();
-                                return;
+                                // -----xuất kho vật liệu thuốc và lưu phiếu xuất----------
+                                // loại vật liệu thuốc ngoài khoa dược tự động lấy thuốc trong kho của khoa dược
+                                t_material_store_field record_field = DataLinq.entities.t_material_store_field.Where(msf => msf.MaterialID == retailMaterial.MaterialID && msf.FieldID == 7).FirstOrDefault();
+                                decimal materialNumber = retailMaterial.Number;
+                                decimal record_field_TonKho = record_field.SumAdded - record_field.SumExport;
+                                if (record_field_TonKho >= materialNumber)
+                                {
+                                    // cập nhập kho nhập và kho xuất (bảng t_material_store_field)
+                                    record_field.SumExport += materialNumber;
+                                    DataLinq.entities.SaveChanges();
+                                    // tạo bản ghi phiếu xuất
+                                    t_material_export_field record_export = new t_material_export_field();
+                                    record_export.MaterialID = retailMaterial.MaterialID;
+                                    record_export.ExportDate = record_retail.DateEstablished;
+                                    record_export.ExportNumber = materialNumber;
+                                    record_export.FieldID = record_field.FieldID;
+                                    record_export.EmployeeIDExport = record_retail.EmployeeID;
+                                    DataLinq.entities.t_material_export_field.AddObject(record_export);
+                                    DataLinq.entities.SaveChanges();
+                                }
+                                else
+                                {
+                                    Utils.ShowMessageBox_Warning("Số lượng tồn kho của loại thuốc '" + record_field.t_material.MaterialName + "' tại khoa dược\nchỉ còn " + record_field_TonKho + " " + record_field.t_material.t_material_unit.UnitName.ToLower() + ", không đủ để xuất thêm " + materialNumber + " " + record_field.t_material.t_material_unit.UnitName.ToLower() + ". Vui lòng\nnhập thêm vào kho vật tư tại khoa này.", ZALVOVEX.Utilities.CatchObject._messageBoxTitle);
+                                    dbTran.Rollback();
+                                    return;
+                                }
                             }
                         }
-                    }
                     // cập nhập số tiền trừ trong thẻ dịch vụ
                     if (spin_TheDV_SoTienTru.Value > 0)
                     {

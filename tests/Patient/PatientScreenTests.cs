@@ -1014,6 +1014,21 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void Payment_WithThePrescriptionBoxUnticked_LeavesTheUnpaidPrescriptionUnsold()
+        {
+            var first = ShowPayment("Võ Văn Thuốc", "0912000129", null);
+            var patient = Ui.Get<ZALVOVEX.Dentistry.Patient.t_patient>(first, "recordPatient");
+            first.Close();
+            long rx = General.GeneralData.Exec("insert into t_examination_prescriptions (PatientID, EmployeeID, HasPayment, Finish, Total) values (@p0, 1, 1, 0, 150000)", patient.PatientID);
+            // opened again, the window shows the unpaid prescription with its box left unticked
+            var form = Ui.Show(new frm_Patient_Payment { recordPatient = patient, recordExamination = patient.t_examination.First() });
+            Ui.Answer(DialogResult.Yes);
+            Ui.Click(form, "btn_ThanhToan_Click");
+            Assert.Equal(2, Convert.ToInt32(Scalar("select Status from t_examination where PatientID = " + patient.PatientID)));
+            Assert.False(Convert.ToBoolean(Scalar("select Finish from t_examination_prescriptions where PrescriptionsID = " + rx)));
+        }
+
+        [Fact]
         public void Payment_OfACustomerWithAnInsurancePercentButNoEndDate_OpensAtTheVisitsCost()
         {
             var form = ShowPayment("Võ Thị Hạn", "0912000128", null);
