@@ -241,6 +241,7 @@ namespace ZALVOVEX.Dentistry.Patient
         private void btn_Add_LanKham_Click(object sender, EventArgs e)
         {
             System.Data.Common.DbTransaction dbTran = null;
+            frm_Examination_Excute frm = null;
             try
             {
                 // Only a real button click clears the plan flag; calls made with a null sender
@@ -258,7 +259,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     ZALVOVEX.Utilities.Utils.ShowMessageBox_Error("Lần khám trước chưa được thanh toán. Không thể khám mới.", ZALVOVEX.Utilities.CatchObject._messageBoxTitle);
                     return;
                 }
-                frm_Examination_Excute frm = new frm_Examination_Excute();
+                frm = new frm_Examination_Excute();
                 frm.Text = "Thêm Công Việc [Bệnh Nhân - " + recordPatient.PatientName + "]";
                 frm.recordExamination = new t_examination();
                 frm.recordExamination.PatientID = recordPatient.PatientID;
@@ -378,8 +379,13 @@ namespace ZALVOVEX.Dentistry.Patient
             catch (Exception ex)
             {
                 // Rollback runs only if the transaction was begun; failures before the dialog
-                // closed have nothing to undo.
-                if (dbTran != null) dbTran.Rollback();
+                // closed have nothing to undo. The rolled-back visit leaves the shared context too.
+                if (dbTran != null)
+                {
+                    dbTran.Rollback();
+                    if (frm.recordExamination.EntityState != System.Data.Entity.EntityState.Detached)
+                        DataLinq.entities.Detach(frm.recordExamination);
+                }
                 Utils.ShowMessageBox_ErrorCode("btn_Add_LanKham_Click", ex);
             }
             finally
