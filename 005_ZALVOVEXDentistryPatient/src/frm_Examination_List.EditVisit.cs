@@ -23,6 +23,8 @@ namespace ZALVOVEX.Dentistry.Patient
         private void btn_Edit_LanKham_Click(object sender, EventArgs e)
         {
             System.Data.Common.DbTransaction ts = null;
+            DataRow row = null;
+            object[] rowValues = null;
             try
             {                
                 if (this.gridView_LanKham.SelectedRowsCount == 0)
@@ -30,7 +32,8 @@ namespace ZALVOVEX.Dentistry.Patient
                     Utils.ShowMessageBox_Warning("Không có lần khám nào được chọn.", CatchObject._messageBoxTitle);
                     return;
                 }
-                DataRow row = this.gridView_LanKham.GetDataRow(this.gridView_LanKham.GetSelectedRows()[0]);
+                row = this.gridView_LanKham.GetDataRow(this.gridView_LanKham.GetSelectedRows()[0]);
+                rowValues = row.ItemArray;
                 var dlg = new frm_Examination_Excute();
                 dlg.recordExamination = DataLinq.entities.t_examination.AsEnumerable().Where(a => a.ExaminationID == (Int32)row["ExaminationID"]).FirstOrDefault();
                 if (dlg.recordExamination == null)
@@ -116,7 +119,7 @@ namespace ZALVOVEX.Dentistry.Patient
                             DataLinq.entities.SaveChanges();
                         }
                         // The grid row is updated in memory as work goes on; if a later step rolls
-                        // back, the row can show values that were never stored.
+                        // back, the finally block puts the row and the visits back as stored.
                         row["OperationDesc"] = dlg.recordExamination.OperationDesc;                        
                         foreach (t_patient_costs item in dlg.recordExamination.t_patient_costs.ToList())
                         {
@@ -327,6 +330,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         ") , tên bệnh nhân (" + this.recordPatient.PatientName +
                         "), ngày khám (" + dlg.recordExamination.ExaminationDate.ToString("HH:mm dd/MM/yyyy") + ")");
                     ts.Commit();
+                    ts = null;
                 }
                 ReleaseMemory.FlushMemory();
             }
@@ -339,6 +343,12 @@ namespace ZALVOVEX.Dentistry.Patient
             }
             finally
             {
+                // ts is left set only when the save was rolled back, on a shortage or an error.
+                if (ts != null)
+                {
+                    row.ItemArray = rowValues;
+                    DataLinq.entities.Refresh(RefreshMode.StoreWins, recordPatient.t_examination);
+                }
                 if (DataLinq.entities.Connection.State != ConnectionState.Closed) DataLinq.entities.Connection.Close();
             }
         }
