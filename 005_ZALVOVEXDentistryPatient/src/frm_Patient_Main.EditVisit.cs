@@ -379,6 +379,7 @@ namespace ZALVOVEX.Dentistry.Patient
                     // The commit comes last, after the grid and the user log have been updated. If
                     // either of those throws, the catch block rolls back the transaction.
                     tran.Commit();
+                    tran = null;
                 }
                 ReleaseMemory.FlushMemory();
             }
@@ -392,7 +393,10 @@ namespace ZALVOVEX.Dentistry.Patient
             finally
             {
                 // The connection is closed on every exit path, including the early returns after a
-                // rollback, so the next open on the shared context succeeds.
+                // rollback, so the next open on the shared context succeeds. tran is left set only
+                // when the save was rolled back, and the visits are then reloaded as stored.
+                if (tran != null)
+                    DataLinq.entities.Refresh(System.Data.Entity.Core.Objects.RefreshMode.StoreWins, recordPatient.t_examination);
                 if (!(DataLinq.entities.Connection.State == ConnectionState.Closed))
                     DataLinq.entities.Connection.Close();
             }
