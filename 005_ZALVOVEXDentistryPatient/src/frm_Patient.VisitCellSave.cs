@@ -50,6 +50,8 @@ namespace ZALVOVEX.Dentistry.Patient
                             // codes 0 and 2; the captions must match the column's editor items
                             // exactly, or every other text will read as finished.
                             string[] conStatus = new string[2] { "Đang khám...", "Đã khám xong" };
+                            // The follow-ups made below when the visit is finished.
+                            var followUps = new System.Collections.Generic.List<long>();
                             // Quyền sửa Lần khám đã hoàn tất
                             if (Variable._userLogin.RightKind != "Administrator" && Variable._userLogin.RightKind != "Admin"
                                 && recordExam.Status == 2 && !Variable._rightIDs.Contains(985))
@@ -167,6 +169,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                         // one at a time, before the status change itself is saved
                                         // below.
                                         Dentistry.General.DataLinq.entities.SaveChanges();
+                                        followUps.Add(appointment.AppointmentsID);
                                     }
                                 }
 
@@ -207,10 +210,11 @@ namespace ZALVOVEX.Dentistry.Patient
                                 {
                                     // dateT becomes midnight tomorrow, so bookings later today are
                                     // left alone and only the first one from tomorrow on is
-                                    // removed.
+                                    // removed; the follow-ups just made above are not the booking
+                                    // the patient came early for, and are left.
                                     dateT = dateT.AddDays(1);
                                     var appSon = DataLinq.entities.t_appointment.Where(a => a.PatientID == recordExam.PatientID
-                                      && a.Status == "UnFinished" && a.BeginTime > dateT).OrderBy(a => a.BeginTime).FirstOrDefault();
+                                      && a.Status == "UnFinished" && a.BeginTime > dateT && !followUps.Contains(a.AppointmentsID)).OrderBy(a => a.BeginTime).FirstOrDefault();
                                     if (appSon != null)
                                     {
                                         // The date is captured before deleting, because the entity

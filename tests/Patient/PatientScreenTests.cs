@@ -279,6 +279,26 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void Visit_FinishedOnItsDayWithAServiceThatBooksAFollowUp_KeepsTheFollowUp()
+        {
+            long id = NewPatient("Cao Văn Hậu", "0912002222");
+            General.GeneralData.Exec("insert into t_operation (OperationCode, OperationName, TotalCost, AppointActive, AppointNumber, AppointContent) values ('DV9601', 'Lấy tủy răng hàm', 800000, 1, 7, 'Tái khám lấy tủy')");
+            long exam = General.GeneralData.Exec("insert into t_examination (PatientID, BranchID, Chapter, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, DebtCost, Money) values (@p0, 9, 1, now(), now(), 'Lấy tủy răng hàm', '', 800000, 800000, 0)", id);
+            General.GeneralData.Exec("insert into t_examination_oper (ExaminationID, OperationDesc, Number, UnitPrice) values (@p0, 'Lấy tủy răng hàm', 1, 800000)", exam);
+            var form = Open(id);
+            // the early-visit option (AllowDelPlanGanNhatDenSom): a customer who comes before the booking has it removed
+            Ui.Set(form, "allowDel_AppGanNhatDenSom", true);
+            ShowTab(form, "tab_KhamDieuTri");
+            var view = Ui.Get<GridView>(form, "gridView_LanKham");
+            view.FocusedRowHandle = 0;
+            view.FocusedColumn = view.Columns.ColumnByFieldName("Status");
+            view.SetRowCellValue(0, view.FocusedColumn, "Đã khám xong");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal("Tái khám lấy tủy", Scalar("select group_concat(Content) from t_appointment where PatientID = " + id));
+            Close(form);
+        }
+
+        [Fact]
         public void VisitService_AnyRowOfTheSearchList_IsPickedWithTheMouse()
         {
             Scalar("insert into t_operation (OperationCode, OperationName, TotalCost) values ('DV9501', 'Trám răng sâu ngà', 150000), ('DV9502', 'Trám răng sữa', 120000), ('DV9503', 'Trám răng thẩm mỹ', 300000)");
