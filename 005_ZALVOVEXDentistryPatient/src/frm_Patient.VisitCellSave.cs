@@ -1165,17 +1165,19 @@ namespace ZALVOVEX.Dentistry.Patient
                         case "ReimbursedDate":
                             oldValue_Grid = recordExam.ReimbursedDate == null ? "" : recordExam.ReimbursedDate.Value.ToString("dd/MM/yyyy HH:mm");
 
-                            // Clearing the date also clears the amount and the reason, but leaves
-                            // DebtCost as it is, unlike clearing the amount.
+                            // Clearing the date also clears the amount and the reason, and takes
+                            // the amount out of DebtCost, as clearing the amount does.
                             if (row["ReimbursedDate"] != DBNull.Value)
                             {
                                 recordExam.ReimbursedDate = Convert.ToDateTime(row["ReimbursedDate"]);
                             }
                             else
                             {
+                                recordExam.DebtCost = recordExam.DebtCost - (recordExam.MoneyReimbursed ?? 0);
+                                row["DebtCost"] = recordExam.DebtCost;
                                 recordExam.ReimbursedDate = null;
                                 recordExam.MoneyReimbursed = null;
-                                row["MoneyReimbursed"] = null;
+                                row["MoneyReimbursed"] = DBNull.Value;
                                 recordExam.ReimbursedReason = null;
                                 row["ReimbursedReason"] = null;
                             }
