@@ -1118,7 +1118,7 @@ namespace ZALVOVEX.Dentistry.Patient
                         case "MoneyReimbursed":
                             // Any positive refund is added to the debt and given a date if it had
                             // none; an existing date is kept.
-                            if (Convert.ToInt32(row["MoneyReimbursed"]) > 0)
+                            if (row["MoneyReimbursed"] != DBNull.Value && Convert.ToInt32(row["MoneyReimbursed"]) > 0)
                             {
                                 recordExam.DebtCost = recordExam.DebtCost - (recordExam.MoneyReimbursed ?? 0);
                                 recordExam.MoneyReimbursed = Convert.ToDecimal(row["MoneyReimbursed"]);
@@ -1138,9 +1138,9 @@ namespace ZALVOVEX.Dentistry.Patient
                             }
                             else
                             {
-                                // Zero or less clears the refund. It reads MoneyReimbursed.Value
-                                // and ReimbursedDate.Value first, so clearing a visit that has no
-                                // refund throws into the outer catch.
+                                // Zero or less, or an emptied cell, clears the refund. It reads
+                                // MoneyReimbursed.Value and ReimbursedDate.Value first, so clearing
+                                // a visit that has no refund throws into the outer catch.
                                 Function.WriteUserLog("Xóa hoàn trả lại tiền: Mã KH (" + recordPatient.PatientCode + ") , họ tên (" + recordPatient.PatientName +
                                     "), số tiền hoàn trả trước lúc xóa (" + recordExam.MoneyReimbursed.Value.ToString(Variable._report_format_money_costs) + "), ngày hoàn trả trước lúc xóa (" + recordExam.ReimbursedDate.Value.ToString("HH:mm dd/MM/yyyy") + ")");
 

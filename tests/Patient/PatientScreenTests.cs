@@ -488,6 +488,23 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void VisitRefund_Emptied_ClearsTheRefundAndTakesItOutOfTheDebt()
+        {
+            long id = NewPatient("Hà Văn Sơn", "0912002444");
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            var view = Ui.Get<GridView>(form, "gridView_LanKham");
+            view.FocusedColumn = view.Columns.ColumnByFieldName("MoneyReimbursed");
+            view.SetRowCellValue(0, view.FocusedColumn, 100000m);
+            view.SetRowCellValue(0, view.FocusedColumn, DBNull.Value);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(DBNull.Value, Scalar("select MoneyReimbursed from t_examination where PatientID = " + id));
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("select DebtCost from t_examination where PatientID = " + id)));
+            Close(form);
+        }
+
+        [Fact]
         public void Visit_IsDeletedWithItsService()
         {
             long id = NewPatient("Phan Văn Lực", "0912000777");
