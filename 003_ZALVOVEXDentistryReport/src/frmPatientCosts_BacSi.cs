@@ -316,7 +316,7 @@ namespace ZALVOVEX.Dentistry.Report
                     if (!listPatInTime.Contains(item.PatientID))
                     {
                         //Kiểm tra bệnh nhân mới cũ
-                        if (item.t_patient.CreateDate >= dateEdit_Begin.DateTime)
+                        if (item.t_patient.CreateDate >= beginDate)
                         {
                             // cbb_Type has three items (0 all, 1 new, 2 returning), so index 3 is
                             // never selected from the list.
@@ -334,7 +334,7 @@ namespace ZALVOVEX.Dentistry.Report
                     }
                     else
                     {
-                        if (item.t_patient.CreateDate >= dateEdit_Begin.DateTime)
+                        if (item.t_patient.CreateDate >= beginDate)
                         {
                             if (cbb_Type.SelectedIndex == 2 || cbb_Type.SelectedIndex == 3) continue;
                             change.Moi = "X";

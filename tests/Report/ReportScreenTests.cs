@@ -161,6 +161,28 @@ namespace Dentistry.Tests.Report
         }
 
         [Fact]
+        public void DoctorRevenue_TodayPickedAfterEditingTheDates_CountsACustomerOfMarchAsReturning()
+        {
+            try
+            {
+                TestSession.LogIn();
+                Clear();
+                Exec("insert into t_patient (PatientID, PatientCode, PatientName, BranchID, Sex, CreateDate, EmployeeIDCreate) values (9002, 'KH9002', 'Trần Thị Cúc', 9, 0, '2024-03-02 08:00:00', 1)");
+                Exec("insert into t_examination (ExaminationID, PatientID, BranchID, ExaminationDate, DateCost, OperationDesc, WorkDesc, TotalCost, HasCost, DebtCost, DiscountCost, Money) values (9002, 9002, 9, NOW(), NOW(), 'Cạo vôi răng', 'Cạo vôi', 100000, 100000, 0, 0, 100000)");
+                Exec("insert into t_employee (EmployeeID, EmployeeCode, EmployeeName, Sex, StatusWork) values (9611, 'NV9611', 'Lâm Văn Nha', 1, 'Đang làm'); insert into t_examination_employee (ExaminationID, EmployeeID, `Key`) values (9002, 9611, 1)");
+                Ui.Answer(DialogResult.OK);
+                var form = Ui.Show(new frmPatientCosts_BacSi());
+                Ui.Get<CheckEdit>(form, "check_Time").Checked = true;
+                Ui.Get<DateEdit>(form, "dateEdit_Begin").DateTime = new DateTime(2024, 3, 1);
+                Ui.Get<CheckEdit>(form, "check_Today").Checked = true;
+                Ui.Click(form, "button_Print_Click");
+                Assert.Contains("Lâm Văn Nha\n\n1\n\n0\n", PreviewText(form));
+                form.Close();
+            }
+            finally { Clear(); }
+        }
+
+        [Fact]
         public void DoctorRevenue_TwoNewCustomersOfOneDoctor_ReadNoReturningAndTwoNew()
         {
             try
