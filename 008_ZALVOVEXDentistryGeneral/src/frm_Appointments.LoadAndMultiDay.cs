@@ -246,6 +246,7 @@ namespace ZALVOVEX.Dentistry.General
                 // see the old appointments.
                 Action action = () =>
                 {
+                    int load = ++appointmentsLoad;
                     try
                     {
                         // The begin takes the date of date_TuNgay, the end that of date_DenNgay,
@@ -274,9 +275,11 @@ namespace ZALVOVEX.Dentistry.General
                             apm.Subject = ConstructorContent(appointment);
                             schedulerStorage.Appointments.Add(apm);
                             // DoEvents keeps the window responsive while many appointments are
-                            // added. It also lets other events run in the middle of this loop,
-                            // including another refresh that clears the storage.
+                            // added. It also lets other events run in the middle of this loop; a
+                            // refresh run there has cleared and refilled the storage, so this
+                            // load stops.
                             Application.DoEvents();
+                            if (load != appointmentsLoad) return;
                         }
                     }
                     catch (Exception ex)

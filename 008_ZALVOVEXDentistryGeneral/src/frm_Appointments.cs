@@ -24,6 +24,7 @@ namespace ZALVOVEX.Dentistry.General
         private bool flagRight = true;
         private int branchID = -1;
         private bool runBranch = false;
+        private int appointmentsLoad = 0;
 
         private bool _hienthi_mabn;
         private bool _hienthi_hotenbn;

@@ -91,6 +91,29 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void MultiDayCalendar_RefreshPressedTwice_ShowsEachAppointmentOnceWithoutAnError()
+        {
+            DateTime from = DateTime.Today.AddDays(40);
+            long patientID = GeneralData.Patient("Làm mới " + GeneralData.Digits());
+            string[] ids = { Appointment(patientID, from.AddDays(1).AddHours(9), from.AddDays(1).AddHours(9.5)).ToString(), Appointment(patientID, from.AddDays(1).AddHours(10), from.AddDays(1).AddHours(10.5)).ToString() };
+            GeneralData.LogIn();
+            Ui.Answer(DialogResult.OK);
+            using (frm_Appointments form = Ui.Show(new frm_Appointments()))
+            {
+                form.Appointments_LoadForm();
+                Ui.Get<XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = 0;
+                Ui.Get<DateEdit>(form, "date_TuNgay").DateTime = from;
+                Ui.Get<DateEdit>(form, "date_DenNgay").DateTime = from.AddDays(7).AddHours(23);
+                Ui.Click(form, "btn_LamMoi_Click");
+                Ui.Click(form, "btn_LamMoi_Click");
+                AppointmentStorage calendar = Ui.Get<SchedulerStorage>(form, "schedulerStorage").Appointments;
+                Ui.Settle(form);
+                Assert.Equal(ids, Ui.Get<IList<Appointment>>(calendar, "Items").Select(a => a.Description).Where(ids.Contains).ToArray());
+                Assert.Empty(Ui.Messages);
+            }
+        }
+
+        [Fact]
         public void Appointment_BookedForAPatientAndATime_ShowsAfterReopening()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
