@@ -4,6 +4,7 @@ using DevExpress.XtraEditors;
 using System.Linq;
 using System.Data;
 using System.Data.Entity.Core.Objects;
+using System.Globalization;
 using ZALVOVEX.Separate;
 using ZALVOVEX.Utilities;
 
@@ -191,21 +192,21 @@ namespace ZALVOVEX.Dentistry.General
                         if (!String.IsNullOrEmpty(_itemInfo)) _itemInfo += ", ";
                         _itemInfo += "{\"lineNumber\": " + row.LineNumber + ",\"itemCode\": \"" + row.ItemCode +
                             "\",\"itemName\": \"" + row.ItemName + "\",\"unitName\": \"" + row.UnitName +
-                            "\",\"itemNote\": \"\",\"unitPrice\": " + row.UnitPrice + 
+                            "\",\"itemNote\": \"\",\"unitPrice\": " + row.UnitPrice.ToString(CultureInfo.InvariantCulture) + 
                             ",\"quantity\": " + row.Quantity + 
-                            ",\"itemTotalAmountWithoutTax\": " + row.ItemTotalAmountWithoutTax +
-                            ",\"itemTotalAmountWithTax\": " + row.ItemTotalAmountWithTax +
-                            ",\"itemTotalAmountAfterDiscount\": null,\"taxPercentage\": " + (row.TaxPercentage > 0 ? row.TaxPercentage : -2) + ",\"taxAmount\": " + row.TaxAmount +
+                            ",\"itemTotalAmountWithoutTax\": " + row.ItemTotalAmountWithoutTax.ToString(CultureInfo.InvariantCulture) +
+                            ",\"itemTotalAmountWithTax\": " + row.ItemTotalAmountWithTax.ToString(CultureInfo.InvariantCulture) +
+                            ",\"itemTotalAmountAfterDiscount\": null,\"taxPercentage\": " + (row.TaxPercentage > 0 ? row.TaxPercentage : -2).ToString(CultureInfo.InvariantCulture) + ",\"taxAmount\": " + row.TaxAmount.ToString(CultureInfo.InvariantCulture) +
                             ",\"customTaxAmount\": \"0\",\"discount\": 0,\"itemDiscount\": 0,\"batchNo\": \"\",\"expDate\": \"\"}";
                         if (!String.IsNullOrEmpty(_taxBreakdowns)) _taxBreakdowns += ", ";
-                        _taxBreakdowns += "{\"taxPercentage\": " + (row.TaxPercentage > 0 ? row.TaxPercentage : -2) + ",\"taxableAmount\": " + row.ItemTotalAmountWithoutTax + 
-                            ",\"taxAmount\": " + row.TaxAmount + "}";
+                        _taxBreakdowns += "{\"taxPercentage\": " + (row.TaxPercentage > 0 ? row.TaxPercentage : -2).ToString(CultureInfo.InvariantCulture) + ",\"taxableAmount\": " + row.ItemTotalAmountWithoutTax.ToString(CultureInfo.InvariantCulture) + 
+                            ",\"taxAmount\": " + row.TaxAmount.ToString(CultureInfo.InvariantCulture) + "}";
                     }
 
                     // sumOfTotalLineAmountWithoutTax and totalAmountWithoutTax are both taken from
                     // the same stored total.
-                    string _summarizeInfo = "\"sumOfTotalLineAmountWithoutTax\": " + item.SummarizeInfo_totalAmountWithoutTax + ",\"totalAmountWithoutTax\": " + item.SummarizeInfo_totalAmountWithoutTax +
-                            ",\"totalTaxAmount\": " + item.SummarizeInfo_totalTaxAmount + ",\"totalAmountWithTax\": " + item.SummarizeInfo_totalAmountWithTax +
+                    string _summarizeInfo = "\"sumOfTotalLineAmountWithoutTax\": " + item.SummarizeInfo_totalAmountWithoutTax.ToString(CultureInfo.InvariantCulture) + ",\"totalAmountWithoutTax\": " + item.SummarizeInfo_totalAmountWithoutTax.ToString(CultureInfo.InvariantCulture) +
+                            ",\"totalTaxAmount\": " + item.SummarizeInfo_totalTaxAmount.ToString(CultureInfo.InvariantCulture) + ",\"totalAmountWithTax\": " + item.SummarizeInfo_totalAmountWithTax.ToString(CultureInfo.InvariantCulture) +
                             ",\"totalAmountAfterDiscount\": 0,\"totalAmountWithTaxInWords\": \"" + item.SummarizeInfo_totalAmountWithTaxInWords + "\",\"discountAmount\": 0,\"taxPercentage\": null,\"extraName\": \"{}\",\"extraValue\": \"{}\"";
                     #endregion
 
