@@ -21,6 +21,7 @@ namespace ZALVOVEX.Dentistry.General
         /// </summary>
         private void btn_Edit_Customer_Click(object sender, EventArgs e)
         {
+            System.Data.Common.DbTransaction _transaction = null;
             try
             {
                 if (gridView_Sale.SelectedRowsCount == 0)
@@ -48,6 +49,12 @@ namespace ZALVOVEX.Dentistry.General
                 if (frmCustomerDialog.ShowDialog() == DialogResult.OK)
                 {
                     string strServiceName = "";
+
+                    // The connection is opened by hand so the SaveChanges calls below run inside
+                    // one transaction, and the catch block undoes the cost reset, the deletions
+                    // and the new services together when any of them fails.
+                    DataLinq.entities.Connection.Open();
+                    _transaction = DataLinq.entities.Connection.BeginTransaction();
 
                     // The cost is reset to zero and rebuilt below from the dialog's service rows,
                     // so the saved total matches those rows; with no rows it stays zero.
@@ -179,11 +186,18 @@ namespace ZALVOVEX.Dentistry.General
                     row["SaleDirec"] = saleDirection;
                     row["TypePatient"] = frmCustomerDialog.recordSale.TypePatient;
                     row["LinkFacebook"] = frmCustomerDialog.recordSale.LinkFacebook;
+                    _transaction.Commit();
                 }
             }
             catch (Exception ex)
             {
+                if (_transaction != null)
+                    _transaction.Rollback();
                 Utils.ShowMessageBox_ErrorCode("btn_Edit_Customer_Click", ex);
+            }
+            finally
+            {
+                DataLinq.entities.Connection.Close();
             }
         }
 

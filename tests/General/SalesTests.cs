@@ -205,6 +205,31 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
+        public void Prospect_SavedWhileAnotherDeskTookOffOneOfItsServices_KeepsItsCost()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            long groupID = Group(tag);
+            long saleID = GeneralData.Exec("INSERT INTO t_sale_detail (CustomerName, Mobile1, ChiPhi, Operation_QuanTam, EmployeeIDCreate, ID_NVSale, GroupID, Status, SaleDirec, PhanLoaiData) VALUES (@p0, '0911000007', 800000, 'Cạo vôi; Tẩy trắng', 1, 1, @p1, 0, 0, 0)", "Cộng tác " + tag, groupID);
+            long first = GeneralData.Exec("INSERT INTO t_sale_detail_service (ID_Sale, OperationID, OperationName, Number, TotalCost) VALUES (@p0, 1, 'Cạo vôi', 1, 300000)", saleID);
+            GeneralData.Exec("INSERT INTO t_sale_detail_service (ID_Sale, OperationID, OperationName, Number, TotalCost) VALUES (@p0, 2, 'Tẩy trắng', 1, 500000)", saleID);
+            using (frm_SaleCTV form = Open())
+            {
+                GridView groups = Ui.Get<GridView>(form, "gridView_Group");
+                groups.FocusedRowHandle = Row(groups, "GroupID", groupID);
+                GridView sales = Ui.Get<GridView>(form, "gridView_Sale");
+                sales.ClearSelection();
+                sales.SelectRow(Row(sales, "SaleID", saleID));
+                GeneralData.WhenShown<frm_SaleCTV_Sale_AddEdit>(dialog =>
+                {
+                    GeneralData.Exec("DELETE FROM t_sale_detail_service WHERE ID = @p0", first);
+                    Ui.Click(dialog, "btn_Save_Click");
+                });
+                Ui.Click(form, "btn_Edit_Customer_Click");
+            }
+            Assert.Equal(800000m, Convert.ToDecimal(GeneralData.Scalar("SELECT ChiPhi FROM t_sale_detail WHERE SaleID = @p0", saleID)));
+        }
+
+        [Fact]
         public void Groups_SearchedByAWord_ListTheGroupWhoseNameHasIt_AndNoneForAWordOfNoName()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
