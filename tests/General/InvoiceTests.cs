@@ -87,7 +87,7 @@ namespace Dentistry.Tests.General
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             long patientID = GeneralData.Patient("Hoá đơn " + tag);
-            string service = "Trám răng " + tag;
+            string service = "Nạo túi nha chu " + tag;
             GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName, ThueVAT) VALUES (@p0, @p1, 12345, 'Lần', 10)", "DV" + tag, service);
 
             GeneralData.LogIn();
