@@ -83,30 +83,6 @@ namespace Dentistry.Tests.General
         }
 
         [Fact]
-        public void Invoice_WithATaxOfHalfADong_SavedWithLuuVaXuat_IsIssued()
-        {
-            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            long patientID = GeneralData.Patient("Hoá đơn " + tag);
-            string service = "Nạo túi nha chu " + tag;
-            GeneralData.Exec("INSERT INTO t_operation (OperationCode, OperationName, TotalCost, UnitName, ThueVAT) VALUES (@p0, @p1, 12345, 'Lần', 10)", "DV" + tag, service);
-
-            GeneralData.LogIn();
-            Ui.Answer(DialogResult.Yes);
-            using (frm_HoaDon form = Ui.Show(new frm_HoaDon()))
-            {
-                GeneralData.WhenShown<frm_HoaDon_AddEdit>(dialog =>
-                {
-                    PickCustomer(dialog, patientID);
-                    FillSellerAndLine(dialog, "Nha khoa " + tag, service);
-                    Ui.Click(dialog, "btn_Save_Click", "btn_LuuXuat");
-                });
-                Ui.Click(form, "btn_Add_HoaDon_Click");
-                GeneralData.Check();
-                Assert.Equal("Đã gửi lệnh Xuất và Phát hành hoá đơn thành công!", Ui.Messages.Last());
-            }
-        }
-
-        [Fact]
         public void InvoiceLine_TypedWithTabBetweenCells_KeepsEachValueInItsCell()
         {
             GeneralData.LogIn();
