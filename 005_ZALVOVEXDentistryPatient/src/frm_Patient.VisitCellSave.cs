@@ -869,6 +869,7 @@ namespace ZALVOVEX.Dentistry.Patient
                                 oldValue_Grid = examConsult.t_employee.EmployeeName;
                                 DataLinq.entities.t_examination_consult.DeleteObject(examConsult);
                                 DataLinq.entities.SaveChanges();
+                                examConsult = null;
                             }
 
                             // Zero or less in the lookup means no advisor; DBNull throws into the

@@ -417,8 +417,10 @@ namespace ZALVOVEX.Dentistry.Patient
 
 
                     // cập nhập số tiền đã thanh toán vào lần khám
+                    // With the prescriptions ticked, their total is taken first; an amount below it
+                    // leaves nothing for the visit.
                     if (check_BanThuoc.Checked)
-                        record_exam.HasCost = spin_SoTienThanhToan.Value - donthuoc;
+                        record_exam.HasCost = Math.Max(0, spin_SoTienThanhToan.Value - donthuoc);
                     else
                         record_exam.HasCost = spin_SoTienThanhToan.Value;
                     // The remaining debt is read back from the label that the value-changed

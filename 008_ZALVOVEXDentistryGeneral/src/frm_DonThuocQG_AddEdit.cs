@@ -191,8 +191,8 @@ namespace ZALVOVEX.Dentistry.General
                            lb_HoTen.Text = "";
                            lb_NamSinh.Text = "";
 
-                           //Génarate MaDon
-                           txt_MaDon.Text = "DT" + string.Format("{0:d12}", DataLinq.entities.t_examination_prescriptions.Count() + 1);
+                           //Génarate MaDon: numbered past the highest prescription ID, which a deletion does not lower
+                           txt_MaDon.Text = "DT" + string.Format("{0:d12}", (DataLinq.entities.t_examination_prescriptions.Max(a => (long?)a.PrescriptionsID) ?? 0) + 1);
 
                            //DateTime
                            date_NgayKe.DateTime = DateTime.Now;

@@ -450,6 +450,14 @@ namespace ZALVOVEX.Dentistry.General
                     // being enumerated.
                     foreach (t_retail_material drug in recordToDel.t_retail_material.ToList())
                     {
+                        // The sold quantity goes back to the pharmacy's stock (FieldID 7), and the
+                        // export history row the sale wrote is deleted when it is still found.
+                        var dtStore = DataLinq.entities.t_material_store_field.FirstOrDefault(msf => msf.MaterialID == drug.MaterialID && msf.FieldID == 7);
+                        dtStore.SumExport -= drug.Number;
+                        var historyExport = DataLinq.entities.t_material_export_field.FirstOrDefault(a => a.MaterialID == drug.MaterialID && a.FieldID == 7
+                            && a.ExportDate == recordToDel.DateEstablished && a.ExportNumber == drug.Number);
+                        if (historyExport != null) DataLinq.entities.t_material_export_field.DeleteObject(historyExport);
+
                         // Delete retail detail
                         DataLinq.entities.t_retail_material.DeleteObject(drug);
                         DataLinq.entities.SaveChanges();

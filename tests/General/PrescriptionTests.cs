@@ -28,6 +28,9 @@ namespace Dentistry.Tests.General
             long patientID = GeneralData.Patient("Đơn thuốc " + tag);
             long prescriptionID = GeneralData.Exec("INSERT INTO t_examination_prescriptions (PatientID, EmployeeID, DateEstablished, BranchID, MaDon, ChanDoan) VALUES (@p0, 1, NOW(), 9, @p1, 'K02 - Sâu răng')",
                 patientID, "MD" + tag);
+            // a later prescription, coded as the older dialog below coded it then (one past the count)
+            string laterCode = "DT" + string.Format("{0:d12}", Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_examination_prescriptions")) + 1);
+            GeneralData.Exec("INSERT INTO t_examination_prescriptions (PatientID, EmployeeID, DateEstablished, BranchID, MaDon) VALUES (@p0, 1, NOW(), 9, @p1)", patientID, laterCode);
             GeneralData.LogIn();
             Ui.Answer(DialogResult.Yes);
 
@@ -55,6 +58,14 @@ namespace Dentistry.Tests.General
                 Ui.Click(form, "btn_Del_DonThuoc_Click");
             }
             Assert.Equal(0L, Convert.ToInt64(GeneralData.Scalar("SELECT COUNT(*) FROM t_examination_prescriptions WHERE PrescriptionsID = @p0", prescriptionID)));
+
+            // the part's older prescription dialog, which no screen opens, gives a new prescription no code already given
+            using (var older = Ui.Show(new frm_DonThuocQG_AddEdit { recordExamPrescriptions = new t_examination_prescriptions() }))
+            {
+                TextEdit code = Ui.Get<TextEdit>(older, "txt_MaDon");
+                Ui.WaitFor(() => code.Text != "", "the older dialog's deferred load");
+                Assert.NotEqual(laterCode, code.Text);
+            }
         }
 
         [Fact]

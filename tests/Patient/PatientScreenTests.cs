@@ -505,6 +505,24 @@ namespace Dentistry.Tests.Patient
         }
 
         [Fact]
+        public void VisitAdvisor_SetToNone_IsLoggedAsRemoved()
+        {
+            long id = NewPatient("Hà Văn Tư", "0912002555");
+            var form = Open(id);
+            ShowTab(form, "tab_KhamDieuTri");
+            Ui.Click(form, "btn_Add_LanKham_Click");
+            var view = Ui.Get<GridView>(form, "gridView_LanKham");
+            view.FocusedColumn = view.Columns.ColumnByFieldName("EmployeeName_Consult");
+            view.SetRowCellValue(0, view.FocusedColumn, 1);
+            view.SetRowCellValue(0, view.FocusedColumn, -1);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_examination_consult c join t_examination e on e.ExaminationID = c.ExaminationID where e.PatientID = " + id)));
+            string code = Convert.ToString(Scalar("select PatientCode from t_patient where PatientID = " + id));
+            Assert.EndsWith("dữ liệu mới ()", Convert.ToString(Scalar("select Content from t_user_log where Content like 'Cập nhật Người tư vấn: Mã KH (" + code + ")%' order by LogID desc limit 1")));
+            Close(form);
+        }
+
+        [Fact]
         public void Visit_IsDeletedWithItsService()
         {
             long id = NewPatient("Phan Văn Lực", "0912000777");
@@ -1081,6 +1099,22 @@ namespace Dentistry.Tests.Patient
             Ui.Click(form, "btn_ThanhToan_Click");
             Assert.Equal(2, Convert.ToInt32(Scalar("select Status from t_examination where PatientID = " + patient.PatientID)));
             Assert.False(Convert.ToBoolean(Scalar("select Finish from t_examination_prescriptions where PrescriptionsID = " + rx)));
+        }
+
+        [Fact]
+        public void Payment_WithThePrescriptionBoxTickedAndLessThanThePrescriptions_BooksNoNegativePayment()
+        {
+            var first = ShowPayment("Võ Thị Ít", "0912000130", null);
+            var patient = Ui.Get<ZALVOVEX.Dentistry.Patient.t_patient>(first, "recordPatient");
+            first.Close();
+            General.GeneralData.Exec("insert into t_examination_prescriptions (PatientID, EmployeeID, HasPayment, Finish, Total) values (@p0, 1, 1, 0, 150000)", patient.PatientID);
+            var form = Ui.Show(new frm_Patient_Payment { recordPatient = patient, recordExamination = patient.t_examination.First() });
+            Ui.Get<CheckEdit>(form, "check_BanThuoc").Checked = true;
+            Ui.Get<SpinEdit>(form, "spin_SoTienThanhToan").Value = 100000;
+            Ui.Answer(DialogResult.Yes);
+            Ui.Click(form, "btn_ThanhToan_Click");
+            Assert.Equal(0m, Convert.ToDecimal(Scalar("select HasCost from t_examination where PatientID = " + patient.PatientID)));
+            Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from t_examination_operation_set_payment p join t_examination_operation_set s on s.ExaminationOperationID = p.ExaminationOperationID join t_examination e on e.ExaminationID = s.ExaminationID where p.HasPayment < 0 and e.PatientID = " + patient.PatientID)));
         }
 
         [Fact]
